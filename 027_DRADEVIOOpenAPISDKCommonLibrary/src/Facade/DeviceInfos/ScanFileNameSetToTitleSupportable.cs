@@ -1,0 +1,44 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos
+{
+    /// <summary>
+    /// Scanningsettingsispecificanddocument名 Setting as Title(FileNameSetToTitle)Information
+    /// </summary>
+    public class ScanFileNameSetToTitleSupportable
+    {
+        /// <summary>
+        /// On and off are separate flags, so a device may report either one, both or neither.
+        /// </summary>
+        private bool m_Enable;
+        private bool m_Disable;
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ScanFileNameSetToTitleSupportable()
+        {
+            // Both start false until the device capabilities are filled in.
+            m_Enable = false;
+            m_Disable = false;
+        }
+
+        /// <summary>
+        /// Supporting on.
+        /// </summary>
+        public Boolean Enable
+        {
+            get { return m_Enable; }
+            set { m_Enable = value; }
+        }
+
+        /// <summary>
+        /// Supporting off.
+        /// </summary>
+        public Boolean Disable
+        {
+            get { return m_Disable; }
+            set { m_Disable = value; }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
+{
+    /// <summary>
+    /// 枠消し設定(右)属性
+    /// </summary>
+    public enum ScanFrameEraseRight
+    {
+        /// <summary>
+        /// These values match the other frame-erase sides, but this is a separate type, so mixing
+        /// sides needs a cast.
+        /// </summary>
+        InValid = 1,
+
+        Valid = 2,
+
+        Undefined = -1
+    }
+}

@@ -1,0 +1,11 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
+  /// <summary>
+  /// Show is the base-class default; numbering starts at 1.
+  /// </summary>
+  public enum EditType {
+    Show      = 1,
+    Hide,
+    Mandatory,
+    Protect
+  }
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
+  /// <summary>
+  /// InputControl defaults to Other, value 1.
+  /// </summary>
+  public enum MeaningType {
+    Other        = 1,
+    UserName,
+    UserPassword,
+    Project,
+    ProjectPassword,
+    ServerName,
+    GroupNo
+  }
+}

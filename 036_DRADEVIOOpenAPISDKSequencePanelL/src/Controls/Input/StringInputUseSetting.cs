@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
+  /// <summary>
+  /// SearchStringControl defaults to Allow, value 1.
+  /// </summary>
+  public enum StringInputUseSetting {
+    Allow = 1,
+    DoNotAllow
+  }
+}

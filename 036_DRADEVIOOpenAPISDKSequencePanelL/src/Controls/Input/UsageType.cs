@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
+  /// <summary>
+  /// InputControl defaults to All, value 1.
+  /// </summary>
+  public enum UsageType {
+    All     = 1,
+    Panal,
+    Host
+  }
+}

@@ -1,0 +1,131 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
+{
+    /// <summary>
+    /// The setting control information of "DuplexType" 
+    /// on Scan Pdf Settings screen of SequencePanelLayout.
+    /// </summary>
+    public class ScanDuplexSetting
+    {
+        /// <summary>
+        /// Indiciates the default value of this setting.
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType m_Default;
+        /// <summary>
+        /// "true" if this setting can be edited.
+        /// </summary>
+        private bool m_AllowEdit;
+        /// <summary>
+        /// "true" if this setting should be visible.
+        /// </summary>
+        private bool m_Visible;
+        /// <summary>
+        /// "true" if this setting should be grayout.
+        /// </summary>
+        private bool m_GrayOut;
+        /// <summary>
+        /// Instance of "ScanDuplexSelectable" class.
+        /// </summary>
+        private ScanDuplexSelectable m_Selectable;
+
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public ScanDuplexSetting()
+        {
+            // Unlike the other settings here, duplex starts visible and editable, with SIMPLEX as
+            // the default.
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.SIMPLEX;
+            m_AllowEdit = true;
+            m_Visible = true;
+            m_GrayOut = false;
+            m_Selectable = new ScanDuplexSelectable();
+        }
+
+        /// <summary>
+        /// Gets or sets "Default" as the default value of this setting on SequencePanelLayout.
+        /// </summary>
+        /// <exception cref="System.ArgumentOutOfRangeException">
+        /// The value you tried to set 'value' has an undefined enum value.
+        /// Undefined enum value can be gotten by getter as the return value of this setting item during the case that an MFPs' API version is more advanced than this SDK has.
+        /// </exception>
+        public DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType Default
+        {
+            get
+            {
+                return m_Default;
+            }
+            set
+            {
+                // Only UNDEF is refused; the selectable flags are not changed when a default is
+                // set, unlike colour, file type and resolution.
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.UNDEF)
+                {
+                    // Throwing here leaves the previous default unchanged.
+                    throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
+                }
+                else
+                {
+                    m_Default = value;
+                }
+            }
+        }
+        /// <summary>
+        /// Gets or sets "AllowEdit" of this setting.
+        /// </summary>
+        public bool AllowEdit
+        {
+            get
+            {
+                return m_AllowEdit;
+            }
+            set
+            {
+                m_AllowEdit = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets "Visible" of this setting.
+        /// </summary>
+        public bool Visible
+        {
+            get
+            {
+                return m_Visible;
+            }
+            set
+            {
+                m_Visible = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets "GrayOut" of this setting.
+        /// </summary>
+        public bool GrayOut
+        {
+            get
+            {
+                return m_GrayOut;
+            }
+            set
+            {
+                m_GrayOut = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets "Selectable" which contains items that this setting can accept.
+        /// </summary>
+        public ScanDuplexSelectable Selectable
+        {
+            get
+            {
+                return m_Selectable;
+            }
+            set
+            {
+                m_Selectable = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
+{
+    /// <summary>
+    /// ApplicationType要素に設定する値を定義したクラス
+    /// </summary>
+    internal class ApplicationTypeValue
+    {
+        /// <summary>
+        /// 外部アプリケーション
+        /// </summary>
+        public static readonly string SCAN_TYPE_D = ((int)ApplicationType.EXTERNAL_APPLICATION).ToString();
+        /// <summary>
+        /// ScanBrowser
+        /// </summary>
+        public static readonly string SCAN_BROWSER = ((int)ApplicationType.SCAN_BROWSER).ToString();
+
+        /// <summary>
+        /// プライベートコンストラクタ
+        /// </summary>
+        private ApplicationTypeValue()
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.Responses;
+
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
+{
+    internal class ScanClient : ScanClientBase
+    {
+        /// <summary>
+        /// Handed to the base constructor so this client targets the plain Scan application, not
+        /// ScanBrowser.
+        /// </summary>
+        public static readonly ApplicationType ApplicationType = ApplicationType.Scan;
+
+        /// <summary>
+        /// IPアドレスを指定して、ScanClientのインスタンスを初期化します
+        /// </summary>
+        /// <param name="ipAddress"></param>
+        public ScanClient(string ipAddress)
+            : base(ipAddress, ApplicationType)
+        {
+        }
+    }
+}

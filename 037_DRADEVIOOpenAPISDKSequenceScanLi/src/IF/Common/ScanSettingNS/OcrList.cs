@@ -1,0 +1,40 @@
+using System.Xml;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.MessageScanBrowserLibrary.IF.Common.ScanSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScanLibrary.IF.Common.ScanSettingNS;
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
+{
+    /// <summary>
+    /// Holds at most one OCR settings element and copies it deeply, so a clone never shares its
+    /// OcrSettingDetails with the source.
+    /// </summary>
+    public class OcrList
+    {
+        private OcrSettingDetails m_OcrSettingDetails;
+        public OcrList()
+        {
+            m_OcrSettingDetails = null;
+        }
+        public OcrList Clone()
+        {
+            OcrList ret = new OcrList();
+            // A null detail is left null in the copy rather than replaced by an empty object,
+            // which keeps the XML element absent after a round trip.
+            if (m_OcrSettingDetails != null)
+            {
+                ret.OcrSettingDetails = m_OcrSettingDetails.Clone();
+            }
+            return ret;
+        }
+        /// <summary>
+        /// The element name is fixed here, so renaming the property does not change the serialized
+        /// XML.
+        /// </summary>
+        [XmlElement("OcrSettingDetails")]
+        public OcrSettingDetails OcrSettingDetails
+        {
+            get { return m_OcrSettingDetails; }
+            set { m_OcrSettingDetails = value; }
+        }
+    }
+}

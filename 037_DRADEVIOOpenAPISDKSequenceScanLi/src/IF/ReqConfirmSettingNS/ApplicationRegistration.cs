@@ -1,0 +1,93 @@
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS
+{
+    /// <summary>
+    /// This class represents ApplicationRegistration
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        // ---------------------------------------------------------
+        // Attributes definition
+        // ---------------------------------------------------------
+        private string m_Node;
+
+        // ---------------------------------------------------------
+        // Method definition
+        // ---------------------------------------------------------
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// This method gets self instance copied.
+        /// </summary>
+        /// <returns>Object clone</returns>
+        public ApplicationRegistration Clone()
+        {
+            // Node is the only field. Its immutable string reference is shared with the copy.
+            ApplicationRegistration copied = new ApplicationRegistration
+                                                 {
+                                                     Node = m_Node
+                                                 };
+
+            return copied;
+        }
+
+        /// <summary>
+        /// This method verifies self instance equals parameter obj or not.
+        /// </summary>
+        /// <param name="obj">Object to be verified</param>
+        /// <returns>True: equal, False: unequal</returns>
+        public bool Equals(ApplicationRegistration obj)
+        {
+            // A null argument gives false. A null Node on both sides is equal.
+            if (obj != null)
+            {
+                if ((m_Node == null && obj.Node != null)
+                    || (m_Node != null && obj.Node == null))
+                {
+                    return false;
+                }
+                else if (m_Node != null
+                         && obj.Node != null)
+                {
+                    // The comparison is ordinal, with no case folding, so "main" and "Main" are
+                    // unequal.
+                    if (!obj.Node.Equals(m_Node))
+                    {
+                        return false;
+                    }
+                }
+
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        // ---------------------------------------------------------
+        // Properties
+        // ---------------------------------------------------------
+        /// <summary>
+        /// Get / Set Node
+        /// </summary>
+        public string Node
+        {
+            get
+            {
+                return m_Node;
+            }
+
+            set
+            {
+                // The value is stored unchecked, including null and empty strings.
+                m_Node = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevRptExtNotifyCloseScreenNS;
+using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
+
+
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
+{
+    /// <summary>
+    /// Converts the device's notice that a screen closed into the app-side report. No reply is
+    /// built.
+    /// </summary>
+    class EventNotifyCloseScreenParameter
+    {
+        /// <summary>
+		/// Screen closing The notification data format conversion. (DevRptExtNotifyCloseScreen ==> RptNotifyCloseScreen)
+		/// </summary>
+		/// <param name="input">DevRptExtNotifyCloseScreen.</param>
+		/// <returns>RptNotifyCloseScreen</returns>
+        public static Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(ReqParameter.DevRptExtNotifyCloseScreen input)
+        {
+            // CloseInfo carries the reason for the close. Session is not in this table.
+            string[,] parameterTable = {
+            {"DevRptExtNotifyCloseScreen.ApplicationRegistration", "RptNotifyCloseScreen.ApplicationRegistration"},
+            {"DevRptExtNotifyCloseScreen.DeviceInformation", "RptNotifyCloseScreen.DeviceInformation"},
+            {"DevRptExtNotifyCloseScreen.User", "RptNotifyCloseScreen.User"},
+            {"DevRptExtNotifyCloseScreen.CloseInfo", "RptNotifyCloseScreen.CloseInfo"}
+            };
+            Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen output = new Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen();
+            new CopyValue().CopyTo(false, parameterTable, input, output);
+            return output;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
+using CommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.CommonLibrarySettingNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
+{
+    /// <summary>
+    /// Converts the app-side common library settings into the message library's type. Both types
+    /// use the same field names.
+    /// </summary>
+    class InitCommonLibrarySettingParameter
+    {
+        /// <summary>
+        /// ConverCommonLibrarySetting -> CommonLibrarySetting
+        /// </summary>
+        public static CommonLibrarySetting.CommonLibrarySetting ToMessage(Sequence.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        {
+            string[,] parameterTable = {
+            {"CommonLibrarySetting.LogInfo", "CommonLibrarySetting.LogInfo"},
+            {"CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo"}
+            };
+
+            Message.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new Message.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            // Passes true. The prefixes are identical, so the direction is set only by argument
+            // order.
+            new CopyValue().CopyTo(true, parameterTable, input, output);
+            return output;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using DRADEVIO.OpenAPISDK.AccessLib;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
+{
+    /// <summary>
+    /// Builds the reboot request message. It has only static members, so the private constructor
+    /// blocks instances.
+    /// </summary>
+    class RebootParameter
+    {
+        #region "Private Member"
+
+        private RebootParameter() { }
+
+        #endregion
+
+        #region "Static Public Method"
+
+        /// <summary>
+        /// REQメッセージに複写
+        /// </summary>
+        /// <param name="input">入力元</param>
+        /// <returns></returns>
+        public static MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot 
+            ToReqMessage(SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
+        {
+            // Only the application registration is copied. The first column names the target path
+            // and the second the source path.
+            string[,] ParameterTable = {
+                    {"AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration"},
+
+                   };
+
+            MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot ret 
+                = new MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+
+            new CopyValue().CopyTo(true, ParameterTable, input, ret);
+
+            return ret;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
+{
+    /// <summary>
+    /// ConvertLayer作成クラス
+    /// </summary>
+    internal class GetApplicationDetailsParameter
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        private GetApplicationDetailsParameter()
+        {
+        }
+
+        #region "処理"
+        /// <summary>
+        /// メソッド：ReqGetApplicationDetailsからReqMessageの作成
+        /// </summary>
+        /// <param name="input">引数</param>
+        /// <returns>結果</returns>
+        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails 
+				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
+        {
+            //Header以外の要素を設定
+
+            string[,] arrNA = new string[,]
+            {
+                { 
+										 "AppReqExtGetApplicationDetails.ApplicationRegistration"  // ﾒｯｾｰｼﾞの項目名
+										, "ReqGetApplicationDetails.ApplicationRegistration"  // 引数の項目名
+										}
+            };
+            // The request carries only ApplicationRegistration.
+            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+
+            CopyValue val = new CopyValue();
+            // This is the request direction, so the flag is true.
+            val.CopyTo(true, arrNA, input, temp1);
+
+            return temp1;
+        }
+
+        /// <summary>
+        /// メソッド：AppResExtGetApplicationDetailsからResGetApplicationDetailsの作成
+        /// </summary>
+        /// <param name="input">引数</param>
+        /// <param name="input2">カスタムコントロール</param>
+        /// <returns>結果</returns>
+        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails 
+				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
+					DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+        {
+            //Header以外の要素を設定
+
+            string[,] arrNA = new string[,]
+            {
+                { 
+										 "AppResExtGetApplicationDetails.ApplicationRegistration"  // ﾒｯｾｰｼﾞの項目名
+										, "ResGetApplicationDetails.ApplicationRegistration"  // 引数の項目名
+										}
+				, { 
+										 "AppResExtGetApplicationDetails.DetailSetting"  // ﾒｯｾｰｼﾞの項目名
+										, "ResGetApplicationDetails.DetailSetting"  // 引数の項目名
+										}
+				, { 
+										 "AppResExtGetApplicationDetails.LicenseInfo"  // ﾒｯｾｰｼﾞの項目名
+										, "ResGetApplicationDetails.LicenseInfo"  // 引数の項目名
+										}
+            };
+            // The main reply fills three blocks. The per-setting control lists come from the
+            // separate replies in input2.
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails();
+
+            CopyValue val = new CopyValue();
+            // The named fields are copied first so that the custom setting list already exists,
+            // where the reply has one, before the control lists are added to it.
+            val.CopyTo(false, arrNA, input, temp1);
+
+            // When input2 is null, the result is exactly what the table copy produced.
+            if (input2 != null)
+            {
+                // Each missing level from DetailSetting down to CustomSettingList is created so
+                // that the loop below can reach the entries without null checks.
+                if (temp1.DetailSetting == null)
+                {
+                    temp1.DetailSetting = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.DetailSetting();
+                }
+                if (temp1.DetailSetting.Scan == null)
+                {
+                    temp1.DetailSetting.Scan = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.Scan();
+                }
+                if (temp1.DetailSetting.Scan.TypeS == null)
+                {
+                    temp1.DetailSetting.Scan.TypeS = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.TypeS();
+                }
+                if (temp1.DetailSetting.Scan.TypeS.CustomSettingList == null)
+                {
+                    temp1.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
+                }
+
+                // Entry i of CustomSetting is paired with input2[i], so the separate replies must
+                // arrive in the same order as the custom settings.
+                for (int i = 0; i < temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                {
+                    // An entry whose reply or control list is missing is left unchanged.
+                    if (input2[i] != null && input2[i].ControlList != null)
+                    {
+                        if (temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] == null)
+                        {
+                            temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting();
+                        }
+                        // Any control list already on the entry is replaced by a fresh one before
+                        // the copy.
+                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
+                        // bOutFlg2 is set before AToB on every entry. Keep it set before each
+                        // call.
+                        val.bOutFlg2 = true;
+                        object temp2 = input2[i].ControlList;
+                        object temp3 = temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+
+                        // A failed copy of one control list fails the whole conversion with an
+                        // exception, not a partial result.
+                        if (!val.AToB(temp2, ref temp3))
+                        {
+                            throw new System.InvalidOperationException("AToB Error");
+                        }
+
+                        // A clone of the filled list is stored, not the object AToB wrote into.
+                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)temp3).Clone();
+                    }
+                }
+            }
+
+			// The returned object holds the table fields plus whichever control lists were
+			// present.
+			return temp1;
+        }
+
+        #endregion
+    }
+}
