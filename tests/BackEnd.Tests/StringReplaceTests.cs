@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    public class StringReplaceTests
+    {
+        [Fact]
+        public void Placeholder() { }
+    }
+}
