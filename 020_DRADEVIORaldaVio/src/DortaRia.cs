@@ -42,7 +42,7 @@ namespace DRADEVIO.RaldaVio
 
                 // Resolved against the executable folder, not the current directory, so the
                 // settings file must sit beside the service binary.
-                ApplicationSettingLoad(AppDomain.CurrentDomain.BaseDirectory + APPLICATIONSETTING_FILEPATH);
+                ApplicationSettingLoad(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, APPLICATIONSETTING_FILEPATH));
 
                 sCrLog += "->ApplicationSettingLoad end ";
                 sCrLog += "->_timer1 setting ";

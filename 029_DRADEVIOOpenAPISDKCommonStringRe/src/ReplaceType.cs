@@ -16,6 +16,18 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
         /// <summary>
         /// パスワードとカスタムバリューマスク
         /// </summary>
-        PasswordAndCustomValue
+        PasswordAndCustomValue,
+
+        /// <summary>
+        /// 呼び出し元(026/027 Logger, LoggingToFile, SDKTrace)が使う別名
+        /// </summary>
+        Null = None,
+        LogNormal = None,
+        PrivateInformation = PasswordOnly,
+        Body = PasswordOnly,
+        NonXML = PasswordOnly,
+        ConfidentialInformation = PasswordAndCustomValue,
+        IpAddress = PasswordAndCustomValue,
+        LogDebug = PasswordAndCustomValue
     }
 }

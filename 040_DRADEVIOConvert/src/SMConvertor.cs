@@ -35,7 +35,7 @@ namespace DRADEVIO.Convert
         public void Invoke(string folderPath)
         {
             // File names are appended directly to this path, so it must end with a separator.
-            folderPath += @"\";
+            folderPath += Path.DirectorySeparatorChar;
 
             // A failed backup stops the run before any settings file is rewritten.
             try
@@ -95,7 +95,7 @@ namespace DRADEVIO.Convert
         private void BackupData(string folderPath)
         {
             // The backup lives in the tool's folder, not the data folder.
-            string backupPath = AppDomain.CurrentDomain.BaseDirectory + @"\Data.old\";
+            string backupPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.old") + Path.DirectorySeparatorChar;
 
             // バックアップ用フォルダを削除
             if (Directory.Exists(backupPath))
@@ -169,7 +169,7 @@ namespace DRADEVIO.Convert
                 XmlElement mfpdeviceId = doc4.CreateElement("MFPDeviceID");
                 mfpdeviceId.InnerText = deviceId;
                 node.AppendChild(mfpdeviceId);
-                doc4.SelectSingleNode("/PanelSetting/MFPList/MFPInfo/Type").InnerText = "0"; // Fixed for v1.3.0.0以前
+                node.SelectSingleNode("Type").InnerText = "0"; // Fixed for v1.3.0.0以前
 
                 this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, string.Format("MfpInfo converted. {0}", node.InnerXml));
             }

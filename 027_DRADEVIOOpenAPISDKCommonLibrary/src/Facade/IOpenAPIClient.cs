@@ -1,5 +1,5 @@
-using OpenAPIAuthenticationSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Setting.OpenAPIAuthenticationSetting;
-using OpenAPIVersionSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Setting.OpenAPIVersionSetting;
+using OpenAPIAuthenticationSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.OpenAPIAuthenticationSetting;
+using OpenAPIVersionSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.OpenAPIVersionSetting;
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {
 	public interface IOpenAPIClient

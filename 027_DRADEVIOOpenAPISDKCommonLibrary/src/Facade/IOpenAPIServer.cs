@@ -1,4 +1,4 @@
-using ApplicationSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Setting.ApplicationSetting;
+using ApplicationSetting = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationSettingInfo;
 namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 {
 	public interface IOpenAPIServer: System.IDisposable

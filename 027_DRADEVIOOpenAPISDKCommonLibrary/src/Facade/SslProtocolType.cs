@@ -13,6 +13,19 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
    Tls = 2,
    Tls11 = 4,
    Tls12 = 8,
-   Tls13 = 16
+   Tls13 = 16,
+   /// <summary>
+   /// 呼び出し元(034 ReceiveSetting/DevReqManager, 035 DeviceDescription)が使う別名。
+   /// TLS1_0 は 034 の switch で TLS と別の case になるため、独自の値を持つ。
+   /// </summary>
+   Default = SystemDefault,
+   Auto = SystemDefault,
+   None = SystemDefault,
+   SSL3 = Ssl3,
+   TLS = Tls,
+   TLS1_0 = 32,
+   TLS1_1 = Tls11,
+   TLS1_2 = Tls12,
+   TLS1_3 = Tls13
     }
 }

@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             // argument.
             if (SDKServicePointManager.Log.IsLoadConfigFile)
             { 
-                this.m_Level = SDKServicePointManager.Log.LogLevel;
+                this.m_Level = (LoggingAbstract.Level)SDKServicePointManager.Log.LogLevel;
                 this.m_MaxFileSize = SDKServicePointManager.Log.MaxFileSize;
                 this.m_OutputDirectory = SDKServicePointManager.Log.OutputDirectory;
             }

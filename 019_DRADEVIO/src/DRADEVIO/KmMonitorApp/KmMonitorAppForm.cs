@@ -6,7 +6,7 @@ namespace DRADEVIO.KmMonitorApp
     using System.Xml.Serialization;
     using DRADEVIO.KmMonitorApp.Controls;
     using DRADEVIO.KmMonitorApp.DataModels;
-    using KmMonitorApp.Properties;
+    using global::KmMonitorApp.Properties;
 
     /// <summary>
     /// アプリケーションメイン画面
@@ -73,7 +73,7 @@ namespace DRADEVIO.KmMonitorApp
             InitializeComponent();
 
             // アプリケーション設定ファイル(KmMonitorAppSetting.xml)を読み込む
-            this.ApplicationSettingLoad(AppDomain.CurrentDomain.BaseDirectory + APPLICATIONSETTING_FILEPATH);
+            this.ApplicationSettingLoad(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, APPLICATIONSETTING_FILEPATH));
 
             // The window stays out of the taskbar and minimized until Load hides it; only the tray
             // icon is meant to be seen.

@@ -50,8 +50,11 @@ namespace DRADEVIO.KmMonitorApp.Controls
             System.ServiceProcess.ServiceController ctl3 = new System.ServiceProcess.ServiceController(m_FTPService, strHostName);
             System.ServiceProcess.ServiceController ctl4 = new System.ServiceProcess.ServiceController(m_BoxService, strHostName);
 
-            // True only when all four are Running. Status throws InvalidOperationException for a
-            // service that is not installed on this computer.
+            // True only when all four are Running. A status that cannot be read (a service not
+            // installed, or Mono, whose ServiceController throws NotImplementedException) counts
+            // as stopped.
+            try
+            {
             if ((ctl1.Status != System.ServiceProcess.ServiceControllerStatus.Running) ||
                 (ctl2.Status != System.ServiceProcess.ServiceControllerStatus.Running) ||
                 (ctl3.Status != System.ServiceProcess.ServiceControllerStatus.Running) ||
@@ -62,6 +65,11 @@ namespace DRADEVIO.KmMonitorApp.Controls
             else
             {
                 result = true;
+            }
+            }
+            catch (Exception)
+            {
+                result = false;
             }
 
             return result;

@@ -1,0 +1,18 @@
+// Replacement for the Lextm.SharpSnmpLib library (not available here), written for this project from the calls
+// DRADEVIO.OpenAPISDK.SnmpDiscovery (part 039) makes. Only those members exist.
+using System;
+
+namespace Lextm.SharpSnmpLib.Security
+{
+    /// <summary>
+    /// HMAC-MD5-96 authentication. Only the v3 OpenAPI enable set/get reach it, and no part calls those; only noAuthNoPriv is
+    /// implemented.
+    /// </summary>
+    public sealed class MD5AuthenticationProvider : IAuthenticationProvider
+    {
+        public MD5AuthenticationProvider(OctetString phrase)
+        {
+            throw new NotSupportedException("SNMPv3 authentication is not implemented; only noAuthNoPriv is.");
+        }
+    }
+}
