@@ -281,7 +281,7 @@ namespace DRADEVIO.CommonControl.Access
 
             try
             {
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey(m_conStrKey, true);
+                RegistryKey rk = Registry.LocalMachine.OpenSubKey(m_conStrKey);
                 // If the key does not exist, rk is null and the exception is caught, so the value
                 // is treated as absent.
                 string[] names = rk.GetValueNames();
@@ -308,7 +308,7 @@ namespace DRADEVIO.CommonControl.Access
 
             try
             {
-                RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
+                RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
                 string[] names = rk.GetValueNames();
                 rk.Close();
                 foreach (string valuesName in names)

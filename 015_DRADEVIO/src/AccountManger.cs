@@ -1,8 +1,6 @@
 using System;
 
 using DRADEVIO.CommonControl.Access;
-using DRADEVIO.CommonControl.WsContorol;
-using DRADEVIO.CommonControl.Common;
 
 namespace DRADEVIO
 {

@@ -2,7 +2,6 @@ namespace DRADEVIO
 {
     using System;
     using DRADEVIO.CommonControl.Access;
-    using DRADEVIO.CommonControl.WsContorol;
 
     class FtpMessage
     {

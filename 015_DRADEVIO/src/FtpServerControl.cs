@@ -209,11 +209,11 @@ namespace DRADEVIO
                         break;
                     case "LIST":
                         // Get list and write to client
-                        ListDirectory(m_clientIP, m_clientPort, m_currentDirectory.Replace('/', '\\'));
+                        ListDirectory(m_clientIP, m_clientPort, m_currentDirectory.Replace('/', Path.DirectorySeparatorChar));
                         WriteControl("226", "Listing completed.");
                         break;
                     case "NLST":
-                        ListDirectoryName(m_clientIP, m_clientPort, m_currentDirectory.Replace('/', '\\'));
+                        ListDirectoryName(m_clientIP, m_clientPort, m_currentDirectory.Replace('/', Path.DirectorySeparatorChar));
                         WriteControl("226", "Name list completed.");
                         break;
                     case "PASV":
@@ -493,7 +493,7 @@ namespace DRADEVIO
 
             try
             {
-                File.Delete((m_currentDirectory + "/" + file).Replace("/", "\\"));
+                File.Delete((m_currentDirectory + "/" + file).Replace('/', Path.DirectorySeparatorChar));
                 return true;
             }
             catch (Exception e)
@@ -534,7 +534,7 @@ namespace DRADEVIO
                 return false;
             }
 
-            file = file.Replace("/", "\\");
+            file = file.Replace('/', Path.DirectorySeparatorChar);
 
             if (!IsInsideHomeDirectory(file))
             {
@@ -550,7 +550,7 @@ namespace DRADEVIO
                 if ((fileType == FtpType.Binary) || (fileType == FtpType.Image))
                 {
                     using (StreamWriter streamWriter = new StreamWriter(file, false))
-                    using (BinaryWriter binaryWriter = new BinaryWriter(streamWriter.BaseStream))
+                    using (BinaryWriter binaryWriter = new BinaryWriter(streamWriter.BaseStream, Encoding.UTF8, true))
                     {
                         byte[] buffer = new byte[BUFFER_SIZE];
                         int result;
@@ -623,17 +623,17 @@ namespace DRADEVIO
                             return false;
                         }
 
-                        filePath = file.Replace('/', '\\');
+                        filePath = file.Replace('/', Path.DirectorySeparatorChar);
                     }
                     else
                     {
                         if (m_currentDirectory[m_currentDirectory.Length - 1] == '/')
                         {
-                            filePath = m_currentDirectory.Replace('/', '\\') + file;
+                            filePath = m_currentDirectory.Replace('/', Path.DirectorySeparatorChar) + file;
                         }
                         else
                         {
-                            filePath = m_currentDirectory.Replace('/', '\\') + "\\" + file;
+                            filePath = m_currentDirectory.Replace('/', Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar + file;
                         }
                     }
                 }
@@ -641,11 +641,11 @@ namespace DRADEVIO
                 {
                     if (m_currentDirectory[m_currentDirectory.Length - 1] == '/')
                     {
-                        filePath = m_currentDirectory.Replace('/', '\\') + file;
+                        filePath = m_currentDirectory.Replace('/', Path.DirectorySeparatorChar) + file;
                     }
                     else
                     {
-                        filePath = m_currentDirectory.Replace('/', '\\') + "\\" + file;
+                        filePath = m_currentDirectory.Replace('/', Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar + file;
                     }
                 }
 
@@ -751,10 +751,10 @@ namespace DRADEVIO
 
             try
             {
-                String home = Path.GetFullPath(m_clientAuthenticationToken.HomeDirectory.Replace('/', '\\')).TrimEnd('\\');
-                String full = Path.GetFullPath(path.Replace('/', '\\')).TrimEnd('\\');
+                String home = Path.GetFullPath(m_clientAuthenticationToken.HomeDirectory.Replace('/', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar);
+                String full = Path.GetFullPath(path.Replace('/', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar);
                 return full.Equals(home, StringComparison.OrdinalIgnoreCase)
-                    || full.StartsWith(home + "\\", StringComparison.OrdinalIgnoreCase);
+                    || full.StartsWith(home + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase);
             }
             catch (Exception)
             {
@@ -803,7 +803,7 @@ namespace DRADEVIO
                     absoluteDirectory += "/";
                 }
 
-                DirectoryInfo di = new DirectoryInfo((absoluteDirectory).Replace("/", "\\"));
+                DirectoryInfo di = new DirectoryInfo((absoluteDirectory).Replace('/', Path.DirectorySeparatorChar));
 
                 if (di.Exists)
                 {
@@ -913,7 +913,7 @@ namespace DRADEVIO
                 {
                     pathCheck = pathCheck.Replace("//", "/");
                 }
-                DirectoryInfo di = new DirectoryInfo((pathCheck).Replace("/", "\\"));
+                DirectoryInfo di = new DirectoryInfo((pathCheck).Replace('/', Path.DirectorySeparatorChar));
                 if (di.Exists)
                 {
                     m_currentDirectory = pathCheck;

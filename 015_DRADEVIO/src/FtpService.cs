@@ -21,7 +21,7 @@ namespace DRADEVIO
     {
         private System.Threading.Thread m_clientThread = null;
         private FtpServerListener m_listen;
-        public const string SERVICE_NAME = "TelraLor";
+        public const string SERVICE_NAME = "DradeVioFTP";
         /// <summary>
         /// Written to the stored error info when CheckPortUsing finds the port already in use.
         /// </summary>
@@ -94,9 +94,9 @@ namespace DRADEVIO
             string chkRootFolder = m_RegObj.GetRootFolder();
             // An empty root folder string makes Substring throw here, because the start index
             // becomes -1.
-            if (chkRootFolder.Substring(chkRootFolder.Length - 1) != "\\")//＼をつける
+            if (chkRootFolder.Substring(chkRootFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())//＼をつける
             {
-                chkRootFolder = chkRootFolder + "\\";
+                chkRootFolder = chkRootFolder + Path.DirectorySeparatorChar;
             }
             if (!Directory.Exists(chkRootFolder))
             {
@@ -209,34 +209,14 @@ namespace DRADEVIO
             //エラー情報登録
             m_RegObj.SetErrorInfo(RegCommon.EnumServiceType.FTP, 0, "");
 
-            System.Diagnostics.Process process = new Process();
-            process.EnableRaisingEvents = false;
-            process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden; //非表示設定
-            process.StartInfo.CreateNoWindow = true;                   //ウィンドウを開かない
-            process.StartInfo.UseShellExecute = false;                 //シェル機能を使用しない
-            process.StartInfo.FileName = Environment.GetEnvironmentVariable("ComSpec");                        //コマンドプロンプトのファイル名を指定
-            process.StartInfo.Arguments = "/c netstat -an -p TCP";    //"/c"：コマンド実行後ウィンドウを閉じる。"/k"：コマンド実行後ウィンドウ開いたまま
-            process.StartInfo.RedirectStandardError = true;            //エラー出力を取得設定
-            process.StartInfo.RedirectStandardOutput = true;           //通常出力を取得設定
-            process.StartInfo.LoadUserProfile = true;
-            process.Start();                                           //起動
-
-            //お約束の読み捨て行
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-
-            // The four lines read above are discarded as netstat's header.
-            char[] splitChar = {' '};
-            while (!process.StandardOutput.EndOfStream)
+            //TCPの接続一覧（netstat -an -p TCP 相当）
+            foreach (TcpConnectionInformation tcp in IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections())
             {
-                string stp = process.StandardOutput.ReadLine().Replace("\r\r\n", "\n");
-                if (stp.Substring(stp.IndexOf(":") + 1).Split(splitChar)[0] == chkPort.ToString())
+                if (tcp.LocalEndPoint.Port == chkPort)
                 {
                     // A matching line counts as in use only in the LISTENING or ESTABLISHED state.
                     // Other states do not block startup.
-                    if (stp.Contains("LISTENING") || stp.Contains("ESTABLISHED"))
+                    if (tcp.State == TcpState.Listen || tcp.State == TcpState.Established)
                     {
                         //エラー情報登録
                         string strErrMessage = "";
@@ -257,8 +237,12 @@ namespace DRADEVIO
         /// <returns></returns>
         private bool IsRegIPAddressEnabled(IPAddress chkIPAddress)
         {
-            // Only IPv4, non-loopback addresses count. A configured loopback address therefore
-            // never enables listening.
+            // A configured loopback address is always on this host. Otherwise only IPv4,
+            // non-loopback host addresses count.
+            if (IPAddress.IsLoopback(chkIPAddress))
+            {
+                return true;
+            }
             foreach (IPAddress epAdd in Dns.GetHostAddresses(Dns.GetHostName()))
             {
                 if ((epAdd.ToString().Contains(":") == false) &&  //IPv6アドレスを除く

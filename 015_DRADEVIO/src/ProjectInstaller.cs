@@ -7,7 +7,7 @@ namespace DRADEVIO
 {
     /// <summary>
     /// RunInstaller(true) lets the install tools find this class. It registers the service under
-    /// LocalSystem with the name "TelraLor", which must match FtpService.SERVICE_NAME.
+    /// LocalSystem with the name FtpService.SERVICE_NAME ("DradeVioFTP").
     /// </summary>
     [RunInstaller(true)]
     public class	ProjectInstaller : Installer
@@ -52,7 +52,7 @@ namespace DRADEVIO
             this.serviceProcessInstaller1.Account = System.ServiceProcess.ServiceAccount.LocalSystem;
             this.serviceProcessInstaller1.Password = null;
             this.serviceProcessInstaller1.Username = null;
-            this.serviceInstaller1.ServiceName = "TelraLor";
+            this.serviceInstaller1.ServiceName = FtpService.SERVICE_NAME;
             Installers.AddRange(new System.Configuration.Install.Installer[] {this.serviceProcessInstaller1,
                                                                                      this.serviceInstaller1});
         }
