@@ -12,7 +12,6 @@ using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap;
 using DRADEVIO.OpenAPISDK.Common.Util;
-using DRADEVIO.OpenAPISDK.Common.Certificate;
 using System.Net.Security;
 
 namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest

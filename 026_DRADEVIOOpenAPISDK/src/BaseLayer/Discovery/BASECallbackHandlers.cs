@@ -10,19 +10,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
     /// <returns>処理状態を返します</returns>
     public delegate Int32 SEARCH_CALLBACK(Object sender, cEventArgs_Search e);
 
-    /// <summary>
-    /// コールバック機能使用時に渡される引数です
-    /// <para>http://www.dpws.org/specification/dpws11-specifications.html参照</para>
-    /// </summary>
-    /// <returns>処理状態を返します</returns>
-    public delegate Int32 ADVERTISE_CALLBACK(Object sender, cEventArgs_Advertise e);
-
-    /// <summary>
-    /// コールバック機能使用時に渡される引数です
-    /// <para>http://www.dpws.org/specification/dpws11-specifications.html参照</para>
-    /// </summary>
-    /// <returns>処理状態を返します</returns>
-    public delegate Int32 BYEBYE_CALLBACK(Object sender, cEventArgs_ByeBye e);
+    // ADVERTISE_CALLBACK and BYEBYE_CALLBACK are declared beside their events in AdvertiseByeBye.cs.
     #endregion
 
 }

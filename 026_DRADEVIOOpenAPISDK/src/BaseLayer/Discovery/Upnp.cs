@@ -5,7 +5,6 @@ using System.Text;
 using System.Collections;
 using System.Threading;
 
-using DRADEVIO.OpenAPISDK.BaseLayer.Discovery.Structs;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.Common.Logging;
 using DRADEVIO.OpenAPISDK.Common.SdkException;

@@ -264,7 +264,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     if (funcVer != null)
                     {
                         //ユーザーコネクターパラメータ作成
-                        var nameSpace = "http://www.dradevio.example/service/ExtOpenAPI";
+                        var nameSpace = "http://www.dradevio.com/service/ExtOpenAPI";
 
                         var xdoc = new XmlDocument();
                         xdoc.XmlResolver = null;

@@ -83,7 +83,44 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 			/// <summary>
 			/// xmlの見やすくフォーマットしないで出力する
 			/// </summary>
-			LOG_100 = 100
+			LOG_100 = 100,
+
+            /// <summary>
+            /// ログを出力しません(NoLogの別名)
+            /// </summary>
+            No = NoLog,
+
+            /// <summary>
+            /// 機種情報のみ記録する(LOG_9の別名)
+            /// </summary>
+            Native = LOG_9,
+
+            /// <summary>
+            /// すべて出力する(LOG_100の別名)
+            /// </summary>
+            All = LOG_100
+        }
+
+        /// <summary>
+        /// ログレベルの呼び名
+        /// </summary>
+        public static class LogLevel
+        {
+            /// <summary>
+            /// 呼び名とLevelの対応
+            /// </summary>
+            public static class Level
+            {
+                /// <summary>
+                /// メソッドの出入り(Trace)
+                /// </summary>
+                public const LoggingAbstract.Level MTD_LEVEL = LoggingAbstract.Level.Trace;
+
+                /// <summary>
+                /// 情報(Info)
+                /// </summary>
+                public const LoggingAbstract.Level INFO_LEVEL = LoggingAbstract.Level.Info;
+            }
         }
 
         #endregion 
@@ -168,6 +205,54 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 		/// <param name="comment">出力するコメント</param>
 		public virtual void Operational( string ipaddr, string comment )
 		{
+		}
+
+		/// <summary>
+		/// FATALレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Fatal( string ipaddr, string comment )
+		{
+			Fatal( ipaddr, comment, null );
+		}
+
+		/// <summary>
+		/// ERRORレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Error( string ipaddr, string comment )
+		{
+			Error( ipaddr, comment, null );
+		}
+
+		/// <summary>
+		/// WARNレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Warn( string ipaddr, string comment )
+		{
+			Warn( ipaddr, comment, null );
+		}
+
+		/// <summary>
+		/// INFOレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Info( string ipaddr, string comment )
+		{
+			Info( ipaddr, comment, null );
+		}
+
+		/// <summary>
+		/// DEBUGレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Debug( string ipaddr, string comment )
+		{
+			Debug( ipaddr, comment, null );
+		}
+
+		/// <summary>
+		/// TRACEレベルのログを出力する(例外なし)
+		/// </summary>
+		public void Trace( string ipaddr, string comment )
+		{
+			Trace( ipaddr, comment, null );
 		}
 
         #endregion

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml;
+using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
+using DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap;
+using DRADEVIO.OpenAPISDK.Common.SdkException;
+using Xunit;
+using AppRequestClient = DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppRequest;
+
+namespace BackEnd.Tests
+{
+    /// <summary>App request (026 AppRequest): the test plays the device with an HttpListener on 127.0.0.1.</summary>
+    public class AppRequestTests
+    {
+        internal static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        internal const string Envelope = "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>{0}</SOAP-ENV:Body></SOAP-ENV:Envelope>";
+
+        /// <summary>Runs one device answer; returns the request's SOAPAction and body.</summary>
+        static async Task<string[]> Device(int port, int status, string replyBody)
+        {
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                var ctx = await listener.GetContextAsync();
+                string body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                string[] seen = { ctx.Request.Url.AbsolutePath, ctx.Request.Headers["SOAPAction"], body };
+                byte[] reply = Encoding.UTF8.GetBytes(string.Format(Envelope, replyBody));
+                ctx.Response.StatusCode = status;
+                ctx.Response.ContentType = "text/xml; charset=\"utf-8\"";
+                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                ctx.Response.Close();
+                return seen;
+            }
+        }
+
+        static AppRequestClient Client(int port) =>
+            new AppRequestClient("127.0.0.1", port, false, "admin", "pw", new ExVersion { Major = 2, Minor = 0 }) { Timeout = 5000 };
+
+        [Fact]
+        public async Task RequestWithFunctionVersionReachesDeviceAndReturnsReplyBody()
+        {
+            int port = FreePort();
+            var device = Device(port, 200, "<AppResExtGetDeviceInfo xmlns=\"http://www.dradevio.com/service/ExtOpenAPI\"><Result><ResultInfo>1</ResultInfo></Result></AppResExtGetDeviceInfo>");
+
+            string reply = Client(port).Request("AppReqExtGetDeviceInfo", 7, 0,
+                "<AppReqExtGetDeviceInfo><FunctionVersion><ApplicationType>1</ApplicationType><Major>1</Major><Minor>0</Minor></FunctionVersion></AppReqExtGetDeviceInfo>",
+                new FunctionVersion(1, 1, 0, ""));
+
+            string[] seen = await device;
+            Assert.Equal("/OpenAPI", seen[0]);
+            Assert.Equal("\"http://www.dradevio.com/service/ExtOpenAPI#AppReqExtGetDeviceInfo\"", seen[1]);
+            var sent = new XmlDocument();
+            sent.LoadXml(seen[2]);
+            var ns = new XmlNamespaceManager(sent.NameTable);
+            ns.AddNamespace("s", "http://schemas.xmlsoap.org/soap/envelope/");
+            ns.AddNamespace("h", "http://www.dradevio.com/Header/ExtOpenAPI");
+            ns.AddNamespace("m", "http://www.dradevio.com/service/ExtOpenAPI");
+            Assert.Equal("7", sent.SelectSingleNode("/s:Envelope/s:Header/h:AppReqHeader/ApplicationID", ns).InnerText);
+            Assert.Equal("admin", sent.SelectSingleNode("//h:AppReqHeader/UserName", ns).InnerText);
+            Assert.NotNull(sent.SelectSingleNode("/s:Envelope/s:Body/m:AppReqExtGetDeviceInfo/FunctionVersion", ns));
+            Assert.Contains("<ResultInfo>1</ResultInfo>", reply);
+            Assert.Contains("AppResExtGetDeviceInfo", reply);
+        }
+
+        [Fact]
+        public async Task Http500FaultComesBackAsBodyOtherHttpErrorsThrow()
+        {
+            int port = FreePort();
+            var device = Device(port, 500, "<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>bad value</faultstring></SOAP-ENV:Fault>");
+            string reply = Client(port).Request("AppReqExtGetDeviceInfo", 7, 0, "<AppReqExtGetDeviceInfo/>", new FunctionVersion(1, 1, 0, ""));
+            await device;
+            Assert.Contains("<faultstring>bad value</faultstring>", reply);
+
+            port = FreePort();
+            device = Device(port, 404, "<x/>");
+            Assert.Throws<SdkException>(() => Client(port).Request("AppReqExtGetDeviceInfo", 7, 0, "<AppReqExtGetDeviceInfo/>", new FunctionVersion(1, 1, 0, "")));
+            await device;
+        }
+
+        [Fact]
+        public void EnvelopeWithoutFunctionVersionUsesVersionedHeaderWithAppManagementID()
+        {
+            var body = new XmlDocument();
+            body.LoadXml("<AppReqGetDeviceInfo/>");
+            var env = new OpenAPISoapEnvelope("AppReqGetDeviceInfo", new ExVersion { Major = 3, Minor = 1 }, 7, "admin", "a<b", 9, null, body);
+            env.MakeXmlEnvelope();
+            var ns = new XmlNamespaceManager(new NameTable());
+            ns.AddNamespace("h", "http://www.dradevio.com/Header/OpenAPI-3-1");
+            XmlDocument doc = env.GetXmlSoapMessage();
+            Assert.Equal("9", doc.SelectSingleNode("//h:AppReqHeader/AppManagementID", ns).InnerText);
+            Assert.Equal("a<b", doc.SelectSingleNode("//h:AppReqHeader/Password", ns).InnerText);
+        }
+    }
+}
