@@ -325,7 +325,14 @@ namespace DRADEVIO.CommonControl.Access
     public enum EnumApplicationProduct
     {
         Basic = 0,
-        Fax = 1
+        Fax = 1,
+        // The same two products under the names LicenseManagement (SortMaster: one basic key;
+        // SortMasterExpress: basic key plus upgrade key) and SortManager use. LisenceCommon
+        // stores the number, never the name.
+        SortMaster = Basic,
+        SortMasterExpress = Fax,
+        SORTER = Basic,
+        FAX = Fax
     }
 
     #region extend Exception

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Management;
@@ -21,6 +23,14 @@ namespace LicenseManagement
 			var sb = new StringBuilder();
 			
 			try{
+				if(Environment.OSVersion.Platform == PlatformID.Unix){
+				// No WMI here: the same facts from Linux (first CPU's model, board product, MAC of the
+				// first adapter with an IP address, written as WMI writes it).
+				cpuId = File.ReadLines("/proc/cpuinfo").Where(l => l.StartsWith("model name")).Select(l => l.Split(':')[1].Trim()).FirstOrDefault() ?? "";
+				boardId = File.Exists("/sys/class/dmi/id/board_name") ? File.ReadAllText("/sys/class/dmi/id/board_name").Trim() : "";
+				macAddress = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback && n.GetIPProperties().UnicastAddresses.Count > 0)
+					.Select(n => string.Join(":", n.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")))).FirstOrDefault() ?? "";
+				}else{
 				//REQ-UT-6812
 				//REQ-UT-6814
 				var managementClass1 = new ManagementClass("Win32_Processor");
@@ -51,6 +61,7 @@ namespace LicenseManagement
 						macAddress = (string)managementObject["MACAddress"];
 						break;
 					}
+				}
 				}
 
 				// 6828
