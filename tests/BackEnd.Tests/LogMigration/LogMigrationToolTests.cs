@@ -11,13 +11,8 @@ namespace BackEnd.Tests
     /// </summary>
     public class LogMigrationToolTests
     {
-        // The tables both databases hold (021's SQLite log schema).
-        private const string Schema =
-            "CREATE TABLE BoxLog (LogNo INTEGER PRIMARY KEY, MfpIPAddress TEXT, BoxNo INTEGER, FileName TEXT, Result TEXT, SaveFilename TEXT, FileDate DATETIME, FileSize INTEGER," +
-            " ProtocolType INTEGER, HostName TEXT, [User] TEXT, Password TEXT, FtpPassive INTEGER, Port INTEGER, RegistDate DATETIME);" +
-            "CREATE TABLE FaxLog (LogNo INTEGER PRIMARY KEY, Status INTEGER NOT NULL DEFAULT 0, OpUser TEXT, ConfirmDate DATETIME, ReceivedDate DATETIME, SenderFaxId TEXT, SenderCompany TEXT," +
-            " SenderName TEXT, ReceiverFaxId TEXT, ReceiverMfpIP TEXT, SortFilePath TEXT, FolderUser TEXT, FolderPass TEXT, SenderSection TEXT, RegistDate DATETIME);" +
-            "CREATE TABLE NoticeGroup (LogNo INTEGER NOT NULL, NoticeGroupId TEXT, NoticeGroup TEXT);";
+        // The tables both databases hold: the log schema shipped with 021 (DB/smc.sql).
+        private static readonly string Schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smc.sql"));
 
         [Fact]
         public void Main_MovesOldRowsIntoNewDatabase()
