@@ -35,8 +35,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanBackgroundRemovalSetting()
         {
-            // The default removal type is NONE and the manual level starts at 7.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanBackgroundRemovalType.NONE;
+            // The default removal type is Auto and the manual level starts at 7.
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanBackgroundRemovalType.Auto;
             // The level is a plain int with no range check in the setter, so any value, negative
             // or zero, is kept as given.
             m_ManaulLevel = 7;

@@ -33,9 +33,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanBackgroundRemovalTypeSetting()
         {
-            // The option starts hidden, not editable and not grayed out, with Auto as the default
+            // The option starts hidden, not editable and not grayed out, with BleedRemoval as the default
             // type.
-            m_Default = ScanBackgroundRemovalTypeListType.Auto;
+            m_Default = ScanBackgroundRemovalTypeListType.BleedRemoval;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;

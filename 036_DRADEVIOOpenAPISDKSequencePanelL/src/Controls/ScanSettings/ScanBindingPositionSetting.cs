@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanBindingPositionSetting()
         {
             // The option starts hidden and not editable, with LEFT as the default position.
-            m_Default = ScanBindingPositionType.LEFT;
+            m_Default = ScanBindingPositionType.Left;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             set
             {
                 // Only can set "AUTO", "LEFT", "TOP".
-                if (ScanBindingPositionType.UNDEFINED == value)
+                if (ScanBindingPositionType.Undefined == value)
                 {
                     // UNDEFINED may be read back from newer devices but can never be stored as the
                     // default; any other value is accepted.

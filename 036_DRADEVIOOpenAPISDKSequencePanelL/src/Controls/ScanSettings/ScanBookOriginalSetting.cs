@@ -54,10 +54,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             m_Visible = false;
             m_GrayOut = false;
             m_Enable = true;
-            // The default output is two pages, opened right to left, with fresh frame and center
+            // The default output is Separate, opened to the right, with fresh frame and center
             // erase objects.
-            m_OutputMethod = ScanBookOriginalOutputMethodType.TWO_PAGES;
-            m_OpeningMethod = ScanOpeningMethodType.RIGHT_TO_LEFT;
+            m_OutputMethod = ScanBookOriginalOutputMethodType.Separate;
+            m_OpeningMethod = ScanOpeningMethodType.Right;
             m_FrameErase = new ScanFrameErase();
             m_CenterErase = new ScanCenterErase();
             m_Selectable = new ScanBookOriginalSelectable();
@@ -134,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             }
             set
             {
-                if (ScanBookOriginalOutputMethodType.UNDEFINED == value)
+                if (ScanBookOriginalOutputMethodType.Undefined == value)
                 {
                     // UNDEFINED is rejected so that it can appear only as a value read from a
                     // device.
@@ -155,7 +155,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             }
             set
             {
-                if (ScanOpeningMethodType.UNDEFINED == value)
+                if (ScanOpeningMethodType.Undefined == value)
                 {
                     // UNDEFINED is rejected here for the same reason as OutputMethod.
                     throw new ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");

@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanChangePermissionLevel()
         {
             // The option starts hidden and not editable, with DO_NOT_ALLOW as the default.
-            m_Default = ScanChangePermissionLevelType.DO_NOT_ALLOW;
+            m_Default = ScanChangePermissionLevelType.DoNotAllow;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             }
             set
             {
-                if (ScanChangePermissionLevelType.UNDEFINED == value)
+                if (ScanChangePermissionLevelType.Undefined == value)
                 {
                     // UNDEFINED is rejected as a default; other enum values are accepted without a
                     // check.

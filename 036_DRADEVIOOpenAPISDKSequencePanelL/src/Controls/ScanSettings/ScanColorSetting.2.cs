@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // The item starts hidden and not editable, with FULLCOLOR as the default.
             m_AllowEdit = false;
             m_Visible = false;
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FULLCOLOR;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FullColor;
             // The selectable object is created before any Default setter call can run, so the
             // switch there always has an object to write to unless Selectable has been set to
             // null.
@@ -92,26 +92,26 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
                 // one the panel offers; flags for other colours are left as they were.
                 switch (value)
                 {   // Unsupporting getter exterface
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.UNDEF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.Undefined:
                         // UNDEF throws before m_Default is written, so the old default is kept.
                         throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                     // Selscting
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FULLCOLOR:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FullColor:
                         m_Selectable.FullColor = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.BLACK:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.Black:
                         m_Selectable.Black = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.BICOLOR:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.BiColor:
                         m_Selectable.BiColor = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.GRAYSCALE:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.GrayScale:
                         m_Selectable.GrayScale = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.MONOCOLOR:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.MonoColor:
                         m_Selectable.MonoColor = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.AUTO_COLOR:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.AutoColor:
                         m_Selectable.AutoColor = true;
                         break;
                 }

@@ -78,10 +78,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanDeleteBlankPageSetting()
         {
-            // The setting default and the selected default both start at ValidFeed1Side, so a
+            // The setting default and the selected default both start at Valid, so a
             // fresh ChangeScreenScanSetting converts to the same value as a fresh
             // SelectedScanDeleteBlankPageSetting.
-            this.m_Default = ScanDeleteBlankPageType.ValidFeed1Side; //The default value
+            this.m_Default = ScanDeleteBlankPageType.Valid; //The default value
             // This setting starts visible and editable, unlike most other settings in this folder,
             // which start hidden and locked.
             this.m_AllowEdit = true; //Edit allowance state at initialization
@@ -160,7 +160,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanDeleteBlankPageSetting()
         {
-            this.m_Value = ScanDeleteBlankPageType.ValidFeed1Side; //The default value
+            this.m_Value = ScanDeleteBlankPageType.Valid; //The default value
         }
 
         /// <summary>

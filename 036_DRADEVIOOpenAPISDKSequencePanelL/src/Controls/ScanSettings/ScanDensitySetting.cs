@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             this.m_AllowEdit = false; //"OFF" at initialization
             this.m_Visible = false; //"OFF" at initialization
             this.m_GrayOut = false; //"OFF" at initialization
-            this.m_Default = ScanDensityType.AutoDensity; //The default value
+            this.m_Default = ScanDensityType.Auto; //The default value
             // DensityLevel defaults to 5 here and in SelectedScanDensitySetting, so both sides
             // agree before any Parse.
             this.m_DensityLevel = 5; //The default value
@@ -133,7 +133,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanDensitySetting()
         {
-            this.m_Value = ScanDensityType.AutoDensity; //The default value
+            this.m_Value = ScanDensityType.Auto; //The default value
             this.m_DensityLevel = 5; //The default value
         }
 

@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // Unlike the other settings here, duplex starts visible and editable, with SIMPLEX as
             // the default.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.SIMPLEX;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.Simplex;
             m_AllowEdit = true;
             m_Visible = true;
             m_GrayOut = false;
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             {
                 // Only UNDEF is refused; the selectable flags are not changed when a default is
                 // set, unlike colour, file type and resolution.
-                if (value == OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.UNDEF)
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanDuplexType.Undefined)
                 {
                     // Throwing here leaves the previous default unchanged.
                     throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");

@@ -30,8 +30,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanEncryptionTarget()
         {
-            // The target starts as TextImagesGraphics and the setting starts hidden and locked.
-            this.m_Default = ScanEncryptionTargetType.TextImagesGraphics; //The default value
+            // The target starts as All and the setting starts hidden and locked.
+            this.m_Default = ScanEncryptionTargetType.All; //The default value
             this.m_AllowEdit = false; //"OFF" at initialization
             this.m_Visible = false; //"OFF" at initialization
             this.m_GrayOut = false;
@@ -108,7 +108,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public SelectedScanEncryptionTargetSetting()
         {
             // Matches the ScanEncryptionTarget default so both sides agree before any Parse.
-            this.m_Value = ScanEncryptionTargetType.TextImagesGraphics; //The default value
+            this.m_Value = ScanEncryptionTargetType.All; //The default value
         }
 
         /// <summary>

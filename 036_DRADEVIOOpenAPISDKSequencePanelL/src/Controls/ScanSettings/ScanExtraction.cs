@@ -30,9 +30,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanExtraction()
         {
-            // Extraction starts as Prohibit and the setting starts hidden and locked, so an
+            // Extraction starts as DoNotAllow and the setting starts hidden and locked, so an
             // untouched setting requests prohibition.
-            this.m_Default = ScanExtractionType.Prohibit; //The default value
+            this.m_Default = ScanExtractionType.DoNotAllow; //The default value
             this.m_AllowEdit = false; //"OFF" at initialization
             this.m_Visible = false; //"OFF" at initialization
             this.m_GrayOut = false;
@@ -108,9 +108,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanExtractionSetting()
         {
-            // Prohibit matches the ScanExtraction default, so a fresh conversion keeps extraction
+            // DoNotAllow matches the ScanExtraction default, so a fresh conversion keeps extraction
             // prohibited.
-            this.m_Value = ScanExtractionType.Prohibit; //Prohibit at initialization
+            this.m_Value = ScanExtractionType.DoNotAllow; //Prohibit at initialization
         }
 
         /// <summary>

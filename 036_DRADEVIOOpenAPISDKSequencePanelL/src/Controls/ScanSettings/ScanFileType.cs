@@ -286,7 +286,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // off.
             m_AllowEdit = false;
             m_Visible = false;
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.PDF;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Pdf;
             // This selectable object is created before any Default setter call, so the switch
             // there always has an object to write to unless Selectable is set to null.
             m_Selectable = new ScanFileTypeSelectable();
@@ -352,45 +352,36 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
                 // keep their values.
                 switch (value)
                 {   // Unsupporting getter exterface
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.UNDEF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Undefined:
                         // UNDEF throws before the field is written, so the old default stays.
                         throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                     // Selecting
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.PDF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Pdf:
                         m_Selectable.Pdf = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.COMPACT_PDF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.CompactPdf:
                         m_Selectable.CompactPdf = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.JPEG:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Jpeg:
                         m_Selectable.Jpeg = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.TIFF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Tiff:
                         m_Selectable.Tiff = true;
                         break;
-                    // Unsupporting the feature
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.XLSX:
-                        break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.PPTX:
-                        break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.DOCX:
-                        break;
                     // Selecting
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.PPT:
-                        // PPT turns on the PPTX flag, DOC the Docx flag and XLS the Xlsx flag, so
-                        // for example setting DOC makes Selectable.Docx true.
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.PPTX:
                         m_Selectable.PPTX = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.DOC:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Docx:
                         m_Selectable.Docx = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.XLS:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.Xlsx:
                         m_Selectable.Xlsx = true;
                         break;
                     case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.XPS:
                         m_Selectable.Xps = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.COMPACT_XPS:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanFileType.CompactXPS:
                         m_Selectable.CompactXps = true;
                         break;
                 }

@@ -72,7 +72,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             m_Separate = new ScanFrameEraseSeparate();
             // Type decides whether EntireFrame or Separate applies; both sub-objects always exist
             // after construction.
-            m_Type = ScanEraseType.ENTIRE_FRAME;
+            m_Type = ScanEraseType.EntireFrame;
         }
 
         /// <summary>
@@ -250,8 +250,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFrameEraseSeparateTop()
         {
-            // USE_SETTING_VALUE is the starting choice for every edge, with an erase amount of 0.
-            m_TopErase = ScanFrameEraseTop.USE_SETTING_VALUE;
+            // Valid is the starting choice for every edge, with an erase amount of 0.
+            m_TopErase = ScanFrameEraseTop.Valid;
             m_EraseAmount = 0.0m;
         }
 
@@ -305,7 +305,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFrameEraseSeparateLeft()
         {
-            m_LeftErase = ScanFrameEraseLeft.USE_SETTING_VALUE;
+            m_LeftErase = ScanFrameEraseLeft.Valid;
             m_EraseAmount = 0.0m;
         }
 
@@ -359,7 +359,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFrameEraseSeparateBottom()
         {
-            m_BottomErase = ScanFrameEraseBottom.USE_SETTING_VALUE;
+            m_BottomErase = ScanFrameEraseBottom.Valid;
             m_EraseAmount = 0.0m;
         }
 
@@ -413,7 +413,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFrameEraseSeparateRight()
         {
-            m_RightErase = ScanFrameEraseRight.USE_SETTING_VALUE;
+            m_RightErase = ScanFrameEraseRight.Valid;
             m_EraseAmount = 0.0m;
         }
 

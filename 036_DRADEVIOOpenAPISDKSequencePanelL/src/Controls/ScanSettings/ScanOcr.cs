@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             this.m_GrayOut = false;
             // These defaults match SelectedScanOcrSetting, so the spec and the chosen value agree
             // on a fresh object.
-            this.m_LanguageSelection = ScanLanguageSelectionType.OneLanguage;
+            this.m_LanguageSelection = ScanLanguageSelectionType.English;
             this.m_AdjustRotation = true;
             this.m_OutputMethod = ScanOcrOutputMethodType.TextPriority;
             // The list specs are built here, so a fresh ScanOcr never returns null for

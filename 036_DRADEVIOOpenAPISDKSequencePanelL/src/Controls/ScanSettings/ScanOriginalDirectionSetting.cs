@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanOriginalDirectionSetting()
         {
             // The default direction is TOP, and this setter, unlike most, does not refuse UNDEF.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOriginalDirectionType.TOP;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOriginalDirectionType.Top;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;

@@ -42,10 +42,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanOriginalTypeSetting()
         {
-            // The original type starts as TEXT and the photo type as CHROMOGENIC; each has its own
+            // The original type starts as TEXT and the photo type as PhotoPaper; each has its own
             // selectable object.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOriginalType.TEXT;
-            m_PhotoType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPhotoType.CHROMOGENIC;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOriginalType.Text;
+            m_PhotoType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPhotoType.PhotoPaper;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             {
                 // UNDEF throws and leaves the earlier default in place; the original type
                 // selectable flags are not touched.
-                if (value == OpenAPISDK.CommonLibrary.Facade.ScanOriginalType.UNDEF)
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanOriginalType.Undefined)
                 {
                     throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                 } 
@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             {
                 // The photo type has its own UNDEF check, separate from the original type's check
                 // above.
-                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPhotoType.UNDEF)
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPhotoType.Undefined)
                 {
                     throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                 }

@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // These defaults match SelectedScanOriginalsSettingDetails, so the spec and the
             // selection start the same.
-            this.m_ScanMixedOriginalType = ScanMixedOriginalType.None;
+            this.m_ScanMixedOriginalType = ScanMixedOriginalType.NotMixed;
             this.m_ThinPaperOriginal = true;
             this.m_ZFoldedOriginal = true;
             this.m_LongOriginal = true;

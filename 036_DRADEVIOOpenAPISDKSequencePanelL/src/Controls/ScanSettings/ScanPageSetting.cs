@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanPageSetting()
         {
-            this.m_Default = ScanPageSettingType.OnePage;
+            this.m_Default = ScanPageSettingType.PageBatch;
             // SeparationNumber starts at 1 and is not range checked, so zero or negative values
             // are stored as given.
             this.m_SeparationNumber = 1;

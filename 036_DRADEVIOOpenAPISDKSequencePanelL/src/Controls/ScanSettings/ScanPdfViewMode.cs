@@ -37,10 +37,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanPdfViewMode()
         {
-            // Default starts true and the view mode starts at ALL; a panel that never sets these
+            // Default starts true and the view mode starts at PdfOrA_1a; a panel that never sets these
             // gets both.
             m_Default = true;
-            m_PdfViewMode = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.ALL;
+            m_PdfViewMode = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.PdfOrA_1a;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;
@@ -81,7 +81,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             set
             {
                 // UNDEF otherwise does not throw exception.
-                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.UNDEF)
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.Undefined)
                 {
                     // The message is built from value.ToString(), so it names the enum member, for
                     // example "UNDEF cannot be set...".

@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // The default starts at ALLOW, which the selectable flags object created below also
             // marks as selectable.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.ALLOW;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.Allow;
             m_AllowEdit = false;
             m_Visible = false;
             m_GrayOut = false;
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             {
                 // Only UNDEF throws; the getter may still return UNDEF if the field gets it
                 // another way.
-                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.UNDEF)
+                if (value == OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.Undefined)
                 {
                     // The exception is raised before the field is written, so a refused value
                     // leaves the earlier default in place.

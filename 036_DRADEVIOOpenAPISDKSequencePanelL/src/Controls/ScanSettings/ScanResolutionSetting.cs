@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             m_Visible = false;
             // The default resolution is DPI_200x100, but its selectable flag stays false until
             // Default is set through the property.
-            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_200x100;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi200x100;
             // The selectable object is created before any Default setter call, so the switch there
             // always has an object to write to unless Selectable is set to null.
             m_Selectable = new ScanResolutionSelectable();
@@ -92,24 +92,24 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
                 switch (value)
                 {
                     // Unsupporting
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.UNDEF:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Undefined:
                         // UNDEF throws before the field is written, so the earlier default is
                         // kept.
                         throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                     // Selecting
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_200x100:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi200x100:
                         m_Selectable.Dpi200x100 = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_200x200:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi200x200:
                         m_Selectable.Dpi200x200 = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_300x300:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi300x300:
                         m_Selectable.Dpi300x300 = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_400x400:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi400x400:
                         m_Selectable.Dpi400x400 = true;
                         break;
-                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_600x600:
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi600x600:
                         m_Selectable.Dpi600x600 = true;
                         break;
                 }

@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// <summary>
         /// The language selection of ScanSearchablePDF.
         /// </summary>
-        private ScanLanguageSelectionType m_LanguageSelection = ScanLanguageSelectionType.Auto;
+        private ScanLanguageSelectionType m_LanguageSelection = ScanLanguageSelectionType.English;
 
         /// <summary>
         /// The information of ScanSearchablePDF if the rotation is adjusted or not.
@@ -137,7 +137,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
                     throw new ArgumentOutOfRangeException(value.ToString() +
                         " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                 }
-                // Only a defined member reaches this line, so Auto stays the value until a valid
+                // Only a defined member reaches this line, so English stays the value until a valid
                 // one is assigned.
                 m_LanguageSelection = value;
             }
@@ -844,7 +844,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// <summary>
         /// The language selection of the registered setting in this SelectedScanSearchablePDFSetting object.
         /// </summary>
-        private ScanLanguageSelectionType m_LanguageSelection = ScanLanguageSelectionType.Auto;
+        private ScanLanguageSelectionType m_LanguageSelection = ScanLanguageSelectionType.English;
 
         /// <summary>
         /// The rotation adjustment of the registered setting in this SelectedScanSearchablePDFSetting object.
@@ -866,7 +866,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public bool Value
         {
             // Value, AdjustRotation and DocumentNameAutoExtraction all start true and
-            // LanguageSelection starts at Auto, the same defaults as the panel-side class.
+            // LanguageSelection starts at English, the same defaults as the panel-side class.
             get
             {
                 return m_Value;

@@ -26,9 +26,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public SelectedScanBackgroundRemovalSetting()
         {
             // The manual level defaults to 7; this setter does not check its range.
-            this.m_Value = ScanBackgroundRemovalType.NORMAL;
+            this.m_Value = ScanBackgroundRemovalType.Auto;
             this.m_ManaulLevel = 7;
-            this.m_BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.Auto;
+            this.m_BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.BleedRemoval;
         }
 
         /// <summary>

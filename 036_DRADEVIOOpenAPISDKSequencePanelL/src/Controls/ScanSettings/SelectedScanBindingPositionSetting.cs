@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public SelectedScanBindingPositionSetting()
         {
             // This setter has no UNDEFINED check, unlike ScanBindingPositionSetting.Default.
-            this.m_Value = ScanBindingPositionType.LEFT;
+            this.m_Value = ScanBindingPositionType.Left;
         }
 
         /// <summary>

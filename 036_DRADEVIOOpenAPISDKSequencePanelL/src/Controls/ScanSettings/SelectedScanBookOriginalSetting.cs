@@ -36,8 +36,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             m_Value = true;
             // These defaults mirror the ones in ScanBookOriginalSetting.
-            m_OutputMethod = ScanBookOriginalOutputMethodType.TWO_PAGES;
-            m_OpeningMethod = ScanOpeningMethodType.RIGHT_TO_LEFT;
+            m_OutputMethod = ScanBookOriginalOutputMethodType.Separate;
+            m_OpeningMethod = ScanOpeningMethodType.Right;
             m_FrameErase = new ScanFrameErase();
             m_CenterErase = new ScanCenterErase();
         }
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             }
             set
             {
-                if (ScanBookOriginalOutputMethodType.UNDEFINED == value)
+                if (ScanBookOriginalOutputMethodType.Undefined == value)
                 {
                     // UNDEFINED is refused here, as it is in ScanBookOriginalSetting.
                     throw new ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             }
             set
             {
-                if (ScanOpeningMethodType.UNDEFINED == value)
+                if (ScanOpeningMethodType.Undefined == value)
                 {
                     throw new ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
                 }

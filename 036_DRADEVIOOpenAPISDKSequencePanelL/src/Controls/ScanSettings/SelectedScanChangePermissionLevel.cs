@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public SelectedScanChangePermissionLevel()
         {
             // This setter has no UNDEFINED check, unlike ScanChangePermissionLevel.Default.
-            m_Value = ScanChangePermissionLevelType.DO_NOT_ALLOW;
+            m_Value = ScanChangePermissionLevelType.DoNotAllow;
         }
 
         /// <summary>

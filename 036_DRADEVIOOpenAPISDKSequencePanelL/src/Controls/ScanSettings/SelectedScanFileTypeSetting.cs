@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // Every nested setting is created here, so none of these properties is null on a new
             // instance. Their setters accept null, so code reading them should not assume non-null
             // after a caller has replaced them.
-            this.m_Type = ScanFileType.PDF;
+            this.m_Type = ScanFileType.Pdf;
             this.m_PageSetting = new SelectedScanPageSetting();
             // The PdfEncryption flag starts false while ScanPdfEncryption is still built, so the
             // detail object exists even with encryption off.

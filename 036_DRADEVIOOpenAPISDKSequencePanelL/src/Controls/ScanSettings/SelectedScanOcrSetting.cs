@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // OCR starts on, with the same defaults as ScanOcr, so spec and selection agree on a
             // new instance.
             this.m_Value = true;
-            this.m_LanguageSelection = ScanLanguageSelectionType.OneLanguage;
+            this.m_LanguageSelection = ScanLanguageSelectionType.English;
             this.m_AdjustRotation = true;
             this.m_OutputMethod = ScanOcrOutputMethodType.TextPriority;
         }

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // TopToTop is the starting orientation; the setter accepts any enum value, Undefined
             // included.
-            this.m_Value = ScanOriginalDirectionType.TopToTop;
+            this.m_Value = ScanOriginalDirectionType.Top;
         }
 
         /// <summary>

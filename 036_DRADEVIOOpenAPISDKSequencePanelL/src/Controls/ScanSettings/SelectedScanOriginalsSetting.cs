@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // The thin-paper, Z-fold and long-original options all start on, the same as
             // ScanOriginalsSettingDetails.
-            this.m_ScanMixedOriginalType = ScanMixedOriginalType.None;
+            this.m_ScanMixedOriginalType = ScanMixedOriginalType.NotMixed;
             this.m_ThinPaperOriginal = true;
             this.m_ZFoldedOriginal = true;
             this.m_LongOriginal = true;

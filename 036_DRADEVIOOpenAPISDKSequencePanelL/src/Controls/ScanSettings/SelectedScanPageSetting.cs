@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public SelectedScanPageSetting()
         {
             // Same defaults as ScanPageSetting: OnePage with a count of 1.
-            this.m_Value = ScanPageSettingType.OnePage;
+            this.m_Value = ScanPageSettingType.PageBatch;
             this.m_SeparationNumber = 1;
         }
 

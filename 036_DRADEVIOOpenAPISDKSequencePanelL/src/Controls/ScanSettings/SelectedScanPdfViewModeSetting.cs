@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // Value starts true and ViewMode starts at ALL, matching the defaults in
             // ScanPdfViewMode.
             m_Value = true;
-            m_ViewMode = OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.ALL;
+            m_ViewMode = OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType.PdfOrA_1a;
         }
         /// <summary>
         /// Gets or sets "Value" judgement if this instance set the value to "Value" property.

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // The chosen value starts at ALLOW, the same value ScanPrintingAllowedLevelSetting
             // uses as its default.
-            m_Value = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.ALLOW;
+            m_Value = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPrintingAllowedLevelType.Allow;
         }
         /// <summary>
         /// Gets or sets "Value" as the value of this setting on SequencePanelLayout.

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         {
             // The chosen resolution starts at DPI_200x100, the same value ScanResolutionSetting
             // uses as its default.
-            m_Value = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.DPI_200x100;
+            m_Value = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType.Dpi200x100;
         }
         /// <summary>
         /// Gets or sets "Value" as the value of this setting on SequencePanelLayout.

@@ -440,17 +440,17 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// <summary>
         /// The value of the registered setting in this SelectedScanSizeSetting object.
         /// </summary>
-        private ScanSizeType m_Value = ScanSizeType.Standard;
+        private ScanSizeType m_Value = ScanSizeType.StandardSize;
 
         /// <summary>
         /// The value of the registered setting in this SelectedScanSizeSetting object.
         /// </summary>
-        private ScanStandardSizeType m_StandardSize = ScanStandardSizeType.AUTO;
+        private ScanStandardSizeType m_StandardSize = ScanStandardSizeType.A4Sef;
 
         /// <summary>
         /// The value of the registered setting in this SelectedScanSizeSetting object.
         /// </summary>
-        private ScanPhotoSizeType m_PhotoSize = ScanPhotoSizeType.L80X120;
+        private ScanPhotoSizeType m_PhotoSize = ScanPhotoSizeType.LSef;
 
         /// <summary>
         /// The value of the registered setting in this SelectedScanSizeSetting object.
@@ -551,7 +551,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// <summary>
         /// The information of ScanSeparateSetting Default.
         /// </summary>
-        private ScanSeparateType m_Default = ScanSeparateType.Off;
+        private ScanSeparateType m_Default = ScanSeparateType.InValid;
 
         /// <summary>
         /// The information of ScanSeparateSetting AllowEdit or not.
@@ -651,7 +651,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// <summary>
         /// The value of the registered setting in this SelectedScanSeparateSetting object.
         /// </summary>
-        private ScanSeparateType m_Value = ScanSeparateType.Off;
+        private ScanSeparateType m_Value = ScanSeparateType.InValid;
 
         #endregion
 
