@@ -1,0 +1,164 @@
+// Stand-in for the multifunction printer (MFP), for runs and tests of this project (not part of the
+// product): a console program that plays the device on 127.0.0.x (device description, OpenAPI SOAP,
+// WebDAV box, SNMP, SSDP), and with "send" posts the device's own requests to an application.
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace Mfp
+{
+    internal static class Program
+    {
+        private const string USAGE =
+            "Stand-in for the MFP (listens on 127.0.0.x only; a port of 0 leaves SNMP/SSDP off):\n" +
+            "  mono Mfp.exe [--ip 127.0.0.1] [--http 8080] [--openapi-port <http>] [--snmp 16100] [--ssdp 19000]\n" +
+            "               [--mac 0011223344AA] [--dav DIR] [--name \"MFP stand-in\"] [--openapi-version 3.0]\n" +
+            "               [--functions 1:4.5,6:5.2]\n" +
+            "Send a device request/report to an application's listener and print the reply:\n" +
+            "  mono Mfp.exe send --to http://127.0.0.1:PORT/ --action DevReqExtXxx [--function-version 4.5]\n" +
+            "               [--app-type 1] [--app-id 0] [--body file.xml] [--mac ...] [--openapi-version 3.0]";
+
+        private static int Main(string[] args)
+        {
+            try
+            {
+                if (args.Length > 0 && args[0] == "send")
+                {
+                    return Send(new MfpSettings(args, 1));
+                }
+                if (args.Length > 0 && (args[0] == "-h" || args[0] == "--help"))
+                {
+                    Console.WriteLine(USAGE);
+                    return 0;
+                }
+                var settings = new MfpSettings(args, 0);
+                var dav = new DavFolder(settings["dav"] != "" ? settings["dav"] : Path.Combine(Path.GetTempPath(), "Mfp-dav-" + settings.Port("http")));
+                new HttpFront(settings, dav).Start();
+                Console.WriteLine("MFP {0} (MAC {1}): HTTP on port {2}, OpenAPI on port {3}, WebDAV box in {4}",
+                    settings.Address, settings.Mac, settings.Port("http"), settings.OpenApiPort, dav.Root);
+                ServeUdp(settings, "snmp", new SnmpAgent(settings).Answer);
+                ServeUdp(settings, "ssdp", new SsdpResponder(settings).Answer);
+                Thread.Sleep(Timeout.Infinite);
+                return 0;
+            }
+            catch (ArgumentException e)
+            {
+                Console.Error.WriteLine(e.Message + "\n" + USAGE);
+                return 2;
+            }
+        }
+
+        /// <summary>Answers the datagrams sent to the service's port on the stand-in's loopback address.</summary>
+        private static void ServeUdp(MfpSettings settings, string service, Func<byte[], byte[]> answer)
+        {
+            if (settings.Port(service) == 0)
+            {
+                return;
+            }
+            var udp = new UdpClient(new IPEndPoint(settings.Address, settings.Port(service)));
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    var sender = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] packet = udp.Receive(ref sender);
+                    try
+                    {
+                        byte[] reply = answer(packet);
+                        if (reply != null)
+                        {
+                            udp.Send(reply, reply.Length, sender);
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("{0} from {1}: unreadable packet ({2})", service, sender, e.Message);
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            Console.WriteLine("{0} on udp port {1}", service.ToUpperInvariant(), settings.Port(service));
+        }
+
+        /// <summary>
+        /// Posts a DevReq/DevRpt SOAP message as the device does: SOAPAction "…/service/ExtOpenAPI#action",
+        /// the ExtOpenAPI header, and a body holding the file's elements (or the children of its root when
+        /// that is the message itself), with FunctionVersion and DeviceInformation/DeviceID (the MAC) added
+        /// where the file has none. Prints the reply; returns 0 on HTTP 200.
+        /// </summary>
+        private static int Send(MfpSettings settings)
+        {
+            string action = settings["action"], type = Regex.Match(action, "^(Dev|App|Igc)(Req|Rpt)").Value;
+            Uri to;
+            if (type == "" || !Uri.TryCreate(settings["to"], UriKind.Absolute, out to) || !to.IsLoopback)
+            {
+                throw new ArgumentException("send needs --to http://127.0.0.x:PORT/ and --action DevReq…/DevRpt…");
+            }
+            XNamespace ns = "http://www.dradevio.com/service/ExtOpenAPI", headerNs = "http://www.dradevio.com/Header/ExtOpenAPI";
+            var message = new XElement(ns + action, new XAttribute(XNamespace.Xmlns + "m", ns.NamespaceName));
+            if (settings["body"] != "")
+            {
+                var body = XElement.Parse("<body>" + Regex.Replace(File.ReadAllText(settings["body"]), @"^\s*<\?xml[^>]*\?>", "") + "</body>");
+                bool whole = body.Elements().Count() == 1 && body.Elements().First().Name.LocalName == action;
+                message.Add((whole ? body.Elements().First() : body).Nodes());
+            }
+            string[] function = (settings["function-version"] + ".0").Split('.'), version = (settings["openapi-version"] + ".0").Split('.');
+            if (!message.Elements().Any(e => e.Name.LocalName == "FunctionVersion"))
+            {
+                message.AddFirst(new XElement("FunctionVersion", new XElement("ApplicationType", settings["app-type"]),
+                    new XElement("Major", function[0]), new XElement("Minor", function[1]), new XElement("Special", "")));
+            }
+            XElement info = message.Descendants().FirstOrDefault(e => e.Name.LocalName == "DeviceInformation");
+            if (info == null)
+            {
+                message.Add(info = new XElement("DeviceInformation"));
+            }
+            XElement id = info.Elements().FirstOrDefault(e => e.Name.LocalName == "DeviceID");
+            if (id == null)
+            {
+                info.AddFirst(id = new XElement("DeviceID"));
+            }
+            if (id.Value == "")
+            {
+                id.Value = settings.Mac;
+            }
+            var header = new XElement(headerNs + type + "Header", new XAttribute(XNamespace.Xmlns + "me", headerNs.NamespaceName),
+                new XElement("ApplicationID", settings["app-id"]), new XElement("UserName", ""), new XElement("Password", ""),
+                new XElement("Version", new XElement("Major", version[0]), new XElement("Minor", version[1])));
+            byte[] data = Encoding.UTF8.GetBytes(OpenApiDevice.Envelope(header, message));
+
+            var request = (HttpWebRequest)WebRequest.Create(to);
+            request.Method = "POST";
+            request.KeepAlive = false;
+            request.Proxy = null;
+            request.Timeout = 150000;
+            request.ContentType = "text/xml; charset=\"utf-8\"";
+            request.Headers.Set("SOAPAction", string.Format("\"{0}#{1}\"", ns.NamespaceName, action));
+            request.ContentLength = data.Length;
+            using (Stream s = request.GetRequestStream())
+            {
+                s.Write(data, 0, data.Length);
+            }
+            HttpWebResponse response;
+            try
+            {
+                response = (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                response = (HttpWebResponse)e.Response;
+            }
+            using (response)
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            {
+                Console.WriteLine("HTTP {0} {1}\n{2}", (int)response.StatusCode, response.ContentType, reader.ReadToEnd());
+                return response.StatusCode == HttpStatusCode.OK ? 0 : 1;
+            }
+        }
+    }
+}
