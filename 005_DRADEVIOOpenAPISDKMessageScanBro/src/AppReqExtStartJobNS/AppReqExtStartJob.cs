@@ -453,7 +453,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
     /// <summary>
     /// Background removal option with a value and a level, both strings and both optional.
     /// </summary>
-    public class BackgroundRemovalSetting
+    public partial class BackgroundRemovalSetting
     {
         private string m_Value;
         private string m_RemovalLevel;
@@ -766,7 +766,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
     /// File type option. It may carry a nested PDF encryption setting, which is cloned and compared
     /// in depth.
     /// </summary>
-    public class FileTypeSetting
+    public partial class FileTypeSetting
     {
         private string m_Value;
         private PdfEncryption m_PdfEncryption;
@@ -906,7 +906,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
     /// <summary>
     /// Single-string encryption option nested under the file type setting.
     /// </summary>
-    public class PdfEncryption
+    public partial class PdfEncryption
     {
         private string m_Value;
 
@@ -997,7 +997,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
     /// Groups all scan options. Each one is optional, and a null option stays null through Clone
     /// and Equals.
     /// </summary>
-    public class ScanSetting
+    public partial class ScanSetting
     {
         private string m_Entry;
         private FileTypeSetting m_FileTypeSetting;
@@ -1280,7 +1280,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
     /// Scan size with a general value and optional fixed-form and photo sizes. All three are
     /// compared.
     /// </summary>
-    public class ScanSizeSetting
+    public partial class ScanSizeSetting
     {
         private string m_Value;
         private string m_FixedFormSize;

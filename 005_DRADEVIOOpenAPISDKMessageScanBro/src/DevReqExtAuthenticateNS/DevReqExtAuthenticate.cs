@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthentic
 	/// <summary>
 	/// 外部認証用DTO
 	/// </summary>
-	public class DevReqExtAuthenticate : DataModelsBase
+	public partial class DevReqExtAuthenticate : DataModelsBase
 	{
 
 		private FunctionVersion m_FunctionVersion;

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthentic
 	/// Credentials for external login. All four strings may be null independently, and External is
 	/// held as a string rather than a bool.
 	/// </summary>
-	public class User
+	public partial class User
 	{
 
 		private string m_Name;

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 	/// The output file type for a scan, held as a string value, with optional PDF encryption
 	/// settings nested inside it.
 	/// </summary>
-	public class FileTypeSetting
+	public partial class FileTypeSetting
 	{
 
 		/// <summary>

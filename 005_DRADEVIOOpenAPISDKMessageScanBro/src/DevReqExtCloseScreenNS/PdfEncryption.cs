@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 	/// Holds the PDF encryption setting as a single raw string with no validation. Null and empty
 	/// are different values in Equals.
 	/// </summary>
-	public class PdfEncryption
+	public partial class PdfEncryption
 	{
 
 		private string m_Value;

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 	/// Groups the color, resolution and file type choices of a scan. Any of the three may be
 	/// absent.
 	/// </summary>
-	public class ScanSetting
+	public partial class ScanSetting
 	{
 
 		private ColorSetting m_ColorSetting;

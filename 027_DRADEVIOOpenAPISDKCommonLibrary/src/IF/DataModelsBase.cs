@@ -118,11 +118,12 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             }
             // Keeps only the element name of any start tag carrying xmlns, so all its other
             // attributes on that tag are dropped as well, e.g. "<Req xmlns:x=\"u\" a=\"1\">"
-            // becomes "<Req>".
-            regex = new Regex(@"<([^\s>]*) xmlns[^>]*>");
+            // becomes "<Req>". A self-closing tag keeps its "/", e.g. "<Req xmlns:x=\"u\" />"
+            // becomes "<Req/>".
+            regex = new Regex(@"<([^\s>]*) xmlns[^>]*?(/?)>");
             if (regex.IsMatch(ret))
             {
-                ret = regex.Replace(ret, "<$1>");
+                ret = regex.Replace(ret, "<$1$2>");
             }
             // Removes a prefix from start and end tags, e.g. "</ns:Body" becomes "</Body" and
             // "<ns:Body" becomes "<Body".

@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.BlankPageRemoval: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class BlankPageRemoval
+    {
+        public string Protect { get; set; }
+        public string Value { get; set; }
+
+        public BlankPageRemoval Clone()
+        {
+            BlankPageRemoval copied = (BlankPageRemoval)MemberwiseClone();
+            return copied;
+        }
+    }
+}

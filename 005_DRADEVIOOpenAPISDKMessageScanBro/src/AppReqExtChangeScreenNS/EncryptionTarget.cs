@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.EncryptionTarget: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class EncryptionTarget
+    {
+        public string Protect { get; set; }
+        public string Value { get; set; }
+
+        public EncryptionTarget Clone()
+        {
+            EncryptionTarget copied = (EncryptionTarget)MemberwiseClone();
+            return copied;
+        }
+    }
+}

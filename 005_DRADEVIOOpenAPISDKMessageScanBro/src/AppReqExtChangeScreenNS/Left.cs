@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.Left: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Left
+    {
+        public string Value { get; set; }
+        public string EraseAmount { get; set; }
+
+        public Left Clone()
+        {
+            Left copied = (Left)MemberwiseClone();
+            return copied;
+        }
+    }
+}

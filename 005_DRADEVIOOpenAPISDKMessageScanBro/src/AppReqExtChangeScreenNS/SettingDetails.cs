@@ -1,0 +1,24 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.SettingDetails: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class SettingDetails
+    {
+        public string MixedOriginal { get; set; }
+        public string ThinPaperOriginal { get; set; }
+        public string ZFoldedOriginal { get; set; }
+        public string LongOriginal { get; set; }
+        public OriginalsSettingSelectionItem OriginalsSettingSelectionItem { get; set; }
+
+        public SettingDetails Clone()
+        {
+            SettingDetails copied = (SettingDetails)MemberwiseClone();
+            copied.OriginalsSettingSelectionItem = OriginalsSettingSelectionItem == null ? null : OriginalsSettingSelectionItem.Clone();
+            return copied;
+        }
+    }
+}

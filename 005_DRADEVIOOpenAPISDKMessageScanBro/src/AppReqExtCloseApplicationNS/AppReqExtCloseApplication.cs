@@ -1,0 +1,33 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseApplicationNS.ReqCloseApplication: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class AppReqExtCloseApplication : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
+    {
+        public global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+        public global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS.Session Session { get; set; }
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        public new AppReqExtCloseApplication XmlDeserialize(string s)
+        {
+            return (AppReqExtCloseApplication)base.XmlDeserialize(s);
+        }
+
+        public AppReqExtCloseApplication Clone()
+        {
+            AppReqExtCloseApplication copied = (AppReqExtCloseApplication)MemberwiseClone();
+            copied.Session = Session == null ? null : Session.Clone();
+            copied.ApplicationRegistration = ApplicationRegistration == null ? null : ApplicationRegistration.Clone();
+            return copied;
+        }
+    }
+}

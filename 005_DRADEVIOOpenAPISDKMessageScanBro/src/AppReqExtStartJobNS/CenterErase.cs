@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.CenterErase: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class CenterErase
+    {
+        public string Value { get; set; }
+        public string EraseWidth { get; set; }
+
+        public CenterErase Clone()
+        {
+            CenterErase copied = (CenterErase)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.PdfWebOptimization: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class PdfWebOptimization
+    {
+        public string Value { get; set; }
+
+        public PdfWebOptimization Clone()
+        {
+            PdfWebOptimization copied = (PdfWebOptimization)MemberwiseClone();
+            return copied;
+        }
+    }
+}

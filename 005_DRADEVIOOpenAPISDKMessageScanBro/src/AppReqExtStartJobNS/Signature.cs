@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.Signature: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Signature
+    {
+        public string Value { get; set; }
+        public string Type { get; set; }
+
+        public Signature Clone()
+        {
+            Signature copied = (Signature)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartStopPollingNS.ApplicationRegistration: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        public string ID { get; set; }
+        public string No { get; set; }
+
+        public ApplicationRegistration Clone()
+        {
+            ApplicationRegistration copied = (ApplicationRegistration)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class DynamicSelection
+    {
+        public string Value { get; set; }
+        public string Name { get; set; }
+
+        public DynamicSelection Clone()
+        {
+            DynamicSelection copied = (DynamicSelection)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.EventInfoNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.EventInfoNS.Screen: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Screen
+    {
+        public string ID { get; set; }
+
+        public Screen Clone()
+        {
+            Screen copied = (Screen)MemberwiseClone();
+            return copied;
+        }
+    }
+}

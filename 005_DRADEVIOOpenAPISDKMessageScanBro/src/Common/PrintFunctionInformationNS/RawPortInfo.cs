@@ -1,0 +1,21 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class RawPortInfo
+    {
+        public string Index { get; set; }
+        public string Enabled { get; set; }
+        public string Port { get; set; }
+
+        public RawPortInfo Clone()
+        {
+            RawPortInfo copied = (RawPortInfo)MemberwiseClone();
+            return copied;
+        }
+    }
+}

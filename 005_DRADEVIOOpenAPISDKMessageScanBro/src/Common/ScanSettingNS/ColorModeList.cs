@@ -1,0 +1,21 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSettingNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS.ColorModeList: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class ColorModeList
+    {
+        public string ArraySize { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("ColorMode")]
+        public string[] ColorMode { get; set; }
+
+        public ColorModeList Clone()
+        {
+            ColorModeList copied = (ColorModeList)MemberwiseClone();
+            return copied;
+        }
+    }
+}

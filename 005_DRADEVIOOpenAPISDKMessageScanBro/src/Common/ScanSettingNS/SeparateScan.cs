@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSettingNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS.SeparateScan: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class SeparateScan
+    {
+        public string Value { get; set; }
+        public string Protect { get; set; }
+
+        public SeparateScan Clone()
+        {
+            SeparateScan copied = (SeparateScan)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScannerInformationNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScannerInformationNS.Max: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Max
+    {
+        public string X { get; set; }
+        public string Y { get; set; }
+
+        public Max Clone()
+        {
+            Max copied = (Max)MemberwiseClone();
+            return copied;
+        }
+    }
+}

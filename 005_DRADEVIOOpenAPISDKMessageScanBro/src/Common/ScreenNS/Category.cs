@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScreenNS.Category: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Category
+    {
+        public string ListType { get; set; }
+
+        public Category Clone()
+        {
+            Category copied = (Category)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library
+{
+    /// <summary>
+    /// Connect Event delegate
+    /// </summary>
+    /// <param name="sender">sender</param>
+    /// <param name="e">Connect Event Handler Args</param>
+    public delegate void ConnectEventHandler(object sender, DevExtConnectEventArgs e);
+}

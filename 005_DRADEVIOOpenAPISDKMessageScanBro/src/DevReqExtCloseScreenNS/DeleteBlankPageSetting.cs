@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.DeleteBlankPageSetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class DeleteBlankPageSetting
+    {
+        public string Value { get; set; }
+
+        public DeleteBlankPageSetting Clone()
+        {
+            DeleteBlankPageSetting copied = (DeleteBlankPageSetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

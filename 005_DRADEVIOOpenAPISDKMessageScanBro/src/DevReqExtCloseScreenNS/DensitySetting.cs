@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.DensitySetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class DensitySetting
+    {
+        public string Value { get; set; }
+        public string DensityLevel { get; set; }
+
+        public DensitySetting Clone()
+        {
+            DensitySetting copied = (DensitySetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.EncryptionLevelSetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class EncryptionLevelSetting
+    {
+        public string Value { get; set; }
+
+        public EncryptionLevelSetting Clone()
+        {
+            EncryptionLevelSetting copied = (EncryptionLevelSetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

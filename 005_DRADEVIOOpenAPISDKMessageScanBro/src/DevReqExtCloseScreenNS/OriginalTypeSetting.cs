@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.OriginalTypeSetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class OriginalTypeSetting
+    {
+        public string Value { get; set; }
+        public string PhotoType { get; set; }
+
+        public OriginalTypeSetting Clone()
+        {
+            OriginalTypeSetting copied = (OriginalTypeSetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

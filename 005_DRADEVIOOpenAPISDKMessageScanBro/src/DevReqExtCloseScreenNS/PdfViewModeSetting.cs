@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.PdfViewModeSetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class PdfViewModeSetting
+    {
+        public string Value { get; set; }
+        public string ViewMode { get; set; }
+
+        public PdfViewModeSetting Clone()
+        {
+            PdfViewModeSetting copied = (PdfViewModeSetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.PrintingAllowedLevelSetting: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class PrintingAllowedLevelSetting
+    {
+        public string Value { get; set; }
+
+        public PrintingAllowedLevelSetting Clone()
+        {
+            PrintingAllowedLevelSetting copied = (PrintingAllowedLevelSetting)MemberwiseClone();
+            return copied;
+        }
+    }
+}

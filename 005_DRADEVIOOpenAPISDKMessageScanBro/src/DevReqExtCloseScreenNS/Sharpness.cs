@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.Sharpness: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Sharpness
+    {
+        public string Value { get; set; }
+
+        public Sharpness Clone()
+        {
+            Sharpness copied = (Sharpness)MemberwiseClone();
+            return copied;
+        }
+    }
+}

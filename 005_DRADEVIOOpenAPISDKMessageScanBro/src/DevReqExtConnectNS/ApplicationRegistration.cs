@@ -1,0 +1,21 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ApplicationRegistration: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class ApplicationRegistration
+    {
+        public string Name { get; set; }
+        public string Node { get; set; }
+        public string No { get; set; }
+
+        public ApplicationRegistration Clone()
+        {
+            ApplicationRegistration copied = (ApplicationRegistration)MemberwiseClone();
+            return copied;
+        }
+    }
+}

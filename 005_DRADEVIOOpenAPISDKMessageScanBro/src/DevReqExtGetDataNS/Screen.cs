@@ -1,0 +1,20 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.Screen: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class Screen
+    {
+        public string ID { get; set; }
+        public string Type { get; set; }
+
+        public Screen Clone()
+        {
+            Screen copied = (Screen)MemberwiseClone();
+            return copied;
+        }
+    }
+}

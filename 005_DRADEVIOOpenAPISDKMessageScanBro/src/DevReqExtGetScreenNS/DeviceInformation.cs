@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS.DeviceInformation: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class DeviceInformation
+    {
+        public string DeviceID { get; set; }
+
+        public DeviceInformation Clone()
+        {
+            DeviceInformation copied = (DeviceInformation)MemberwiseClone();
+            return copied;
+        }
+    }
+}

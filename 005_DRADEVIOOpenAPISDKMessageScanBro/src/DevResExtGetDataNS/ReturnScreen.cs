@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
+{
+    /// <summary>
+    /// Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ReturnScreen: same property names, so the adapters' CopyValue
+    /// copies it by reflection; XML element names as there.
+    /// </summary>
+    public class ReturnScreen
+    {
+        public string Type { get; set; }
+
+        public ReturnScreen Clone()
+        {
+            ReturnScreen copied = (ReturnScreen)MemberwiseClone();
+            return copied;
+        }
+    }
+}

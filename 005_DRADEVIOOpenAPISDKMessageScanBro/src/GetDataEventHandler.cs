@@ -1,0 +1,9 @@
+namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library
+{
+    /// <summary>
+    /// Get Data Event delegate
+    /// </summary>
+    /// <param name="sender">sender</param>
+    /// <param name="e">Get Data Event Handler Args</param>
+    public delegate void GetDataEventHandler(object sender, DevExtGetDataEventArgs e);
+}
