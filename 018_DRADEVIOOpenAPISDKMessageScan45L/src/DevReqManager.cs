@@ -131,19 +131,19 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
             // DevReqMessageEventHandler, which returns an XML reply. Report entries take a
             // DevRptMessageEventHandler, which sends no reply. The kind and the handler type have
             // to agree for each name.
-            m_EventDataList.Add(MSGNAME_REQEXTAUTHENTICATE, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventAuthenticate));
-            m_EventDataList.Add(MSGNAME_REQEXTGETCONTROLDATA, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventGetControlData));
-            m_EventDataList.Add(MSGNAME_REQEXTGETDATA, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventGetData));
-            m_EventDataList.Add(MSGNAME_REQEXTGETSCREEN, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventGetScreen));
-            m_EventDataList.Add(MSGNAME_REQEXTCONNECT, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventConnect));
-            m_EventDataList.Add(MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventGetApplicationConfiguration));
+            m_EventDataList.Add(MSGNAME_REQEXTAUTHENTICATE, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventAuthenticate));
+            m_EventDataList.Add(MSGNAME_REQEXTGETCONTROLDATA, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetControlData));
+            m_EventDataList.Add(MSGNAME_REQEXTGETDATA, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetData));
+            m_EventDataList.Add(MSGNAME_REQEXTGETSCREEN, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetScreen));
+            m_EventDataList.Add(MSGNAME_REQEXTCONNECT, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventConnect));
+            m_EventDataList.Add(MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetApplicationConfiguration));
             // Disconnect, JobStatus and NotifyCloseScreen are reports. Their handlers only log
             // failures and do not write a response.
-            m_EventDataList.Add(MSGNAME_RPTEXTDISCONNECT, MessageInfo.enumMessageType.Report, new DevRptMessageEventHandler(OnEventDisconnect));
-            m_EventDataList.Add(MSGNAME_RPTEXTJOBSTATUS, MessageInfo.enumMessageType.Report, new DevRptMessageEventHandler(OnEventJobStatus));
-            m_EventDataList.Add(MSGNAME_REQEXTCONFIRMSETTING, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventConfirmSetting));
-            m_EventDataList.Add(MSGNAME_RPT_EXT_NOTIFY_CLOSE_SCREEN, MessageInfo.enumMessageType.Report, new DevRptMessageEventHandler(OnEventNotifyCloseScreen));
-            m_EventDataList.Add(MSGNAME_REQ_EXT_NOTIFY_SCREEN_DATA, MessageInfo.enumMessageType.Request, new DevReqMessageEventHandler(OnEventNotifyScreenData));
+            m_EventDataList.Add(MSGNAME_RPTEXTDISCONNECT, MessageInfo.enumMessageType.DevRpt, new DevRptMessageEventHandler(OnEventDisconnect));
+            m_EventDataList.Add(MSGNAME_RPTEXTJOBSTATUS, MessageInfo.enumMessageType.DevRpt, new DevRptMessageEventHandler(OnEventJobStatus));
+            m_EventDataList.Add(MSGNAME_REQEXTCONFIRMSETTING, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventConfirmSetting));
+            m_EventDataList.Add(MSGNAME_RPT_EXT_NOTIFY_CLOSE_SCREEN, MessageInfo.enumMessageType.DevRpt, new DevRptMessageEventHandler(OnEventNotifyCloseScreen));
+            m_EventDataList.Add(MSGNAME_REQ_EXT_NOTIFY_SCREEN_DATA, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventNotifyScreenData));
 
 
             
@@ -263,7 +263,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
                 ClientCertificateRequired = m_DeviceCommunicationSetting.ReceiveSetting.ClientCertificateRequired,
                 Port = Convert.ToUInt16(m_DeviceCommunicationSetting.ReceiveSetting.Port),
                 Ssl = m_DeviceCommunicationSetting.ReceiveSetting.Ssl,
-                SslProtocolType = m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType,
+                SslProtocolType = (CommonLibrary.Facade.SslProtocolType)m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType,
                 Timeout = m_DeviceCommunicationSetting.ReceiveSetting.Timeout,
                 KeepAliveTimeout = m_DeviceCommunicationSetting.ReceiveSetting.KeepAliveTimeout
             };
@@ -328,6 +328,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
             {
                 eventArgs.IPAddress = e.IPAddress;
                 eventArgs.Request = new DevReqExtAuthenticate().XmlDeserialize(e.Request.Message);
+                eventArgs.Request.FileStream = e.Request.FileStream;
                 // This raises the event with no null check. If the application has not subscribed,
                 // the NullReferenceException is caught below and the device receives the generic
                 // failure reply.

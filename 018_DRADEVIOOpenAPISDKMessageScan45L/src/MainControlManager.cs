@@ -7,20 +7,10 @@ using System.Net.Sockets;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary; 
 
-using DRADEVIO.OpenAPISDK.SDKReceiveMessageLibrary.IF.SDKAppReceiveMsgManagerNS;
-using DRADEVIO.OpenAPISDK.SDKReceiveMessageLibrary.IF.SDKDevReceiveMsgManagerNS.EventArgsNS;
-using DRADEVIO.OpenAPISDK.SDKReceiveMessageLibrary;
-using DRADEVIO.OpenAPISDK.SDKBaseLibrary;
-using DRADEVIO.OpenAPISDK.SDKCommonLibrary;
 
-using BasicNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.BasicNS;
-using CommonDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonDeviceInfoNS;
 using CommonLibrarySettingNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS;
 using StatusInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS;
-using AuthenticationControlNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AuthenticationControlNS;
 using DeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceInfoNS;
-using JobControlNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.JobControlNS;
-using JobResultNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.JobResultNS;
 using CommonNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common;
 
 using AddressInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AddressInfoNS;
@@ -37,10 +27,7 @@ using DevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResEx
 using DevResExtGetScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
 using DevResExtConfirmSettingNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 using DevResExtConnectNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
-using DevResExtDisconnectNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtDisconnectNS;
 using DevResExtGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
-using DevResExtJobStatusNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtJobStatusNS;
-using DevResExtNotifyCloseScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyCloseScreenNS;
 using DevResExtNotifyScreenDataNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
 
 using DeviceCommunicationSettingNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS; 

@@ -14,7 +14,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/wsdl", IsNullable=false, ElementName ="Body", DataType="anyType")]
     public partial class DevReqExtAuthenticate : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {
 		#region メンバ変数
@@ -325,7 +324,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// AuthenticationType属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute(Order = 7)]
 		public string AuthenticationType
 		{
 			get

@@ -123,7 +123,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// Name属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Name
 		{
 			get
@@ -138,7 +137,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// Password属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Password
 		{
 			get
@@ -153,7 +151,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// ServerName属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string ServerName
 		{
 			get
@@ -168,7 +165,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// External属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string External
 		{
 			get
@@ -183,7 +179,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS
 		/// <summary>
 		/// ServerInfo属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string ServerInfo
 		{
 			get

@@ -75,7 +75,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS
 		/// <summary>
 		/// ID属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string ID
 		{
 			get

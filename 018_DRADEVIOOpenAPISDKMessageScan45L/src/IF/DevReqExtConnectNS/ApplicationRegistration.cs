@@ -99,7 +99,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS
 		/// <summary>
 		/// Name属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Name
 		{
 			get
@@ -114,7 +113,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS
 		/// <summary>
 		/// Node属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string Node
 		{
 			get
@@ -129,7 +127,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS
 		/// <summary>
 		/// No属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string No
 		{
 			get

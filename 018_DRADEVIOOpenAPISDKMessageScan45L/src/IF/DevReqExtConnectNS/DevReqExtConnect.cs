@@ -12,7 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/wsdl", IsNullable=false, ElementName ="Body", DataType="anyType")]
     public partial class DevReqExtConnect : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {
 		#region メンバ変数
@@ -195,7 +194,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS
 		/// <summary>
 		/// Langcode属性設定/取得アクセサメソッド
 		/// </summary>
-		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute(Order = 3)]
 		public string Langcode
 		{
 			get

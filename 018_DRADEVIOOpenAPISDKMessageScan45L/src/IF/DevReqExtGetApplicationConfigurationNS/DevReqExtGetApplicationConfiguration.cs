@@ -12,7 +12,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationCo
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/wsdl", IsNullable=false, ElementName ="Body", DataType="anyType")]
     public partial class DevReqExtGetApplicationConfiguration : DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelsBase
     {
 		#region メンバ変数

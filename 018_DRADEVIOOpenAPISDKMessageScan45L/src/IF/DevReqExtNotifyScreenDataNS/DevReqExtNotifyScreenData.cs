@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SpecialCharacterNS;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS;

@@ -1,6 +1,5 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SpecialCharacterNS;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS

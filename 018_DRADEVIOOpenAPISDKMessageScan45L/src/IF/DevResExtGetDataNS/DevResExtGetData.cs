@@ -5,7 +5,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS
     /// <summary>
     /// Class that defines the format of the response from the device to the cloud (Scan Server)
     /// </summary>
-    public class DevResExtGetData : CommonLibrary.IF.DataModelsBase
+    public partial class DevResExtGetData : CommonLibrary.IF.DataModelsBase
     {
         private DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
 

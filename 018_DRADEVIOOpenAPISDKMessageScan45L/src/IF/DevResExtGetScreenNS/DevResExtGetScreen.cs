@@ -5,7 +5,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS
     /// <summary>
     /// Class that defines the format of the response from the device to the cloud (Scan Server)
     /// </summary>
-    public class DevResExtGetScreen : CommonLibrary.IF.DataModelsBase
+    public partial class DevResExtGetScreen : CommonLibrary.IF.DataModelsBase
     {
         private DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.FunctionVersionNS.FunctionVersion m_FunctionVersion;
 

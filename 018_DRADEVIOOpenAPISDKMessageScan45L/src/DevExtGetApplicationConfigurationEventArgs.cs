@@ -1,0 +1,23 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
+{
+    /// <summary>
+    /// ExtGetApplicationConfiguration要求イベント引数
+    /// </summary>
+    public class DevExtGetApplicationConfigurationEventArgs : EventArgs
+    {
+        /// <summary>
+        /// 要求を送信した機器のアドレス
+        /// </summary>
+        public string IPAddress;
+        /// <summary>
+        /// 要求内容
+        /// </summary>
+        public IF.DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration Request;
+        /// <summary>
+        /// 応答内容（アプリケーションが設定する）
+        /// </summary>
+        public IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration Response;
+    }
+}

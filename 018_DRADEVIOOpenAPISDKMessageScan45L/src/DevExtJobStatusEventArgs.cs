@@ -1,0 +1,19 @@
+using System;
+
+namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
+{
+    /// <summary>
+    /// ExtJobStatus通知イベント引数
+    /// </summary>
+    public class DevExtJobStatusEventArgs : EventArgs
+    {
+        /// <summary>
+        /// 通知を送信した機器のアドレス
+        /// </summary>
+        public string IPAddress;
+        /// <summary>
+        /// 通知内容
+        /// </summary>
+        public IF.DevRptExtJobStatusNS.DevRptExtJobStatus Report;
+    }
+}

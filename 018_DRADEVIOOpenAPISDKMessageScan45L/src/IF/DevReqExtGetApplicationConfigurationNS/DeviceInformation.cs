@@ -1,0 +1,96 @@
+
+
+namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS
+{
+    /// <summary>
+    /// This class represents DeviceInformation
+    /// </summary>
+    public class DeviceInformation
+    {
+        // ---------------------------------------------------------
+        // Attributes definition
+        // ---------------------------------------------------------
+        private string m_DeviceID;
+
+        // ---------------------------------------------------------
+        // Method definition
+        // ---------------------------------------------------------
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DeviceInformation()
+        {
+        }
+
+        /// <summary>
+        /// This method gets self instance copied.
+        /// </summary>
+        /// <returns>Object clone</returns>
+        public DeviceInformation Clone()
+        {
+            // DeviceID is the only field, and it is an immutable string, so sharing the reference
+            // makes a full copy.
+            DeviceInformation copied = new DeviceInformation
+                                           {
+                                               DeviceID = m_DeviceID
+                                           };
+
+            return copied;
+        }
+
+        /// <summary>
+        /// This method verifies self instance equals parameter obj or not.
+        /// </summary>
+        /// <param name="obj">Object to be verified</param>
+        /// <returns>True: equal, False: unequal</returns>
+        public bool Equals(DeviceInformation obj)
+        {
+            // A null argument gives false. A null DeviceID on both sides counts as a match.
+            if (obj != null)
+            {
+                if ((m_DeviceID == null && obj.DeviceID != null)
+                    || (m_DeviceID != null && obj.DeviceID == null))
+                {
+                    return false;
+                }
+                else if (m_DeviceID != null
+                         && obj.DeviceID != null)
+                {
+                    // The comparison is ordinal and case-sensitive, so "dev01" and "DEV01" are
+                    // different devices here.
+                    if (!obj.DeviceID.Equals(m_DeviceID))
+                    {
+                        return false;
+                    }
+                }
+
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+
+        // ---------------------------------------------------------
+        // Properties
+        // ---------------------------------------------------------
+        /// <summary>
+        /// Get / Set Device ID
+        /// </summary>
+        public string DeviceID
+        {
+            get
+            {
+                return m_DeviceID;
+            }
+
+            set
+            {
+                // The value is stored as given, with no trimming or validation.
+                m_DeviceID = value;
+            }
+        }
+    }
+}
