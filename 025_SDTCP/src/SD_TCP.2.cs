@@ -193,7 +193,7 @@ namespace SD_TCP
                                                     _sAccountPass.Length,
                                                     0,
                                                     callenge1,
-                                                    outLen);
+                                                    ref outLen);
 
 
                             nPassLen = outLen;

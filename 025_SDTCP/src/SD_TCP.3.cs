@@ -512,6 +512,54 @@ namespace SD_TCP
 					nDocumentCnt++;
 				}
 			}
+
+			// 残りの見出し（DOCINFODATA3 と同じ 341 バイト＋宛先数×3）
+			int nCmpSize = nBufLen - (341 + bDocInfoData[340] * 3 - m_nDocInfoHeadSize);
+			for (int pos = 0; nCmpSize > 0 && pos + 341 <= nCmpSize; pos += 341 + bDocInfoData[340] * 3)
+			{
+				Array.Copy(lpBuf, nBufLen - nCmpSize + pos, bDocInfoData, 0, 341);
+
+				if (_bManualFlag != true && nDocumentCnt >= _lMaxGetCnt)
+				{
+					break;
+				}
+
+				if ((bDocInfoData[332] & 0x40) != 0 && (m_bGetColorDoc || !((bDocInfoData[317] == 0x02 || bDocInfoData[317] == 0x03) && bDocInfoData[318] == 0x00)))
+				{
+					tmpDocInfo = new DOCINFODATA();
+					tmpDocInfo.dwUserJobNo = BitConverter.ToUInt32(bDocInfoData, 0);
+					tmpDocInfo.szUserName = enc.GetString(bDocInfoData, 4, 193);
+					tmpDocInfo.byMode = bDocInfoData[197];
+					tmpDocInfo.szDocName = enc.GetString(bDocInfoData, 198, 91);
+					tmpDocInfo.wPage = BitConverter.ToUInt16(bDocInfoData, 289);
+					tmpDocInfo.wCopies = BitConverter.ToUInt16(bDocInfoData, 291);
+					tmpDocInfo.szRegTime = enc.GetString(bDocInfoData, 293, 20);
+					tmpDocInfo.wXResolution = BitConverter.ToUInt16(bDocInfoData, 313);
+					tmpDocInfo.wYResolution = BitConverter.ToUInt16(bDocInfoData, 315);
+					tmpDocInfo.wColorType = BitConverter.ToUInt16(bDocInfoData, 317);
+					tmpDocInfo.wBitPerPixel = BitConverter.ToUInt16(bDocInfoData, 323);
+					tmpDocInfo.byMixedPaperSize = bDocInfoData[325];
+					tmpDocInfo.wPaperSizeCode = BitConverter.ToUInt16(bDocInfoData, 326);
+					tmpDocInfo.wAtypicalPixelW = BitConverter.ToUInt16(bDocInfoData, 328);
+					tmpDocInfo.wAtypicalPixelL = BitConverter.ToUInt16(bDocInfoData, 330);
+					tmpDocInfo.byOperation = bDocInfoData[332];
+					tmpDocInfo.wFormat = BitConverter.ToUInt16(bDocInfoData, 333);
+					tmpDocInfo.dwDocID = BitConverter.ToUInt32(bDocInfoData, 335);
+					tmpDocInfo.byEncode = bDocInfoData[339];
+					m_lstDocInfo.Add(tmpDocInfo);
+					nDocumentCnt++;
+				}
+			}
+
+			m_nFileCnt = m_lstDocInfo.Count;
+
+			strMsg = GetBoxName() + "TCP FileList Count: " + m_nFileCnt.ToString();
+			e = new LogEventArgs();
+			e.sLogData = strMsg;
+			Log(this, e);
+
+			m_dwStatus = (m_nFileCnt > 0) ? STATUS_FIN_DOCINFO4 : STATUS_STOP;
+			m_pDocInfoHead = null;
 		}
 
 

@@ -705,6 +705,8 @@ namespace SD_TCP
 
                     try
                     {
+                        // a socket whose connect failed can't connect again (Mono): use a new one
+                        pTcpSock = new TcpClient();
                         pTcpSock.Connect(_sHostName, _lNonSSLPort);
                         m_bNonSSL = true;
                         m_dwStatus = STATUS_CONNECTED;

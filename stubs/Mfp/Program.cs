@@ -19,7 +19,7 @@ namespace Mfp
             "Stand-in for the MFP (listens on 127.0.0.x only; a port of 0 leaves SNMP/SSDP off):\n" +
             "  mono Mfp.exe [--ip 127.0.0.1] [--http 8080] [--openapi-port <http>] [--snmp 16100] [--ssdp 19000]\n" +
             "               [--mac 0011223344AA] [--dav DIR] [--name \"MFP stand-in\"] [--openapi-version 3.0]\n" +
-            "               [--functions 1:4.5,6:5.2]\n" +
+            "               [--functions 1:4.5,6:5.2] [--box-tcp 59158 [--box-dir DIR] [--box-pass PASS]]\n" +
             "Send a device request/report to an application's listener and print the reply:\n" +
             "  mono Mfp.exe send --to http://127.0.0.1:PORT/ --action DevReqExtXxx [--function-version 4.5]\n" +
             "               [--app-type 1] [--app-id 0] [--body file.xml] [--mac ...] [--openapi-version 3.0]";
@@ -42,6 +42,12 @@ namespace Mfp
                 new HttpFront(settings, dav).Start();
                 Console.WriteLine("MFP {0} (MAC {1}): HTTP on port {2}, OpenAPI on port {3}, WebDAV box in {4}",
                     settings.Address, settings.Mac, settings.Port("http"), settings.OpenApiPort, dav.Root);
+                if (settings.Port("box-tcp") != 0)
+                {
+                    string box = Path.GetFullPath(settings["box-dir"] != "" ? settings["box-dir"] : Path.Combine(Path.GetTempPath(), "Mfp-box-" + settings.Port("box-tcp")));
+                    TcpBox.Start(settings, box);
+                    Console.WriteLine("BOX on tcp port {0}: the documents of {1}", settings.Port("box-tcp"), box);
+                }
                 ServeUdp(settings, "snmp", new SnmpAgent(settings).Answer);
                 ServeUdp(settings, "ssdp", new SsdpResponder(settings).Answer);
                 Thread.Sleep(Timeout.Infinite);

@@ -12,6 +12,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>FTP service (015 FtpService + 004 RegCommon): started through OnStart on 127.0.0.1, a free port and a temp root.</summary>
+    [Collection("FTP registry")]
     public class FtpServiceTests : IDisposable
     {
         const string FtpKey = @"SOFTWARE\SYVOZA JALNEVO\SortExpert\FTP";
