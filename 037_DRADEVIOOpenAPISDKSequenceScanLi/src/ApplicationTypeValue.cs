@@ -1,3 +1,5 @@
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
 {
     /// <summary>
@@ -8,11 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// <summary>
         /// 外部アプリケーション
         /// </summary>
-        public static readonly string SCAN_TYPE_D = ((int)ApplicationType.EXTERNAL_APPLICATION).ToString();
+        public static readonly string SCAN_TYPE_D = ((int)ApplicationType.ScanTypeD).ToString();
         /// <summary>
         /// ScanBrowser
         /// </summary>
-        public static readonly string SCAN_BROWSER = ((int)ApplicationType.SCAN_BROWSER).ToString();
+        public static readonly string SCAN_BROWSER = ((int)ApplicationType.ScanBrowser).ToString();
 
         /// <summary>
         /// プライベートコンストラクタ

@@ -2,37 +2,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceDescriptionParameterNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.SequenceBase;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_6.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Scan;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Scan;
 using System;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
@@ -380,7 +349,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
             }
 
             // バースマネージャー
-            if ((ReceiveFunctionVersionType)receiveFVType == ReceiveFunctionVersionType.Auto) {
+            if ((ReceiveFunctionVersionType)receiveFVType == ReceiveFunctionVersionType.Single) {
                 // In the Auto branch a null list falls back to a one-entry list. That entry is the
                 // version from the setting, so only the main version gets a receive handler.
                 if (receiveFVList == null) {

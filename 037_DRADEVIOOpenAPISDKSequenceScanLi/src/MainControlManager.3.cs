@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
     {
 
         //Create lib methods
-        private MessageScan2_0Library.MainControlManager CreateMessageScan2_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan2_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             // The traced name comes from reflection, so renaming this method changes the log text.
             // Log filters that match on the method name would need to follow the rename.
@@ -19,14 +19,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             // configuration's IP and MAC are copied field by field into a new instance here.
             // m_Configuration.AddressInfo must be non-null by this point, or this initializer
             // throws NullReferenceException before any library object exists.
-            MessageScan2_0Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan2_0Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
             // The manager is only created and configured here, never stored in a field. The caller
             // receives it on return and decides how long it lives.
-            MessageScan2_0Library.MainControlManager mageScan_2_0_Library = new MessageScan2_0Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_2_0_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -46,11 +46,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This follows the same steps as the 2.0 factory, with 2.1 types and converters. Keep the
         /// step order identical across every version so all managers start in the same state.
         /// </summary>
-        private MessageScan2_1Library.MainControlManager CreateMessageScan2_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan2_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan2_1Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan2_1Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             // The 2.x converters are created with new and then ToMessage is called on the
             // instance. From 3.0 onward, ToMessage is called statically, so copying a later
             // factory back into a 2.x one will not compile as written.
-            MessageScan2_1Library.MainControlManager mageScan_2_1_Library = new MessageScan2_1Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_2_1_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -74,16 +74,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// <summary>
         /// This is the 2.2 variant. It still uses instance converters, like 2.0 and 2.1.
         /// </summary>
-        private MessageScan2_2Library.MainControlManager CreateMessageScan2_2Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan2_2Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan2_2Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan2_2Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan2_2Library.MainControlManager mageScan_2_2_Library = new MessageScan2_2Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_2_2_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -101,18 +101,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the first plain version whose converters expose ToMessage as a static member.
         /// Every later factory in this file, plain and browser, follows this form.
         /// </summary>
-        private MessageScan3_0Library.MainControlManager CreateMessageScan3_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan3_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
             // The AddressInfo type is specific to the 3.0 library. It cannot be shared with other
             // versions even though it holds the same two values.
-            MessageScan3_0Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan3_0Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan3_0Library.MainControlManager mageScan_3_0_Library = new MessageScan3_0Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_3_0_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -133,16 +133,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 3.1 variant, built from the shared IP, MAC, optional common settings and the
         /// given dcs.
         /// </summary>
-        private MessageScan3_1Library.MainControlManager CreateMessageScan3_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan3_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan3_1Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan3_1Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan3_1Library.MainControlManager mageScan_3_1_Library = new MessageScan3_1Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_3_1_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -161,16 +161,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// use different library namespaces and different converter namespaces, so do not swap
         /// them.
         /// </summary>
-        private MessageScan3_5Library.MainControlManager CreateMessageScan3_5Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan3_5Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan3_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan3_5Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan3_5Library.MainControlManager mageScan_3_5_Library = new MessageScan3_5Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_3_5_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -188,16 +188,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 3.6 variant. It matches CreateMessageScanBrowser3_6Library in steps but not
         /// in types.
         /// </summary>
-        private MessageScan3_6Library.MainControlManager CreateMessageScan3_6Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan3_6Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan3_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan3_6Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan3_6Library.MainControlManager mageScan_3_6_Library = new MessageScan3_6Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_3_6_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -215,16 +215,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 3.7 variant. Its converters come from MessageScan.V3_7, not
         /// MessageScanBrowser.V3_7.
         /// </summary>
-        private MessageScan3_7Library.MainControlManager CreateMessageScan3_7Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan3_7Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan3_7Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan3_7Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan3_7Library.MainControlManager mageScan_3_7_Library = new MessageScan3_7Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_3_7_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -242,16 +242,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 4.0 variant. The steps are unchanged from 3.x: address, construct, optional
         /// common settings, then device communication settings.
         /// </summary>
-        private MessageScan4_0Library.MainControlManager CreateMessageScan4_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_0Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_0Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan4_0Library.MainControlManager mageScan_4_0_Library = new MessageScan4_0Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_4_0_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -294,16 +294,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// <summary>
         /// This is the 4.6 variant.
         /// </summary>
-        private MessageScan4_6Library.MainControlManager CreateMessageScan4_6Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_6Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_6Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan4_6Library.MainControlManager mageScan_4_6_Library = new MessageScan4_6Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_4_6_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -320,16 +320,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 4.8 variant. There is no factory for 4.7 in this file, so a 4.7 request
         /// cannot be served from here.
         /// </summary>
-        private MessageScan4_8Library.MainControlManager CreateMessageScan4_8Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_8Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_8Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_8Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan4_8Library.MainControlManager mageScan_4_8_Library = new MessageScan4_8Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager mageScan_4_8_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -346,18 +346,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 4.9 variant. From here on the local variable is named messageScan rather
         /// than mageScan; the behaviour is unchanged.
         /// </summary>
-        private MessageScan4_9Library.MainControlManager CreateMessageScan4_9Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_9Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_9Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_9Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
             // Only the constructor receives the address. Everything else reaches the library later
             // through the two Init calls below.
-            MessageScan4_9Library.MainControlManager messageScan_4_9_Library = new MessageScan4_9Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager messageScan_4_9_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -375,16 +375,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 4.10 variant. Its namespaces use 4_10 and V4_10, and they must not be
         /// confused with 4.1.
         /// </summary>
-        private MessageScan4_10Library.MainControlManager CreateMessageScan4_10Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_10Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_10Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_10Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScan4_10Library.MainControlManager messageScan_4_10_Library = new MessageScan4_10Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager messageScan_4_10_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -402,11 +402,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the 4.12 variant, the highest plain version built in this file. There is no
         /// factory for 4.11.
         /// </summary>
-        private MessageScan4_12Library.MainControlManager CreateMessageScan4_12Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScan4_5Library.MainControlManager CreateMessageScan4_12Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScan4_12Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_12Library.IF.AddressInfoNS.AddressInfo()
+            MessageScan4_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScan4_5Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
@@ -414,7 +414,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             // Common settings come from the shared m_Configuration, while dcs comes from the
             // caller. Two managers built with different dcs values can therefore still share the
             // same common settings.
-            MessageScan4_12Library.MainControlManager messageScan_4_12_Library = new MessageScan4_12Library.MainControlManager(addressInfo);
+            MessageScan4_5Library.MainControlManager messageScan_4_12_Library = new MessageScan4_5Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -433,18 +433,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// manager and MessageScanBrowser.V1_0 for the converters, with static ToMessage calls as
         /// in the plain 3.0 and later factories.
         /// </summary>
-        private MessageScanBrowser1_0Library.MainControlManager CreateMessageScanBrowser1_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser1_0Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
             // The browser libraries also take their own AddressInfo type, filled from the same
             // shared IP and MAC as the plain versions.
-            MessageScanBrowser1_0Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser1_0Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScanBrowser1_0Library.MainControlManager messageScanBrowser1_0_Library = new MessageScanBrowser1_0Library.MainControlManager(addressInfo);
+            MessageScanBrowser3_6Library.MainControlManager messageScanBrowser1_0_Library = new MessageScanBrowser3_6Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -464,16 +464,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// <summary>
         /// This is the browser-based 1.1 variant.
         /// </summary>
-        private MessageScanBrowser1_1Library.MainControlManager CreateMessageScanBrowser1_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser1_1Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScanBrowser1_1Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser1_1Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScanBrowser1_1Library.MainControlManager messageScanBrowser1_1_Library = new MessageScanBrowser1_1Library.MainControlManager(addressInfo);
+            MessageScanBrowser3_6Library.MainControlManager messageScanBrowser1_1_Library = new MessageScanBrowser3_6Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -491,16 +491,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This is the browser-based 3.5 variant. It is separate from the plain 3.5 factory, and
         /// each uses its own converter namespace.
         /// </summary>
-        private MessageScanBrowser3_5Library.MainControlManager CreateMessageScanBrowser3_5Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser3_5Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScanBrowser3_5Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_5Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
-            MessageScanBrowser3_5Library.MainControlManager messageScanBrowser3_5Library = new MessageScanBrowser3_5Library.MainControlManager(addressInfo);
+            MessageScanBrowser3_6Library.MainControlManager messageScanBrowser3_5Library = new MessageScanBrowser3_6Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)
@@ -545,18 +545,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// version needs a matching library namespace and a matching MessageScanBrowser converter
         /// namespace.
         /// </summary>
-        private MessageScanBrowser3_7Library.MainControlManager CreateMessageScanBrowser3_7Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser3_7Library(DeviceCommunicationSettingNS.DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace(string.Format("Call {0} Method", MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_7Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo addressInfo = new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
             {
                 IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                 MacAddress = this.m_Configuration.AddressInfo.MacAddress
             };
             // The constructor call happens before any settings are applied, so the library must
             // accept an address-only state until the Init calls below complete.
-            MessageScanBrowser3_7Library.MainControlManager messageScanBrowser3_7Library = new MessageScanBrowser3_7Library.MainControlManager(addressInfo);
+            MessageScanBrowser3_6Library.MainControlManager messageScanBrowser3_7Library = new MessageScanBrowser3_6Library.MainControlManager(addressInfo);
 
             //Initialize common
             if (this.m_Configuration.CommonLibrarySetting != null)

@@ -19,12 +19,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// each generation uses its own converters for both. dcs is expected to be complete
         /// already, which SetDeviceDescriptionParameter ensures.
         /// </summary>
-        private MessageScanBrowser4_0Library.MainControlManager CreateMessageScanBrowser4_0Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_0Library(DeviceCommunicationSetting dcs)
         {
 		    // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo); 
-            MessageScanBrowser4_0Library.MainControlManager mainControlManager = new MessageScanBrowser4_0Library.MainControlManager(
-                new MessageScanBrowser4_0Library.IF.AddressInfoNS.AddressInfo() {
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo() {
                     IPAddress = m_Configuration.AddressInfo.IPAddress, 
                     MacAddress = m_Configuration.AddressInfo.MacAddress 
                 });
@@ -42,12 +42,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_1Library.MainControlManager CreateMessageScanBrowser4_1Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_1Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_1Library.MainControlManager mainControlManager = new MessageScanBrowser4_1Library.MainControlManager(
-                new MessageScanBrowser4_1Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -64,12 +64,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_5Library.MainControlManager CreateMessageScanBrowser4_5Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_5Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_5Library.MainControlManager mainControlManager = new MessageScanBrowser4_5Library.MainControlManager(
-                new MessageScanBrowser4_5Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -86,12 +86,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_6Library.MainControlManager CreateMessageScanBrowser4_6Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_6Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_6Library.MainControlManager mainControlManager = new MessageScanBrowser4_6Library.MainControlManager(
-                new MessageScanBrowser4_6Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {                    
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -108,12 +108,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_7Library.MainControlManager CreateMessageScanBrowser4_7Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_7Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_7Library.MainControlManager mainControlManager = new MessageScanBrowser4_7Library.MainControlManager(
-                new MessageScanBrowser4_7Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {                    
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -130,12 +130,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_8Library.MainControlManager CreateMessageScanBrowser4_8Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_8Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_8Library.MainControlManager mainControlManager = new MessageScanBrowser4_8Library.MainControlManager(
-                new MessageScanBrowser4_8Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {                    
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -152,12 +152,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_9Library.MainControlManager CreateMessageScanBrowser4_9Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_9Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_9Library.MainControlManager mainControlManager = new MessageScanBrowser4_9Library.MainControlManager(
-                new MessageScanBrowser4_9Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {                    
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -174,12 +174,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_10Library.MainControlManager CreateMessageScanBrowser4_10Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_10Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_10Library.MainControlManager mainControlManager = new MessageScanBrowser4_10Library.MainControlManager(
-                new MessageScanBrowser4_10Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {                    
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress
@@ -196,12 +196,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             return mainControlManager;
         }
 
-        private MessageScanBrowser4_12Library.MainControlManager CreateMessageScanBrowser4_12Library(DeviceCommunicationSetting dcs)
+        private MessageScanBrowser3_6Library.MainControlManager CreateMessageScanBrowser4_12Library(DeviceCommunicationSetting dcs)
         {
             // LoggingTrace
             SDKTrace.Trace(string.Format("Call {0} Method", System.Reflection.MethodBase.GetCurrentMethod().Name), m_MFPLogInfo);
-            MessageScanBrowser4_12Library.MainControlManager mainControlManager = new MessageScanBrowser4_12Library.MainControlManager(
-                new MessageScanBrowser4_12Library.IF.AddressInfoNS.AddressInfo()
+            MessageScanBrowser3_6Library.MainControlManager mainControlManager = new MessageScanBrowser3_6Library.MainControlManager(
+                new MessageScanBrowser3_6Library.IF.AddressInfoNS.AddressInfo()
                 {
                     IPAddress = m_Configuration.AddressInfo.IPAddress,
                     MacAddress = m_Configuration.AddressInfo.MacAddress

@@ -589,52 +589,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         }
 
         #region Property
-        /// <summary>
-        /// Get the addressing information
-        /// </summary>
-        /// <value>
-        /// are the value of the address information you set Common IF Library by the SDK Sequence Scan Library for the application to utilize.
-        /// If you want to utilize the addressing information you set by using the SetAddressInfo () method, use the StartReceiveEvent () method as an argument of NULL.
-        /// </value>
-        public AddressInfo AddressInfo
-        {
-            get
-            {
-                // Returns a clone, so callers cannot change the stored configuration through the
-                // returned object; returns null when nothing is set.
-                return m_Configuration.AddressInfo != null ? m_Configuration.AddressInfo.Clone() : null;
-            }
-        }
-
-        /// <summary>
-        /// Get application common library configuration information
-        /// </summary>
-        /// <value>Application common library configuration information</value>
-        public CommonLibrarySetting CommonLibrarySetting
-        {
-            get
-            {
-                // Returns a copy of the stored setting, or null when it is not set.
-                return m_Configuration.CommonLibrarySetting != null ? m_Configuration.CommonLibrarySetting.Clone() : null;
-            }
-        }
-
-        /// <summary>
-        /// Get the device communications settings already applied
-        /// </summary>
-        /// <value>
-        /// Device communication settings are the values ​​set device event received confirmation items(returns null when not set)
-        /// Return the device communications settings applied when the application does not have configuration list function version.
-        /// </value>
-        public DeviceCommunicationSetting DeviceCommunicationSetting
-        {
-            get
-            {
-                // Returns a copy of the stored setting, or null when it is not set.
-                return m_Configuration.DeviceCommunicationSetting != null ? m_Configuration.DeviceCommunicationSetting.Clone() : null;
-            }
-        }
-
+        // AddressInfo, CommonLibrarySetting, DeviceCommunicationSetting and ReceiveFunctionVersionList
+        // are declared once, in MainControlManager.cs.
         /// <summary>
         /// Get the acquired device information
         /// </summary>
@@ -668,21 +624,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             }
         }
 
-        /// <summary>
-        /// Get the corresponding version list event
-        /// </summary>
-        /// <value>
-        /// Return the corresponding event version list and set, change to false does not correspond to the value of the extended packages that are checked as true, are arranged in the order of Extension
-        /// </value>
-        public ReceiveFunctionVersionList ReceiveFunctionVersionList
-        {
-            get
-            {
-                // Returns a copy, so changes by the caller do not affect the version list that was
-                // chosen.
-                return m_Configuration.ReceiveFunctionVersionList != null ? m_Configuration.ReceiveFunctionVersionList.Clone() : null;
-            }
-        }
         #endregion
 
         #region IDisposable, the destructor

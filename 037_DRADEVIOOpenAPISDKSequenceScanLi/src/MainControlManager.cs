@@ -50,63 +50,63 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// Each protocol version has its own manager field, and ClearDeviceCommunicationSetting
         /// disposes every one of them.
         /// </summary>
-        private MessageScan2_0Library.MainControlManager m_MessageScanMain2_0;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain2_0;
 
-        private MessageScan2_1Library.MainControlManager m_MessageScanMain2_1;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain2_1;
 
-        private MessageScan2_2Library.MainControlManager m_MessageScanMain2_2;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain2_2;
 
-        private MessageScan3_0Library.MainControlManager m_MessageScanMain3_0;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain3_0;
 
-        private MessageScan3_1Library.MainControlManager m_MessageScanMain3_1;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain3_1;
 
-        private MessageScan3_5Library.MainControlManager m_MessageScanMain3_5;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain3_5;
         
-        private MessageScan3_6Library.MainControlManager m_MessageScanMain3_6;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain3_6;
         
-        private MessageScan3_7Library.MainControlManager m_MessageScanMain3_7;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain3_7;
 
-        private MessageScan4_0Library.MainControlManager m_MessageScanMain4_0;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_0;
 
         private MessageScan4_5Library.MainControlManager m_MessageScanMain4_5;
 
-        private MessageScan4_6Library.MainControlManager m_MessageScanMain4_6;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_6;
 
-        private MessageScan4_8Library.MainControlManager m_MessageScanMain4_8;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_8;
 
-        private MessageScan4_9Library.MainControlManager m_MessageScanMain4_9;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_9;
 
-        private MessageScan4_10Library.MainControlManager m_MessageScanMain4_10;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_10;
 
-        private MessageScan4_12Library.MainControlManager m_MessageScanMain4_12;
+        private MessageScan4_5Library.MainControlManager m_MessageScanMain4_12;
 
-        private MessageScanBrowser1_0Library.MainControlManager m_MessageScanBrowserMain1_0;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain1_0;
 
-        private MessageScanBrowser1_1Library.MainControlManager m_MessageScanBrowserMain1_1;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain1_1;
 
-        private MessageScanBrowser3_5Library.MainControlManager m_MessageScanBrowserMain3_5;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain3_5;
 
         private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain3_6;
 
-        private MessageScanBrowser3_7Library.MainControlManager m_MessageScanBrowserMain3_7;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain3_7;
 
-        private MessageScanBrowser4_0Library.MainControlManager m_MessageScanBrowserMain4_0;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_0;
 
-        private MessageScanBrowser4_1Library.MainControlManager m_MessageScanBrowserMain4_1;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_1;
 
-        private MessageScanBrowser4_5Library.MainControlManager m_MessageScanBrowserMain4_5;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_5;
 
-        private MessageScanBrowser4_6Library.MainControlManager m_MessageScanBrowserMain4_6;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_6;
 
-        private MessageScanBrowser4_7Library.MainControlManager m_MessageScanBrowserMain4_7;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_7;
 
-        private MessageScanBrowser4_8Library.MainControlManager m_MessageScanBrowserMain4_8;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_8;
 
-        private MessageScanBrowser4_9Library.MainControlManager m_MessageScanBrowserMain4_9;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_9;
         
-        private MessageScanBrowser4_10Library.MainControlManager m_MessageScanBrowserMain4_10;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_10;
 
-        private MessageScanBrowser4_12Library.MainControlManager m_MessageScanBrowserMain4_12;
+        private MessageScanBrowser3_6Library.MainControlManager m_MessageScanBrowserMain4_12;
         
         private MFPLogInfo m_MFPLogInfo;
 

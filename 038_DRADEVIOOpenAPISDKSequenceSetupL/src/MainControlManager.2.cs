@@ -1,15 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DescriptionField;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DatabaseSetting;
 using SDKCommonLibrary = DRADEVIO.OpenAPISDK.CommonLibrary;
-using MessageType = DRADEVIO.OpenAPISDK.CommonLibrary.Logging.LogMessageType;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SeqFunctionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.UserCommunicationType;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AuthenticationSetting;
 using DeviceContentsLibrary = DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ProxyServerSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 {
@@ -70,16 +63,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                         // values are copied field by field into a fresh instance.
                         // m_Configuration.AddressInfo must already be set when this method is
                         // called, otherwise reading IPAddress throws a NullReferenceException.
-                        MessageSetup1_0Library.IF.AddressInfoNS.AddressInfo addressInfo_1_0 = new MessageSetup1_0Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_1_0 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_1_0.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_1_0.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
                         // The message layer receives the address at construction, and the other
                         // settings reach it in the calls that follow.
-                        this.m_Main1_0 = new MessageSetup1_0Library.MainControlManager(addressInfo_1_0);
+                        this.m_Main1_0 = new MessageSetup5_2Library.MainControlManager(addressInfo_1_0);
                         // The sequence takes the message layer created on the line above, so this
                         // line must follow the construction. m_SequenceManager is replaced on
                         // every successful call, and its login setting comes from the clone.
-                        this.m_SequenceManager = new SequenceSetupLibrary.V1_0.Sequence.Sequence(this.m_Main1_0, clone.DeviceLoginSetting);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main1_0, clone.DeviceLoginSetting);
                         // When no common library setting is configured, this step is skipped
                         // instead of passing null to the message layer.
                         if (this.m_Configuration.CommonLibrarySetting != null)
@@ -103,11 +96,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V1_1:
                     if (true)
                     {
-                        MessageSetup1_1Library.IF.AddressInfoNS.AddressInfo addressInfo_1_1 = new MessageSetup1_1Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_1_1 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_1_1.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_1_1.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main1_1 = new MessageSetup1_1Library.MainControlManager(addressInfo_1_1);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V1_1.Sequence.Sequence(this.m_Main1_1, clone.DeviceLoginSetting);
+                        this.m_Main1_1 = new MessageSetup5_2Library.MainControlManager(addressInfo_1_1);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main1_1, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main1_1.InitCommonLibrarySetting(new SequenceSetupLibrary.V1_1.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -123,11 +116,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V1_2:
                     if (true)
                     {
-                        MessageSetup1_2Library.IF.AddressInfoNS.AddressInfo addressInfo_1_2 = new MessageSetup1_2Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_1_2 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_1_2.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_1_2.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main1_2 = new MessageSetup1_2Library.MainControlManager(addressInfo_1_2);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V1_2.Sequence.Sequence(this.m_Main1_2, clone.DeviceLoginSetting);
+                        this.m_Main1_2 = new MessageSetup5_2Library.MainControlManager(addressInfo_1_2);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main1_2, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main1_2.InitCommonLibrarySetting(new SequenceSetupLibrary.V1_2.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -143,11 +136,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V1_3:
                     if (true)
                     {
-                        MessageSetup1_3Library.IF.AddressInfoNS.AddressInfo addressInfo_1_3 = new MessageSetup1_3Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_1_3 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_1_3.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_1_3.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main1_3 = new MessageSetup1_3Library.MainControlManager(addressInfo_1_3);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V1_3.Sequence.Sequence(this.m_Main1_3, clone.DeviceLoginSetting);
+                        this.m_Main1_3 = new MessageSetup5_2Library.MainControlManager(addressInfo_1_3);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main1_3, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main1_3.InitCommonLibrarySetting(new SequenceSetupLibrary.V1_3.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -163,11 +156,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V2_0:
                     if (true)
                     {
-                        MessageSetup2_0Library.IF.AddressInfoNS.AddressInfo addressInfo_2_0 = new MessageSetup2_0Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_2_0 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_2_0.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_2_0.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main2_0 = new MessageSetup2_0Library.MainControlManager(addressInfo_2_0);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V2_0.Sequence.Sequence(this.m_Main2_0, clone.DeviceLoginSetting);
+                        this.m_Main2_0 = new MessageSetup5_2Library.MainControlManager(addressInfo_2_0);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main2_0, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main2_0.InitCommonLibrarySetting(new SequenceSetupLibrary.V2_0.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -183,11 +176,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V2_1:
                     if (true)
                     {
-                        MessageSetup2_1Library.IF.AddressInfoNS.AddressInfo addressInfo_2_1 = new MessageSetup2_1Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_2_1 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_2_1.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_2_1.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main2_1 = new MessageSetup2_1Library.MainControlManager(addressInfo_2_1);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V2_1.Sequence.Sequence(this.m_Main2_1, clone.DeviceLoginSetting);
+                        this.m_Main2_1 = new MessageSetup5_2Library.MainControlManager(addressInfo_2_1);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main2_1, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main2_1.InitCommonLibrarySetting(new SequenceSetupLibrary.V2_1.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -203,11 +196,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V2_5:
                     if (true)
                     {
-                        MessageSetup2_5Library.IF.AddressInfoNS.AddressInfo addressInfo_2_5 = new MessageSetup2_5Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_2_5 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_2_5.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_2_5.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main2_5 = new MessageSetup2_5Library.MainControlManager(addressInfo_2_5);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V2_5.Sequence.Sequence(this.m_Main2_5, clone.DeviceLoginSetting);
+                        this.m_Main2_5 = new MessageSetup5_2Library.MainControlManager(addressInfo_2_5);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main2_5, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main2_5.InitCommonLibrarySetting(new SequenceSetupLibrary.V2_5.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -223,11 +216,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V3_5:
                     if (true)
                     {
-                        MessageSetup3_5Library.IF.AddressInfoNS.AddressInfo addressInfo_3_5 = new MessageSetup3_5Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_3_5 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_3_5.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_3_5.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main3_5 = new MessageSetup3_5Library.MainControlManager(addressInfo_3_5);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V3_5.Sequence.Sequence(this.m_Main3_5, clone.DeviceLoginSetting);
+                        this.m_Main3_5 = new MessageSetup5_2Library.MainControlManager(addressInfo_3_5);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main3_5, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main3_5.InitCommonLibrarySetting(new SequenceSetupLibrary.V3_5.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -243,11 +236,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V3_6:
                     if (true)
                     {
-                        MessageSetup3_6Library.IF.AddressInfoNS.AddressInfo addressInfo_3_6 = new MessageSetup3_6Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_3_6 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_3_6.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_3_6.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main3_6 = new MessageSetup3_6Library.MainControlManager(addressInfo_3_6);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V3_6.Sequence.Sequence(this.m_Main3_6, clone.DeviceLoginSetting);
+                        this.m_Main3_6 = new MessageSetup5_2Library.MainControlManager(addressInfo_3_6);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main3_6, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main3_6.InitCommonLibrarySetting(new SequenceSetupLibrary.V3_6.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -263,11 +256,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V3_7:
                     if (true)
                     {
-                        MessageSetup3_7Library.IF.AddressInfoNS.AddressInfo addressInfo_3_7 = new MessageSetup3_7Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_3_7 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_3_7.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_3_7.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main3_7 = new MessageSetup3_7Library.MainControlManager(addressInfo_3_7);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V3_7.Sequence.Sequence(this.m_Main3_7, clone.DeviceLoginSetting);
+                        this.m_Main3_7 = new MessageSetup5_2Library.MainControlManager(addressInfo_3_7);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main3_7, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main3_7.InitCommonLibrarySetting(new SequenceSetupLibrary.V3_7.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -283,11 +276,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V3_8:
                     if (true)
                     {
-                        MessageSetup3_8Library.IF.AddressInfoNS.AddressInfo addressInfo_3_8 = new MessageSetup3_8Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_3_8 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_3_8.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_3_8.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main3_8 = new MessageSetup3_8Library.MainControlManager(addressInfo_3_8);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V3_8.Sequence.Sequence(this.m_Main3_8, clone.DeviceLoginSetting);
+                        this.m_Main3_8 = new MessageSetup5_2Library.MainControlManager(addressInfo_3_8);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main3_8, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main3_8.InitCommonLibrarySetting(new SequenceSetupLibrary.V3_8.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -303,11 +296,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_0:
                     if (true)
                     {
-                        MessageSetup4_0Library.IF.AddressInfoNS.AddressInfo addressInfo_4_0 = new MessageSetup4_0Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_0 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_0.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_0.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_0 = new MessageSetup4_0Library.MainControlManager(addressInfo_4_0);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_0.Sequence.Sequence(this.m_Main4_0, clone.DeviceLoginSetting);
+                        this.m_Main4_0 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_0);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_0, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_0.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_0.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -323,11 +316,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_1:
                     if (true)
                     {
-                        MessageSetup4_1Library.IF.AddressInfoNS.AddressInfo addressInfo_4_1 = new MessageSetup4_1Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_1 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_1.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_1.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_1 = new MessageSetup4_1Library.MainControlManager(addressInfo_4_1);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_1.Sequence.Sequence(this.m_Main4_1, clone.DeviceLoginSetting);
+                        this.m_Main4_1 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_1);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_1, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_1.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_1.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -343,11 +336,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_2:
                     if (true)
                     {
-                        MessageSetup4_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_2 = new MessageSetup4_2Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_2 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_2.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_2.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_2 = new MessageSetup4_2Library.MainControlManager(addressInfo_4_2);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_2.Sequence.Sequence(this.m_Main4_2, clone.DeviceLoginSetting);
+                        this.m_Main4_2 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_2);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_2, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_2.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_2.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -363,11 +356,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_5:
                     if (true)
                     {
-                        MessageSetup4_5Library.IF.AddressInfoNS.AddressInfo addressInfo_4_5 = new MessageSetup4_5Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_5 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_5.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_5.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_5 = new MessageSetup4_5Library.MainControlManager(addressInfo_4_5);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_5.Sequence.Sequence(this.m_Main4_5, clone.DeviceLoginSetting);
+                        this.m_Main4_5 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_5);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_5, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_5.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_5.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -383,11 +376,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_6:
                     if (true)
                     {
-                        MessageSetup4_6Library.IF.AddressInfoNS.AddressInfo addressInfo_4_6 = new MessageSetup4_6Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_6 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_6.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_6.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_6 = new MessageSetup4_6Library.MainControlManager(addressInfo_4_6);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_6.Sequence.Sequence(this.m_Main4_6, clone.DeviceLoginSetting);
+                        this.m_Main4_6 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_6);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_6, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_6.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_6.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -403,11 +396,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_7:
                     if (true)
                     {
-                        MessageSetup4_7Library.IF.AddressInfoNS.AddressInfo addressInfo_4_7 = new MessageSetup4_7Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_7 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_7.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_7.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_7 = new MessageSetup4_7Library.MainControlManager(addressInfo_4_7);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_7.Sequence.Sequence(this.m_Main4_7, clone.DeviceLoginSetting);
+                        this.m_Main4_7 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_7);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_7, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_7.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_7.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -423,11 +416,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_8:
                     if (true)
                     {
-                        MessageSetup4_8Library.IF.AddressInfoNS.AddressInfo addressInfo_4_8 = new MessageSetup4_8Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_8 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_8.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_8.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_8 = new MessageSetup4_8Library.MainControlManager(addressInfo_4_8);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_8.Sequence.Sequence(this.m_Main4_8, clone.DeviceLoginSetting);
+                        this.m_Main4_8 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_8);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_8, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_8.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_8.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -443,11 +436,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_9:
                     if (true)
                     {
-                        MessageSetup4_9Library.IF.AddressInfoNS.AddressInfo addressInfo_4_9 = new MessageSetup4_9Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_9 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_9.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_9.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_9 = new MessageSetup4_9Library.MainControlManager(addressInfo_4_9);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_9.Sequence.Sequence(this.m_Main4_9, clone.DeviceLoginSetting);
+                        this.m_Main4_9 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_9);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_9, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_9.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_9.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -463,11 +456,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_10:
                     if (true)
                     {
-                        MessageSetup4_10Library.IF.AddressInfoNS.AddressInfo addressInfo_4_10 = new MessageSetup4_10Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_10 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_10.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_10.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_10 = new MessageSetup4_10Library.MainControlManager(addressInfo_4_10);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_10.Sequence.Sequence(this.m_Main4_10, clone.DeviceLoginSetting);
+                        this.m_Main4_10 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_10);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_10, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_10.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_10.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -483,11 +476,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_11:
                     if (true)
                     {
-                        MessageSetup4_11Library.IF.AddressInfoNS.AddressInfo addressInfo_4_11 = new MessageSetup4_11Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_11 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_11.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_11.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_11 = new MessageSetup4_11Library.MainControlManager(addressInfo_4_11);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_11.Sequence.Sequence(this.m_Main4_11, clone.DeviceLoginSetting);
+                        this.m_Main4_11 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_11);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_11, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_11.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_11.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -503,11 +496,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_12:
                     if (true)
                     {
-                        MessageSetup4_12Library.IF.AddressInfoNS.AddressInfo addressInfo_4_12 = new MessageSetup4_12Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_12 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_12.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_12.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_12 = new MessageSetup4_12Library.MainControlManager(addressInfo_4_12);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_12.Sequence.Sequence(this.m_Main4_12, clone.DeviceLoginSetting);
+                        this.m_Main4_12 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_12);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_12, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_12.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_12.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -523,11 +516,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V4_13:
                     if (true)
                     {
-                        MessageSetup4_13Library.IF.AddressInfoNS.AddressInfo addressInfo_4_13 = new MessageSetup4_13Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_4_13 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_4_13.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_4_13.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main4_13 = new MessageSetup4_13Library.MainControlManager(addressInfo_4_13);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V4_13.Sequence.Sequence(this.m_Main4_13, clone.DeviceLoginSetting);
+                        this.m_Main4_13 = new MessageSetup5_2Library.MainControlManager(addressInfo_4_13);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main4_13, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main4_13.InitCommonLibrarySetting(new SequenceSetupLibrary.V4_13.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -543,11 +536,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_0:
                     if (true)
                     {
-                        MessageSetup5_0Library.IF.AddressInfoNS.AddressInfo addressInfo_5_0 = new MessageSetup5_0Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_0 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_0.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_0.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_0 = new MessageSetup5_0Library.MainControlManager(addressInfo_5_0);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_0.Sequence.Sequence(this.m_Main5_0, clone.DeviceLoginSetting);
+                        this.m_Main5_0 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_0);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_0, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_0.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_0.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -563,11 +556,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_1:
                     if (true)
                     {
-                        MessageSetup5_1Library.IF.AddressInfoNS.AddressInfo addressInfo_5_1 = new MessageSetup5_1Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_1 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_1.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_1.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_1 = new MessageSetup5_1Library.MainControlManager(addressInfo_5_1);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_1.Sequence.Sequence(this.m_Main5_1, clone.DeviceLoginSetting);
+                        this.m_Main5_1 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_1);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_1, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_1.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_1.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -603,11 +596,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_3:
                     if (true)
                     {
-                        MessageSetup5_3Library.IF.AddressInfoNS.AddressInfo addressInfo_5_3 = new MessageSetup5_3Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_3 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_3.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_3.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_3 = new MessageSetup5_3Library.MainControlManager(addressInfo_5_3);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_3.Sequence.Sequence(this.m_Main5_3, clone.DeviceLoginSetting);
+                        this.m_Main5_3 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_3);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_3, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_3.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_3.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -623,11 +616,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_4:
                     if (true)
                     {
-                        MessageSetup5_4Library.IF.AddressInfoNS.AddressInfo addressInfo_5_4 = new MessageSetup5_4Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_4 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_4.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_4.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_4 = new MessageSetup5_4Library.MainControlManager(addressInfo_5_4);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_4.Sequence.Sequence(this.m_Main5_4, clone.DeviceLoginSetting);
+                        this.m_Main5_4 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_4);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_4, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_4.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_4.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -643,11 +636,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_5:
                     if (true)
                     {
-                        MessageSetup5_5Library.IF.AddressInfoNS.AddressInfo addressInfo_5_5 = new MessageSetup5_5Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_5 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_5.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_5.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_5 = new MessageSetup5_5Library.MainControlManager(addressInfo_5_5);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_5.Sequence.Sequence(this.m_Main5_5, clone.DeviceLoginSetting);
+                        this.m_Main5_5 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_5);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_5, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_5.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_5.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));
@@ -663,11 +656,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 case FunctionVersionManager.EnumVersion.V5_6:
                     if (true)
                     {
-                        MessageSetup5_6Library.IF.AddressInfoNS.AddressInfo addressInfo_5_6 = new MessageSetup5_6Library.IF.AddressInfoNS.AddressInfo();
+                        MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo addressInfo_5_6 = new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo();
                         addressInfo_5_6.IPAddress = this.m_Configuration.AddressInfo.IPAddress;
                         addressInfo_5_6.MacAddress = this.m_Configuration.AddressInfo.MacAddress;
-                        this.m_Main5_6 = new MessageSetup5_6Library.MainControlManager(addressInfo_5_6);
-                        this.m_SequenceManager = new SequenceSetupLibrary.V5_6.Sequence.Sequence(this.m_Main5_6, clone.DeviceLoginSetting);
+                        this.m_Main5_6 = new MessageSetup5_2Library.MainControlManager(addressInfo_5_6);
+                        this.m_SequenceManager = new SequenceSetupLibrary.V5_2.Sequence.Sequence(this.m_Main5_6, clone.DeviceLoginSetting);
                         if (this.m_Configuration.CommonLibrarySetting != null)
                         {
                             this.m_Main5_6.InitCommonLibrarySetting(new SequenceSetupLibrary.V5_6.Convert.InitCommonLibrarySettingParameter().ToMessage(this.m_Configuration.CommonLibrarySetting));

@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Utility;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
@@ -15,7 +14,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.UserSettingsNS;
 using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
 using PxyNS = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingNS;
 

@@ -6,17 +6,17 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 
 using Exception = System.Exception;
-using MessageSetup4_10Library = DRADEVIO.OpenAPISDK.MessageSetup4_10Library;
-using MessageSetup4_11Library = DRADEVIO.OpenAPISDK.MessageSetup4_11Library;
-using MessageSetup4_12Library = DRADEVIO.OpenAPISDK.MessageSetup4_12Library;
-using MessageSetup4_13Library = DRADEVIO.OpenAPISDK.MessageSetup4_13Library;
-using MessageSetup5_0Library = DRADEVIO.OpenAPISDK.MessageSetup5_0Library;
-using MessageSetup5_1Library = DRADEVIO.OpenAPISDK.MessageSetup5_1Library;
+using MessageSetup4_10Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_11Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_12Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_13Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_0Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_1Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using MessageSetup5_2Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
-using MessageSetup5_3Library = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
-using MessageSetup5_4Library = DRADEVIO.OpenAPISDK.MessageSetup5_4Library;
-using MessageSetup5_5Library = DRADEVIO.OpenAPISDK.MessageSetup5_5Library;
-using MessageSetup5_6Library = DRADEVIO.OpenAPISDK.MessageSetup5_6Library;
+using MessageSetup5_3Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_4Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_5Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_6Library = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using MethodBase = System.Reflection.MethodBase;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
@@ -87,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 ClearDeviceCommunicationSetting();
 
                 // exception package class.
-                SDKLibraryException exception = e.GetSDKLibraryException();
+                SDKLibraryException exception = SDKLibraryExceptionHelper.GetSDKLibraryException(e);
 
                 // SDKTrace log.(Fatal)
                 SDKTrace.Fatal(exception.Message, m_MFPLogInfo);

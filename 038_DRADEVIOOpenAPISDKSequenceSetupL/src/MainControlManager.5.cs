@@ -63,12 +63,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// <summary>
         /// Same steps as the 5.2 factory, using the 5.3 message layer and V5_3 converters.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageSetup5_3Library.MainControlManager CreateMessageSetup5_3Library(DeviceCommunicationSetting dcs)
+        private DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager CreateMessageSetup5_3Library(DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            DRADEVIO.OpenAPISDK.MessageSetup5_3Library.MainControlManager manager
-                = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.MainControlManager(
-                    new MessageSetup5_3Library.IF.AddressInfoNS.AddressInfo
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager manager
+                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager(
+                    new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo
                     {
                         IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                         MacAddress = this.m_Configuration.AddressInfo.MacAddress
@@ -88,12 +88,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// <summary>
         /// Same steps as the 5.2 factory, using the 5.4 message layer and V5_4 converters.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageSetup5_4Library.MainControlManager CreateMessageSetup5_4Library(DeviceCommunicationSetting dcs)
+        private DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager CreateMessageSetup5_4Library(DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            DRADEVIO.OpenAPISDK.MessageSetup5_4Library.MainControlManager manager
-                = new DRADEVIO.OpenAPISDK.MessageSetup5_4Library.MainControlManager(
-                    new MessageSetup5_4Library.IF.AddressInfoNS.AddressInfo
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager manager
+                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager(
+                    new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo
                     {
                         IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                         MacAddress = this.m_Configuration.AddressInfo.MacAddress
@@ -113,12 +113,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// <summary>
         /// Same steps as the 5.2 factory, using the 5.5 message layer and V5_5 converters.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageSetup5_5Library.MainControlManager CreateMessageSetup5_5Library(DeviceCommunicationSetting dcs)
+        private DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager CreateMessageSetup5_5Library(DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            DRADEVIO.OpenAPISDK.MessageSetup5_5Library.MainControlManager manager
-                = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.MainControlManager(
-                    new MessageSetup5_5Library.IF.AddressInfoNS.AddressInfo
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager manager
+                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager(
+                    new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo
                     {
                         IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                         MacAddress = this.m_Configuration.AddressInfo.MacAddress
@@ -138,12 +138,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// <summary>
         /// Same steps as the 5.2 factory, using the 5.6 message layer and V5_6 converters.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageSetup5_6Library.MainControlManager CreateMessageSetup5_6Library(DeviceCommunicationSetting dcs)
+        private DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager CreateMessageSetup5_6Library(DeviceCommunicationSetting dcs)
         {
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            DRADEVIO.OpenAPISDK.MessageSetup5_6Library.MainControlManager manager
-                = new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.MainControlManager(
-                    new MessageSetup5_6Library.IF.AddressInfoNS.AddressInfo
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager manager
+                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager(
+                    new MessageSetup5_2Library.IF.AddressInfoNS.AddressInfo
                     {
                         IPAddress = this.m_Configuration.AddressInfo.IPAddress,
                         MacAddress = this.m_Configuration.AddressInfo.MacAddress

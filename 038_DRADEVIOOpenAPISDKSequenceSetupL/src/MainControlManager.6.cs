@@ -15,7 +15,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using System;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using System.Reflection;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary

@@ -8,42 +8,39 @@ using System.Xml.Schema;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Peripheral.Common;
 using DRADEVIO.OpenAPISDK.DeviceContentsLibrary;
-using DRADEVIO.OpenAPISDK.DeviceContentsLibrary.Common;
-using DRADEVIO.OpenAPISDK.DeviceContentsLibrary.Peripheral.Cmd;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
-using MessageSetup1_0 = DRADEVIO.OpenAPISDK.MessageSetup1_0Library;
-using MessageSetup1_1 = DRADEVIO.OpenAPISDK.MessageSetup1_1Library;
-using MessageSetup1_2 = DRADEVIO.OpenAPISDK.MessageSetup1_2Library;
-using MessageSetup1_3 = DRADEVIO.OpenAPISDK.MessageSetup1_3Library;
-using MessageSetup2_0 = DRADEVIO.OpenAPISDK.MessageSetup2_0Library;
-using MessageSetup2_1 = DRADEVIO.OpenAPISDK.MessageSetup2_1Library;
-using MessageSetup2_5 = DRADEVIO.OpenAPISDK.MessageSetup2_5Library;
-using MessageSetup3_5 = DRADEVIO.OpenAPISDK.MessageSetup3_5Library;
-using MessageSetup3_6 = DRADEVIO.OpenAPISDK.MessageSetup3_6Library;
-using MessageSetup3_7 = DRADEVIO.OpenAPISDK.MessageSetup3_7Library;
-using MessageSetup3_8 = DRADEVIO.OpenAPISDK.MessageSetup3_8Library;
-using MessageSetup4_0 = DRADEVIO.OpenAPISDK.MessageSetup4_0Library;
-using MessageSetup4_1 = DRADEVIO.OpenAPISDK.MessageSetup4_1Library;
-using MessageSetup4_2 = DRADEVIO.OpenAPISDK.MessageSetup4_2Library;
-using MessageSetup4_5 = DRADEVIO.OpenAPISDK.MessageSetup4_5Library;
-using MessageSetup4_6 = DRADEVIO.OpenAPISDK.MessageSetup4_6Library;
-using MessageSetup4_7 = DRADEVIO.OpenAPISDK.MessageSetup4_7Library;
-using MessageSetup4_8 = DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
-using MessageSetup4_9 = DRADEVIO.OpenAPISDK.MessageSetup4_9Library;
-using MessageSetup4_10 = DRADEVIO.OpenAPISDK.MessageSetup4_10Library;
-using MessageSetup4_11 = DRADEVIO.OpenAPISDK.MessageSetup4_11Library;
-using MessageSetup4_12 = DRADEVIO.OpenAPISDK.MessageSetup4_12Library;
-using MessageSetup4_13 = DRADEVIO.OpenAPISDK.MessageSetup4_13Library;
-using MessageSetup5_0 = DRADEVIO.OpenAPISDK.MessageSetup5_0Library;
-using MessageSetup5_1 = DRADEVIO.OpenAPISDK.MessageSetup5_1Library;
+using MessageSetup1_0 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup1_1 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup1_2 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup1_3 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup2_0 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup2_1 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup2_5 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup3_5 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup3_6 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup3_7 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup3_8 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_0 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_1 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_2 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_5 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_6 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_7 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_8 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_9 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_10 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_11 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_12 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_13 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_0 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_1 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using MessageSetup5_2 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
-using MessageSetup5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
-using MessageSetup5_4 = DRADEVIO.OpenAPISDK.MessageSetup5_4Library;
-using MessageSetup5_5 = DRADEVIO.OpenAPISDK.MessageSetup5_5Library;
-using MessageSetup5_6 = DRADEVIO.OpenAPISDK.MessageSetup5_6Library;
+using MessageSetup5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_4 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_5 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup5_6 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 {
@@ -197,15 +194,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 
 		#region property
 
-		public AddressInfo AddressInfo
-		{
-			get { return m_Configuration.AddressInfo; }
-		}
-
-		public CommonLibrarySetting CommonLibrarySetting
-		{
-			get { return m_Configuration.CommonLibrarySetting; }
-		}
+		// AddressInfo and CommonLibrarySetting stand in MainControlManager.8.cs (they return clones).
 
 		#endregion
 

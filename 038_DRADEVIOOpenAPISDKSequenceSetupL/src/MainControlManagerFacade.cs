@@ -878,53 +878,53 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
             // The type string from the request is parsed as an int and cast to
             // Facade.ApplicationType. That enum is not the ApplicationType alias used elsewhere in
             // this file. Types with no case below leave info null, and no XML is saved for them.
-            Facade.ApplicationType applicationType = (Facade.ApplicationType)int.Parse(input.ApplicationRegistration.FunctionVersion.ApplicationType);
+            CommonLibrary.Facade.ApplicationType applicationType = (CommonLibrary.Facade.ApplicationType)int.Parse(input.ApplicationRegistration.FunctionVersion.ApplicationType);
             switch (applicationType) {
-                case Facade.ApplicationType.Scan:
-                case Facade.ApplicationType.ScanTypeSCompatible:
-                case Facade.ApplicationType.ScanBrowser:
+                case CommonLibrary.Facade.ApplicationType.Scan:
+                case CommonLibrary.Facade.ApplicationType.ScanTypeSCompatible:
+                case CommonLibrary.Facade.ApplicationType.ScanBrowser:
                     {
                         ScanApplicationSettingInfo scanInfo = new ScanApplicationSettingInfo();
                         // The TypeD section may be absent. In that case AuthenticationType and
                         // EnableJobNotify keep the defaults of a new ScanApplicationSettingInfo.
                         if (input.DetailSetting.Scan.TypeD != null) {
                             scanInfo.AuthenticationType = (ApplicationAuthenticationType)int.Parse(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.AuthenticationType);
-                            scanInfo.EnableJobNotify = Facade.OAPConvert.ONOFF(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.JobNotifySetting.Entry);
+                            scanInfo.EnableJobNotify = OAPConvert.ONOFF(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.JobNotifySetting.Entry);
                         }
                         info = scanInfo;
                     }
                     break;
-                case Facade.ApplicationType.PullPrint:
-                case Facade.ApplicationType.PullPrintBrowser:
+                case CommonLibrary.Facade.ApplicationType.PullPrint:
+                case CommonLibrary.Facade.ApplicationType.PullPrintBrowser:
                     {
                         PullApplicationSettingInfo pullInfo = new PullApplicationSettingInfo();
                         pullInfo.AuthenticationType = (ApplicationAuthenticationType)int.Parse(input.DetailSetting.PullPrint.PullFunction.AuthenticationType);
-                        pullInfo.EnableJobNotify = Facade.OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.JobNotifySetting.Entry);
+                        pullInfo.EnableJobNotify = OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.JobNotifySetting.Entry);
                         pullInfo.AppNode = input.DetailSetting.PullPrint.PullFunction.AppNode;
                         // Relay server authentication is optional in the request. When it is null,
                         // the default of the info object is kept.
                         if (input.DetailSetting.PullPrint.PullFunction.WithRelayServerAuthentication != null)
                         {
-                            pullInfo.WithRelayServerAuthentication = Facade.OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.WithRelayServerAuthentication);
+                            pullInfo.WithRelayServerAuthentication = OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.WithRelayServerAuthentication);
                         }
                         info = pullInfo;
                     }
                     break;
-                case Facade.ApplicationType.GeneralBrowser:
+                case CommonLibrary.Facade.ApplicationType.GeneralBrowser:
                     {
                         GeneralBrowserApplicationSettingInfo generalBrowserInfo = new GeneralBrowserApplicationSettingInfo();
                         generalBrowserInfo.AuthenticationType = (ApplicationAuthenticationType)int.Parse(input.DetailSetting.GeneralBrowser.AuthenticationType);
-                        generalBrowserInfo.EnableJobNotify = Facade.OAPConvert.ONOFF(input.DetailSetting.GeneralBrowser.JobNotifySetting.Entry);
+                        generalBrowserInfo.EnableJobNotify = OAPConvert.ONOFF(input.DetailSetting.GeneralBrowser.JobNotifySetting.Entry);
                         generalBrowserInfo.AppNode = input.DetailSetting.GeneralBrowser.GeneralBrowserPullFunction.AppNode;
                         if (input.DetailSetting.GeneralBrowser.GeneralBrowserPullFunction.WithRelayServerAuthentication != null)
                         {
-                            generalBrowserInfo.WithRelayServerAuthentication = Facade.OAPConvert.ONOFF(input.DetailSetting.GeneralBrowser.GeneralBrowserPullFunction.WithRelayServerAuthentication);
+                            generalBrowserInfo.WithRelayServerAuthentication = OAPConvert.ONOFF(input.DetailSetting.GeneralBrowser.GeneralBrowserPullFunction.WithRelayServerAuthentication);
                         }
                         info = generalBrowserInfo;
                     }
                     break;
-                case Facade.ApplicationType.Authentication:
-                case Facade.ApplicationType.AuthenticationBrowser:
+                case CommonLibrary.Facade.ApplicationType.Authentication:
+                case CommonLibrary.Facade.ApplicationType.AuthenticationBrowser:
                     {
                         AuthApplicationSettingInfo authInfo = new AuthApplicationSettingInfo();
                         authInfo.EnableAuthentication = OAPConvert.OFFON(input.DetailSetting.Authentication.AuthenticationFunction.Authentication);
@@ -1558,8 +1558,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                             // after Save.
                             if (applicationInfo.MFPIPAddress == AddressInfo.IPAddress && applicationInfo.No == applicationNo) {
                                 switch (applicationInfo.FunctionVersion.ApplicationType) {
-                                    case Facade.ApplicationType.Scan:
-                                    case Facade.ApplicationType.ScanBrowser:
+                                    case CommonLibrary.Facade.ApplicationType.Scan:
+                                    case CommonLibrary.Facade.ApplicationType.ScanBrowser:
                                         {
                                             // This cast expects the file to hold a
                                             // ScanApplicationSettingInfo. When the new detail has
@@ -1567,23 +1567,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                                             // silently through the catch below.
                                             ScanApplicationSettingInfo scanInfo = (ScanApplicationSettingInfo)applicationInfo;
                                             scanInfo.AuthenticationType = (ApplicationAuthenticationType)int.Parse(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.AuthenticationType);
-                                            scanInfo.EnableJobNotify = Facade.OAPConvert.ONOFF(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.JobNotifySetting.Entry);
+                                            scanInfo.EnableJobNotify = OAPConvert.ONOFF(input.DetailSetting.Scan.TypeD.ScanTypeDFunction.JobNotifySetting.Entry);
                                         }
                                         break;
-                                    case Facade.ApplicationType.PullPrint:
-                                    case Facade.ApplicationType.PullPrintBrowser:
+                                    case CommonLibrary.Facade.ApplicationType.PullPrint:
+                                    case CommonLibrary.Facade.ApplicationType.PullPrintBrowser:
                                         {
                                             PullApplicationSettingInfo pullInfo = (PullApplicationSettingInfo)applicationInfo;
                                             pullInfo.AuthenticationType = (ApplicationAuthenticationType)int.Parse(input.DetailSetting.PullPrint.PullFunction.AuthenticationType);
-                                            pullInfo.EnableJobNotify = Facade.OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.JobNotifySetting.Entry);
+                                            pullInfo.EnableJobNotify = OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.JobNotifySetting.Entry);
                                             pullInfo.AppNode = input.DetailSetting.PullPrint.PullFunction.AppNode;
                                             // Unlike registration, WithRelayServerAuthentication
                                             // is converted here without a null check.
-                                            pullInfo.WithRelayServerAuthentication = Facade.OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.WithRelayServerAuthentication);
+                                            pullInfo.WithRelayServerAuthentication = OAPConvert.ONOFF(input.DetailSetting.PullPrint.PullFunction.WithRelayServerAuthentication);
                                         }
                                         break;
-                                    case Facade.ApplicationType.Authentication:
-                                    case Facade.ApplicationType.AuthenticationBrowser:
+                                    case CommonLibrary.Facade.ApplicationType.Authentication:
+                                    case CommonLibrary.Facade.ApplicationType.AuthenticationBrowser:
                                         {
                                             AuthApplicationSettingInfo authInfo = (AuthApplicationSettingInfo)applicationInfo;
                                             authInfo.EnableAuthentication = OAPConvert.OFFON(input.DetailSetting.Authentication.AuthenticationFunction.Authentication);

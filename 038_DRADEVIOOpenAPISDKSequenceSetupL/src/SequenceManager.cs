@@ -1,7 +1,6 @@
 using System;
 using CommonLibrary = DRADEVIO.OpenAPISDK.CommonLibrary;
 using SequenceSetupLibrary = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using SequenceSetupLibraryReqGetApplicationList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationListNS;
 using SequenceSetupLibraryResGetApplicationList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 using SequenceSetupLibraryReqConfirm = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using SequenceSetupLibraryResConfirm = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
@@ -23,10 +22,8 @@ using SequenceSetupLibraryReqDeleteLanguageData = DRADEVIO.OpenAPISDK.SequenceSe
 using SequenceSetupLibraryReqSetCustomApplicationSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 using SequenceSetupLibraryResGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS;
 using SequenceSetupLibraryReqGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS;
-using SequenceSetupLibraryResSetDeviceSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetDeviceSettingNS;
 using SequenceSetupLibraryReqSetDeviceSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 using StatusInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
-using DeviceStatus = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceStatusNS;
 using DeviceInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 using SequenceSetupLibraryResGetDeviceSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
 using SequenceSetupLibraryReqGetDeviceSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;

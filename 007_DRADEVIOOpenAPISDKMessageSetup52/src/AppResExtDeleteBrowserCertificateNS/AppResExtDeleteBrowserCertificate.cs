@@ -1,10 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Messages;
-using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IO;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelHandler.URIBuilder;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelHandler;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.DataModelHandler.URIBinder;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteBrowserCertificateNS
 {

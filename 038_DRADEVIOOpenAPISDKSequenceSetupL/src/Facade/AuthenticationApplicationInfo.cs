@@ -11,6 +11,7 @@ using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
+using LicenseInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS.LicenseInfo;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     /// <summary>
     /// MFP 情報取得のリクエストパラメータ機能提供クラス。
     /// </summary>
-    public class GetDeviceInfoRequest : SetupAppRequest
+    public partial class GetDeviceInfoRequest : SetupAppRequest
     {
         /// <summary>
         /// SDKCったMFP情報を、DeviceInfoにマップに変更する。

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.Interface.FileService.ReqChangeScreenIF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 

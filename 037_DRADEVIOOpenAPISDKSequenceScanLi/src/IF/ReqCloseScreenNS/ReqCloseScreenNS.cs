@@ -1,8 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.CommonNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CustomValueNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.NoticeNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS
 {

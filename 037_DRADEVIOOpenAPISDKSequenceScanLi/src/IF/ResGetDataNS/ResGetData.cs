@@ -9,7 +9,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.IconNS;
-using PopupScreenNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PopupScreenNS;
 #endregion
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.RequestItemNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS
 {

@@ -4,7 +4,6 @@ using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
-using PopupScreenNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PopupScreenNS;
 #endregion
 
 

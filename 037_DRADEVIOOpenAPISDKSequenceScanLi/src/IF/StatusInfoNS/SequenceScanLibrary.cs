@@ -2,12 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.ErrorHandlerNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.senior;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.RequestNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.senior;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.RptNotifyNS;
 
 /// <summary>
 /// 管理情報

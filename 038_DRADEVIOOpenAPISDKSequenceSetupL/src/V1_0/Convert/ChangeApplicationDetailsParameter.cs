@@ -1,8 +1,8 @@
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
@@ -75,7 +75,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // The converted list is cast to the message type and stored as a clone.
-                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.ControlList)output_ControlList).Clone();
+                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output_ControlList).Clone();
                     }
                 }
             }

@@ -1,8 +1,8 @@
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using System.Runtime.CompilerServices;

@@ -39,12 +39,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             // rule in ConvertFullName is built on these two prefixes.
             if (bDefineItems == true)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader   = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader   = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             // of false.
             this.bOutFlg  = false;
             this.bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader   = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -398,49 +398,49 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                     }
 
                     string[]                                                                                                         strs;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Selection[]                                  Selection1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[]                                  Selection1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection[]                                    Selections;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control[]                                      Controls;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Control[]                                    Control1_0s;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.LinkButtonNS.LinkButton[]                              LinkButton1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[]                                    Control1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[]                              LinkButton1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[]                                LinkButtons;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting[]                          CustomSettings;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.CustomSettingNS.CustomSetting[]                        CustomSetting1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[]                        CustomSetting1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[]               ApplicationRegistrations;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[]       ApplicationRegistration1_0s;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[]                   CustomSetting1_0IFs;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ScreenNS.Screen[]                                      Screen1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[]       ApplicationRegistration1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[]                   CustomSetting1_0IFs;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[]                                      Screen1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen[]                                        Screens;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.StatusInfoNS.StatusErrorInfo[]                                StatusErrorInfo1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[]                                StatusErrorInfo1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[]                                  StatusErrorInfos;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[]            AuthenticationDevices;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[]          AuthenticationDevice1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[]          AuthenticationDevice1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationInformations;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationInformation1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationInformation1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[]             InterpreterInfos;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[]           InterpreterInfo1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[]           InterpreterInfo1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[]                 RawPortInfos;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[]               RawPortInfo1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[]               RawPortInfo1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[]                       Queues;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Queue[]                     Queue1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[]                     Queue1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[]                  PrinterUris;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[]                PrinterUri1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[]                PrinterUri1_0s;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[]                   Operations;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Operation[]                 Operation1_0s;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Control[]                          AppReqExt_Controls;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Selection[]                        AppReqExt_Selections;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[]                       AppReqExt_LinkButtons;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[]                 Operation1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[]                          AppReqExt_Controls;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[]                        AppReqExt_Selections;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[]                       AppReqExt_LinkButtons;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[]                                  AppReq_Controls;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Selection[]                                AppReq_Selections;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton[]                               AppReq_LinkButtons;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Control[]                          AppResExt_Controls;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Selection[]                        AppResExt_Selections;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[]                       AppResExt_LinkButtons;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[]                          AppResExt_Controls;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[]                        AppResExt_Selections;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[]                       AppResExt_LinkButtons;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[]                                  AppRes_Controls;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Selection[]                                AppRes_Selections;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.LinkButton[]                               AppRes_LinkButtons;
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState[]                           ControlStates;
-                    DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.DetailSettingNS.ControlState[]                         ControlState1_0s;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[]                         ControlState1_0s;
 
                     string strType = obj.GetType().FullName;
                     // The full name is matched exactly, so a subclass or a type from the Define
@@ -456,11 +456,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 strs[i] = (string)ar[i];
                             }
                             return strs;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Selection" :
-                            Selection1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection" :
+                            Selection1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                Selection1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Selection)ar[i];
+                                Selection1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return Selection1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection" :
@@ -477,18 +477,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 Controls[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                             }
                             return Controls;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Control" :
-                            Control1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control" :
+                            Control1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                Control1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ControlNS.Control)ar[i];
+                                Control1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return Control1_0s;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.LinkButtonNS.LinkButton" :
-                            LinkButton1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton" :
+                            LinkButton1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                LinkButton1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                LinkButton1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return LinkButton1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton" :
@@ -505,11 +505,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 CustomSettings[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return CustomSettings;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.CustomSettingNS.CustomSetting" :
-                            CustomSetting1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting" :
+                            CustomSetting1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                CustomSetting1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                CustomSetting1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return CustomSetting1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration" :
@@ -519,25 +519,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 ApplicationRegistrations[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return ApplicationRegistrations;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration" :
-                            ApplicationRegistration1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration" :
+                            ApplicationRegistration1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                ApplicationRegistration1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                ApplicationRegistration1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return ApplicationRegistration1_0s;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting" :
-                            CustomSetting1_0IFs = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting" :
+                            CustomSetting1_0IFs = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                CustomSetting1_0IFs[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                CustomSetting1_0IFs[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             }
                             return CustomSetting1_0IFs;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ScreenNS.Screen" :
-                            Screen1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen" :
+                            Screen1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                Screen1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.ScreenNS.Screen)ar[i];
+                                Screen1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                             }
                             return Screen1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen" :
@@ -547,11 +547,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 Screens[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                             }
                             return Screens;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.StatusInfoNS.StatusErrorInfo" :
-                            StatusErrorInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo" :
+                            StatusErrorInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                StatusErrorInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                StatusErrorInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return StatusErrorInfo1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo" :
@@ -568,11 +568,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 AuthenticationDevices[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return AuthenticationDevices;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice" :
-                            AuthenticationDevice1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice" :
+                            AuthenticationDevice1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AuthenticationDevice1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                AuthenticationDevice1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return AuthenticationDevice1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation" :
@@ -582,11 +582,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 AuthenticationInformations[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return AuthenticationInformations;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation" :
-                            AuthenticationInformation1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation" :
+                            AuthenticationInformation1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AuthenticationInformation1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                AuthenticationInformation1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return AuthenticationInformation1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo" :
@@ -596,11 +596,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 InterpreterInfos[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return InterpreterInfos;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo" :
-                            InterpreterInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo" :
+                            InterpreterInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                InterpreterInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                InterpreterInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return InterpreterInfo1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo" :
@@ -610,11 +610,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 RawPortInfos[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return RawPortInfos;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo" :
-                            RawPortInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo" :
+                            RawPortInfo1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                RawPortInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                RawPortInfo1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return RawPortInfo1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue" :
@@ -624,11 +624,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 Queues[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return Queues;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Queue" :
-                            Queue1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue" :
+                            Queue1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                Queue1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                Queue1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return Queue1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri" :
@@ -638,11 +638,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 PrinterUris[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return PrinterUris;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri" :
-                            PrinterUri1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri" :
+                            PrinterUri1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                PrinterUri1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                PrinterUri1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return PrinterUri1_0s;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation" :
@@ -652,32 +652,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 Operations[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return Operations;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Operation" :
-                            Operation1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation" :
+                            Operation1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                Operation1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                Operation1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return Operation1_0s;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Control" :
-                            AppReqExt_Controls = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control" :
+                            AppReqExt_Controls = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppReqExt_Controls[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                AppReqExt_Controls[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                             }
                             return AppReqExt_Controls;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Selection" :
-                            AppReqExt_Selections = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection" :
+                            AppReqExt_Selections = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppReqExt_Selections[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                AppReqExt_Selections[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             }
                             return AppReqExt_Selections;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton" :
-                            AppReqExt_LinkButtons = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton" :
+                            AppReqExt_LinkButtons = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppReqExt_LinkButtons[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                AppReqExt_LinkButtons[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                             }
                             return AppReqExt_LinkButtons;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control" :
@@ -701,25 +701,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 AppReq_LinkButtons[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                             }
                             return AppReq_LinkButtons;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Control" :
-                            AppResExt_Controls = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control" :
+                            AppResExt_Controls = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppResExt_Controls[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                AppResExt_Controls[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                             }
                             return AppResExt_Controls;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Selection" :
-                            AppResExt_Selections = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection" :
+                            AppResExt_Selections = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppResExt_Selections[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                AppResExt_Selections[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                             }
                             return AppResExt_Selections;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.LinkButton" :
-                            AppResExt_LinkButtons = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton" :
+                            AppResExt_LinkButtons = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                AppResExt_LinkButtons[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                AppResExt_LinkButtons[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                             }
                             return AppResExt_LinkButtons;
                         case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control" :
@@ -750,11 +750,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                                 ControlStates[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                             }
                             return ControlStates;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.DetailSettingNS.ControlState" :
-                            ControlState1_0s = new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState" :
+                            ControlState1_0s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                ControlState1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                ControlState1_0s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                             }
                             return ControlState1_0s;
                         // An element type with no case here makes the whole array conversion fail.
@@ -818,7 +818,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             }
 
             //生成
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_0Library") )
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") )
             {
                 Instance define = new Instance();
 
@@ -826,7 +826,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             }
             else
             {
-                return (new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance()).Create(this.ConvertFullName(typeName));
+                return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Create(this.ConvertFullName(typeName));
             }
         }
 
@@ -857,7 +857,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                 }
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance define = new Instance();
 
@@ -865,7 +865,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
             }
             else
             {
-                return (new DRADEVIO.OpenAPISDK.MessageSetup1_0Library.Instance()).Separate(obj);
+                return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Separate(obj);
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
-using System.Collections.Generic;using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using System.Collections.Generic;using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

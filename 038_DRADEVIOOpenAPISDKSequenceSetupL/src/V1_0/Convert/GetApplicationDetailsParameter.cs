@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetCustomControlNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtGetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetIconNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtSetApplicationNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetApplicationNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
@@ -94,7 +93,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                         }
                         // The cloned result is stored, so output3 does not share the list AToB
                         // filled.
-                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetCustomControlNS.ControlList)toObj).Clone();
+                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)toObj).Clone();
                     }
                 }
             }

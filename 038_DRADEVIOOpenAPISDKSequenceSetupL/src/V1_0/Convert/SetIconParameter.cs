@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppReqExtSetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_0Library.IF.AppResExtSetIconNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 {

@@ -5,15 +5,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert {
     // リクエスト共通メッセージ
     using ReqSetApplicationDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails;
     using ReqSetApplicationDetailsApplicationRegistration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ApplicationRegistration;
-    using ReqSetApplicationDetailsDetailSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.DetailSetting;
-    using ReqSetApplicationDetailsScan = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.Scan;
-    using ReqSetApplicationDetailsTypeS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.TypeS;
-    using ReqSetApplicationDetailsCustomSettingList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.CustomSettingList;
-    using ReqSetApplicationDetailsCustomSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.CustomSetting;
-    using ReqSetApplicationDetailsControlList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ControlList;
 
-    using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetApplicationDetailsNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetCustomControlNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
     /// <summary>
     /// Request-only converter: each ReqParameterTable row pairs a message member with the SDK

@@ -5,15 +5,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert {
     // リクエスト共通メッセージ
     using ReqConfirm = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm;
     using ReqConfirmApplicationRegistration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ApplicationRegistration;
-    using ReqConfirmItem = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.Item;
 
     // レスポンス共通メッセージ
     using ResConfirm = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm;
-    using ResConfirmResult = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.Result;
-    using ResConfirmItem = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.Item;
 
-    using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtConfirmNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
     /// <summary>
     /// Converts confirm requests to the message format and confirm responses back to the SDK.

@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             bOutFlg = false;
             bOutFlg2 = false;
 
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 
         }
@@ -409,11 +409,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             }
                             return s;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.ControlNS.Selection":
-                            MessageSetup1_1Library.IF.Common.ControlNS.Selection[] m_e4 = new MessageSetup1_1Library.IF.Common.ControlNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                            MessageSetup5_2Library.IF.Common.ControlNS.Selection[] m_e4 = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e4[i] = (MessageSetup1_1Library.IF.Common.ControlNS.Selection)ar[i];
+                                m_e4[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return m_e4;
 
@@ -432,19 +432,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e13[i] = (SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                             }
                             return v_e13;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.ControlNS.Control":
-                            MessageSetup1_1Library.IF.Common.ControlNS.Control[] m_e13 = new MessageSetup1_1Library.IF.Common.ControlNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                            MessageSetup5_2Library.IF.Common.ControlNS.Control[] m_e13 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e13[i] = (MessageSetup1_1Library.IF.Common.ControlNS.Control)ar[i];
+                                m_e13[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return m_e13;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.LinkButtonNS.LinkButton":
-                            MessageSetup1_1Library.IF.Common.LinkButtonNS.LinkButton[] m_e17 = new MessageSetup1_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                            MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] m_e17 = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e17[i] = (MessageSetup1_1Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                m_e17[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return m_e17;
 
@@ -463,11 +463,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e18[i] = (SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return v_e18;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.CustomSettingNS.CustomSetting":
-                            MessageSetup1_1Library.IF.Common.CustomSettingNS.CustomSetting[] m_e18 = new MessageSetup1_1Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                            MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] m_e18 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e18[i] = (MessageSetup1_1Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                m_e18[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return m_e18;
 
@@ -478,25 +478,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e22[i] = (SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return v_e22;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                            MessageSetup1_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] m_e22 = new MessageSetup1_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                            MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] m_e22 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e22[i] = (MessageSetup1_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                m_e22[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return m_e22;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                            MessageSetup1_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] m_e26 = new MessageSetup1_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                            MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] m_e26 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e26[i] = (MessageSetup1_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                m_e26[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             }
                             return m_e26;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.ScreenNS.Screen":
-                            MessageSetup1_1Library.IF.Common.ScreenNS.Screen[] m_e31 = new MessageSetup1_1Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                            MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] m_e31 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e31[i] = (MessageSetup1_1Library.IF.Common.ScreenNS.Screen)ar[i];
+                                m_e31[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                             }
                             return m_e31;
 
@@ -508,11 +508,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             }
                             return v_e31;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.StatusInfoNS.StatusErrorInfo":
-                            MessageSetup1_1Library.IF.StatusInfoNS.StatusErrorInfo[] m_e34 = new MessageSetup1_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                            MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] m_e34 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e34[i] = (MessageSetup1_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                m_e34[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return m_e34;
 
@@ -531,11 +531,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e36[i] = (SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return v_e36;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                            MessageSetup1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] m_e36 = new MessageSetup1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                            MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] m_e36 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e36[i] = (MessageSetup1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                m_e36[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return m_e36;
 
@@ -546,11 +546,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e39[i] = (SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return v_e39;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                            MessageSetup1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] m_e39 = new MessageSetup1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                            MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] m_e39 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e39[i] = (MessageSetup1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                m_e39[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return m_e39;
 
@@ -561,11 +561,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e41[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return v_e41;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                            MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] m_e41 = new MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] m_e41 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e41[i] = (MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                m_e41[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return m_e41;
 
@@ -576,11 +576,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e43[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return v_e43;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                            MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] m_e43 = new MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] m_e43 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e43[i] = (MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                m_e43[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return m_e43;
 
@@ -591,11 +591,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e45[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return v_e45;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Queue":
-                            MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Queue[] m_e45 = new MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] m_e45 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e45[i] = (MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                m_e45[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return m_e45;
 
@@ -606,11 +606,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e47[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return v_e47;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                            MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] m_e47 = new MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] m_e47 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e47[i] = (MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                m_e47[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return m_e47;
 
@@ -621,35 +621,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                                 v_e49[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return v_e49;
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Operation":
-                            MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Operation[] m_e49 = new MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] m_e49 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e49[i] = (MessageSetup1_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                m_e49[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return m_e49;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Control":
-                            MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Control[] m_e52 = new MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] m_e52 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e52[i] = (MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                m_e52[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                             }
                             return m_e52;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                            MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Selection[] m_e54 = new MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] m_e54 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e54[i] = (MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                m_e54[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             }
                             return m_e54;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                            MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] m_e55 = new MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] m_e55 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e55[i] = (MessageSetup1_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                m_e55[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                             }
                             return m_e55;
 
@@ -678,27 +678,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             return v_e59;
 
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Control":
-                            MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Control[] m_e60 = new MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] m_e60 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e60[i] = (MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                m_e60[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                             }
                             return m_e60;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Selection":
-                            MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Selection[] m_e62 = new MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] m_e62 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e62[i] = (MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                m_e62[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                             }
                             return m_e62;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                            MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[] m_e63 = new MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] m_e63 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e63[i] = (MessageSetup1_1Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                m_e63[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                             }
                             return m_e63;
 
@@ -735,11 +735,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             }
                             return v_e68;
 
-                        case "DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.Common.DetailSettingNS.ControlState":
-                            MessageSetup1_1Library.IF.Common.DetailSettingNS.ControlState[] m_e68 = new MessageSetup1_1Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                            MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] m_e68 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                m_e68[i] = (MessageSetup1_1Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                m_e68[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                             }
                             return m_e68;
 
@@ -808,7 +808,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             {
                 return new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_1Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance instance = new Instance();
                 // A null result, for example from an unknown name, makes AToB return false, and
@@ -817,7 +817,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             }
             else
             {
-                MessageSetup1_1Library.Instance instance = new MessageSetup1_1Library.Instance();
+                MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
 
@@ -845,14 +845,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                 }
             }
             // Non-System types are split by the Instance class of their own library.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_1Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
             else
             {
-                MessageSetup1_1Library.Instance instance = new MessageSetup1_1Library.Instance();
+                MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                 return instance.Separate(obj);
             }
         }

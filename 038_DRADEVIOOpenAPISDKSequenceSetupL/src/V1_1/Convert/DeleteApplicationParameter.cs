@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
 {
     /// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
 {
     /// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetCustomControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert

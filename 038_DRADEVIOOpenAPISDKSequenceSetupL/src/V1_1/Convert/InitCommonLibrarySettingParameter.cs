@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
 {
     /// <summary>
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
             // SslProtocolType is set by hand after the table copy. This line relies on the copy
             // having created SendSetting on the output whenever the input has one. Otherwise it
             // throws.
-            if (input.SendSetting != null) { deviceCommunicationSetting.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType; }
+            if (input.SendSetting != null) { deviceCommunicationSetting.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType; }
             return deviceCommunicationSetting;
         }
     }

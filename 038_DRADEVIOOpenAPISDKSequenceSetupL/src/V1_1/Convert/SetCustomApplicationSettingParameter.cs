@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppReqExtSetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_1Library.IF.AppResExtSetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetCustomApplicationSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
 {
     /// <summary>

@@ -25,15 +25,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         /// </summary>
         public void ToReqMessage(
             SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails input,
-            ref MessageSetup1_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output,
-            ref MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+            ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output,
+            ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
         {
 
             // Reuses an output object the caller passed in and only creates one when none was
             // given.
             if (output == null)
             {
-                output = new MessageSetup1_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             // コピー処理開始
@@ -51,13 +51,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
             {
                 // One slot per custom setting, so output2 indexes line up with the input list; a
                 // setting without a control list leaves its slot null.
-                output2 = new MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 
                 for (Int32 i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output2[i] = new MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         // The direction flag is set again before AToB so control lists are copied
                         // in the same direction as the table rows.
                         tCopy.bOutFlg = true;
@@ -71,7 +71,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                         }
                         // Stores a clone of the converted list, so output2[i] does not share the
                         // object that AToB produced.
-                        output2[i].ControlList = ((MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output3).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output3).Clone();
                     }
                 }
             }

@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         /// </summary>
         public SequenceSetupLibrary.IF.ResConfirmNS.
         ResConfirm ToResSdkIF(
-            MessageSetup1_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+            MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // A new SDK object is built for each call, so each caller gets its own response
             // instance.
@@ -51,11 +51,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         /// <summary>
         /// アプリケーション登録状態確認API-リクエスト情報変換（SDK I/F->メッセージ）
         /// </summary>
-        public MessageSetup1_2Library.IF.AppReqExtConfirmNS.
+        public MessageSetup5_2Library.IF.AppReqExtConfirmNS.
         AppReqExtConfirm ToReqMessage(SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
-            MessageSetup1_2Library.IF.AppReqExtConfirmNS.
-                AppReqExtConfirm output = new MessageSetup1_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageSetup5_2Library.IF.AppReqExtConfirmNS.
+                AppReqExtConfirm output = new MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             // コピー処理開始
             CopyValue tCopy = new CopyValue();

@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         {
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -400,12 +400,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Selection)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return s;
                         };
@@ -427,21 +427,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ControlNS.Control)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.LinkButtonNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return s;
                         };
@@ -463,12 +463,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.CustomSettingNS.CustomSetting[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return s;
                         };
@@ -481,31 +481,31 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] s= new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] s= new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             }
                             return s;
                         };
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScreenNS.Screen[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScreenNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.ScreenNS.Screen)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                             }
                             return s;
                         };
@@ -518,12 +518,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.StatusInfoNS.StatusErrorInfo[] s= new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] s= new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return s;
                         };
@@ -545,12 +545,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return s;
                         };
@@ -563,12 +563,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return s;
                         };
@@ -581,12 +581,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return s;
                         };
@@ -599,12 +599,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return s;
                         };
@@ -617,12 +617,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Queue[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return s;
                         };
@@ -635,12 +635,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return s;
                         };
@@ -653,40 +653,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Operation[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return s;
                         };
                         // Language Data
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                             }
                             return s;
                         };
@@ -717,30 +717,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                             }
                             return s;
                         };
@@ -780,12 +780,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             }
                             return s;
                         };
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS.ControlState[] s = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                             }
                             return s;
                         };
@@ -845,12 +845,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_2Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ice = new Instance();
                 return ice.Create(ConvertFullName(typeName));
             }
-            DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
             return ins.Create(ConvertFullName(typeName));
 
         }
@@ -873,14 +873,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
             {
                 return (object[])obj;
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_2Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ice = new Instance();
                 return ice.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup1_2Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return ins.Separate(obj);
             }
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtGetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF;
+using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using SequenceSetup = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 

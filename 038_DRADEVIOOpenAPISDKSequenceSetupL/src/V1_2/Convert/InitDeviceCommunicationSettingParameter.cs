@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF;
+using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using SequenceSetup = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
             // already exist after the copy, or the assignment throws.
             if (input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return output;

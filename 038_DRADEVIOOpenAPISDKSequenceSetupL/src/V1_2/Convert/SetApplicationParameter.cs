@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
-using AppReqSetApplication = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication;
-using AppReqSetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails;
-using AppReqSetCustomControl = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl;
-using AppResSetApplication = DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtSetApplicationNS.AppResExtSetApplication;
+using AppReqSetApplication = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication;
+using AppReqSetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails;
+using AppReqSetCustomControl = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl;
+using AppResSetApplication = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetApplicationNS.AppResExtSetApplication;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
 {
@@ -94,7 +94,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The Clone result, not outObj itself, is what is stored in the message.
-                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetCustomControlNS.ControlList)outObj).Clone();
+                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)outObj).Clone();
                     }
                 }
             }

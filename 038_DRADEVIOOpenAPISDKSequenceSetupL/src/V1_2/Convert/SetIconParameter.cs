@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppReqExtSetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_2Library.IF.AppResExtSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetIconNS;
 

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
-                        output2[cnt].ControlList = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.ControlList)output3;
+                        output2[cnt].ControlList = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output3;
                         // The cast result is cloned so the stored list does not share the object
                         // that AToB returned.
                         output2[cnt].ControlList = output2[cnt].ControlList.Clone();

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 

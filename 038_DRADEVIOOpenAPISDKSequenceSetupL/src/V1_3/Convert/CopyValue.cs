@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         {
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 
             }
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 
         }
@@ -399,13 +399,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Selection[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Selection)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return ar2;
                     }
@@ -429,23 +429,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Control[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ControlNS.Control)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.LinkButtonNS.LinkButton[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return ar2;
                     }
@@ -469,13 +469,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.CustomSettingNS.CustomSetting[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return ar2;
                     }
@@ -489,33 +489,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ScreenNS.Screen[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.ScreenNS.Screen)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return ar2;
                     }
@@ -529,13 +529,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }                    
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.StatusInfoNS.StatusErrorInfo[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return ar2;
                     }
@@ -559,13 +559,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ar2;
                     }
@@ -579,13 +579,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return ar2;
                     }
@@ -599,13 +599,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return ar2;
                     }
@@ -619,13 +619,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return ar2;
                     }
@@ -639,13 +639,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Queue[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return ar2;
                     }
@@ -659,13 +659,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return ar2;
                     }
@@ -679,43 +679,43 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Operation[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Control[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Selection[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return ar2;
                     }
@@ -749,33 +749,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Control[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Selection[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.LinkButton[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return ar2;
                     }
@@ -819,13 +819,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                         }
                         return ar2;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.DetailSettingNS.ControlState[] ar2;
-                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] ar2;
+                        ar2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            ar2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return ar2;
                     }
@@ -883,14 +883,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
             // Message-library names are created through the unqualified Instance. All other names
             // go to MessageSetup1_3Library.Instance. Either way, the name passed in is already
             // converted to the other library.
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_3Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             else
             {
-                return(new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance()).Create(ConvertFullName(typeName));
+                return(new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Create(ConvertFullName(typeName));
             }
         }
         /// <summary>
@@ -914,14 +914,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                     return (object[])obj;
                 }
             }
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup1_3Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
             else
             {
-                return (new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.Instance()).Separate(obj);
+                return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Separate(obj);
             }
         }
         /// <summary>

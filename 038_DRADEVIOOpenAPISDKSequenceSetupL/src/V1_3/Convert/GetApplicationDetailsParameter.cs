@@ -41,9 +41,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         /// <summary>
         /// 要求GetApplicationDetailsパラメータ作成
         /// </summary>
-        public DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
 
             CopyValue cvObj = new CopyValue();
             cvObj.CopyTo(true,ReqParameterTable,input, output);
@@ -53,8 +53,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         /// <summary>
         /// UseCaseを利用するアプリ返却 GetApplicationDetailsパラメータ作成
         /// </summary>
-        public DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup1_3Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input ,
-            MessageSetup1_3Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+        public DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input ,
+            MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             //要求元アプリ返却
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails output = new ResGetApplicationDetails();

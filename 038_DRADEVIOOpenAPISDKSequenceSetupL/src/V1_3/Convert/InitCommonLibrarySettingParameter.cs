@@ -28,9 +28,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
         /// <summary>
         /// 引数のアプリから共有ライブラリパラメータ(メッセージ)作成
         /// </summary>
-        public MessageSetup1_3Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            MessageSetup1_3Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup1_3Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             CopyValue cvObj = new CopyValue();
 

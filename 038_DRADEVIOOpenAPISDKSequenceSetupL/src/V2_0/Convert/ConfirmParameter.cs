@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert

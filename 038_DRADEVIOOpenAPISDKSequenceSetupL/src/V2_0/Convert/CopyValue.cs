@@ -35,12 +35,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
             // layer.
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -672,12 +672,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS.Selection":
-                        MessageSetup2_0Library.IF.Common.ControlNS.Selection[] obj3 = new MessageSetup2_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] obj3 = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj3[i] = (MessageSetup2_0Library.IF.Common.ControlNS.Selection)ar[i];
+                            obj3[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
 
                         return obj3;
@@ -702,22 +702,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj5;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ControlNS.Control":
-                        MessageSetup2_0Library.IF.Common.ControlNS.Control[] obj6 = new MessageSetup2_0Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] obj6 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj6[i] = (MessageSetup2_0Library.IF.Common.ControlNS.Control)ar[i];
+                            obj6[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
 
                         return obj6;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup2_0Library.IF.Common.LinkButtonNS.LinkButton[] obj7 = new MessageSetup2_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] obj7 = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj7[i] = (MessageSetup2_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            obj7[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
 
                         return obj7;
@@ -742,12 +742,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj9;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup2_0Library.IF.Common.CustomSettingNS.CustomSetting[] obj10 = new MessageSetup2_0Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] obj10 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj10[i] = (MessageSetup2_0Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            obj10[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
 
                         return obj10;
@@ -762,32 +762,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj11;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup2_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] obj12 = new MessageSetup2_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] obj12 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj12[i] = (MessageSetup2_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            obj12[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
 
                         return obj12;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] obj13 = new MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] obj13 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj13[i] = (MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            obj13[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
 
                         return obj13;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup2_0Library.IF.Common.ScreenNS.Screen[] obj14 = new MessageSetup2_0Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] obj14 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj14[i] = (MessageSetup2_0Library.IF.Common.ScreenNS.Screen)ar[i];
+                            obj14[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
 
                         return obj14;
@@ -802,12 +802,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj15;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup2_0Library.IF.StatusInfoNS.StatusErrorInfo[] obj16 = new MessageSetup2_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] obj16 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj16[i] = (MessageSetup2_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            obj16[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
 
                         return obj16;
@@ -832,12 +832,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj18;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj19 = new MessageSetup2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj19 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj19[i] = (MessageSetup2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            obj19[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
 
                         return obj19;
@@ -852,12 +852,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj20;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj21 = new MessageSetup2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj21 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj21[i] = (MessageSetup2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            obj21[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
 
                         return obj21;
@@ -872,12 +872,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj22;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj23 = new MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj23 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj23[i] = (MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            obj23[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
 
                         return obj23;
@@ -892,12 +892,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj24;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj25 = new MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj25 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj25[i] = (MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            obj25[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
 
                         return obj25;
@@ -912,12 +912,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj26;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Queue[] obj27 = new MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] obj27 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj27[i] = (MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            obj27[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
 
                         return obj27;
@@ -932,12 +932,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj28;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj29 = new MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj29 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj29[i] = (MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            obj29[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
 
                         return obj29;
@@ -952,42 +952,42 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj30;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Operation[] obj31 = new MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] obj31 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj31[i] = (MessageSetup2_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            obj31[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
 
                         return obj31;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Control[] obj32 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] obj32 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj32[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            obj32[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
 
                         return obj32;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Selection[] obj33 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] obj33 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj33[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            obj33[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
 
                         return obj33;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] obj34 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] obj34 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj34[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            obj34[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
 
                         return obj34;
@@ -1022,32 +1022,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj37;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Control[] obj38 = new MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] obj38 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj38[i] = (MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            obj38[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
 
                         return obj38;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Selection[] obj39 = new MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] obj39 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj39[i] = (MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            obj39[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
 
                         return obj39;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[] obj40 = new MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] obj40 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj40[i] = (MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            obj40[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
 
                         return obj40;
@@ -1092,12 +1092,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj44;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup2_0Library.IF.Common.DetailSettingNS.ControlState[] obj45 = new MessageSetup2_0Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] obj45 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj45[i] = (MessageSetup2_0Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            obj45[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
 
                         return obj45;
@@ -1112,12 +1112,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj46;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup2_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[] obj47 = new MessageSetup2_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] obj47 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj47[i] = (MessageSetup2_0Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            obj47[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
 
                         return obj47;
@@ -1132,12 +1132,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj48;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup2_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] obj49 = new MessageSetup2_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] obj49 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj49[i] = (MessageSetup2_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            obj49[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
 
                         return obj49;
@@ -1152,12 +1152,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj50;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup2_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[] obj51 = new MessageSetup2_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] obj51 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj51[i] = (MessageSetup2_0Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            obj51[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
 
                         return obj51;
@@ -1172,12 +1172,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj52;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup2_0Library.IF.Common.ShortCutListNS.ShortCut[] obj53 = new MessageSetup2_0Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] obj53 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj53[i] = (MessageSetup2_0Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            obj53[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
 
                         return obj53;
@@ -1192,12 +1192,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj54;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenParts[] obj55 = new MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] obj55 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj55[i] = (MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            obj55[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
 
                         return obj55;
@@ -1212,12 +1212,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj56;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Screen[] obj57 = new MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] obj57 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj57[i] = (MessageSetup2_0Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            obj57[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
 
                         return obj57;
@@ -1232,12 +1232,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj58;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Screen[] obj59 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] obj59 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj59[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            obj59[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
 
                         return obj59;
@@ -1252,12 +1252,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj60;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] obj61 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] obj61 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj61[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            obj61[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
 
                         return obj61;
@@ -1272,12 +1272,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj62;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] obj63 = new MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] obj63 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj63[i] = (MessageSetup2_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            obj63[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
 
                         return obj63;
@@ -1292,12 +1292,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj64;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[] obj65 = new MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] obj65 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj65[i] = (MessageSetup2_0Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            obj65[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
 
                         return obj65;
@@ -1312,12 +1312,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj66;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup2_0Library.IF.Common.DocumentSizeListNS.DocumentSize[] obj67 = new MessageSetup2_0Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] obj67 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj67[i] = (MessageSetup2_0Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            obj67[i] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
 
                         return obj67;
@@ -1332,12 +1332,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj68;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup2_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[] obj69 = new MessageSetup2_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] obj69 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj69[i] = (MessageSetup2_0Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            obj69[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
 
                         return obj69;
@@ -1352,12 +1352,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj70;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup2_0Library.IF.Common.MediaInfoNS.MediaInfo[] obj71 = new MessageSetup2_0Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] obj71 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj71[i] = (MessageSetup2_0Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            obj71[i] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
 
                         return obj71;
@@ -1372,12 +1372,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj72;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup2_0Library.IF.Common.AccountMapNS.FaxMap[] obj73 = new MessageSetup2_0Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] obj73 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj73[i] = (MessageSetup2_0Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            obj73[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
 
                         return obj73;
@@ -1392,12 +1392,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         return obj74;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup2_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[] obj75 = new MessageSetup2_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] obj75 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
 
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj75[i] = (MessageSetup2_0Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            obj75[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
 
                         return obj75;
@@ -1475,14 +1475,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
             }
 
             // Needed for the message.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup2_0Library.Instance instance = new MessageSetup2_0Library.Instance();
+                MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
         }
@@ -1513,14 +1513,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                 }
 
                 // Needed for the message.
-                if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_0Library"))
+                if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
                 {
                     Instance instance = new Instance();
                     return instance.Separate(obj);
                 }
                 else
                 {
-                    MessageSetup2_0Library.Instance instance = new MessageSetup2_0Library.Instance();
+                    MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                     return instance.Separate(obj);
                 }
             }

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonLibrarySetting.LogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySetting.LogInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {
@@ -28,10 +26,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
         /// </summary>
         /// <param name="input">SDK I/F parameter</param>
         /// <returns>Artifact(Message)Corresponding parameters</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             //Generation of return value
-            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             //Base Information copy
             CopyValue cv = new CopyValue();

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.DeviceLoginSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.FunctionVersionSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.SendSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting.DeviceLoginSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting.FunctionVersionSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting.SendSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.CertPinningNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CertPinningNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CertPinningNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.ProxySettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.ProxySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {
@@ -37,10 +29,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
         /// </summary>
         /// <param name="input">SDK I/F parameter</param>
         /// <returns>Artifact(Message)Corresponding parameters</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             //Generation of return value
-            DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             //Base Information copy
             CopyValue cv = new CopyValue();
@@ -54,8 +46,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 				// Members that the table copy does not carry are written directly into the
 				// SendSetting the copy produced. This is a reference to output's object, not a new
 				// one.
-				DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.SendSettingNS.SendSetting_ output_SendSetting = output.SendSetting;
-				output_SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SendSetting output_SendSetting = output.SendSetting;
+				output_SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
 
                 // When CertPinning is null, whatever the table copy left in the output's
                 // CertPinning is kept.
@@ -63,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                 {
                     // This relies on the table copy having produced output's CertPinning; it is
                     // written into, not created.
-                    DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.Common.CertPinningNS.CertPinning out_CertPinning = output_SendSetting.CertPinning;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CertPinningNS.CertPinning out_CertPinning = output_SendSetting.CertPinning;
                     out_CertPinning.UseCertPinning = input.SendSetting.CertPinning.UseCertPinning;
                     out_CertPinning.EmailUseCertPinning = input.SendSetting.CertPinning.EmailUseCertPinning;
                     out_CertPinning.LdapUseCertPinning = input.SendSetting.CertPinning.LdapUseCertPinning;
@@ -75,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                 {
                     // This relies on the table copy having produced output's ProxySetting; it is
                     // written into, not created.
-                    DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.DeviceCommunicationSetting.ProxySettingNS.ProxySetting out_ProxySetting = output_SendSetting.ProxySetting;
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.ProxySetting out_ProxySetting = output_SendSetting.ProxySetting;
                     out_ProxySetting.UseSetting = input.SendSetting.ProxySetting.UseSetting;
                     out_ProxySetting.UseAuthentication = input.SendSetting.ProxySetting.UseAuthentication;
                     out_ProxySetting.IpAddress = input.SendSetting.ProxySetting.IpAddress;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using MsReq = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationNS;
-using MsReq2 = DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS;
+using MsReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using MsReq2 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 {
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
   {
     private SetApplicationParameter() { }
 
-    public static void ToReqMessage(ReqApplicationRegistration input, ref MsReq.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref MsReq2.AppReqExtSetCustomControl[] output3)
+    public static void ToReqMessage(ReqApplicationRegistration input, ref MsReq.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref MsReq2.AppReqExtSetCustomControl[] output3)
     {
       //マッピングファイル
       string[,] cMapping = 
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
       if (output2 == null)
       {
-        output2 = new DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+        output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
       }
 
       CopyValue cv = new CopyValue();
@@ -70,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
               throw new InvalidOperationException("AToB Error");
             }
             // The mapped control list is cloned before it is stored in the message.
-            output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup2_0Library.IF.AppReqExtSetCustomControlNS.ControlList)ControlList).Clone();
+            output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)ControlList).Clone();
           }
         }
       }

@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
 {
-    using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetApplicationDetailsNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
 {
-    using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtConfirmNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 

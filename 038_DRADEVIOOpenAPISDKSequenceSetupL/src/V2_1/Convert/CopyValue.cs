@@ -33,12 +33,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         {
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         {
             this.bOutFlg = false;
             this.bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         /// <summary>
@@ -485,13 +485,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                             str[i] = (string)ar[i];
                         }
                         return str;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Selection[]
-                            ControlNSSelection = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[]
+                            ControlNSSelection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlNSSelection[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Selection)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return ControlNSSelection;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -512,22 +512,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ControlNSControl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Control[]
-                            ControlNSControl2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[]
+                            ControlNSControl2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlNSControl2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ControlNS.Control)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ControlNSControl2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.LinkButtonNS.LinkButton[]
-                            LinkButtonNSLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[]
+                            LinkButtonNSLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             LinkButtonNSLinkButton2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return LinkButtonNSLinkButton2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -548,13 +548,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return CustomSettingNSCustomSetting;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.CustomSettingNS.CustomSetting[]
-                            CustomSettingNSCustomSetting2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[]
+                            CustomSettingNSCustomSetting2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             CustomSettingNSCustomSetting2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return CustomSettingNSCustomSetting2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -566,33 +566,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return ResGetApplicationListNSApplicationRegistration;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[]
-                            AppResExtGetApplicationListNSApplicationRegistration = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[]
+                            AppResExtGetApplicationListNSApplicationRegistration = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppResExtGetApplicationListNSApplicationRegistration[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return AppResExtGetApplicationListNSApplicationRegistration;
                     // This case covers the flagged AppReqExtSetCustomControlNS.CustomSetting
                     // mapping; no matching ControlList case exists in this switch.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[]
-                            AppReqExtSetApplicationNSRegistration = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[]
+                            AppReqExtSetApplicationNSRegistration = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppReqExtSetApplicationNSRegistration[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return AppReqExtSetApplicationNSRegistration;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScreenNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScreenNS.Screen[]
-                            ScaneNSScreen = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[]
+                            ScaneNSScreen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScaneNSScreen[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScreenNS.Screen)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return ScaneNSScreen;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -604,13 +604,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return ScaneNSScreen2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.StatusInfoNS.StatusErrorInfo[]
-                            StatusInfoNSStatusErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[]
+                            StatusInfoNSStatusErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             StatusInfoNSStatusErrorInfo[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return StatusInfoNSStatusErrorInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -632,13 +632,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ControlNSSelection3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[]
-                            ControlNSSelection4 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[]
+                            ControlNSSelection4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlNSSelection4[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ControlNSSelection4;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -650,13 +650,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return AuthenticationInformationNSAuthenticationServerInformation;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
-                            AuthenticationInformationNSAuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
+                            AuthenticationInformationNSAuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AuthenticationInformationNSAuthenticationServerInformation2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return AuthenticationInformationNSAuthenticationServerInformation2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -668,13 +668,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return PrintFunctionInformationNSInterpreterInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[]
-                            PrintFunctionInformationNSInterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[]
+                            PrintFunctionInformationNSInterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             PrintFunctionInformationNSInterpreterInfo2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return PrintFunctionInformationNSInterpreterInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -686,13 +686,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return RawPortInfoNSRawPortInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[]
-                            RawPortInfoNSRawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[]
+                            RawPortInfoNSRawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             RawPortInfoNSRawPortInfo2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return RawPortInfoNSRawPortInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -704,13 +704,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return QueueNSQueue;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Queue[]
-                            QueueNSQueue2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[]
+                            QueueNSQueue2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             QueueNSQueue2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return QueueNSQueue2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -722,13 +722,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return PrinterUringPrinterUri;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[]
-                            PrinterUringPrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[]
+                            PrinterUringPrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             PrinterUringPrinterUri2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return PrinterUringPrinterUri2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -740,40 +740,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return OperationNSOperation;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Operation[]
-                            OperationNSOperation2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[]
+                            OperationNSOperation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             OperationNSOperation2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return OperationNSOperation2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Control[]
-                            ControlNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[]
+                            ControlNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlNSControl3[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return ControlNSControl3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Selection[]
-                            ControlNSControl4 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[]
+                            ControlNSControl4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlNSControl4[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return ControlNSControl4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[]
-                            LinkButtonNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[]
+                            LinkButtonNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             LinkButtonNSControl3[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return LinkButtonNSControl3;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -803,31 +803,31 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return ReqSetLanguageDataNSLinkButton;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Control[]
-                            AppResExtGetLanguageDataNSControl = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[]
+                            AppResExtGetLanguageDataNSControl = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppResExtGetLanguageDataNSControl[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return AppResExtGetLanguageDataNSControl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Selection[]
-                            AppResExtGetLanguageDataNSControl4 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[]
+                            AppResExtGetLanguageDataNSControl4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppResExtGetLanguageDataNSControl4[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return AppResExtGetLanguageDataNSControl4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[]
-                            AppResExtGetLanguageDataNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[]
+                            AppResExtGetLanguageDataNSControl3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppResExtGetLanguageDataNSControl3[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return AppResExtGetLanguageDataNSControl3;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -866,13 +866,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return DetailSettingNSControlState;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ControlState[]
-                            DetailSettingNSControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[]
+                            DetailSettingNSControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             DetailSettingNSControlState2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return DetailSettingNSControlState2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
@@ -884,13 +884,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return ScanDocumentAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[]
-                            ScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[]
+                            ScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanDocumentAccount2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return ScanDocumentAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -902,13 +902,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return ScanSpecialAddressAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[]
-                            ScanSpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[]
+                            ScanSpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanSpecialAddressAccount2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return ScanSpecialAddressAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -920,13 +920,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return ScanDocumentAccount3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[]
-                            ScanDocumentAccount4 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[]
+                            ScanDocumentAccount4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanDocumentAccount4[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return ScanDocumentAccount4;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -938,13 +938,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return ScanShortCut;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ShortCutListNS.ShortCut[]
-                            ScanShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[]
+                            ScanShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanShortCut2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return ScanShortCut2;
                     case"DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
@@ -956,13 +956,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return DetailSettingNSScreenParts;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenParts[]
-                            DetailSettingNSScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[]
+                            DetailSettingNSScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             DetailSettingNSScreenParts2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return DetailSettingNSScreenParts2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -974,13 +974,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         }
                         return ResGetLanguageDataNSScreen;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Screen[]
-                            ResGetLanguageDataNSScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[]
+                            ResGetLanguageDataNSScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ResGetLanguageDataNSScreen2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return ResGetLanguageDataNSScreen2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -992,13 +992,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         }
                         return ReqSetLanguageDataNSScreen;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Screen[]
-                            ReqSetLanguageDataNSScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[]
+                            ReqSetLanguageDataNSScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ReqSetLanguageDataNSScreen2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return ReqSetLanguageDataNSScreen2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -1010,13 +1010,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return ReqSetLanguageDataNSScreenListScreen;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[]
-                            ReqSetLanguageDataNSScreenListScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[]
+                            ReqSetLanguageDataNSScreenListScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ReqSetLanguageDataNSScreenListScreen2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return ReqSetLanguageDataNSScreenListScreen2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -1028,13 +1028,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return ReqSetLanguageDataNSScreenListLinkButton;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[]
-                            ReqSetLanguageDataNSScreenListLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[]
+                            ReqSetLanguageDataNSScreenListLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ReqSetLanguageDataNSScreenListLinkButton2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return ReqSetLanguageDataNSScreenListLinkButton2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -1046,13 +1046,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return DetailSettingNSScreenPartsControl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[]
-                            DetailSettingNSScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[]
+                            DetailSettingNSScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             DetailSettingNSScreenPartsControl2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return DetailSettingNSScreenPartsControl2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -1064,13 +1064,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return ScanDocumentSize;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentSizeListNS.DocumentSize[]
-                            ScanDocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[]
+                            ScanDocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanDocumentSize2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return ScanDocumentSize2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -1082,13 +1082,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return ScanSpecialAddress;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[]
-                            ScanSpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[]
+                            ScanSpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanSpecialAddress2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return ScanSpecialAddress2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
@@ -1100,13 +1100,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return ScanMediaInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.MediaInfoNS.MediaInfo[]
-                            ScanMediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[]
+                            ScanMediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanMediaInfo2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return ScanMediaInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
@@ -1118,13 +1118,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return FaxMap;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxMap[]
-                            FaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[]
+                            FaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             FaxMap2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return FaxMap2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
@@ -1136,13 +1136,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return FaxDocumentAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[]
-                            FaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[]
+                            FaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             FaxDocumentAccount2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return FaxDocumentAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.ScanSizeList":
@@ -1154,13 +1154,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.ScanSizeList)ar[i];
                         }
                         return ScanScanSizeList;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.ScanSizeList":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.ScanSizeList[]
-                            ScanScanSizeList2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.ScanSizeList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.ScanSizeList":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.ScanSizeList[]
+                            ScanScanSizeList2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.ScanSizeList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanScanSizeList2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.ScanSizeList)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.ScanSizeList)ar[i];
                         }
                         return ScanScanSizeList2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.FixedFormSizeList":
@@ -1172,13 +1172,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                                 (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.FixedFormSizeList)ar[i];
                         }
                         return ScanFixedFormSizeList;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList":
-                        DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList[]
-                            ScanFixedFormSizeList2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList[]
+                            ScanFixedFormSizeList2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ScanFixedFormSizeList2[i] =
-                                (DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList)ar[i];
+                                (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS.FixedFormSizeList)ar[i];
                         }
                         return ScanFixedFormSizeList2;
                 }
@@ -1230,12 +1230,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             if (typeName == "System.Net.NetworkCredential") { return new System.Net.NetworkCredential(); }
             // The branch is chosen by whether the source name belongs to the message library. Each
             // side calls Create on a different Instance class with the already translated name.
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_1Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 Instance i = new Instance();
                 return i.Create(ConvertFullName(typeName));
             }
-            return (new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance()).Create(ConvertFullName(typeName));
+            return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Create(ConvertFullName(typeName));
         }
         /// <summary>
         /// Turns an array object into Object[] so AToB can walk it. A null input gives null.
@@ -1260,12 +1260,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             }
             // Arrays of library types are split by an Instance class. The one used depends on
             // whether the element type belongs to the message library.
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_1Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 Instance i = new Instance();
                 return i.Separate(obj);
             }
-            return (new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.Instance()).Separate(obj);
+            return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Separate(obj);
         }
         /// <summary>
         /// Sets the value at the end of a dotted path whose first segment is the root class name.

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqDeleteApplication</param>
         /// <returns>appReqDeleteApplication</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a message-side path with an SDK-side path; the first segment of each
@@ -27,8 +27,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         {"AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration"},
                     };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             var CopyValue = new CopyValue();
             // The first argument true marks the request direction, SDK object into message; the
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResDeleteApplication</param>
         /// <returns>resDeleteApplication</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             // Same single field as the request, read back from the reply.
             string[,] ParameterTable = new string[,]{

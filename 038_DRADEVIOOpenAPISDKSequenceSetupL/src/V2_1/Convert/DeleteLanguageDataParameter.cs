@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqDeleteLanguageData</param>
         /// <returns>appReqDeleteLanguageData</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             // Only the specified language is carried across; any other field of the request is not
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                 {"AppReqExtDeleteLanguageData.SpecifiedLanguage", "ReqDeleteLanguageData.SpecifiedLanguage"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, ret);

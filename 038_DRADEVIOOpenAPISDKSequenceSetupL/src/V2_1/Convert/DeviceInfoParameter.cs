@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetDeviceInfo</param>
         /// <returns>resDeviceInfo</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Fifteen sections are copied one to one; a section added to either type stays unset
             // until a row for it is added here.

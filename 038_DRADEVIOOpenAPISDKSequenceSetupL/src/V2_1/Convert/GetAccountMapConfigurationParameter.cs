@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqGetAccountConfiguration</param>
         /// <returns>appReqAccountConfiguration</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration input)
         {
             // The SDK-side path is spelled with a doubled "o"; this string must keep the spelling
@@ -23,8 +23,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         {"AppReqExtGetAccountMapConfiguration.ApplicationRegistration", "ReqGetAccoountMapConfiguration.ApplicationRegistration"},
                     };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
 
             var CopyValue = new CopyValue();
             // True selects the request direction, SDK into message.
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetAccoountCofiguration</param>
         /// <returns>resGetAccoountConfiguration</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
         {
             // The reply carries five configuration fields, the same set the set-configuration
             // request sends, so a read value can be sent back unchanged.

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqGetAccountMap</param>
         /// <returns>appReqGetAccountMap</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             // The request names the application and the special user type whose map is wanted.
@@ -23,8 +23,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                             {"AppReqExtGetAccountMap.SpecialUserType", "ReqGetAccountMap.SpecialUserType"},
                         };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, ret);
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetAccountMap</param>
         /// <returns>resGetAccountMap</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             // The reply echoes the special user type alongside the result and the map itself.
             string[,] ParameterTable = new string[,]{

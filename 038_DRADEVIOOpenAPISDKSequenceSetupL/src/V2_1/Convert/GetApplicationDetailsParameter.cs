@@ -15,15 +15,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqGetApplicationDetails</param>
         /// <returns>appReqGetApplicationDetails</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
             string[,] ParameterTable = new string[,]{
                         {"AppReqExtGetApplicationDetails.ApplicationRegistration", "ReqGetApplicationDetails.ApplicationRegistration"},
                     };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, ret);
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetApplicationDetails</param>
         /// <returns>resGetApplicationDetails</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             // Only registration and detail setting are copied by table; control lists from input2
             // are merged in afterwards.

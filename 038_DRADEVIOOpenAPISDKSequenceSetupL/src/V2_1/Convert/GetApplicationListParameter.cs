@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetApplicationList</param>
         /// <returns>resGetApplicationList</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             // The whole registration list moves as one field.
             string[,] ParameterTable = new string[,]{

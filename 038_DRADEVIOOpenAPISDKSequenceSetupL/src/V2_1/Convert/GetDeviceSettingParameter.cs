@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqGetDeviceSetting</param>
         /// <returns>appReqGetDeviceSetting</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             // The request carries only the setting type, which picks the kind of setting the
@@ -23,8 +23,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         {"AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType"},
                     };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, ret);
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetDeviceSetting</param>
         /// <returns>resGetDeviceSetting</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // All setting groups are listed, so whichever ones the reply fills are copied, while
             // the rest stay as the copy leaves them.

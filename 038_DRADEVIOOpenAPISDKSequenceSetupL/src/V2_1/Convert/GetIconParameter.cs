@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">reqGetIcon</param>
         /// <returns>appReqGetIcon</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             // The request names the application, the icon type and the icon.
@@ -25,8 +25,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         {"AppReqExtGetIcon.Icon", "ReqGetIcon.Icon"},
                     };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, ret);
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="input">appResGetIcon</param>
         /// <returns>resGetIcon</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             // Only the fields listed here go through the copy table.
             string[,] ParameterTable = new string[,]{

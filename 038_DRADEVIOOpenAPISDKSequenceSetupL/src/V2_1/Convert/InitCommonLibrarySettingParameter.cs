@@ -13,9 +13,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             {"CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo"},
         };
 
-        public DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            var retMessage = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            var retMessage = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, retMessage);

@@ -11,9 +11,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         {"DeviceCommunicationSetting.DeviceLoginSetting", "DeviceCommunicationSetting.DeviceLoginSetting"},
                     };
 
-        public DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            var retMessage = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            var retMessage = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             var CopyValue = new CopyValue();
             CopyValue.CopyTo(true, ParameterTable, input, retMessage);
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             // copy has already created retMessage.SendSetting whenever input.SendSetting is set.
             if (input.SendSetting != null)
             {
-                retMessage.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                retMessage.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return retMessage;

@@ -23,9 +23,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// <param name="output2">アプリケーション登録メッセージ_設定</param>
         /// <param name="output3">アプリケーション登録メッセージ_カスタム画面項目設定</param>
         public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, 
-            ref DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, 
-            ref DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, 
-            ref DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, 
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, 
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // Each row pairs an output field path with the request field it is filled from; the
             // leading type name tells which output object the row applies to, so one table serves
@@ -44,12 +44,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             // supplied instance is filled in place.
             if (output == null)
             {
-                output = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
             }
 
             if (output2 == null)
             {
-                output2 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             CopyValue copyVal = new CopyValue();
@@ -70,12 +70,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                 // One slot per custom setting, so index i here matches index i of the request; a
                 // setting with no ControlList leaves its slot null rather than shortening the
                 // array.
-                output3 = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output3[i] = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[i] = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                         // The flag is set again before each element because AToB runs on the same
                         // CopyValue instance that CopyTo already used.
@@ -92,7 +92,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                         }
 
                         // The converted list is cloned before being stored in the output element.
-                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetCustomControlNS.ControlList)objAllMessageOutput).Clone();
+                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)objAllMessageOutput).Clone();
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">アイコン差し替えリクエストメッセージ</param>
         /// <returns>アイコン差し替えメッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
         {
             // File name and signature fields are mapped here by path; the icon data stream is not
             // in this table and is set by hand below.
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             {"AppReqExtSetIcon.theSignedForm", "ReqSetIcon.theSignedForm"}, 
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
             new CopyValue().CopyTo(true, CopyPairList, input, output);
 
             // The stream is assigned directly, so the output refers to the caller's stream object

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
         /// </summary>
         /// <param name="input">言語データ差し替えリクエストメッセージ</param>
         /// <returns>言語データ差し替えメッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
         {
             // Language, controls, a single screen and the screen list are each copied as whole
             // fields by name.
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             {"AppReqExtSetLanguageData.ScreenList", "ReqSetLanguageData.ScreenList"}, 
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output = new DRADEVIO.OpenAPISDK.MessageSetup2_1Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
             // A new output object is always built, so the caller never receives a shared or partly
             // filled instance.
             new CopyValue().CopyTo(true, CopyPairList, input, output);

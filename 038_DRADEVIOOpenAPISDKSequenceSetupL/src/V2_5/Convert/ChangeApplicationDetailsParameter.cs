@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 #if DEBUG
 #endif
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 {
-    using ControlList_REQ = DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.ControlList;
+    using ControlList_REQ = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList;
 
     class ChangeApplicationDetailsParameter
     {

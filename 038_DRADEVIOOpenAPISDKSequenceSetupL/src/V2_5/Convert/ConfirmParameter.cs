@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 #if DEBUG
 #endif
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 

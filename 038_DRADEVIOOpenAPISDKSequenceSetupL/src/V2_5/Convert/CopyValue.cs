@@ -25,12 +25,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         {
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -239,9 +239,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         String[] strWork = new String[ar.Count];
                         for (int i = 0; i < ar.Count; i++) strWork[i] = (String)ar[i];
                         return strWork;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ControlNS.Selection":
-                        MessageSetup2_5Library.IF.Common.ControlNS.Selection[] Selection = new MessageSetup2_5Library.IF.Common.ControlNS.Selection[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Selection[i] = (MessageSetup2_5Library.IF.Common.ControlNS.Selection)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] Selection = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Selection[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         return Selection;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
                         SequenceSetupLibrary.IF.Common.ControlNS.Selection[] Selection2 = new SequenceSetupLibrary.IF.Common.ControlNS.Selection[ar.Count];
@@ -251,13 +251,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         SequenceSetupLibrary.IF.Common.ControlNS.Control[] Control = new SequenceSetupLibrary.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Control[i] = (SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         return Control;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ControlNS.Control":
-                        MessageSetup2_5Library.IF.Common.ControlNS.Control[] Control2 = new MessageSetup2_5Library.IF.Common.ControlNS.Control[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Control2[i] = (MessageSetup2_5Library.IF.Common.ControlNS.Control)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] Control2 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Control2[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         return Control2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup2_5Library.IF.Common.LinkButtonNS.LinkButton[] LinkButton = new MessageSetup2_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) LinkButton[i] = (MessageSetup2_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] LinkButton = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) LinkButton[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         return LinkButton;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
                         SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[] LinkButton2 = new SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[ar.Count];
@@ -267,33 +267,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting = new SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++) CustomSetting[i] = (SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         return CustomSetting;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup2_5Library.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting2 = new MessageSetup2_5Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) CustomSetting2[i] = (MessageSetup2_5Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting2 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) CustomSetting2[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         return CustomSetting2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
                         SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[] ApplicationRegistration = new SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ApplicationRegistration[i] = (SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         return ApplicationRegistration;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup2_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ApplicationRegistration2 = new MessageSetup2_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ApplicationRegistration2[i] = (MessageSetup2_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ApplicationRegistration2 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ApplicationRegistration2[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         return ApplicationRegistration2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting3 = new MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) CustomSetting3[i] = (MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) CustomSetting3[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         return CustomSetting3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup2_5Library.IF.Common.ScreenNS.Screen[] Screen = new MessageSetup2_5Library.IF.Common.ScreenNS.Screen[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Screen[i] = (MessageSetup2_5Library.IF.Common.ScreenNS.Screen)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] Screen = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Screen[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         return Screen;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
                         SequenceSetupLibrary.IF.Common.ScreenNS.Screen[] Screen2 = new SequenceSetupLibrary.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Screen2[i] = (SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                         return Screen2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup2_5Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo = new MessageSetup2_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) StatusErrorInfo[i] = (MessageSetup2_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) StatusErrorInfo[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         return StatusErrorInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
                         SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo2 = new SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
@@ -303,69 +303,69 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice = new SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++) AuthenticationDevice[i] = (SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return AuthenticationDevice;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup2_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice2 = new MessageSetup2_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) AuthenticationDevice2[i] = (MessageSetup2_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice2 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) AuthenticationDevice2[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return AuthenticationDevice2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation = new SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation[i] = (SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return AuthenticationServerInformation;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup2_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation2 = new MessageSetup2_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation2[i] = (MessageSetup2_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation2 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation2[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return AuthenticationServerInformation2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++) InterpreterInfo[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return InterpreterInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo2 = new MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) InterpreterInfo2[i] = (MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo2 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) InterpreterInfo2[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return InterpreterInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++) RawPortInfo[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return RawPortInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo2 = new MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) RawPortInfo2[i] = (MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo2 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) RawPortInfo2[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return RawPortInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[] Queue = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Queue[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return Queue;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue2 = new MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Queue2[i] = (MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue2 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Queue2[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return Queue2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++) PrinterUri[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return PrinterUri;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri2 = new MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) PrinterUri2[i] = (MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri2 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) PrinterUri2[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return PrinterUri2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[] Operation = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Operation[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return Operation;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation2 = new MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Operation2[i] = (MessageSetup2_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation2 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Operation2[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return Operation2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Control[] TControl3 = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) TControl3[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] TControl3 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) TControl3[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         return TControl3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Selection[] TSelection3 = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) TSelection3[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] TSelection3 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) TSelection3[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         return TSelection3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] TLinkButton3 = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) TLinkButton3[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] TLinkButton3 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) TLinkButton3[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         return TLinkButton3;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[] Control5 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[ar.Count];
@@ -379,17 +379,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton[] LinkButton5 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++) LinkButton5[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         return LinkButton5;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Control[] TControl6 = new MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) TControl6[i] = (MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] TControl6 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) TControl6[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         return TControl6;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Selection[] TSelection6 = new MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) TSelection6[i] = (MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] TSelection6 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) TSelection6[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         return TSelection6;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[] LinkButton6 = new MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) LinkButton6[i] = (MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] LinkButton6 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) LinkButton6[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         return LinkButton6;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
                         SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[] Control10 = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[ar.Count];
@@ -407,129 +407,129 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState[] ControlState = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ControlState[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         return ControlState;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup2_5Library.IF.Common.DetailSettingNS.ControlState[] ControlState2 = new MessageSetup2_5Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ControlState2[i] = (MessageSetup2_5Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] ControlState2 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ControlState2[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         return ControlState2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
                         SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccount = new SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++) DocumentAccount[i] = (SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         return DocumentAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup2_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccount2 = new MessageSetup2_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) DocumentAccount2[i] = (MessageSetup2_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccount2 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) DocumentAccount2[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         return DocumentAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccount = new SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++) SpecialAddressAccount[i] = (SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         return SpecialAddressAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup2_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccount2 = new MessageSetup2_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) SpecialAddressAccount2[i] = (MessageSetup2_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccount2 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) SpecialAddressAccount2[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         return SpecialAddressAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccount = new SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ScanDocumentAccount[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         return ScanDocumentAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup2_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccount2 = new MessageSetup2_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ScanDocumentAccount2[i] = (MessageSetup2_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccount2 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ScanDocumentAccount2[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         return ScanDocumentAccount2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
                         SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[] ShortCut = new SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ShortCut[i] = (SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         return ShortCut;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup2_5Library.IF.Common.ShortCutListNS.ShortCut[] ShortCut2 = new MessageSetup2_5Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ShortCut2[i] = (MessageSetup2_5Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] ShortCut2 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ShortCut2[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         return ShortCut2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[] ScreenParts = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ScreenParts[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         return ScreenParts;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenParts[] ScreenParts2 = new MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ScreenParts2[i] = (MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] ScreenParts2 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ScreenParts2[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         return ScreenParts2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
                         SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[] Screen10 = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Screen10[i] = (SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         return Screen10;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Screen[] Screen10t = new MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Screen10t[i] = (MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] Screen10t = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Screen10t[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         return Screen10t;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[] Screen12 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Screen12[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         return Screen12;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Screen[] Screen12t = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Screen12t[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] Screen12t = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Screen12t[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         return Screen12t;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[] ScreenListScreen13 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ScreenListScreen13[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         return ScreenListScreen13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] ScreenListScreen13t = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ScreenListScreen13t[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] ScreenListScreen13t = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ScreenListScreen13t[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         return ScreenListScreen13t;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[] ScreenListLinkButon13 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ScreenListLinkButon13[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         return ScreenListLinkButon13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] ScreenListLinkButon13t = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ScreenListLinkButon13t[i] = (MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] ScreenListLinkButon13t = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ScreenListLinkButon13t[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         return ScreenListLinkButon13t;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[] ScreenPartsControl = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++) ScreenPartsControl[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         return ScreenPartsControl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[] ScreenPartsControl2 = new MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ScreenPartsControl2[i] = (MessageSetup2_5Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] ScreenPartsControl2 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ScreenPartsControl2[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         return ScreenPartsControl2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
                         SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[] DocumentSize = new SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++) DocumentSize[i] = (SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         return DocumentSize;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup2_5Library.IF.Common.DocumentSizeListNS.DocumentSize[] DocumentSize2 = new MessageSetup2_5Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) DocumentSize2[i] = (MessageSetup2_5Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] DocumentSize2 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) DocumentSize2[i] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         return DocumentSize2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
                         SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddress = new SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++) SpecialAddress[i] = (SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         return SpecialAddress;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup2_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddress2 = new MessageSetup2_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) SpecialAddress2[i] = (MessageSetup2_5Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddress2 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) SpecialAddress2[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         return SpecialAddress2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
                         SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[] MediaInfo = new SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++) MediaInfo[i] = (SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         return MediaInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup2_5Library.IF.Common.MediaInfoNS.MediaInfo[] MediaInfo2 = new MessageSetup2_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) MediaInfo2[i] = (MessageSetup2_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] MediaInfo2 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) MediaInfo2[i] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         return MediaInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[] FaxMap = new SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++) FaxMap[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                         return FaxMap;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup2_5Library.IF.Common.AccountMapNS.FaxMap[] FaxMap2 = new MessageSetup2_5Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) FaxMap2[i] = (MessageSetup2_5Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] FaxMap2 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) FaxMap2[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         return FaxMap2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccount = new SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++) FaxDocumentAccount[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         return FaxDocumentAccount;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup2_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccount2 = new MessageSetup2_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) FaxDocumentAccount2[i] = (MessageSetup2_5Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccount2 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) FaxDocumentAccount2[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         return FaxDocumentAccount2;
                 }
             }
@@ -566,14 +566,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         {
             if (typeName == "System.String") return "";
             else if (typeName == "System.Net.NetworkCredential") return new System.Net.NetworkCredential();
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_5Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup2_5Library.Instance inst = new MessageSetup2_5Library.Instance();
+                MessageSetup5_2Library.Instance inst = new MessageSetup5_2Library.Instance();
                 return inst.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup2_5Library.Instance inst = new MessageSetup2_5Library.Instance();
+                MessageSetup5_2Library.Instance inst = new MessageSetup5_2Library.Instance();
                 return inst.Create(ConvertFullName(typeName));
             }
         }
@@ -588,14 +588,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             // The length check keeps Substring from throwing on type names shorter than seven
             // characters.
             if (7 < obj.GetType().FullName.Length && obj.GetType().FullName.Substring(0, 7) == "System.") return (object[])obj;
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup2_5Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup2_5Library.Instance inst = new MessageSetup2_5Library.Instance();
+                MessageSetup5_2Library.Instance inst = new MessageSetup5_2Library.Instance();
                 return inst.Separate(obj);
             }
             else
             {
-                MessageSetup2_5Library.Instance inst = new MessageSetup2_5Library.Instance();
+                MessageSetup5_2Library.Instance inst = new MessageSetup5_2Library.Instance();
                 return inst.Separate(obj);
             }
         }

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アプリケーション削除</param>
         /// <returns>アプリケーション削除結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a message-side path with an SDK-side path, and the array's first
             // dimension must equal the row count. One row means only ApplicationRegistration is
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 {"AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration"}
             };
             // A fresh message object is built per call, so nothing is shared between requests.
-            MessageSetup2_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication Result = new MessageSetup2_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication Result = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
             CopyValue local = new CopyValue();
             // Request conversions in these files always pass true here, and response conversions
             // pass false, with the same table layout.
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アプリケーション削除</param>
         /// <returns>アプリケーション削除結果</returns>
-        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup2_5Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             // The message-side path stays in the first column even when converting a response, so
             // the table layout does not change with direction.

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">言語情報削除</param>
         /// <returns>言語情報削除結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             // The only field carried for language deletion is SpecifiedLanguage. The declared size
             // [1, 2] must grow if rows are added.
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 {"AppReqExtDeleteLanguageData.SpecifiedLanguage", "ReqDeleteLanguageData.SpecifiedLanguage"}
             };
-            MessageSetup2_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData Result = new MessageSetup2_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData Result = new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
             CopyValue local = new CopyValue();
             // Request direction, so true as in the other ToReqMessage methods.
             local.CopyTo(true, ParameterTable, input, Result);

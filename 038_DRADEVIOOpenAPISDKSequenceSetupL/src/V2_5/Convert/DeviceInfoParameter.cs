@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">機器情報取得</param>
         /// <returns>機器情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // There are fifteen rows, one per top-level device-info group. Adding a group means
             // adding a row and raising the first dimension to match, or the array initializer will

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">ACCOUNTMAP情報取得</param>
         /// <returns>ACCOUNTMAP情報取得結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             // SpecialUserType is sent with the registration so the device can filter the account
             // map by it.
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 {"AppReqExtGetAccountMap.ApplicationRegistration", "ReqGetAccountMap.ApplicationRegistration"},
                 {"AppReqExtGetAccountMap.SpecialUserType", "ReqGetAccountMap.SpecialUserType"}
             };
-            MessageSetup2_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap Result = new MessageSetup2_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap Result = new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
             CopyValue local = new CopyValue();
             local.CopyTo(true, ParameterTable, input, Result);
 
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">ACCOUNTMAP情報取得</param>
         /// <returns>ACCOUNTMAP情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+        public static SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             // Result, SpecialUserType and AccountMap are copied back. SpecialUserType appears in
             // both directions.

@@ -27,13 +27,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アプリケーション詳細情報取得</param>
         /// <returns>アプリケーション詳細情報取得結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
             string[,] ParameterTable = new string[1, 2]
             {
                 {"AppReqExtGetApplicationDetails.ApplicationRegistration", "ReqGetApplicationDetails.ApplicationRegistration"}
             };
-            MessageSetup2_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails Result = new MessageSetup2_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails Result = new MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
             CopyValue local = new CopyValue();
             local.CopyTo(true, ParameterTable, input, Result);
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アプリケーション詳細情報取得</param>
         /// <returns>アプリケーション詳細情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, MessageSetup2_5Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+        public static SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             // The table copies only the three top-level groups. Custom control lists come from a
             // second input and are merged in afterwards.

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アプリケーション一覧取得</param>
         /// <returns>アプリケーション一覧取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+        public static SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             // The whole registration list is copied as one path. There is no request conversion
             // for listing.

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">本体設定情報取得</param>
         /// <returns>本体設定情報取得結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             // SettingType is the only request field. The response echoes it back in the second row
             // of the response table.
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 {"AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType"}
             };
-            MessageSetup2_5Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting Result = new MessageSetup2_5Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting Result = new MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
             CopyValue local = new CopyValue();
             local.CopyTo(true, ParameterTable, input, Result);
 
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">本体設定情報取得</param>
         /// <returns>本体設定情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+        public static SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // There are eleven rows. Result and SettingType come first, followed by each setting
             // group the device may return.

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アイコン情報取得</param>
         /// <returns>アイコン情報取得結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             // Icon appears in both the request and response tables.
             string[,] ParameterTable = new string[3, 2]
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 {"AppReqExtGetIcon.IconType", "ReqGetIcon.IconType"},
                 {"AppReqExtGetIcon.Icon", "ReqGetIcon.Icon"}
             };
-            MessageSetup2_5Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon Result = new MessageSetup2_5Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon Result = new MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
             CopyValue local = new CopyValue();
             local.CopyTo(true, ParameterTable, input, Result);
 
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">アイコン情報取得</param>
         /// <returns>アイコン情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+        public static SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             // theSignedForm is used as it stands on both sides.
             string[,] ParameterTable = new string[3, 2]

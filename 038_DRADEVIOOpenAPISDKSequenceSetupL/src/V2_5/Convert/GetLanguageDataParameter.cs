@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">言語情報取得</param>
         /// <returns>言語情報取得結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             // SpecifiedLanguage is carried in the request and comes back as the first response
             // row.
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 {"AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage"}
             };
-            MessageSetup2_5Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData Result = new MessageSetup2_5Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData Result = new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             CopyValue local = new CopyValue();
             local.CopyTo(true, ParameterTable, input, Result);
 
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">言語情報取得</param>
         /// <returns>言語情報取得結果</returns>
-        public static SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup2_5Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+        public static SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             // Both ControlList and Screen/ScreenList are copied. Any of them may be whatever the
             // device response contained.

@@ -35,11 +35,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">ライブラリ設定情報.</param>
         /// <returns>ライブラリ設定情報.</returns>
-        public MessageSetup2_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // Unlike the static converters, this uses the instance table field, so an instance
             // must be created first.
-            MessageSetup2_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting Result = new MessageSetup2_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting Result = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             CopyValue local = new CopyValue();
             // Both columns use the same type-qualified paths, because the SDK and message types
             // share the name CommonLibrarySetting.

@@ -36,10 +36,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">機器認証設定</param>
         /// <returns>機器認証設定</returns>
-        public MessageSetup2_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             // An instance member table, as in InitCommonLibrarySettingParameter.
-            MessageSetup2_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting Result = new MessageSetup2_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting Result = new MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             CopyValue local = new CopyValue();
             // The three setting groups are copied first. SslProtocolType is then assigned after
             // the copy.
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             // a SendSetting.
             if (null != input.SendSetting)
             {
-                Result.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                Result.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             return Result;
         }

@@ -27,14 +27,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">システム再起動</param>
         /// <returns>システム再起動結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
+        public static MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
         {
             // A reboot request carries only the application registration.
             string[,] ParameterTable = new string[1, 2]
             {
                 {"AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration"}
             };
-            MessageSetup2_5Library.IF.AppReqExtRebootNS.AppReqExtReboot Result = new MessageSetup2_5Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot Result = new MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
             CopyValue local = new CopyValue();
             // Request direction, so true. This class has no response conversion.
             local.CopyTo(true, ParameterTable, input, Result);

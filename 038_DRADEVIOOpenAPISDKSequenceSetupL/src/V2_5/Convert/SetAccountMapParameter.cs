@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// </summary>
         /// <param name="input">ACCOUNTMAP情報登録</param>
         /// <returns>ACCOUNTMAP情報登録結果</returns>
-        public static MessageSetup2_5Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
+        public static MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
         {
             // This mirrors the GetAccountMap response fields, except that Result is not sent.
             string[,] ParameterTable = new string[3, 2]
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 {"AppReqExtSetAccountMap.SpecialUserType", "ReqSetAccountMap.SpecialUserType"},
                 {"AppReqExtSetAccountMap.AccountMap", "ReqSetAccountMap.AccountMap"}
             };
-            MessageSetup2_5Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap Result = new MessageSetup2_5Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap Result = new MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
             CopyValue local = new CopyValue();
             // Request direction, so true.
             local.CopyTo(true, ParameterTable, input, Result);

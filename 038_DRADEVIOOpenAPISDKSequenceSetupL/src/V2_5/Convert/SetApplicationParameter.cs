@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
     {
         private SetApplicationParameter() { }
 
-        public static void ToReqMessage(IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+        public static void ToReqMessage(IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // Each row pairs a target path with the source path it is copied from; CopyValue
             // matches fields by these names.
@@ -28,8 +28,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 
             // Null outputs are created here so callers may pass null refs; non-null outputs are
             // filled in place.
-            if (output == null) output = new MessageSetup2_5Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
-            if (output2 == null) output2 = new MessageSetup2_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+            if (output == null) output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+            if (output2 == null) output2 = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
 
             CopyValue copyValue = new CopyValue();
             // The same name table is used for both outputs; each call copies only the rows whose
@@ -42,13 +42,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 // The array length equals the number of custom settings, so index i always lines
                 // up with CustomSetting[i].
-                output3 = new MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     // A custom setting without a ControlList leaves its slot null in output3.
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output3[i] = new MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         copyValue.bOutFlg = true;
                         object obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                         object obj2 = output3[i].ControlList;
@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The copied result is cloned before it is stored in output3[i].
-                        output3[i].ControlList = ((MessageSetup2_5Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
                     }
                 }
             }

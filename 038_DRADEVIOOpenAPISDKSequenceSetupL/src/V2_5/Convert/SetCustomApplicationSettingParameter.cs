@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
     {
         private SetCustomApplicationSettingParameter() { }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting ToReqMessage(IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting ToReqMessage(IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting input)
         {
             // Only AppButton is mapped; any other field of the request is not carried over.
             string[,] aryItemName =
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             };
 
             // A fresh message is built on every call, so no state is shared between requests.
-            MessageSetup2_5Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting output = new MessageSetup2_5Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting();
+            MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting output = new MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting();
 
 
             CopyValue copyValue = new CopyValue();

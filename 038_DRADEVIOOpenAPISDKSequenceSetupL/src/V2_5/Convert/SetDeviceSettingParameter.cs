@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
     {
         private SetDeviceSettingParameter() { }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
         {
             // Each row maps one settings group by name; a field added to the request reaches the
             // message only once a row is added here.
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 
             // A new message is created per call, so fields without a matching row keep their
             // default values.
-            DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting output = new MessageSetup2_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting output = new MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, aryItemName, input, output);

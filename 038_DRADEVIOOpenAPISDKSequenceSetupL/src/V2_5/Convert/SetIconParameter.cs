@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// <summary>
         /// Converts an icon request into this interface version's message.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(IF.ReqSetIconNS.ReqSetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(IF.ReqSetIconNS.ReqSetIcon input)
         {
             // The file stream is not in this table; it is assigned directly after the copy.
             string[,] aryItemName =
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 {"AppReqExtSetIcon.theSignedForm", "ReqSetIcon.theSignedForm"},
             };
 
-            MessageSetup2_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new MessageSetup2_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, aryItemName, input, output);

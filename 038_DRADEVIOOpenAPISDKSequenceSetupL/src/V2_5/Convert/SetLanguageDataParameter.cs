@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         /// <summary>
         /// Converts a language data request into this interface version's message.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
         {
             // Both the single Screen and the ScreenList are mapped, so either form in the request
             // is carried over.
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
 
             // A new message is created per call, so fields without a matching row keep their
             // default values.
-            DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output = new MessageSetup2_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, aryItemName, input, output);

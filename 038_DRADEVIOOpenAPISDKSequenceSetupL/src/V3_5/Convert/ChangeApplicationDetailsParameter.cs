@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Helper;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 {
@@ -21,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         {
         }
 
-        public static void ToReqMessage(ReqSetApplicationDetails input,ref  global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+        public static void ToReqMessage(ReqSetApplicationDetails input,ref  global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
         {
             string[,] Params ={
                 {"AppReqExtSetApplicationDetails.ApplicationRegistration","ReqSetApplicationDetails.ApplicationRegistration"},
@@ -29,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                               };
             if (output == null)
             {
-                output = new global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             CopyValue cp = new CopyValue();
@@ -44,12 +43,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 // One slot per CustomSetting, so output2[i] lines up with CustomSetting[i]; a
                 // setting with no ControlList leaves its slot null, e.g. three settings with the
                 // second lacking a list give {x, null, y}.
-                output2 = new global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output2[i] = new global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[i] = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         // The flag is set before each AToB call so every element is copied in the
                         // same direction as the main CopyTo(true, ...) call.
                         cp.bOutFlg = true;
@@ -64,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 
                         // b is cast to the message-side ControlList type, so AToB must produce
                         // that type or the cast throws.
-                        output2[i].ControlList = ((global::DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.ControlList)b).Clone();
+                        output2[i].ControlList = ((global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)b).Clone();
                     }
 
                 }

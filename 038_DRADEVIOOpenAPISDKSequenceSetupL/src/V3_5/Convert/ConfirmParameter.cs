@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Helper;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 {

@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             // serves only one of these families.
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             // sets them.
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -567,11 +567,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output0[j] = (string)ar[j];
                         }
                         return output0;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ControlNS.Selection":
-                        MessageSetup3_5Library.IF.Common.ControlNS.Selection[] output1 = new MessageSetup3_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] output1 = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output1[j] = (MessageSetup3_5Library.IF.Common.ControlNS.Selection)ar[j];
+                            output1[j] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[j];
                         }
                         return output1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -588,18 +588,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output3[j] = (IF.Common.ControlNS.Control)ar[j];
                         }
                         return output3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ControlNS.Control":
-                        MessageSetup3_5Library.IF.Common.ControlNS.Control[] output4 = new MessageSetup3_5Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] output4 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output4[j] = (MessageSetup3_5Library.IF.Common.ControlNS.Control)ar[j];
+                            output4[j] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[j];
                         }
                         return output4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup3_5Library.IF.Common.LinkButtonNS.LinkButton[] output5 = new MessageSetup3_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] output5 = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output5[j] = (MessageSetup3_5Library.IF.Common.LinkButtonNS.LinkButton)ar[j];
+                            output5[j] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[j];
                         }
                         return output5;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -616,11 +616,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output7[j] = (IF.Common.CustomSettingNS.CustomSetting)ar[j];
                         }
                         return output7;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup3_5Library.IF.Common.CustomSettingNS.CustomSetting[] output8 = new MessageSetup3_5Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] output8 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output8[j] = (MessageSetup3_5Library.IF.Common.CustomSettingNS.CustomSetting)ar[j];
+                            output8[j] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[j];
                         }
                         return output8;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -630,25 +630,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output9[j] = (IF.ResGetApplicationListNS.ApplicationRegistration)ar[j];
                         }
                         return output9;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup3_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] output10 = new MessageSetup3_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] output10 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output10[j] = (MessageSetup3_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[j];
+                            output10[j] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[j];
                         }
                         return output10;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] output11 = new MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] output11 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output11[j] = (MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[j];
+                            output11[j] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[j];
                         }
                         return output11;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup3_5Library.IF.Common.ScreenNS.Screen[] output12 = new MessageSetup3_5Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] output12 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output12[j] = (MessageSetup3_5Library.IF.Common.ScreenNS.Screen)ar[j];
+                            output12[j] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[j];
                         }
                         return output12;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -658,11 +658,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output13[j] = (IF.Common.ScreenNS.Screen)ar[j];
                         }
                         return output13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup3_5Library.IF.StatusInfoNS.StatusErrorInfo[] output14 = new MessageSetup3_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] output14 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output14[j] = (MessageSetup3_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[j];
+                            output14[j] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[j];
                         }
                         return output14;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -679,11 +679,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output16[j] = (IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[j];
                         }
                         return output16;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] output17 = new MessageSetup3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] output17 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output17[j] = (MessageSetup3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[j];
+                            output17[j] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[j];
                         }
                         return output17;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -693,11 +693,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output18[j] = (IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[j];
                         }
                         return output18;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] output19 = new MessageSetup3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] output19 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output19[j] = (MessageSetup3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[j];
+                            output19[j] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[j];
                         }
                         return output19;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -707,11 +707,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output20[j] = (IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[j];
                         }
                         return output20;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] output21 = new MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] output21 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output21[j] = (MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[j];
+                            output21[j] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[j];
                         }
                         return output21;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -721,11 +721,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output22[j] = (IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[j];
                         }
                         return output22;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] output23 = new MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] output23 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output23[j] = (MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[j];
+                            output23[j] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[j];
                         }
                         return output23;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -735,11 +735,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output24[j] = (IF.Common.PrintFunctionInformationNS.Queue)ar[j];
                         }
                         return output24;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Queue[] output25 = new MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] output25 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output25[j] = (MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[j];
+                            output25[j] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[j];
                         }
                         return output25;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -749,11 +749,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output26[j] = (IF.Common.PrintFunctionInformationNS.PrinterUri)ar[j];
                         }
                         return output26;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] output27 = new MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] output27 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output27[j] = (MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[j];
+                            output27[j] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[j];
                         }
                         return output27;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -763,32 +763,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output28[j] = (IF.Common.PrintFunctionInformationNS.Operation)ar[j];
                         }
                         return output28;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Operation[] output29 = new MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] output29 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output29[j] = (MessageSetup3_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[j];
+                            output29[j] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[j];
                         }
                         return output29;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Control[] output30 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] output30 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output30[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Control)ar[j];
+                            output30[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[j];
                         }
                         return output30;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Selection[] output31 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] output31 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output31[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[j];
+                            output31[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[j];
                         }
                         return output31;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] output32 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] output32 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output32[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[j];
+                            output32[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[j];
                         }
                         return output32;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -812,25 +812,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output35[j] = (IF.ReqSetLanguageDataNS.LinkButton)ar[j];
                         }
                         return output35;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Control[] output36 = new MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] output36 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output36[j] = (MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Control)ar[j];
+                            output36[j] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[j];
                         }
                         return output36;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Selection[] output37 = new MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] output37 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output37[j] = (MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Selection)ar[j];
+                            output37[j] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[j];
                         }
                         return output37;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[] output38 = new MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] output38 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output38[j] = (MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[j];
+                            output38[j] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[j];
                         }
                         return output38;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -861,11 +861,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output42[j] = (IF.Common.DetailSettingNS.ControlState)ar[j];
                         }
                         return output42;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup3_5Library.IF.Common.DetailSettingNS.ControlState[] output43 = new MessageSetup3_5Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] output43 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output43[j] = (MessageSetup3_5Library.IF.Common.DetailSettingNS.ControlState)ar[j];
+                            output43[j] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[j];
                         }
                         return output43;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
@@ -875,11 +875,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output44[j] = (IF.Common.DocumentAccountListNS.DocumentAccount)ar[j];
                         }
                         return output44;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] output45 = new MessageSetup3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] output45 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output45[j] = (MessageSetup3_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[j];
+                            output45[j] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[j];
                         }
                         return output45;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -889,11 +889,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output46[j] = (IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[j];
                         }
                         return output46;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup3_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] output47 = new MessageSetup3_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] output47 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output47[j] = (MessageSetup3_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[j];
+                            output47[j] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[j];
                         }
                         return output47;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -903,11 +903,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output48[j] = (IF.Common.AccountMapNS.ScanDocumentAccount)ar[j];
                         }
                         return output48;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] output49 = new MessageSetup3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] output49 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output49[j] = (MessageSetup3_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[j];
+                            output49[j] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[j];
                         }
                         return output49;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -917,11 +917,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output50[j] = (IF.Common.ShortCutListNS.ShortCut)ar[j];
                         }
                         return output50;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup3_5Library.IF.Common.ShortCutListNS.ShortCut[] output51 = new MessageSetup3_5Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] output51 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output51[j] = (MessageSetup3_5Library.IF.Common.ShortCutListNS.ShortCut)ar[j];
+                            output51[j] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[j];
                         }
                         return output51;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
@@ -931,11 +931,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output52[j] = (IF.Common.DetailSettingNS.ScreenParts)ar[j];
                         }
                         return output52;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenParts[] output53 = new MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] output53 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output53[j] = (MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenParts)ar[j];
+                            output53[j] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[j];
                         }
                         return output53;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -945,11 +945,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output54[j] = (IF.ResGetLanguageDataNS.Screen)ar[j];
                         }
                         return output54;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Screen[] output55 = new MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] output55 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output55[j] = (MessageSetup3_5Library.IF.AppResExtGetLanguageDataNS.Screen)ar[j];
+                            output55[j] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[j];
                         }
                         return output55;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -959,11 +959,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output56[j] = (IF.ReqSetLanguageDataNS.Screen)ar[j];
                         }
                         return output56;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Screen[] output57 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] output57 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output57[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[j];
+                            output57[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[j];
                         }
                         return output57;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -973,11 +973,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output58[j] = (IF.ReqSetLanguageDataNS.ScreenListScreen)ar[j];
                         }
                         return output58;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] output59 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] output59 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output59[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[j];
+                            output59[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[j];
                         }
                         return output59;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -987,11 +987,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output60[j] = (IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[j];
                         }
                         return output60;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] output61 = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] output61 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output61[j] = (MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[j];
+                            output61[j] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[j];
                         }
                         return output61;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -1001,11 +1001,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output62[j] = (IF.Common.DetailSettingNS.ScreenPartsControl)ar[j];
                         }
                         return output62;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[] output63 = new MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] output63 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output63[j] = (MessageSetup3_5Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[j];
+                            output63[j] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[j];
                         }
                         return output63;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -1015,11 +1015,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output64[j] = (IF.Common.DocumentSizeListNS.DocumentSize)ar[j];
                         }
                         return output64;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup3_5Library.IF.Common.DocumentSizeListNS.DocumentSize[] output65 = new MessageSetup3_5Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] output65 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output65[j] = (MessageSetup3_5Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[j];
+                            output65[j] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[j];
                         }
                         return output65;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -1029,11 +1029,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output66[j] = (IF.Common.SpecialAddressListNS.SpecialAddress)ar[j];
                         }
                         return output66;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup3_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[] output67 = new MessageSetup3_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] output67 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output67[j] = (MessageSetup3_5Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[j];
+                            output67[j] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[j];
                         }
                         return output67;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
@@ -1043,11 +1043,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output68[j] = (IF.Common.MediaInfoNS.MediaInfo)ar[j];
                         }
                         return output68;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup3_5Library.IF.Common.MediaInfoNS.MediaInfo[] output69 = new MessageSetup3_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] output69 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output69[j] = (MessageSetup3_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[j];
+                            output69[j] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[j];
                         }
                         return output69;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
@@ -1057,11 +1057,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output70[j] = (IF.Common.AccountMapNS.FaxMap)ar[j];
                         }
                         return output70;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup3_5Library.IF.Common.AccountMapNS.FaxMap[] output71 = new MessageSetup3_5Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] output71 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output71[j] = (MessageSetup3_5Library.IF.Common.AccountMapNS.FaxMap)ar[j];
+                            output71[j] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[j];
                         }
                         return output71;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
@@ -1071,18 +1071,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             output72[j] = (IF.Common.AccountMapNS.FaxDocumentAccount)ar[j];
                         }
                         return output72;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup3_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[] output73 = new MessageSetup3_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] output73 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output73[j] = (MessageSetup3_5Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[j];
+                            output73[j] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[j];
                         }
                         return output73;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo":
-                        MessageSetup3_5Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo[] output74 = new MessageSetup3_5Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo":
+                        MessageSetup5_2Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo[] output74 = new MessageSetup5_2Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo[ar.Count];
                         for (int j = 0; j < ar.Count; j++)
                         {
-                            output74[j] = (MessageSetup3_5Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo)ar[j];
+                            output74[j] = (MessageSetup5_2Library.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo)ar[j];
                         }
                         return output74;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UbiquitousPrintSettingNS.GroupSettingInfo":
@@ -1162,13 +1162,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_5Library") >= 0)
+            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 return new Instance().Create(ConvertFullName(typeName));
             }
             else
             {
-                return new MessageSetup3_5Library.Instance().Create(ConvertFullName(typeName));
+                return new MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -1188,13 +1188,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             {
                 return (object[])obj;
             }
-            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_5Library") >= 0)
+            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") >= 0)
             {
                 return new Instance().Separate(obj);
             }
             else
             {
-                return new MessageSetup3_5Library.Instance().Separate(obj);
+                return new MessageSetup5_2Library.Instance().Separate(obj);
             }
         }
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtDeleteLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppResExtDeleteLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteLanguageDataNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert

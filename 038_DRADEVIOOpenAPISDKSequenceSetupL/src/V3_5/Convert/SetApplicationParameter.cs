@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         /// Null output and output2 are created here; output3 is replaced only when the request
         /// carries scan custom settings, otherwise the caller's array is left as passed.
         /// </summary>
-        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // Each row pairs a message field with the request field it is filled from; one table
             // serves all three message types.
@@ -33,12 +33,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 
             if (null == output)
             {
-                output = new MessageSetup3_5Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
             }
 
             if (null == output2)
             {
-                output2 = new MessageSetup3_5Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             CopyValue cv = new CopyValue();
@@ -59,13 +59,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                             {
                                 // The array has one slot per custom setting; slots whose
                                 // ControlList is null stay null, so callers must skip nulls.
-                                output3 = new MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                                output3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 
                                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                                 {
                                     if (null != input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList)
                                     {
-                                        output3[i] = new MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                                        output3[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                                         // Set before every conversion because AToB reads this flag
                                         // on the shared CopyValue instance.
@@ -80,7 +80,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
 
                                         // The converted list is cloned before it is stored in the
                                         // message.
-                                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetCustomControlNS.ControlList)outObj).Clone();
+                                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)outObj).Clone();
                                     }
                                 }
                             }

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         /// Only the fields listed below are copied, and each goes to the field of the same name;
         /// adding a setting to the message also needs a row here.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
         {
             string[,] KeyGroup1 = new string[,]
             {
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 { "AppReqExtSetDeviceSetting.UbiquitousPrintSetting", "ReqSetDeviceSetting.UbiquitousPrintSetting" },
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ret = new MessageSetup3_5Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ret = new MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
 
             CopyValue cv = new CopyValue();
             cv.CopyTo(true, KeyGroup1, input, ret);

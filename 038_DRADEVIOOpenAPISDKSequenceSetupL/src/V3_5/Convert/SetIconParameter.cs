@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         {
         }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
         {
             string[,] KeyGroup1 = new string[,]
             {
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 { "AppReqExtSetIcon.theSignedForm", "ReqSetIcon.theSignedForm" },
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ret = new MessageSetup3_5Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ret = new MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
 
             CopyValue cv = new CopyValue();
             cv.CopyTo(true, KeyGroup1, input, ret);

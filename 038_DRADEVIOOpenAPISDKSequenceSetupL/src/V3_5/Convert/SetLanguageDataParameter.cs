@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
         /// Copies the language, control list, screen and screen list; a field missing from the
         /// table keeps the new message's default value.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
         {
             string[,] KeyGroup1 = new string[,]
             {
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                 { "AppReqExtSetLanguageData.ScreenList", "ReqSetLanguageData.ScreenList" },
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ret = new MessageSetup3_5Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ret = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
 
             CopyValue cv = new CopyValue();
             cv.CopyTo(true, KeyGroup1, input, ret);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Convert;
-using ClassLib = DRADEVIO.OpenAPISDK.MessageSetup3_6Library;
+using ClassLib = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using ClassIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert

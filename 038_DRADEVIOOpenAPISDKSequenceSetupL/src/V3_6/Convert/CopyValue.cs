@@ -43,12 +43,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             // family, or no rule will pair up.
             if (bDefineItems == true)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             // custom-control redirect is applied.
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         #endregion
@@ -544,11 +544,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                    
                         return arString;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Selection[] arControlNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] arControlNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Selection)ar[i];
+                            arControlNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                    
                         return arControlNS_Selection;
@@ -571,20 +571,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arControlNS_Control;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Control[] arControlNS_Control2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] arControlNS_Control2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlNS_Control2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ControlNS.Control)ar[i];
+                            arControlNS_Control2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
 
                         return arControlNS_Control2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.LinkButtonNS.LinkButton[] arLinkButtonNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] arLinkButtonNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arLinkButtonNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            arLinkButtonNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
 
                         return arLinkButtonNS_LinkButton;
@@ -607,11 +607,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arControlNS_Control3;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.CustomSettingNS.CustomSetting[] arControlNS_Control4 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] arControlNS_Control4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlNS_Control4[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            arControlNS_Control4[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
 
                         return arControlNS_Control4;
@@ -625,29 +625,29 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arControlNS_Control5;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] arControlNS_Control6 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] arControlNS_Control6 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlNS_Control6[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            arControlNS_Control6[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
 
                         return arControlNS_Control6;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] arControlNS_Control7 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] arControlNS_Control7 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlNS_Control7[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            arControlNS_Control7[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
 
                         return arControlNS_Control7;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ScreenNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ScreenNS.Screen[] arArScreenNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] arArScreenNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arArScreenNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ScreenNS.Screen)ar[i];
+                            arArScreenNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
 
                         return arArScreenNS_Screen;
@@ -661,11 +661,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arArScreenNS_Screen2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.StatusInfoNS.StatusErrorInfo[] arStatusInfo = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] arStatusInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arStatusInfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            arStatusInfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
 
                         return arStatusInfo;
@@ -689,11 +689,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arAuthenticationDevice;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] arAuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] arAuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arAuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            arAuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
 
                         return arAuthenticationDevice2;
@@ -708,11 +708,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arAuthenticationServerInformation;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] arAuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] arAuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arAuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            arAuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
 
                         return arAuthenticationServerInformation2;
@@ -726,11 +726,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arInterpreterInfo;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] arInterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] arInterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arInterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            arInterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
 
                         return arInterpreterInfo2;
@@ -744,11 +744,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arRawPortInfo;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] arRawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] arRawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arRawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            arRawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
 
                         return arRawPortInfo2;
@@ -762,11 +762,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arQueue;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] arQueue2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] arQueue2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arQueue2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            arQueue2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
 
                         return arQueue2;
@@ -780,11 +780,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arPrinterUri;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] arPrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] arPrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arPrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            arPrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
 
                         return arPrinterUri2;
@@ -798,38 +798,38 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arOperation;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] arOperation2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] arOperation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arOperation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            arOperation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
 
                         return arOperation2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Control[] arControl = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] arControl = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControl[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            arControl[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
 
                         return arControl;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Selection[] arSelection = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] arSelection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arSelection[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            arSelection[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
 
                         return arSelection;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] arLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] arLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            arLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
 
                         return arLinkButton;
@@ -861,29 +861,29 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arLinkButton2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Control[] arControl3 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] arControl3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControl3[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            arControl3[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
 
                         return arControl3;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Selection[] arSelection3 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] arSelection3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arSelection3[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            arSelection3[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
 
                         return arSelection3;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[] arLinkButton3 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] arLinkButton3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arLinkButton3[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            arLinkButton3[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
 
                         return arLinkButton3;
@@ -924,11 +924,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arControlState;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ControlState[] arControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] arControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arControlState2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            arControlState2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
 
                         return arControlState2;
@@ -943,11 +943,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                         
                         return arDocumentAccount;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[] arDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] arDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for(int i = 0; i < ar.Count; i++)
                         {
-                            arDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            arDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         
                         return arDocumentAccount2;
@@ -961,11 +961,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                         
                         return arSpecialAddressAccount;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] arSpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] arSpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for(int i = 0; i < ar.Count; i++)
                         {
-                            arSpecialAddressAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            arSpecialAddressAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         
                         return arSpecialAddressAccount2;
@@ -979,11 +979,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                         
                         return arScanDocumentAccount;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[] arScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] arScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for(int i = 0; i < ar.Count; i++)
                         {
-                            arScanDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            arScanDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         
                         return arScanDocumentAccount2;
@@ -997,11 +997,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                         
                         return arShortCut;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ShortCutListNS.ShortCut[] arShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] arShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for(int i = 0; i < ar.Count; i++)
                         {
-                            arShortCut2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            arShortCut2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         
                         return arShortCut2;
@@ -1016,11 +1016,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreenParts;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenParts[] arScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] arScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreenParts2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            arScreenParts2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
 
                         return arScreenParts2;
@@ -1035,11 +1035,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreen;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Screen[] arScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] arScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreen2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            arScreen2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
 
                         return arScreen2;
@@ -1054,11 +1054,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreen3;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Screen[] arScreen4 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] arScreen4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreen4[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            arScreen4[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
 
                         return arScreen4;
@@ -1073,11 +1073,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreenListScreen;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] arScreenListScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] arScreenListScreen2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreenListScreen2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            arScreenListScreen2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
 
                         return arScreenListScreen2;
@@ -1092,11 +1092,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreenListLinkButton;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] arScreenListLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] arScreenListLinkButton2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreenListLinkButton2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            arScreenListLinkButton2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
 
                         return arScreenListLinkButton2;
@@ -1111,11 +1111,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arScreenPartsControl;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[] arScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] arScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arScreenPartsControl2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            arScreenPartsControl2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
 
                         return arScreenPartsControl2;
@@ -1130,11 +1130,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arDocumentSize;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentSizeListNS.DocumentSize[] arDocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] arDocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arDocumentSize2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            arDocumentSize2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
 
                         return arDocumentSize2;
@@ -1149,11 +1149,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arSpecialAddress;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[] arSpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] arSpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arSpecialAddress2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            arSpecialAddress2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
 
                         return arSpecialAddress2;
@@ -1168,11 +1168,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arMediaInfo;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.MediaInfoNS.MediaInfo[] arMediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] arMediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arMediaInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            arMediaInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
 
                         return arMediaInfo2;
@@ -1188,11 +1188,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arFaxMap;
 
-				    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxMap[] arFaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+				    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] arFaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arFaxMap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            arFaxMap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
 
                         return arFaxMap2;
@@ -1207,11 +1207,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 
                         return arFaxDocumentAccount;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[] arFaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] arFaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            arFaxDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            arFaxDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
 
                         return arFaxDocumentAccount2;
@@ -1298,7 +1298,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                 // others by the message library's Instance. In both cases the name is first
                 // translated by ConvertFullName, so the object created belongs to the opposite
                 // model from the name passed in.
-                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_6Library"))
+                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
                 {
                     Instance ConvertTable = new Instance();
                     // The result may be null when Create does not recognise the translated name;
@@ -1307,7 +1307,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                 }
                 else
                 {
-                    value = new MessageSetup3_6Library.Instance().Create(ConvertFullName(typeName));
+                    value = new MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
                 }
             }
 
@@ -1338,12 +1338,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             }
             // Model objects are split into their elements by the Instance class of the model they
             // belong to.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_6Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ConvertTable = new Instance();
                 return ConvertTable.Separate(obj);
             }
-            return new MessageSetup3_6Library.Instance().Separate(obj);
+            return new MessageSetup5_2Library.Instance().Separate(obj);
         }
         #endregion
 
@@ -1393,11 +1393,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
         /// <summary>
         /// Copy Value for Bモード -> Aモード
         /// </summary>
-        /// <param name="bTo">判定フラグ</param>
+        /// <param name="bInFlg">判定フラグ</param>
         /// <param name="table">Table</param>
         /// <param name="input">input</param>
         /// <param name="output">output</param>
-        public void CopyTo(bool bTo, string[,] table, object input, object output)
+        public void CopyTo(bool bInFlg, string[,] table, object input, object output)
         {
             if (input == null)
             {
@@ -1409,10 +1409,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             }
 
             // Each table row holds a path for one model in column 0 and the matching path in
-            // column 1. bTo true copies column 1 into column 0, and false copies column 0 into
+            // column 1. bInFlg true copies column 1 into column 0, and false copies column 0 into
             // column 1.
             int from = 0, to = 0;
-            if (bTo == true)
+            if (bInFlg == true)
             {
                 from = 1;
                 to = 0;

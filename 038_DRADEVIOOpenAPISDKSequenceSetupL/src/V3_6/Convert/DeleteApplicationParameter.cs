@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert

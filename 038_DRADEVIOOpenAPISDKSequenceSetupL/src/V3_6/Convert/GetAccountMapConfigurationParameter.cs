@@ -1,15 +1,10 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtGetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.DocumentSizeListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.ScanAccountFormListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.AccountConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.UnitSizeListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanAccountFormListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UnitSizeListNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

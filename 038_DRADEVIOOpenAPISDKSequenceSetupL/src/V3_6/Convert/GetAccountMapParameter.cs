@@ -1,9 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.DetailResultInfoListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.AccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.AccountMapListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;

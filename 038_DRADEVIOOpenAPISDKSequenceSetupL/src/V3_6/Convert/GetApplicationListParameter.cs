@@ -1,6 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetApplicationListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.ApplicationRegistrationListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {

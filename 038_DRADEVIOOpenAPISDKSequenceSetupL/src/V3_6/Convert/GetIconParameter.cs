@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtGetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert

@@ -1,15 +1,10 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppResExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.ScreenNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.ScreenListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.ControlListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlListNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {
 	/// <summary>

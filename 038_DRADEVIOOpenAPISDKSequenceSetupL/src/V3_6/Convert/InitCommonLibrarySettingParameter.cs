@@ -1,7 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.LogInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogInfoNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {
 	/// <summary>

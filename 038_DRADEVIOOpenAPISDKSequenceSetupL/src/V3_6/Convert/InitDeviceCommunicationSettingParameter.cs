@@ -1,8 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.SendSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.DeviceLoginSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SendSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {
@@ -52,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 {
 	// SslProtocolType is assigned directly on top of whatever the table copy produced for
 	// SendSetting.
-	outMessage.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+	outMessage.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
 }
 
 			// When input.SendSetting is null, no protocol type is set.

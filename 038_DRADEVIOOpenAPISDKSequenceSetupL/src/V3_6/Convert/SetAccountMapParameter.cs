@@ -1,9 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.DetailResultInfoListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.AccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.IndividualResultInfoListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.Common.AccountMapListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS;

@@ -1,6 +1,6 @@
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using System;
 
@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                                         // ObjB is a ref argument and may be replaced inside AToB,
                                         // so the result is read back from ObjB rather than from
                                         // output3[i].ControlList.
-                                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetCustomControlNS.ControlList)ObjB).Clone();
+                                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)ObjB).Clone();
                                     }
                                 }
                             }

@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetDeviceSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 using System;
 

@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageSetup3_6Library.IF.AppReqExtSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// output is created when null; output2 is replaced only when the scan custom setting list
         /// exists, otherwise whatever the caller passed stays.
         /// </summary>
-        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails input, ref DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails input, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
         {
             string[,] CopyMap = {
                 {"AppReqExtSetApplicationDetails.ApplicationRegistration", "ReqSetApplicationDetails.ApplicationRegistration"}
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 
             if (null == output)
             {
-                output = new MessageSetup3_7Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             CopyValue tCopyValue = new CopyValue();
@@ -45,13 +45,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             {
                 // Sized one-to-one with the input list, so indexes line up; a setting without a
                 // ControlList leaves its slot null.
-                output2 = new MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (null != input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList)
                     {
-                        output2[i] = new MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         // Set on each pass because AToB is called directly here rather than
                         // through CopyTo.
                         tCopyValue.bOutFlg = true;
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
-                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
+                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
                     }
                 }
             }

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <summary>
         /// Always returns a fresh ResConfirm filled from input's Result and Item.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm output;
 
@@ -42,9 +42,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// Always builds a new confirmation message from the session, application registration and
         /// item of input.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output;
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output;
 
             string[,] CopyMap = {
                 {"AppReqExtConfirm.Session", "ReqConfirm.Session"}
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 {"AppReqExtConfirm.Item", "ReqConfirmNS.Item"}
                                 };
 
-            output = new MessageSetup3_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            output = new MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             CopyValue tCopyValue = new CopyValue();
             tCopyValue.CopyTo(true, CopyMap, input, output);

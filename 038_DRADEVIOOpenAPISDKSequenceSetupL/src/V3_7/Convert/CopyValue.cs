@@ -21,13 +21,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             if (bDefineItems)
             {
                 //To.Define.xx
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
                 //To.IF.xx
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -279,11 +279,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return s;
                     //3.7begin
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.ControlNS.Selection":
-                        MessageSetup3_7Library.IF.Common.ControlNS.Selection[] MessageSetup3_7Selection = new MessageSetup3_7Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] MessageSetup3_7Selection = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            MessageSetup3_7Selection[cnt] = (MessageSetup3_7Library.IF.Common.ControlNS.Selection)ar[cnt];
+                            MessageSetup3_7Selection[cnt] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[cnt];
                         }
                         return MessageSetup3_7Selection;
 
@@ -302,19 +302,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             SequenceCommonControl1[cnt] = (IF.Common.ControlNS.Control)ar[cnt];
                         }
                         return SequenceCommonControl1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.ControlNS.Control":
-                        MessageSetup3_7Library.IF.Common.ControlNS.Control[] MessageSetup3_7Control = new MessageSetup3_7Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] MessageSetup3_7Control = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            MessageSetup3_7Control[cnt] = (MessageSetup3_7Library.IF.Common.ControlNS.Control)ar[cnt];
+                            MessageSetup3_7Control[cnt] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[cnt];
                         }
                         return MessageSetup3_7Control;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup3_7Library.IF.Common.LinkButtonNS.LinkButton[] MessageSetup3_7LinkButton = new MessageSetup3_7Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] MessageSetup3_7LinkButton = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            MessageSetup3_7LinkButton[cnt] = (MessageSetup3_7Library.IF.Common.LinkButtonNS.LinkButton)ar[cnt];
+                            MessageSetup3_7LinkButton[cnt] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[cnt];
                         }
                         return MessageSetup3_7LinkButton;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -333,11 +333,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return CustomSetting1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup3_7Library.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting2 = new MessageSetup3_7Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] CustomSetting2 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            CustomSetting2[cnt] = (MessageSetup3_7Library.IF.Common.CustomSettingNS.CustomSetting)ar[cnt];
+                            CustomSetting2[cnt] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[cnt];
                         }
                         return CustomSetting2;
 
@@ -349,27 +349,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return ApplicationRegistration1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup3_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ApplicationRegistration2 = new MessageSetup3_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ApplicationRegistration2 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            ApplicationRegistration2[cnt] = (MessageSetup3_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[cnt];
+                            ApplicationRegistration2[cnt] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[cnt];
                         }
                         return ApplicationRegistration2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting5 = new MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting5 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            CustomSetting5[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[cnt];
+                            CustomSetting5[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[cnt];
                         }
                         return CustomSetting5;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup3_7Library.IF.Common.ScreenNS.Screen[] Screen14 = new MessageSetup3_7Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] Screen14 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Screen14[cnt] = (MessageSetup3_7Library.IF.Common.ScreenNS.Screen)ar[cnt];
+                            Screen14[cnt] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[cnt];
                         }
                         return Screen14;
 
@@ -381,11 +381,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return Screen15;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup3_7Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo16 = new MessageSetup3_7Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo16 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            StatusErrorInfo16[cnt] = (MessageSetup3_7Library.IF.StatusInfoNS.StatusErrorInfo)ar[cnt];
+                            StatusErrorInfo16[cnt] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[cnt];
                         }
                         return StatusErrorInfo16;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -403,11 +403,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             AuthenticationDevice18[cnt] = (IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[cnt];
                         }
                         return AuthenticationDevice18;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice19 = new MessageSetup3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice19 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            AuthenticationDevice19[cnt] = (MessageSetup3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[cnt];
+                            AuthenticationDevice19[cnt] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[cnt];
                         }
                         return AuthenticationDevice19;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -417,11 +417,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             AuthenticationServerInformation20[cnt] = (IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[cnt];
                         }
                         return AuthenticationServerInformation20;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation21 = new MessageSetup3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation21 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            AuthenticationServerInformation21[cnt] = (MessageSetup3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[cnt];
+                            AuthenticationServerInformation21[cnt] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[cnt];
                         }
                         return AuthenticationServerInformation21;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -431,11 +431,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             InterpreterInfo22[cnt] = (IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[cnt];
                         }
                         return InterpreterInfo22;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo23 = new MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo23 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            InterpreterInfo23[cnt] = (MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[cnt];
+                            InterpreterInfo23[cnt] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[cnt];
                         }
                         return InterpreterInfo23;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -445,11 +445,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             RawPortInfo24[cnt] = (IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[cnt];
                         }
                         return RawPortInfo24;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo25 = new MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo25 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            RawPortInfo25[cnt] = (MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[cnt];
+                            RawPortInfo25[cnt] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[cnt];
                         }
                         return RawPortInfo25;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -459,11 +459,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Queue26[cnt] = (IF.Common.PrintFunctionInformationNS.Queue)ar[cnt];
                         }
                         return Queue26;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue27 = new MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue27 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Queue27[cnt] = (MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Queue)ar[cnt];
+                            Queue27[cnt] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[cnt];
                         }
                         return Queue27;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -473,11 +473,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             PrinterUri28[cnt] = (IF.Common.PrintFunctionInformationNS.PrinterUri)ar[cnt];
                         }
                         return PrinterUri28;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri29 = new MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri29 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            PrinterUri29[cnt] = (MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[cnt];
+                            PrinterUri29[cnt] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[cnt];
                         }
                         return PrinterUri29;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -487,32 +487,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Operation30[cnt] = (IF.Common.PrintFunctionInformationNS.Operation)ar[cnt];
                         }
                         return Operation30;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation31 = new MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation31 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Operation31[cnt] = (MessageSetup3_7Library.IF.Common.PrintFunctionInformationNS.Operation)ar[cnt];
+                            Operation31[cnt] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[cnt];
                         }
                         return Operation31;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Control[] Control32 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] Control32 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Control32[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Control)ar[cnt];
+                            Control32[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[cnt];
                         }
                         return Control32;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Selection[] Selection33 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] Selection33 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Selection33[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[cnt];
+                            Selection33[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[cnt];
                         }
                         return Selection33;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] LinkButton34 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] LinkButton34 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            LinkButton34[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[cnt];
+                            LinkButton34[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[cnt];
                         }
                         return LinkButton34;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -536,25 +536,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             LinkButton37[cnt] = (IF.ReqSetLanguageDataNS.LinkButton)ar[cnt];
                         }
                         return LinkButton37;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Control[] Control40 = new MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] Control40 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Control40[cnt] = (MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Control)ar[cnt];
+                            Control40[cnt] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[cnt];
                         }
                         return Control40;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Selection[] Selection41 = new MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] Selection41 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Selection41[cnt] = (MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Selection)ar[cnt];
+                            Selection41[cnt] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[cnt];
                         }
                         return Selection41;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.LinkButton[] LinkButton42 = new MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] LinkButton42 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            LinkButton42[cnt] = (MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[cnt];
+                            LinkButton42[cnt] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[cnt];
                         }
                         return LinkButton42;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -585,11 +585,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             ControlState46[cnt] = (IF.Common.DetailSettingNS.ControlState)ar[cnt];
                         }
                         return ControlState46;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup3_7Library.IF.Common.DetailSettingNS.ControlState[] ControlState47 = new MessageSetup3_7Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] ControlState47 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            ControlState47[cnt] = (MessageSetup3_7Library.IF.Common.DetailSettingNS.ControlState)ar[cnt];
+                            ControlState47[cnt] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[cnt];
                         }
                         return ControlState47;
                     //AccountMap_start
@@ -600,11 +600,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             DocumentAccount50[cnt] = (IF.Common.DocumentAccountListNS.DocumentAccount)ar[cnt];
                         }
                         return DocumentAccount50;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup3_7Library.IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccount51 = new MessageSetup3_7Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccount51 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            DocumentAccount51[cnt] = (MessageSetup3_7Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[cnt];
+                            DocumentAccount51[cnt] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[cnt];
                         }
                         return DocumentAccount51;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -614,11 +614,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             SpecialAddressAccount52[cnt] = (IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[cnt];
                         }
                         return SpecialAddressAccount52;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup3_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccount53 = new MessageSetup3_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccount53 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            SpecialAddressAccount53[cnt] = (MessageSetup3_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[cnt];
+                            SpecialAddressAccount53[cnt] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[cnt];
                         }
                         return SpecialAddressAccount53;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -628,11 +628,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             ScanDocumentAccount54[cnt] = (IF.Common.AccountMapNS.ScanDocumentAccount)ar[cnt];
                         }
                         return ScanDocumentAccount54;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup3_7Library.IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccount55 = new MessageSetup3_7Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccount55 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            ScanDocumentAccount55[cnt] = (MessageSetup3_7Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[cnt];
+                            ScanDocumentAccount55[cnt] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[cnt];
                         }
                         return ScanDocumentAccount55;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -642,11 +642,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             ShortCut56[cnt] = (IF.Common.ShortCutListNS.ShortCut)ar[cnt];
                         }
                         return ShortCut56;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup3_7Library.IF.Common.ShortCutListNS.ShortCut[] ShortCut57 = new MessageSetup3_7Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] ShortCut57 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            ShortCut57[cnt] = (MessageSetup3_7Library.IF.Common.ShortCutListNS.ShortCut)ar[cnt];
+                            ShortCut57[cnt] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[cnt];
                         }
                         return ShortCut57;
                     //AccountMap_end
@@ -657,11 +657,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             ScreenParts60[cnt] = (IF.Common.DetailSettingNS.ScreenParts)ar[cnt];
                         }
                         return ScreenParts60;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenParts[] ScreenParts61 = new MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] ScreenParts61 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            ScreenParts61[cnt] = (MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenParts)ar[cnt];
+                            ScreenParts61[cnt] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[cnt];
                         }
                         return ScreenParts61;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -671,11 +671,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Screen62[cnt] = (IF.ResGetLanguageDataNS.Screen)ar[cnt];
                         }
                         return Screen62;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Screen[] Screen63 = new MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] Screen63 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Screen63[cnt] = (MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.Screen)ar[cnt];
+                            Screen63[cnt] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[cnt];
                         }
                         return Screen63;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -685,11 +685,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Screen64[cnt] = (IF.ReqSetLanguageDataNS.Screen)ar[cnt];
                         }
                         return Screen64;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Screen[] Screen65 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] Screen65 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Screen65[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[cnt];
+                            Screen65[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[cnt];
                         }
                         return Screen65;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -699,11 +699,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Screen70[cnt] = (IF.ReqSetLanguageDataNS.ScreenListScreen)ar[cnt];
                         }
                         return Screen70;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] Screen71 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] Screen71 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Screen71[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[cnt];
+                            Screen71[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[cnt];
                         }
                         return Screen71;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -713,11 +713,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             Screen72[cnt] = (IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[cnt];
                         }
                         return Screen72;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] Screen73 = new MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] Screen73 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Screen73[cnt] = (MessageSetup3_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[cnt];
+                            Screen73[cnt] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[cnt];
                         }
                         return Screen73;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -727,11 +727,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             ScreenPartsControl76[cnt] = (IF.Common.DetailSettingNS.ScreenPartsControl)ar[cnt];
                         }
                         return ScreenPartsControl76;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenPartsControl[] Control77 = new MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] Control77 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            Control77[cnt] = (MessageSetup3_7Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[cnt];
+                            Control77[cnt] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[cnt];
                         }
                         return Control77;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -741,11 +741,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             DocumentSize78[cnt] = (IF.Common.DocumentSizeListNS.DocumentSize)ar[cnt];
                         }
                         return DocumentSize78;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup3_7Library.IF.Common.DocumentSizeListNS.DocumentSize[] DocumentSize79 = new MessageSetup3_7Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] DocumentSize79 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            DocumentSize79[cnt] = (MessageSetup3_7Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[cnt];
+                            DocumentSize79[cnt] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[cnt];
                         }
                         return DocumentSize79;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -755,11 +755,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             SpecialAddress80[cnt] = (IF.Common.SpecialAddressListNS.SpecialAddress)ar[cnt];
                         }
                         return SpecialAddress80;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup3_7Library.IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddress81 = new MessageSetup3_7Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddress81 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            SpecialAddress81[cnt] = (MessageSetup3_7Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[cnt];
+                            SpecialAddress81[cnt] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[cnt];
                         }
                         return SpecialAddress81;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
@@ -769,11 +769,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             MediaInfo82[cnt] = (IF.Common.MediaInfoNS.MediaInfo)ar[cnt];
                         }
                         return MediaInfo82;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup3_7Library.IF.Common.MediaInfoNS.MediaInfo[] MediaInfo83 = new MessageSetup3_7Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] MediaInfo83 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            MediaInfo83[cnt] = (MessageSetup3_7Library.IF.Common.MediaInfoNS.MediaInfo)ar[cnt];
+                            MediaInfo83[cnt] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[cnt];
                         }
                         return MediaInfo83;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice":
@@ -783,11 +783,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                             InputDevice84[cnt] = (IF.Common.InputDeviceInformationNS.InputDevice)ar[cnt];
                         }
                         return InputDevice84;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        MessageSetup3_7Library.IF.Common.InputDeviceInformationNS.InputDevice[] InputDevice85 = new MessageSetup3_7Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] InputDevice85 = new MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            InputDevice85[cnt] = (MessageSetup3_7Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[cnt];
+                            InputDevice85[cnt] = (MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[cnt];
                         }
                         return InputDevice85;
                     //AccountMap_start
@@ -799,11 +799,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return FaxMap100;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup3_7Library.IF.Common.AccountMapNS.FaxMap[] FaxMap101 = new MessageSetup3_7Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] FaxMap101 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            FaxMap101[cnt] = (MessageSetup3_7Library.IF.Common.AccountMapNS.FaxMap)ar[cnt];
+                            FaxMap101[cnt] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[cnt];
                         }
                         return FaxMap101;
 
@@ -815,11 +815,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return FaxDocumentAccount102;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup3_7Library.IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccount103 = new MessageSetup3_7Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccount103 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            FaxDocumentAccount103[cnt] = (MessageSetup3_7Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[cnt];
+                            FaxDocumentAccount103[cnt] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[cnt];
                         }
                         return FaxDocumentAccount103;
                     //AccountMap_end
@@ -832,11 +832,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return BrowserCertificateDetails1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        MessageSetup3_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] BrowserCertificateDetails2 = new MessageSetup3_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] BrowserCertificateDetails2 = new MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            BrowserCertificateDetails2[cnt] = (MessageSetup3_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[cnt];
+                            BrowserCertificateDetails2[cnt] = (MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[cnt];
                         }
                         return BrowserCertificateDetails2;
 
@@ -848,11 +848,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         return GeneralDocumentAccount1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        MessageSetup3_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] GeneralDocumentAccount2 = new MessageSetup3_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] GeneralDocumentAccount2 = new MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int cnt = 0; cnt < ar.Count; cnt++)
                         {
-                            GeneralDocumentAccount2[cnt] = (MessageSetup3_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[cnt];
+                            GeneralDocumentAccount2[cnt] = (MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[cnt];
                         }
                         return GeneralDocumentAccount2;
                 }
@@ -908,14 +908,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_7Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance i = new Instance();
                 return i.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup3_7Library.Instance i = new MessageSetup3_7Library.Instance();
+                MessageSetup5_2Library.Instance i = new MessageSetup5_2Library.Instance();
                 return i.Create(ConvertFullName(typeName));
             }
         }
@@ -936,14 +936,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             {
                 return (object[])obj;
             }
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_7Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance i = new Instance();
                 return i.Separate(obj);
             }
             else
             {
-                MessageSetup3_7Library.Instance i = new MessageSetup3_7Library.Instance();
+                MessageSetup5_2Library.Instance i = new MessageSetup5_2Library.Instance();
                 return i.Separate(obj);
             }
         }

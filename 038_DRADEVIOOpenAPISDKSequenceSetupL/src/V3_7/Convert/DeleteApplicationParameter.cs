@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication
             ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a message-side path with an SDK-side path, written as "Type.Field".
@@ -30,8 +30,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
             CopyValue copyValue = new CopyValue();
             // The first argument is true where the target is the outgoing message and false where
             // the target is the SDK object.
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             // There is one row per field. A field left out of the table stays at its default in
             // the result.

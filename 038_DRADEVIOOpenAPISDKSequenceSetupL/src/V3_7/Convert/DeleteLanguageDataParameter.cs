@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData
             ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
 
@@ -26,8 +26,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtDeleteLanguageData.SpecifiedLanguage", "ReqDeleteLanguageData.SpecifiedLanguage" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;

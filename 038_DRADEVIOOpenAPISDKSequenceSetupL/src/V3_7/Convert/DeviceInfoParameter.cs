@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// still response to SDK, so false is passed below.
         /// </summary>
         public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // The table has 17 rows, one per information block. A block added to the response is
             // not copied until a row is added here.

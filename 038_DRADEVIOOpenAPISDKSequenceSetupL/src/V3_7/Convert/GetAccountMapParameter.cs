@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap 
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap 
             ToReqMessage(SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             // SpecialUserType is sent in the request and read back from the response in the table
@@ -26,8 +26,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtGetAccountMap.SpecialUserType", "ReqGetAccountMap.SpecialUserType" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             // Result, SpecialUserType and AccountMap are the only fields copied from the response.
             string[,] ParameterTable =

@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails 
+        public static MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails 
             ToReqMessage(SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
             string[,] ParameterTable =
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtGetApplicationDetails.ApplicationRegistration", "ReqGetApplicationDetails.ApplicationRegistration" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;
@@ -37,8 +37,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails 
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
-            MessageSetup3_7Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
+            MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             // The table copies the main response only. The custom controls in input2 are handled
             // by hand after CopyTo.

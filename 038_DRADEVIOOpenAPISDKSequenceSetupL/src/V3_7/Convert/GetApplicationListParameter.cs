@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList 
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             // The whole registration list is copied as one field.
             string[,] ParameterTable =

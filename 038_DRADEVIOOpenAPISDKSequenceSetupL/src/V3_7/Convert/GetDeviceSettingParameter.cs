@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting
+        public static MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting
             ToReqMessage(SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             // SettingType is the only field sent, and it is echoed back in the response table.
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // The table has eleven rows, one per setting block plus Result and SettingType. A new
             // block needs a row here to reach the SDK.

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon
+        public static MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon
             ToReqMessage(SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             // ApplicationRegistration, IconType and Icon are all sent.
@@ -26,8 +26,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtGetIcon.Icon", "ReqGetIcon.Icon" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             // FileStream is not in the table, so it is assigned directly after the copy.
             string[,] ParameterTable =

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// </summary>
         /// <param name="input">SDKIF</param>
         /// <returns>Reqメッセージ</returns>
-        public static MessageSetup3_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData 
+        public static MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData 
             ToReqMessage(SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             // SpecifiedLanguage is the only field sent.
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 { "AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage" },
             };
 
-            MessageSetup3_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData outMessage =
-                new MessageSetup3_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData outMessage =
+                new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, outMessage);
             return outMessage;
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <param name="input">Resメッセージ</param>
         /// <returns>SDKIF</returns>
         public static SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData
-            ToResSdkIF(MessageSetup3_7Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             // SpecifiedLanguage is copied back along with ControlList, Screen and ScreenList.
             string[,] ParameterTable =

@@ -20,10 +20,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         };
         public InitCommonLibrarySettingParameter() { }
 
-        public MessageSetup3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            MessageSetup3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output =
-                new MessageSetup3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output =
+                new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             CopyValue copyValue = new CopyValue();
             // The flag is true because the target is the message-side object.
             copyValue.CopyTo(true, ParameterTable, input, output);

@@ -33,9 +33,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 
         #endregion
 
-        public DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new OpenAPISDK.MessageSetup3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             CopyValue Copier = new CopyValue();
             // The table maps each output path to the input path with the same name; the first
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 // SslProtocolType is set by hand after the table copy, so it reaches the output
                 // even if the table copy skips it; this line assumes output.SendSetting is already
                 // non-null whenever input.SendSetting is.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return output;

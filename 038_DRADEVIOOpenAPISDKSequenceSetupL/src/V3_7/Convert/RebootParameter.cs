@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// <summary>
         /// Builds the version 3.7 reboot request, carrying over only the application registration.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
         {
             // Left column names the output property path, right column the input path it is read
             // from.
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 		        {"AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration"}
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
 
             CopyValue Copier = new CopyValue();
 

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// Builds the version 3.7 account map request from registration, special user type and the
         /// map itself.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
         {
             string[,] ParameterTable = { 
 		        {"AppReqExtSetAccountMap.ApplicationRegistration", "ReqSetAccountMap.ApplicationRegistration"},
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 		        {"AppReqExtSetAccountMap.AccountMap", "ReqSetAccountMap.AccountMap"}
             };
 
-            DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output = new DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
 
             CopyValue Copier = new CopyValue();
 

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
         /// Fills three messages from one registration request; output and output2 are created only
         /// when the caller passes null, otherwise the caller's objects are filled in place.
         /// </summary>
-        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // One shared table serves all three outputs; each copy is expected to use only the
             // rows whose left path names its own output type.
@@ -32,11 +32,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 
             if (output == null)
             {
-                output = new OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                output = new OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
             }
             if (output2 == null)
             {
-                output2 = new OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output2 = new OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             CopyValue Copier = new CopyValue();
@@ -56,12 +56,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
             {
                 // The array length matches the input list, so index i always corresponds to
                 // CustomSetting[i]; entries whose ControlList is null stay null.
-                output3 = new OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output3 = new OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output3[i] = new OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[i] = new OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                         // The flag is set before each AToB call on this shared copier.
                         Copier.bOutFlg = true;
@@ -75,7 +75,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                         }
                         // A clone of the converted list is stored rather than the object AToB
                         // produced.
-                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup3_7Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
+                        output3[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
                     }
                 }
             }

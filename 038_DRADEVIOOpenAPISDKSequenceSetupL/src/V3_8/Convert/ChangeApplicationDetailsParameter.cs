@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
+using ReqSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
+using AppReqExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using AppReqExtSetCustomControlNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

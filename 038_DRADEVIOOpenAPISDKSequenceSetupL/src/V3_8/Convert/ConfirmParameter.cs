@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
+using ResConfirmNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
+using ReqConfirmNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
+using AppResExtConfirmNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

@@ -43,12 +43,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 			// otherwise both use the ".IF." roots.
 			if (bDefineItems)
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Define.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
 			}
 			else
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 			}
 		}
@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 			// general "Common" mapping until a caller sets one of them.
 			this.bOutFlg=false;
 			this.bOutFlg2=false;
-			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.";
+			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
 			strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 		}
 
@@ -746,11 +746,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return str;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Selection":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Selection[] obj = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Selection[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] obj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Selection)ar[i];
+							obj[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
 						}
 						return obj;
 
@@ -770,19 +770,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_3;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Control":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Control[] obj_4 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Control[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] obj_4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_4[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ControlNS.Control)ar[i];
+							obj_4[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
 						}
 						return obj_4;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.LinkButtonNS.LinkButton":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.LinkButtonNS.LinkButton[] obj_5 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] obj_5 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_5[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+							obj_5[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 						}
 						return obj_5;
 
@@ -802,11 +802,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_7;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.CustomSettingNS.CustomSetting":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.CustomSettingNS.CustomSetting[] obj_11 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] obj_11 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_11[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+							obj_11[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
 						}
 						return obj_11;
 
@@ -818,27 +818,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_12;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] obj_13 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] obj_13 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_13[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+							obj_13[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
 						}
 						return obj_13;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] obj_14 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] obj_14 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_14[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+							obj_14[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
 						}
 						return obj_14;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScreenNS.Screen":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScreenNS.Screen[] obj_15 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScreenNS.Screen[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] obj_15 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_15[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ScreenNS.Screen)ar[i];
+							obj_15[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
 						}
 						return obj_15;
 
@@ -850,11 +850,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_16;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.StatusInfoNS.StatusErrorInfo":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.StatusInfoNS.StatusErrorInfo[] obj_17 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] obj_17 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_17[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							obj_17[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						}
 						return obj_17;
 
@@ -874,11 +874,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_19;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj_20 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj_20 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_20[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							obj_20[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return obj_20;
 
@@ -890,11 +890,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_21;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj_22 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj_22 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_22[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+							obj_22[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return obj_22;
 
@@ -906,11 +906,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_23;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj_24 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj_24 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_24[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+							obj_24[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return obj_24;
 
@@ -922,11 +922,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_25;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj_26 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj_26 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_26[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+							obj_26[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return obj_26;
 
@@ -938,11 +938,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_27;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Queue":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Queue[] obj_28 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] obj_28 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_28[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+							obj_28[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return obj_28;
 
@@ -954,11 +954,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_29;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj_30 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj_30 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_30[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+							obj_30[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return obj_30;
 
@@ -970,35 +970,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_31;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Operation":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Operation[] obj_32 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] obj_32 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_32[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+							obj_32[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return obj_32;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Control":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Control[] obj_33 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] obj_33 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_33[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+							obj_33[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
 						}
 						return obj_33;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Selection":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Selection[] obj_34 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] obj_34 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_34[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+							obj_34[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
 						}
 						return obj_34;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] obj_35 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] obj_35 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_35[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+							obj_35[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
 						}
 						return obj_35;
 
@@ -1026,27 +1026,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_38;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Control":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Control[] obj_39 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] obj_39 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_39[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+							obj_39[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
 						}
 						return obj_39;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Selection":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Selection[] obj_40 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] obj_40 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_40[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+							obj_40[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
 						}
 						return obj_40;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.LinkButton[] obj_41 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] obj_41 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_41[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+							obj_41[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
 						}
 						return obj_41;
 
@@ -1082,11 +1082,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_45;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ControlState":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ControlState[] obj_46 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] obj_46 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_46[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+							obj_46[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
 						}
 						return obj_46;
 
@@ -1098,11 +1098,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_47;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentAccountListNS.DocumentAccount[] obj_48 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] obj_48 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_48[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+							obj_48[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
 						}
 						return obj_48;
 
@@ -1114,11 +1114,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_49;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] obj_50 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] obj_50 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_50[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+							obj_50[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
 						}
 						return obj_50;
 
@@ -1130,11 +1130,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_51;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.ScanDocumentAccount[] obj_52 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] obj_52 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_52[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+							obj_52[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
 						}
 						return obj_52;
 
@@ -1146,11 +1146,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_53;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ShortCutListNS.ShortCut":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ShortCutListNS.ShortCut[] obj_54 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] obj_54 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_54[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+							obj_54[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
 						}
 						return obj_54;
 
@@ -1162,11 +1162,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_55;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenParts":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenParts[] obj_56 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] obj_56 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_56[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+							obj_56[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
 						}
 						return obj_56;
 
@@ -1178,11 +1178,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_57;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Screen":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Screen[] obj_58 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] obj_58 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_58[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+							obj_58[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
 						}
 						return obj_58;
 
@@ -1194,11 +1194,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_59;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Screen":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Screen[] obj_60 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] obj_60 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_60[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+							obj_60[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
 						}
 						return obj_60;
 
@@ -1210,11 +1210,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_61;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] obj_62 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] obj_62 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_62[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+							obj_62[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
 						}
 						return obj_62;
 
@@ -1226,11 +1226,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_63;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] obj_64 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] obj_64 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_64[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+							obj_64[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
 						}
 						return obj_64;
 
@@ -1242,11 +1242,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_65;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenPartsControl[] obj_66 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] obj_66 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_66[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+							obj_66[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
 						}
 						return obj_66;
 
@@ -1258,11 +1258,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_67;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentSizeListNS.DocumentSize":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentSizeListNS.DocumentSize[] obj_68 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] obj_68 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_68[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+							obj_68[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
 						}
 						return obj_68;
 
@@ -1274,11 +1274,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_69;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressListNS.SpecialAddress[] obj_70 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] obj_70 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_70[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+							obj_70[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
 						}
 						return obj_70;
 
@@ -1290,11 +1290,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_71;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.MediaInfoNS.MediaInfo":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.MediaInfoNS.MediaInfo[] obj_72 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] obj_72 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_72[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+							obj_72[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
 						}
 						return obj_72;
 
@@ -1306,11 +1306,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_73;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.InputDeviceInformationNS.InputDevice":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.InputDeviceInformationNS.InputDevice[] obj_74 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] obj_74 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_74[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+							obj_74[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
 						}
 						return obj_74;
 
@@ -1322,11 +1322,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_75;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxMap":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxMap[] obj_76 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] obj_76 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_76[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+							obj_76[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
 						}
 						return obj_76;
 
@@ -1338,11 +1338,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_77;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxDocumentAccount[] obj_78 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] obj_78 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_78[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+							obj_78[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
 						}
 						return obj_78;
 
@@ -1354,11 +1354,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_79;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] obj_80 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] obj_80 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_80[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+							obj_80[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
 						}
 						return obj_80;
 
@@ -1370,11 +1370,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 						}
 						return obj_81;
 
-					case "DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-						DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] obj_82 = new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] obj_82 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							obj_82[i] = (DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+							obj_82[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
 						}
 						return obj_82;
 					// An element type with no case here yields null, so arrays of unlisted types
@@ -1437,12 +1437,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 			{
 				return new System.Net.NetworkCredential();
 			}
-			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_8Library"))
+			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance ins = new Instance();
 				return ins.Create(this.ConvertFullName(typeName));
 			}
-			return new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance().Create(this.ConvertFullName(typeName));
+			return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(this.ConvertFullName(typeName));
 		}
         
 		/// ;<summary>
@@ -1464,12 +1464,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 			{
 				return (object[])obj;	// キャストの方が圧倒的に速い
 			}
-			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup3_8Library"))
+			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance ins = new Instance();
 				return ins.Separate(obj);
 			}
-			return new DRADEVIO.OpenAPISDK.MessageSetup3_8Library.Instance().Separate(obj);
+			return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
 		}
 
 		/// ;<summary>

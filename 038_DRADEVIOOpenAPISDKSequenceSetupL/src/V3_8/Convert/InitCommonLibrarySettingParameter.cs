@@ -1,6 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

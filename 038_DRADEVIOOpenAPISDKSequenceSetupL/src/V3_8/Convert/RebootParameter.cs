@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtRebootNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 using System;
 using System.Collections.Generic;

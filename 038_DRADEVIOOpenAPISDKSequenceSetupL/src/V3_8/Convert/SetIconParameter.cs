@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AppReqExtSetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 {

@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// <param name="input"></param>
         /// <param name="output"></param>
         /// <param name="output2"></param>
-        public static void ToReqMessage(ReqSetApplicationDetails input, ref MessageSetup4_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+        public static void ToReqMessage(ReqSetApplicationDetails input, ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output, ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
         {
             //（Message SchemaのAdditionalInfoの値）：（SDK RequestのObjectの項目名）
             string[,] vec = {
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             // A caller-supplied output is filled in place; a new one is created only when null.
             if (output == null)
             {
-                output = new MessageSetup4_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
             CopyValue cv = new CopyValue();
             cv.CopyTo(true, vec, input, output);
@@ -49,12 +49,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {
                 // One slot per CustomSetting, so indexes line up with the input; a setting with a
                 // null ControlList leaves its slot null.
-                output2 = new MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output2[i] = new MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         // Set before each AToB call so the copy runs in the request direction, as
                         // with the true passed to CopyTo.
                         cv.bOutFlg = true;
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored in the message.
-                        output2[i].ControlList = ((MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageSetup4_0Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             //（変換後SDKレスポンスパラメーター）：（変換前Message Schemaメッセージ）
             string[,] vec = {
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public static MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             //（Message SchemaのAdditionalInfoの値）：（SDK RequestのObjectの項目名）
             string[,] vec = {
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             };
 
             #region Confirm
-            MessageSetup4_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageSetup4_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             CopyValue cv = new CopyValue();
             // True selects the request direction, SDK to message; the pairs in vec name which
             // fields are copied.

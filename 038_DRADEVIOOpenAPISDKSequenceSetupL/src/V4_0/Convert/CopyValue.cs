@@ -4,28 +4,28 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Net;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AuthenticationDeviceNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AuthenticationInformationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.BrowserCertificateDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.CustomSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DetailSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DocumentAccountListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DocumentSizeListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.GeneralDocumentAccountListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.InputDeviceInformationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.LinkButtonNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.MediaInfoNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ScreenNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ShortCutListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.SpecialAddressAccountListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.SpecialAddressListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
@@ -53,13 +53,12 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSetting
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetApplicationListNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppRecExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetCustomApplicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomApplicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS;
 
 
 
@@ -104,12 +103,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {
                 // The two headers must keep the same suffix shape, because each rule swaps one
                 // header plus a fixed name for the other header plus a fixed name.
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -124,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             bOutFlg = false;
             bOutFlg2 = false;
             // The default constructor uses the IF namespaces, the same as CopyValue(false).
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         #endregion
@@ -782,11 +781,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return str1;
                     //Common
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ControlNS.Selection":
-                        MessageSetup4_0Library.IF.Common.ControlNS.Selection[] select1 = new MessageSetup4_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] select1 = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            select1[i] = (MessageSetup4_0Library.IF.Common.ControlNS.Selection)ar[i];
+                            select1[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return select1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -803,18 +802,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             con4[i] = (SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return con4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ControlNS.Control":
-                        MessageSetup4_0Library.IF.Common.ControlNS.Control[] con3 = new MessageSetup4_0Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] con3 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            con3[i] = (MessageSetup4_0Library.IF.Common.ControlNS.Control)ar[i];
+                            con3[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return con3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup4_0Library.IF.Common.LinkButtonNS.LinkButton[] lin2 = new MessageSetup4_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] lin2 = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lin2[i] = (MessageSetup4_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            lin2[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return lin2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -831,11 +830,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             cus2[i] = (SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return cus2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup4_0Library.IF.Common.CustomSettingNS.CustomSetting[] cus1 = new MessageSetup4_0Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] cus1 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            cus1[i] = (MessageSetup4_0Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            cus1[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return cus1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -845,28 +844,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             app2[i] = (SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return app2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup4_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] app1 = new MessageSetup4_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] app1 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            app1[i] = (MessageSetup4_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            app1[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return app1;
                     // This is the one message-side CustomSetting type under
                     // AppReqExtSetCustomControlNS. It is the type bOutFlg maps to and from, so it
                     // needs its own case.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] cus3 = new MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] cus3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            cus3[i] = (MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            cus3[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return cus3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup4_0Library.IF.Common.ScreenNS.Screen[] sc1 = new MessageSetup4_0Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] sc1 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sc1[i] = (MessageSetup4_0Library.IF.Common.ScreenNS.Screen)ar[i];
+                            sc1[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return sc1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -877,11 +876,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return sc2;
                     //StatusInfo
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup4_0Library.IF.StatusInfoNS.StatusErrorInfo[] status1 = new MessageSetup4_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] status1 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            status1[i] = (MessageSetup4_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            status1[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return status1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -899,11 +898,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             au1[i] = (SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return au1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] au2 = new MessageSetup4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] au2 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            au2[i] = (MessageSetup4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            au2[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return au2;
                     //AuthenticationInformationNS
@@ -914,11 +913,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             au3[i] = (SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return au3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] au4 = new MessageSetup4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] au4 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            au4[i] = (MessageSetup4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            au4[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return au4;
 
@@ -929,11 +928,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             pr5[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return pr5;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] pr10 = new MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] pr10 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pr10[i] = (MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            pr10[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return pr10;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -943,11 +942,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             pr13[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return pr13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] pr18 = new MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] pr18 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pr18[i] = (MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            pr18[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return pr18;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -957,11 +956,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             pr7[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return pr7;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Queue[] pr15 = new MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] pr15 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pr15[i] = (MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            pr15[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return pr15;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -971,11 +970,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             pr16[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return pr16;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pr17 = new MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pr17 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pr17[i] = (MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            pr17[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return pr17;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -985,33 +984,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             pr4[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return pr4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Operation[] pr9 = new MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] pr9 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pr9[i] = (MessageSetup4_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            pr9[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return pr9;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Control[] lan40 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] lan40 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan40[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            lan40[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return lan40;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Selection[] lan41 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] lan41 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan41[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            lan41[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return lan41;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] lan42 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] lan42 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan42[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            lan42[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return lan42;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -1035,25 +1034,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             lan22[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return lan22;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Control[] lan38 = new MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] lan38 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan38[i] = (MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            lan38[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return lan38;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Selection[] lan39 = new MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] lan39 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan39[i] = (MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            lan39[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return lan39;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[] lan36 = new MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] lan36 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan36[i] = (MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            lan36[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return lan36;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -1085,11 +1084,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             det5[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return det5;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup4_0Library.IF.Common.DetailSettingNS.ControlState[] det1 = new MessageSetup4_0Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] det1 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            det1[i] = (MessageSetup4_0Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            det1[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return det1;
                     //DocumentAccountList
@@ -1101,11 +1100,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return doc3;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup4_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[] doc2 = new MessageSetup4_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] doc2 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            doc2[i] = (MessageSetup4_0Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            doc2[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return doc2;
 
@@ -1118,11 +1117,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return spe4;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup4_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] spe9 = new MessageSetup4_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] spe9 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            spe9[i] = (MessageSetup4_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            spe9[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return spe9;
 
@@ -1133,11 +1132,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             acc8[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return acc8;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup4_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[] acc4 = new MessageSetup4_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] acc4 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            acc4[i] = (MessageSetup4_0Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            acc4[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return acc4;
 
@@ -1149,11 +1148,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return sho5;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup4_0Library.IF.Common.ShortCutListNS.ShortCut[] sho1 = new MessageSetup4_0Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] sho1 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sho1[i] = (MessageSetup4_0Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            sho1[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return sho1;
                     //DetailSetting
@@ -1164,11 +1163,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             det2[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return det2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenParts[] det3 = new MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] det3 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            det3[i] = (MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            det3[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return det3;
                     //ResGetLanguageData
@@ -1180,11 +1179,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return lan27;
                     //AppResExtGetLanguageData
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Screen[] lan24 = new MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] lan24 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan24[i] = (MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            lan24[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return lan24;
                     //ReqSetLanguageData
@@ -1196,11 +1195,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return lan25;
                     //AppReqExtSetLanguageData
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Screen[] lan43 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] lan43 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan43[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            lan43[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return lan43;
                     //ReqSetLanguageDataNS
@@ -1212,11 +1211,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return lan6;
                     //AppReqExtSetLanguageDataNS
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] lan120 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] lan120 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan120[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            lan120[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return lan120;
                     //ReqSetLanguageDataNS
@@ -1228,11 +1227,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return lan14;
                     //AppReqExtSetLanguageDataNS
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] lan13 = new MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] lan13 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lan13[i] = (MessageSetup4_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            lan13[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return lan13;
 
@@ -1243,11 +1242,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             det6[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return det6;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[] det7 = new MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] det7 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            det7[i] = (MessageSetup4_0Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            det7[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return det7;
 
@@ -1259,11 +1258,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return doc4;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup4_0Library.IF.Common.DocumentSizeListNS.DocumentSize[] doc1 = new MessageSetup4_0Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] doc1 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            doc1[i] = (MessageSetup4_0Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            doc1[i] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return doc1;
                     //SpecialAddressList
@@ -1275,11 +1274,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return spe10;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup4_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[] spe11 = new MessageSetup4_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] spe11 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            spe11[i] = (MessageSetup4_0Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            spe11[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return spe11;
                     //MediaInfo
@@ -1291,11 +1290,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return med4;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup4_0Library.IF.Common.MediaInfoNS.MediaInfo[] med3 = new MessageSetup4_0Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] med3 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            med3[i] = (MessageSetup4_0Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            med3[i] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return med3;
 
@@ -1307,11 +1306,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return in1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        MessageSetup4_0Library.IF.Common.InputDeviceInformationNS.InputDevice[] in2 = new MessageSetup4_0Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] in2 = new MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            in2[i] = (MessageSetup4_0Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            in2[i] = (MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return in2;
                     //AccountMapNS
@@ -1322,11 +1321,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             ac1[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return ac1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup4_0Library.IF.Common.AccountMapNS.FaxMap[] ac2 = new MessageSetup4_0Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] ac2 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ac2[i] = (MessageSetup4_0Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            ac2[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return ac2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
@@ -1336,11 +1335,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             ac3[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return ac3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup4_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[] ac4 = new MessageSetup4_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] ac4 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ac4[i] = (MessageSetup4_0Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            ac4[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return ac4;
                     //BrowserCertificateDetails
@@ -1352,11 +1351,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return bro5;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        MessageSetup4_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] bro4 = new MessageSetup4_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] bro4 = new MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            bro4[i] = (MessageSetup4_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                            bro4[i] = (MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return bro4;
 
@@ -1368,11 +1367,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         }
                         return gen6;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        MessageSetup4_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] gen7 = new MessageSetup4_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] gen7 = new MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            gen7[i] = (MessageSetup4_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                            gen7[i] = (MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return gen7;
                 }
@@ -1438,14 +1437,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {
                 return new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_0Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins = new Instance();
                 return ins.Create( ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup4_0Library.Instance ins = new MessageSetup4_0Library.Instance();
+                MessageSetup5_2Library.Instance ins = new MessageSetup5_2Library.Instance();
                 return ins.Create( ConvertFullName(typeName));
             }
         }
@@ -1467,14 +1466,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_0Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins = new Instance();
                 return ins.Separate(obj);
             }
             else
             {
-                MessageSetup4_0Library.Instance ins = new MessageSetup4_0Library.Instance();
+                MessageSetup5_2Library.Instance ins = new MessageSetup5_2Library.Instance();
                 return ins.Separate(obj);
             }
         }

@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Builds the 4.0 delete request from the SDK request. Only the application registration is
         /// carried across.
         /// </summary>
-        public static MessageSetup4_0Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SDKSequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SDKSequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a member path on the message side with one on the SDK side, and each
             // path begins with its type name. A member missing from this table is not carried
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {    
                 {"AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration"},
             };
-            MessageSetup4_0Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MessageSetup4_0Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
             CopyValue copyValue = new CopyValue();
             // The true flag is used on every SDK-to-message conversion in these files. The
             // response direction passes false with the same column order.
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Turns the 4.0 delete response back into the SDK response, again carrying only the
         /// application registration.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup4_0Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static SDKSequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             string[,] ParameterTable =
             {

@@ -16,13 +16,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// The specified language is the only member copied; any other field on the input is
         /// ignored.
         /// </summary>
-        public static MessageSetup4_0Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SDKSequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SDKSequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             string[,] ParameterTable =
             {    
                 {"AppReqExtDeleteLanguageData.SpecifiedLanguage", "ReqDeleteLanguageData.SpecifiedLanguage"},
             };
-            MessageSetup4_0Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData output = new MessageSetup4_0Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData output = new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;

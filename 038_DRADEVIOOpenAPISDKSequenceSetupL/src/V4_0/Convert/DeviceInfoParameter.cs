@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// A new DeviceInfo is filled from the message. Any member not listed in the table keeps
         /// its default value on the returned object.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static SDKSequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // One row per information block. A block added to the message type stays invisible to
             // SDK callers until a row is added here with matching names on both sides.

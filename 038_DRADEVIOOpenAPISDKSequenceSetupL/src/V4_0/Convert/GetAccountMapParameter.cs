@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         private GetAccountMapParameter()
         { }
 
-        public static MessageSetup4_0Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             // The special user type is sent along with the registration, and it also comes back in
             // the response table below.
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                 {"AppReqExtGetAccountMap.ApplicationRegistration", "ReqGetAccountMap.ApplicationRegistration"},
                 {"AppReqExtGetAccountMap.SpecialUserType", "ReqGetAccountMap.SpecialUserType"}
             };
-            MessageSetup4_0Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new MessageSetup4_0Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Copies the result, the echoed special user type and the account map itself into a new
         /// SDK response.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+        public static SDKSequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             string[,] ParameterTable =
             {

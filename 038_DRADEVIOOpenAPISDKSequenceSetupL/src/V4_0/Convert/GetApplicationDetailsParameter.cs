@@ -14,13 +14,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         private GetApplicationDetailsParameter()
         { }
         
-        public static MessageSetup4_0Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
             string[,] ParameterTable =
             {    
                 {"AppReqExtGetApplicationDetails.ApplicationRegistration", "ReqGetApplicationDetails.ApplicationRegistration"},
             };
-            MessageSetup4_0Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new MessageSetup4_0Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// copied. Otherwise entry i supplies the control list for custom setting i of the scan
         /// settings.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, MessageSetup4_0Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] controlInput)
+        public static SDKSequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] controlInput)
         {
             string[,] ParameterTable =
             {

@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// <summary>
         /// Only the application registration list is carried across into the new SDK object.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+        public static SDKSequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             string[,] ParameterTable =
             {

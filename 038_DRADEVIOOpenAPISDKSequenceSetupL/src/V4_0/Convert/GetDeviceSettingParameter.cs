@@ -13,13 +13,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         private GetDeviceSettingParameter()
         { }
 
-        public static MessageSetup4_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             string[,] ParameterTable =
             {    
                 {"AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType"},
             };
-            MessageSetup4_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output = new MessageSetup4_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output = new MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Every setting block listed below is copied whenever the message carries it. The table
         /// does not filter by setting type.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+        public static SDKSequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // A setting block on the message with no row here never reaches the SDK response. Both
             // names must match their members exactly.

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Registration, icon type and icon are all sent, so the request names both the application
         /// and the particular icon.
         /// </summary>
-        public static MessageSetup4_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             string[,] ParameterTable =
             {    
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                 {"AppReqExtGetIcon.IconType", "ReqGetIcon.IconType"},
                 {"AppReqExtGetIcon.Icon", "ReqGetIcon.Icon"},
             };
-            MessageSetup4_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output = new MessageSetup4_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output = new MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// The table copies the icon, the file name and the signed form. The file data follows
         /// separately.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+        public static SDKSequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             string[,] ParameterTable =
             {    

@@ -15,13 +15,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// <summary>
         /// The request carries only the specified language.
         /// </summary>
-        public static MessageSetup4_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(SDKSequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             string[,] ParameterTable =
             {    
                 {"AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage"},
             };
-            MessageSetup4_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup4_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ParameterTable, input, output);
             return output;
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// Copies the language echoed back, its control list, the screen and the screen list into a
         /// new SDK response.
         /// </summary>
-        public static SDKSequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup4_0Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+        public static SDKSequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             string[,] ParameterTable =
             {

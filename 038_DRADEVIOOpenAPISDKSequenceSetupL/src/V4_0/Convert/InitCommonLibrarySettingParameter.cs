@@ -27,9 +27,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">変更情報入力値</param>        
         /// <returns>CommonLibrarySettingメッセージ変更情報</returns>
-        public MessageSetup4_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            MessageSetup4_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting outputSetting = new MessageSetup4_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting outputSetting = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             CopyValue copyValue = new CopyValue();
             // True gives the SDK-to-message direction, the same as the request converters.

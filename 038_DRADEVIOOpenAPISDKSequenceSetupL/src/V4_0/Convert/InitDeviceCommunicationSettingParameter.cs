@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {
@@ -23,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public MessageSetup4_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            MessageSetup4_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting reqIfInfo = new MessageSetup4_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting reqIfInfo = new MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             // パラメーター複写
             new CopyValue().CopyTo(true, this.ParameterTable, input, reqIfInfo);
@@ -35,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             {
                 // This assumes the table copy has already filled reqIfInfo.SendSetting whenever
                 // input.SendSetting is not null.
-                reqIfInfo.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                reqIfInfo.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return reqIfInfo;

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {
@@ -22,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot 
+        public static MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot 
             ToReqMessage(SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
         {
             // Only the application registration is copied. The first column names the target path
@@ -32,8 +31,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 
                    };
 
-            MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot ret 
-                = new MessageSetup4_0Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ret 
+                = new MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
 
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
 

@@ -1,7 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.AccessLib;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {
@@ -23,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration 
+        public static MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration 
             ToReqMessage(SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS.ReqSetAccountMapConfiguration input)
         {
             // The source paths are spelled "ReqSetAccoountMapConfiguration" while the input type

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 using SdkBridgeProcedure = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
 
@@ -25,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap 
+        public static MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap 
             ToReqMessage(SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
         {
             // Each row pairs a target path with its source path, and every row is copied in the
@@ -37,8 +36,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                      {"AppReqExtSetAccountMap.AccountMap", "ReqSetAccountMap.AccountMap"}
                    };
 
-            MessageSetup4_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ret 
-                = new MessageSetup4_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ret 
+                = new MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
 
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
 

@@ -1,11 +1,10 @@
 using System;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 using SdkBridge = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using SdkBridgeProcedure = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
-using MessageSetup4_0 = DRADEVIO.OpenAPISDK.MessageSetup4_0Library;
-using MessageSetup4_0App = DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF;
-using MessageSetup4_0Procedure = DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS;
+using MessageSetup4_0 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using MessageSetup4_0App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using MessageSetup4_0Procedure = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {
@@ -33,9 +32,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// <returns></returns>
         public static void ToReqMessage(
             SdkBridgeProcedure.ReqApplicationRegistration input, 
-            ref DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, 
-            ref DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
-            ref DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, 
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
+            ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // The same table is used for both CopyTo calls below. The rows whose target prefix
             // does not match the output type are expected to have no effect on that call.
@@ -53,12 +52,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
             // are filled in place and not replaced.
             if (output == null)
             {
-                output = new DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
             }
 
             if (output2 == null)
             {
-                output2 = new DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             // 単純複写
@@ -79,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                 // output3 is replaced only when the whole chain down to CustomSetting is present.
                 // Otherwise the caller's array is left unchanged. Its length matches
                 // CustomSetting, so index i lines up with custom setting i.
-                output3 = new DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 
                 // CustomControl単純複写
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
@@ -88,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                     // must skip nulls.
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output3[i] = new DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[i] = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                         // The flag is set again on every pass because AToB is called outside
                         // CopyTo.

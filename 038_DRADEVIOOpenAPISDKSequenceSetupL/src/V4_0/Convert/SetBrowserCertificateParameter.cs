@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 {
@@ -25,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate 
+        public static MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate 
             ToReqMessage(SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate input)
         {
             string[,] ParameterTable = 
@@ -37,8 +36,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         
                 };
 
-            MessageSetup4_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ret 
-                = new MessageSetup4_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
+            MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ret 
+                = new MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
 
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
             // These four fields repeat what the table already copies. The direct assignments run
@@ -59,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// SDKIFに複写
         /// </summary>
         /// <param name="input">入力元</param>
-        public static SequenceSetupLibrary.IF.ResSetBrowserCertificateNS.ResSetBrowserCertificate ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_0Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
+        public static SequenceSetupLibrary.IF.ResSetBrowserCertificateNS.ResSetBrowserCertificate ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
         {
             string[,] ParameterTable = 
                 {

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 using SdkBridgeProcedure = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 
@@ -23,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting 
+        public static MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting 
             ToReqMessage(SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
         {
             // Every group is listed explicitly. A new group added to either type is not sent until
@@ -40,8 +39,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                     {"AppReqExtSetDeviceSetting.FunctionLimitation", "ReqSetDeviceSetting.FunctionLimitation"}        
                                        };
 
-            MessageSetup4_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ret 
-                = new MessageSetup4_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ret 
+                = new MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
 
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
 

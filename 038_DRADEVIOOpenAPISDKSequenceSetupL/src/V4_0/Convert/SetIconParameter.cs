@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using DRADEVIO.OpenAPISDK.AccessLib;
 
 using SdkBridgeProcedure = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 
@@ -26,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
         /// </summary>
         /// <param name="input">入力元</param>
         /// <returns></returns>
-        public static MessageSetup4_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon 
+        public static MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon 
             ToReqMessage(SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
         {
             // Both ApplicationLogoIcon and CommonIcon are copied whatever IconType says. Choosing
@@ -40,8 +39,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                             {"AppReqExtSetIcon.theSignedForm", "ReqSetIcon.theSignedForm"}                                       
                                        };
 
-            MessageSetup4_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ret 
-                = new MessageSetup4_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ret 
+                = new MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
 
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
 

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageSetupCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using ControlList = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS.ControlList;
+using ControlList = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

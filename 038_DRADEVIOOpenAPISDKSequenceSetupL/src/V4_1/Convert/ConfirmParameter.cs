@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetupCommonLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtAuthenticationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;

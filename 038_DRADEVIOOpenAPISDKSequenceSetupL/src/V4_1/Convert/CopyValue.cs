@@ -27,12 +27,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         {
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             bOutFlg = false;
             bOutFlg2 = false;
 
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -596,11 +596,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             s[i] = (string)ar[i];
                         }
                         return s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Selection[] sels = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] sels = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Selection)ar[i];
+                            sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return sels;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -617,18 +617,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             ctrl[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ctrl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Control[] ctrl_s = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] ctrl_s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ctrl_s[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ControlNS.Control)ar[i];
+                            ctrl_s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ctrl_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.LinkButtonNS.LinkButton[] lblns = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] lblns = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lblns[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            lblns[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return lblns;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -645,11 +645,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             custom_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return custom_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.CustomSettingNS.CustomSetting[] custom = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] custom = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            custom[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            custom[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return custom;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -659,25 +659,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             list[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return list;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] list_s = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] list_s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            list_s[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            list_s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return list_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] custom_s2 = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] custom_s2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            custom_s2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            custom_s2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return custom_s2;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ScreenNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ScreenNS.Screen[] scr = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] scr = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            scr[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ScreenNS.Screen)ar[i];
+                            scr[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return scr;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -687,11 +687,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             scr_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return scr_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.StatusInfoNS.StatusErrorInfo[] err = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] err = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            err[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            err[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return err;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -708,11 +708,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             ad_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ad_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ad = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ad = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ad[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            ad[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ad;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -722,11 +722,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             ai_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return ai_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ai = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ai = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ai[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            ai[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return ai;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -736,11 +736,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             pf_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return pf_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] pf = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] pf = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pf[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            pf[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return pf;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -750,11 +750,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             pfr_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return pfr_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] pfr = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] pfr = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pfr[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            pfr[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return pfr;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -764,11 +764,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             pfq_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return pfq_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Queue[] pfq = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] pfq = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pfq[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            pfq[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return pfq;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -778,11 +778,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             pfp_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return pfp_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pfp = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pfp = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pfp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            pfp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return pfp;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -792,32 +792,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             pfo_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return pfo_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Operation[] pfo = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] pfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            pfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return pfo;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Control[] set_ctrl = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] set_ctrl = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            set_ctrl[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            set_ctrl[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return set_ctrl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Selection[] set_sels = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] set_sels = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            set_sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            set_sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return set_sels;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] set_link = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] set_link = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            set_link[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            set_link[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return set_link;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -841,25 +841,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             set_link_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return set_link_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Control[] get_ctrl = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] get_ctrl = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            get_ctrl[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            get_ctrl[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return get_ctrl;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Selection[] get_sels = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] get_sels = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            get_sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            get_sels[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return get_sels;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[] get_link = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] get_link = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            get_link[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            get_link[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return get_link;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -890,11 +890,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             stat_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return stat_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ControlState[] stat = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] stat = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            stat[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            stat[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return stat;
                     #region  New
@@ -906,11 +906,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return docuaccount_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[] docuaccount = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] docuaccount = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            docuaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            docuaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return docuaccount;
 
@@ -923,11 +923,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return specialaccount_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] specialaccount = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] specialaccount = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            specialaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            specialaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return specialaccount;
 
@@ -941,11 +941,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return scanaccount_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[] scanaccount = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] scanaccount = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            scanaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            scanaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return scanaccount;
 
@@ -959,11 +959,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return short_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ShortCutListNS.ShortCut[] short_ = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] short_ = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            short_[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            short_[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return short_;
 
@@ -977,11 +977,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             parts_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return parts_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenParts[] parts = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] parts = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            parts[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            parts[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return parts;
 
@@ -993,11 +993,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             rGetScreen_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         }
                         return rGetScreen_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Screen[] rGetScreen = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] rGetScreen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rGetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            rGetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return rGetScreen;
 
@@ -1009,11 +1009,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             rSetScreen_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         }
                         return rSetScreen_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Screen[] rSetScreen = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] rSetScreen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rSetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            rSetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return rSetScreen;
 
@@ -1025,11 +1025,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             rListSetScreen_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return rListSetScreen_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] rListSetScreen = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] rListSetScreen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rListSetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            rListSetScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return rListSetScreen;
  
@@ -1041,11 +1041,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             rListLinkButton_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return rListLinkButton_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] rListLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] rListLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rListLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            rListLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return rListLinkButton;
 
@@ -1058,11 +1058,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return partscontrol_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[] partscontrol = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] partscontrol = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            partscontrol[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            partscontrol[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return partscontrol;
 
@@ -1078,11 +1078,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentSizeListNS.DocumentSize[] dsize = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] dsize = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            dsize[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            dsize[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return dsize;
 
@@ -1099,11 +1099,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[] specialaddress = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] specialaddress = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            specialaddress[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            specialaddress[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return specialaddress;
 
@@ -1117,11 +1117,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             mediainfo_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return mediainfo_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.MediaInfoNS.MediaInfo[] mediainfo = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] mediainfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            mediainfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            mediainfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return mediainfo;
 
@@ -1134,11 +1134,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         }
                         return inputdevice_s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.InputDeviceInformationNS.InputDevice[] inputdevice = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] inputdevice = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            inputdevice[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            inputdevice[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return inputdevice;
 
@@ -1152,11 +1152,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         return faxmap_s;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxMap[] fax = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] fax = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            fax[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            fax[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return fax;
 
@@ -1168,11 +1168,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                             faxaccount_s[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return faxaccount_s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[] faxaccount = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] faxaccount = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            faxaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            faxaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return faxaccount;
 
@@ -1186,11 +1186,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         return certificate_s;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] certificate = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] certificate = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            certificate[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                            certificate[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return certificate;
 
@@ -1204,11 +1204,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         return generalaccount_s;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] generalaccount = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] generalaccount = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            generalaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                            generalaccount[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return generalaccount;
 
@@ -1268,14 +1268,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_1Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Instance intf = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Instance();
+                DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Instance intf = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Instance();
                 return intf.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance ints = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance ints = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return ints.Create(this.ConvertFullName(typeName));
             }
         }
@@ -1297,14 +1297,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_1Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Instance ins = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Instance();
+                DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Instance ins = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Instance();
                 return ins.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup4_1Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance ins = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return ins.Separate(obj);
             }
         }

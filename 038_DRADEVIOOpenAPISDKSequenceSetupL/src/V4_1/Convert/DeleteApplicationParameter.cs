@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// Builds the device request from the SDK request. The flag passed to CopyTo is true here,
         /// as on every request-side conversion in these files.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a message-side path (left) with an SDK-side path (right). The column
             // order stays the same in both directions, and the CopyTo flag sets the direction.
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 new string[,]{
                                 { "AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration"},
                             };
-            MessageSetup4_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MessageSetup4_1Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// Builds the SDK response from the device response. The flag is false here, as on every
         /// response-side conversion in these files.
         /// </summary>
-        public static IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup4_1Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             string[,] ParameterTable =
                 new string[,]{

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         {
         }
 
-        public static MessageSetup4_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             // SpecifiedLanguage is the one field carried from the SDK request to the device
             // message.
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 new string[,]{
                                 { "AppReqExtDeleteLanguageData.SpecifiedLanguage", "ReqDeleteLanguageData.SpecifiedLanguage"},
                             };
-            MessageSetup4_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData output = new MessageSetup4_1Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData output = new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;

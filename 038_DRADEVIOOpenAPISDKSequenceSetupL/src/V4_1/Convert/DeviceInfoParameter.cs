@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// Every listed section is copied whole under the same name. A section added to the message
         /// is not copied until a row for it is added here.
         /// </summary>
-        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Left entries name message-side paths and right entries name SDK-side paths. Each
             // row's names must match the property names on both types exactly, because the copy is

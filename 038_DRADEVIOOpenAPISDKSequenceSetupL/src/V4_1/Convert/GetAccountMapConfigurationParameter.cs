@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The request carries only the application registration.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ToReqMessage(IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration ToReqMessage(IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration input)
         {
             // The right-hand path is matched by name against the SDK type, so it must be spelled
             // exactly as CopyValue expects to resolve it.
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                 new string[,]{
                                 { "AppReqExtGetAccountMapConfiguration.ApplicationRegistration", "ReqGetAccoountMapConfiguration.ApplicationRegistration"},
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration output = new MessageSetup4_1Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration output = new MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// Response conversion copies five configuration sections one-to-one.
         /// </summary>
-        public static IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
+        public static IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
         {
             // Rows are copied as whole sections, so lists such as DocumentSizeList pass through as
             // units rather than element by element.

@@ -13,14 +13,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// SpecialUserType is sent along with the registration so the device can choose which
         /// account map to return.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(IF.ReqGetAccountMapNS.ReqGetAccountMap input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             string[,] ParameterTable =
                 new string[,]{
                                 { "AppReqExtGetAccountMap.ApplicationRegistration", "ReqGetAccountMap.ApplicationRegistration"},
                                 { "AppReqExtGetAccountMap.SpecialUserType", "ReqGetAccountMap.SpecialUserType"},
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new MessageSetup4_1Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The response echoes SpecialUserType back next to Result and the map itself.
         /// </summary>
-        public static IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+        public static IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             string[,] ParameterTable =
                 new string[,]{

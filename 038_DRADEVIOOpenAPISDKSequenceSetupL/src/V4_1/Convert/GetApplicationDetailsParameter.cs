@@ -1,8 +1,10 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
+using CustomSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting;
+using ControlList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtGetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
@@ -20,13 +22,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The request carries only the application registration.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(ReqGetApplicationDetails input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails ToReqMessage(ReqGetApplicationDetails input)
         {
             string[,] ParameterTable =
                 new string[,]{
                                 { "AppReqExtGetApplicationDetails.ApplicationRegistration", "ReqGetApplicationDetails.ApplicationRegistration"},
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new MessageSetup4_1Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -36,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// input2 holds custom-control responses matched to CustomSetting entries by index:
         /// input2[i] fills CustomSetting[i]. A null input2 skips the merge entirely.
         /// </summary>
-        public static ResGetApplicationDetails ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, AppResExtGetCustomControl[] input2)
+        public static ResGetApplicationDetails ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input, AppResExtGetCustomControl[] input2)
         {
             string[,] ParameterTable =
                 new string[,]{

@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         {
         }
 
-        public static IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+        public static IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             // The whole registration list is copied as one unit.
             string[,] ParameterTable =

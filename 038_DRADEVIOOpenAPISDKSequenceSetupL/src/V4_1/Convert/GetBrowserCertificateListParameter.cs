@@ -13,13 +13,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// CertificateType is the one field carried over, and it selects which certificates are
         /// listed.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList ToReqMessage(IF.ReqGetBrowserCertificateListNS.ReqGetBrowserCertificateList input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList ToReqMessage(IF.ReqGetBrowserCertificateListNS.ReqGetBrowserCertificateList input)
         {
             string[,] ParameterTable =
                 new string[,]{
                                 { "AppReqExtGetBrowserCertificateList.CertificateType", "ReqGetBrowserCertificateList.CertificateType"}
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList output = new MessageSetup4_1Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList();
+            MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList output = new MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The details list, FunctionVersion and Result are copied one-to-one.
         /// </summary>
-        public static IF.ResGetBrowserCertificateListNS.ResGetBrowserCertificateList ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList input)
+        public static IF.ResGetBrowserCertificateListNS.ResGetBrowserCertificateList ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList input)
         {
             string[,] ParameterTable =
                 new string[,]{

@@ -13,13 +13,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// SettingType is the only request field, and it picks which settings group the device
         /// returns.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             string[,] ParameterTable =
                 new string[,]{
                                 { "AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType"}
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output = new MessageSetup4_1Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output = new MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// All setting groups are listed. Groups the device did not return remain at the defaults
         /// of the new output object.
         /// </summary>
-        public static IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+        public static IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // SettingType is echoed back so callers can tell which group the other fields belong
             // to.

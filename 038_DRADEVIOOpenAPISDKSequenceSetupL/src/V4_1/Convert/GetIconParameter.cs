@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The registration, IconType and Icon fields together identify the requested icon.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(IF.ReqGetIconNS.ReqGetIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(IF.ReqGetIconNS.ReqGetIcon input)
         {
             string[,] ParameterTable =
                 new string[,]{
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                                 { "AppReqExtGetIcon.IconType", "ReqGetIcon.IconType"},
                                 { "AppReqExtGetIcon.Icon", "ReqGetIcon.Icon"}
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output = new MessageSetup4_1Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output = new MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// The table copies the icon metadata. The file stream is handled separately below.
         /// </summary>
-        public static IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+        public static IF.ResGetIconNS.ResGetIcon ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             string[,] ParameterTable =
                 new string[,]{

@@ -12,13 +12,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// SpecifiedLanguage is the only request field.
         /// </summary>
-        public static MessageSetup4_1Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             string[,] ParameterTable =
                 new string[,]{
                                 { "AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage"}
                             };
-            MessageSetup4_1Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup4_1Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// SpecifiedLanguage is echoed back with the control list, screen and screen list sections.
         /// </summary>
-        public static IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup4_1Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+        public static IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             string[,] ParameterTable =
                 new string[,]{

@@ -23,9 +23,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
         /// <summary>
         /// This always runs in the request direction (flag true). There is no reverse conversion.
         /// </summary>
-        public MessageSetup4_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            MessageSetup4_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup4_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             new CopyValue().CopyTo(true, ParameterTable, input, output);
 
             return output;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageRebootIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtRebootNS;
+using ReqMessageRebootIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

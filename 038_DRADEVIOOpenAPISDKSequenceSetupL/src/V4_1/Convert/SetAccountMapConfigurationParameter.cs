@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetConfigurationIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetAccountMapConfigurationNS;
+using ReqMessageSetConfigurationIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

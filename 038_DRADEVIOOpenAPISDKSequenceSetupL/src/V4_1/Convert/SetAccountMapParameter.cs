@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetAccountMapIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetAccountMapNS;
+using ReqMessageSetAccountMapIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using ReqMessageSetAppIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetApplicationNS;
-using ReqMessageSetAppDetailsIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetApplicationDetailsNS;
-using ReqMessageSetCusCon = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomControlNS;
+using ReqMessageSetAppIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using ReqMessageSetAppDetailsIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using ReqMessageSetCusCon = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetBrowserApplicationCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
+using ReqMessageSetBrowserApplicationCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

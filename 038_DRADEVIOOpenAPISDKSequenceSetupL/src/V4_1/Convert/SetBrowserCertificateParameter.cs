@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetBrowserCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetBrowserCertificateNS;
-using ResMessageSetBrowserCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppResExtSetBrowserCertificateNS;
+using ReqMessageSetBrowserCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using ResMessageSetBrowserCertificateIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 using ISequncePanelReqIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using ISequncePanelResIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

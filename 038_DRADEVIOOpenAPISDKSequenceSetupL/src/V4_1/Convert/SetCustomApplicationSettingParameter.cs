@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetCustomApplicationSettingIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetCustomApplicationSettingNS;
+using ReqMessageSetCustomApplicationSettingIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

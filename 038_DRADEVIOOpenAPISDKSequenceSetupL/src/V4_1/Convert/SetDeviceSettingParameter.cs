@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqMessageSetDeviceSettingIf = DRADEVIO.OpenAPISDK.MessageSetup4_1Library.IF.AppReqExtSetDeviceSettingNS;
+using ReqMessageSetDeviceSettingIf = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert

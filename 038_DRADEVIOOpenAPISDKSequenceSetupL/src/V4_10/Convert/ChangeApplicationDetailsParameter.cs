@@ -1,7 +1,6 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert;
 using IFStub = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using ExtStub = DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetCustomControlNS;
+using ExtStub = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 {
@@ -49,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             throw new System.InvalidOperationException("AToB Error");
                         // A clone is stored, so later changes to the converted object do not
                         // affect the message.
-                        output2[cnt].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetCustomControlNS.ControlList)outControlList).Clone();
+                        output2[cnt].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)outControlList).Clone();
 
                     }
                 }

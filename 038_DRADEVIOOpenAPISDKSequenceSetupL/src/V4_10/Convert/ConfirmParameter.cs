@@ -1,8 +1,7 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Convert;
 using IFStub = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using IFResStub = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using ExtStub = DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtConfirmNS;
-using ExtResStub = DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtConfirmNS;
+using ExtStub = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using ExtResStub = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 {

@@ -6,11 +6,10 @@ using System.Net;
  
 using USING_ALIAS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 using USING_ALIAS_SEQCOMM = DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using USING_ALIAS_PANEL = DRADEVIO.OpenAPISDK.SequencePanelLibrary;
 using USING_ALIAS_COMM = DRADEVIO.OpenAPISDK.CommonLibrary;
 
-using USINGALIAS_MSG = DRADEVIO.OpenAPISDK.MessageSetup4_10Library;
-using USINGALIAS_MSG_PRE = DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
+using USINGALIAS_MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using USINGALIAS_MSG_PRE = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 {
@@ -38,12 +37,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             // here for the lifetime of the instance and every name conversion depends on them.
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -57,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             // custom-setting flags off.
             bOutFlg = false;
             bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         
@@ -789,7 +788,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
                             USINGALIAS_MSG.IF.Common.ControlNS.Selection[] arry = new USINGALIAS_MSG.IF.Common.ControlNS.Selection[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -819,7 +818,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
                             USINGALIAS_MSG.IF.Common.ControlNS.Control[] arry = new USINGALIAS_MSG.IF.Common.ControlNS.Control[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -829,7 +828,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
                             USINGALIAS_MSG.IF.Common.LinkButtonNS.LinkButton[] arry = new USINGALIAS_MSG.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -859,7 +858,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
                             USINGALIAS_MSG.IF.Common.CustomSettingNS.CustomSetting[] arry = new USINGALIAS_MSG.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -879,7 +878,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
                             USINGALIAS_MSG.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] arry = new USINGALIAS_MSG.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -889,7 +888,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetCustomControlNS.CustomSetting[] arry = new USINGALIAS_MSG.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -899,7 +898,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
                             USINGALIAS_MSG.IF.Common.ScreenNS.Screen[] arry = new USINGALIAS_MSG.IF.Common.ScreenNS.Screen[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -919,7 +918,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
                             USINGALIAS_MSG.IF.StatusInfoNS.StatusErrorInfo[] arry = new USINGALIAS_MSG.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -949,7 +948,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":   
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":   
                         {
                             USINGALIAS_MSG.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] arry = new USINGALIAS_MSG.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -968,7 +967,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             }
                             return arry;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
                             USINGALIAS_MSG.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] arry = new USINGALIAS_MSG.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -988,7 +987,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
                             USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] arry = new USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1008,7 +1007,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
                             USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.RawPortInfo[] arry = new USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1028,7 +1027,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
                             USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.Queue[] arry = new USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1048,7 +1047,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
                             USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.PrinterUri[] arry = new USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1068,7 +1067,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
                             USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.Operation[] arry = new USINGALIAS_MSG.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1078,7 +1077,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Control[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1088,7 +1087,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Selection[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1098,7 +1097,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.LinkButton[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1138,7 +1137,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
                             USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Control[] arry = new USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1148,7 +1147,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
                             USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Selection[] arry = new USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1158,7 +1157,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
                             USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.LinkButton[] arry = new USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1208,7 +1207,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
                             USINGALIAS_MSG.IF.Common.DetailSettingNS.ControlState[] arry = new USINGALIAS_MSG.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1228,7 +1227,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
                             USINGALIAS_MSG.IF.Common.DocumentAccountListNS.DocumentAccount[] arry = new USINGALIAS_MSG.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1248,7 +1247,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
                             USINGALIAS_MSG.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] arry = new USINGALIAS_MSG.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1268,7 +1267,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
                             USINGALIAS_MSG.IF.Common.AccountMapNS.ScanDocumentAccount[] arry = new USINGALIAS_MSG.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1288,7 +1287,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
                             USINGALIAS_MSG.IF.Common.ShortCutListNS.ShortCut[] arry = new USINGALIAS_MSG.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1308,7 +1307,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
                             USINGALIAS_MSG.IF.Common.DetailSettingNS.ScreenParts[] arry = new USINGALIAS_MSG.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1328,7 +1327,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
                             USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Screen[] arry = new USINGALIAS_MSG.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1348,7 +1347,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Screen[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1368,7 +1367,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1388,7 +1387,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
                             USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] arry = new USINGALIAS_MSG.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1408,7 +1407,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
                             USINGALIAS_MSG.IF.Common.DetailSettingNS.ScreenPartsControl[] arry = new USINGALIAS_MSG.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1428,7 +1427,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
                             USINGALIAS_MSG.IF.Common.DocumentSizeListNS.DocumentSize[] arry = new USINGALIAS_MSG.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1448,7 +1447,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
                             USINGALIAS_MSG.IF.Common.SpecialAddressListNS.SpecialAddress[] arry = new USINGALIAS_MSG.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1468,7 +1467,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
                             USINGALIAS_MSG.IF.Common.MediaInfoNS.MediaInfo[] arry = new USINGALIAS_MSG.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1488,7 +1487,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
                             USINGALIAS_MSG.IF.Common.InputDeviceInformationNS.InputDevice[] arry = new USINGALIAS_MSG.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1509,7 +1508,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
                             USINGALIAS_MSG.IF.Common.AccountMapNS.FaxMap[] arry = new USINGALIAS_MSG.IF.Common.AccountMapNS.FaxMap[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1529,7 +1528,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
                             USINGALIAS_MSG.IF.Common.AccountMapNS.FaxDocumentAccount[] arry = new USINGALIAS_MSG.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1549,7 +1548,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                         {
                             USINGALIAS_MSG_PRE.IF.Common.RemainingContentAreaNS.Group[] arry = new USINGALIAS_MSG_PRE.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                             for (i = 0; i < ar.Count; i++)
@@ -1571,7 +1570,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         {
                             USINGALIAS_MSG.IF.Common.MFPConfigurationInformationNS.VersionInformation[] arry = 
                                 new USINGALIAS_MSG.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
@@ -1595,7 +1594,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                         {
                             USINGALIAS_MSG.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] arry = 
                                 new USINGALIAS_MSG.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
@@ -1619,7 +1618,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
                             USINGALIAS_MSG.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] arry = 
                                 new USINGALIAS_MSG.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
@@ -1643,7 +1642,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
                             USINGALIAS_MSG.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] arry = 
                                 new USINGALIAS_MSG.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
@@ -1667,7 +1666,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
                             USINGALIAS_MSG.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] arry = 
                                 new USINGALIAS_MSG.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
@@ -1691,7 +1690,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
                             USINGALIAS_MSG.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] arry = 
                                 new USINGALIAS_MSG.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
@@ -1703,7 +1702,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                             return arry;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
 
                         {
                             USINGALIAS_MSG.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] arry = 
@@ -1801,7 +1800,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             // A message-library name is converted to the SDK name and built by the SDK Instance.
             // Any other name is converted and built by the message library's Instance. The result
             // is therefore always of the opposite side's type.
-            if ( 0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_10Library") )
+            if ( 0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") )
             {
                 Instance IN = new Instance();
                 return IN.Create(this.ConvertFullName(typeName));
@@ -1834,7 +1833,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
                 }
             }
 
-            if ( 0 <= Obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_10Library") )
+            if ( 0 <= Obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library") )
             {
                 Instance IN = new Instance();
                 return IN.Separate(Obj);

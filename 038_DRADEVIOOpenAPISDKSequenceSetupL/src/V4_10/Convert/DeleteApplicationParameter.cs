@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
 
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		/// Builds the outgoing message from the SDK request; only ApplicationRegistration is
 		/// carried across.
 		/// </summary>
-		public static DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication
 			ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
 		{
 			// Each row pairs a message-side key (left) with an SDK-side key (right); both keep the
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 				}
 			};
 
-			var output = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+			var output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 			// The first argument is true in every request conversion in these files and false in
 			// every response conversion.
 			new CopyValue().CopyTo(true, CopyKeyArray, input, output);
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		/// Maps the device's reply back to the SDK response type.
 		/// </summary>
 		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication
-			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
 		{
 			string[,] CopyKeyArray = {
 				{

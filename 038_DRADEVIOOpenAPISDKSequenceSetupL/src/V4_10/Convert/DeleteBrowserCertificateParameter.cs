@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		}
 
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate
 			ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
 		{
 			// A single row, so only CertificateID reaches the outgoing message; any other request
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 				}
 			};
 
-			var output = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
+			var output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
 			new CopyValue().CopyTo(true, CopyKeyArray, input, output);
 
 			return output;

@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		}
 
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon
 			ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
 		{
 			// Four rows, each a field of the same name on both sides; adding a field means adding
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 				}
 			};
 
-			var output = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+			var output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 			new CopyValue().CopyTo(true, CopyKeyArray, input, output);
 
 			return output;

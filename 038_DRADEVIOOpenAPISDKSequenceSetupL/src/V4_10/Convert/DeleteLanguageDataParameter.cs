@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteLanguageDataNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		}
 
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData
 			ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
 		{
 			// Only SpecifiedLanguage is mapped; the outgoing message gets nothing else from the
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 				}
 			};
 
-			var output = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+			var output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 			new CopyValue().CopyTo(true, CopyKeyArray, input, output);
 
 			return output;

@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 
 
 		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo
-			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
 		{
 			// Twenty rows, one per information block; a block with no row here stays at its
 			// default in DeviceInfo, even if the reply carries it.

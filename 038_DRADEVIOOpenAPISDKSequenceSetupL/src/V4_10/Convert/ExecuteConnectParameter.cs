@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtExecuteConnectNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 		}
 
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect
 			ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
 		{
 			// ApplicationRegistration, ConnectionPattern and NotifyExecutionStatus are the only
@@ -35,14 +35,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 				}
 			};
 
-			var output = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
+			var output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
 			new CopyValue().CopyTo(true, CopyKeyArray, input, output);
 
 			return output;
 		}
 
 		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect
-			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+			ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
 		{
 			// The message-side keys in this table use the prefix AppResExecuteConnect, not the
 			// class name AppResExtExecuteConnect used elsewhere.

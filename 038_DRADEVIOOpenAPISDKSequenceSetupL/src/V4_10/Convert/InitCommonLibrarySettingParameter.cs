@@ -22,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
         /// <summary>
         /// Always returns a new message-side object filled from the input.
         /// </summary>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.CommonLibrarySettingNS.CommonLibrarySetting parameter = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting parameter = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             new CopyValue().CopyTo(true, ParameterTable, input, parameter);
 
             return parameter;

@@ -21,16 +21,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
             };
         public InitDeviceCommunicationSettingParameter() { }
 
-        public DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting parameter = new DRADEVIO.OpenAPISDK.MessageSetup4_10Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting parameter = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             new CopyValue().CopyTo(true, ParameterTable, input, parameter);
 
             // SslProtocolType is assigned directly after the table copy. The null check skips it
             // when no send setting was given, which avoids dereferencing a missing SendSetting.
             if (input.SendSetting != null) 
             {
-                parameter.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                parameter.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             return parameter;
         }

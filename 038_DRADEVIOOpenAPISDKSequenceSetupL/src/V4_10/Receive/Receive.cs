@@ -1,9 +1,10 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup4_10Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
     /// <summary>
     /// Adapts the version 4.10 receive side to the generic device-request manager, forwarding
     /// start/stop to the main control manager and re-raising connection-result notifications in the
@@ -36,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
             // Each start adds another subscription, so calling start twice without a stop delivers
             // each notification twice.
-            m_Main.EventNotifyConnectionResultInfo += new MessageSetup4_10Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo += new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
         }
 
         /// <summary>
@@ -56,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
             m_Main.StopReceiveEventControl();
             // Removal works with a new delegate because delegates to the same method on the same
             // instance compare equal; one stop removes only one subscription.
-            m_Main.EventNotifyConnectionResultInfo -= new MessageSetup4_10Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo -= new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
         }
 
 
@@ -97,13 +98,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
         /// </summary>
         /// <param name="description">Description</param>
         /// <returns>Result</returns>
-        protected MessageSetup4_10Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        protected MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageSetup4_10Library.IF.Common.ResultNS.Result result = new MessageSetup4_10Library.IF.Common.ResultNS.Result();
+            MessageSetup5_2Library.IF.Common.ResultNS.Result result = new MessageSetup5_2Library.IF.Common.ResultNS.Result();
             // The result is always the fixed pair ResultInfo "2" and error Code "1", with only the
             // detail text varying.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageSetup4_10Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The detail text is appended last, after the "[Detail]" marker.
             result.ErrorInfo.Description = @"Application Error\\" + @"Please try again later,\" + @"or contact a system administrator.\\" + @"[Detail]\" + description;

@@ -1,8 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
 {

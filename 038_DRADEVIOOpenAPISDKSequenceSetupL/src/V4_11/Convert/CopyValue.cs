@@ -47,12 +47,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         {
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         {
             this.bOutFlg = false;
             this.bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -770,12 +770,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Selection[] array2 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] array2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int j = 0; j < ar.Count; j++)
                             {
-                                array2[j] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Selection)ar[j];
+                                array2[j] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[j];
                             }
                             return array2;
                         }
@@ -797,21 +797,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array4;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control[] array5 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] array5 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int m = 0; m < ar.Count; m++)
                             {
-                                array5[m] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ControlNS.Control)ar[m];
+                                array5[m] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[m];
                             }
                             return array5;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton[] array6 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] array6 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int n = 0; n < ar.Count; n++)
                             {
-                                array6[n] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.LinkButtonNS.LinkButton)ar[n];
+                                array6[n] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[n];
                             }
                             return array6;
                         }
@@ -833,12 +833,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array8;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting[] array9 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] array9 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int num3 = 0; num3 < ar.Count; num3++)
                             {
-                                array9[num3] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.CustomSettingNS.CustomSetting)ar[num3];
+                                array9[num3] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[num3];
                             }
                             return array9;
                         }
@@ -851,30 +851,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array10;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] array11 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] array11 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int num5 = 0; num5 < ar.Count; num5++)
                             {
-                                array11[num5] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[num5];
+                                array11[num5] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[num5];
                             }
                             return array11;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] array12 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] array12 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int num6 = 0; num6 < ar.Count; num6++)
                             {
-                                array12[num6] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[num6];
+                                array12[num6] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[num6];
                             }
                             return array12;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS.Screen[] array13 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] array13 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int num7 = 0; num7 < ar.Count; num7++)
                             {
-                                array13[num7] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ScreenNS.Screen)ar[num7];
+                                array13[num7] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[num7];
                             }
                             return array13;
                         }
@@ -887,12 +887,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array14;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.StatusInfoNS.StatusErrorInfo[] array15 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] array15 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int num9 = 0; num9 < ar.Count; num9++)
                             {
-                                array15[num9] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.StatusInfoNS.StatusErrorInfo)ar[num9];
+                                array15[num9] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[num9];
                             }
                             return array15;
                         }
@@ -914,12 +914,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array17;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] array18 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] array18 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int num12 = 0; num12 < ar.Count; num12++)
                             {
-                                array18[num12] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[num12];
+                                array18[num12] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[num12];
                             }
                             return array18;
                         }
@@ -932,12 +932,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array19;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] array20 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] array20 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int num14 = 0; num14 < ar.Count; num14++)
                             {
-                                array20[num14] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[num14];
+                                array20[num14] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[num14];
                             }
                             return array20;
                         }
@@ -950,12 +950,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array21;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] array22 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] array22 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int num16 = 0; num16 < ar.Count; num16++)
                             {
-                                array22[num16] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[num16];
+                                array22[num16] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[num16];
                             }
                             return array22;
                         }
@@ -968,12 +968,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array23;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] array24 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] array24 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int num18 = 0; num18 < ar.Count; num18++)
                             {
-                                array24[num18] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[num18];
+                                array24[num18] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[num18];
                             }
                             return array24;
                         }
@@ -986,12 +986,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array25;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Queue[] array26 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] array26 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int num20 = 0; num20 < ar.Count; num20++)
                             {
-                                array26[num20] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Queue)ar[num20];
+                                array26[num20] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[num20];
                             }
                             return array26;
                         }
@@ -1004,12 +1004,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array27;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] array28 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] array28 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int num22 = 0; num22 < ar.Count; num22++)
                             {
-                                array28[num22] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[num22];
+                                array28[num22] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[num22];
                             }
                             return array28;
                         }
@@ -1022,39 +1022,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array29;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Operation[] array30 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] array30 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int num24 = 0; num24 < ar.Count; num24++)
                             {
-                                array30[num24] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.PrintFunctionInformationNS.Operation)ar[num24];
+                                array30[num24] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[num24];
                             }
                             return array30;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Control[] array31 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] array31 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int num25 = 0; num25 < ar.Count; num25++)
                             {
-                                array31[num25] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Control)ar[num25];
+                                array31[num25] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[num25];
                             }
                             return array31;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Selection[] array32 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] array32 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int num26 = 0; num26 < ar.Count; num26++)
                             {
-                                array32[num26] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[num26];
+                                array32[num26] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[num26];
                             }
                             return array32;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] array33 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] array33 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int num27 = 0; num27 < ar.Count; num27++)
                             {
-                                array33[num27] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[num27];
+                                array33[num27] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[num27];
                             }
                             return array33;
                         }
@@ -1085,30 +1085,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array36;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Control[] array37 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] array37 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int num31 = 0; num31 < ar.Count; num31++)
                             {
-                                array37[num31] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Control)ar[num31];
+                                array37[num31] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[num31];
                             }
                             return array37;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Selection[] array38 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] array38 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int num32 = 0; num32 < ar.Count; num32++)
                             {
-                                array38[num32] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Selection)ar[num32];
+                                array38[num32] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[num32];
                             }
                             return array38;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.LinkButton[] array39 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] array39 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int num33 = 0; num33 < ar.Count; num33++)
                             {
-                                array39[num33] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[num33];
+                                array39[num33] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[num33];
                             }
                             return array39;
                         }
@@ -1148,12 +1148,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array43;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ControlState[] array44 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] array44 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int num38 = 0; num38 < ar.Count; num38++)
                             {
-                                array44[num38] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ControlState)ar[num38];
+                                array44[num38] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[num38];
                             }
                             return array44;
                         }
@@ -1166,12 +1166,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array45;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentAccountListNS.DocumentAccount[] array46 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] array46 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (int num40 = 0; num40 < ar.Count; num40++)
                             {
-                                array46[num40] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[num40];
+                                array46[num40] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[num40];
                             }
                             return array46;
                         }
@@ -1184,12 +1184,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array47;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] array48 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] array48 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (int num42 = 0; num42 < ar.Count; num42++)
                             {
-                                array48[num42] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[num42];
+                                array48[num42] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[num42];
                             }
                             return array48;
                         }
@@ -1202,12 +1202,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array49;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.ScanDocumentAccount[] array50 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] array50 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (int num44 = 0; num44 < ar.Count; num44++)
                             {
-                                array50[num44] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[num44];
+                                array50[num44] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[num44];
                             }
                             return array50;
                         }
@@ -1220,12 +1220,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array51;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ShortCutListNS.ShortCut[] array52 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] array52 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (int num46 = 0; num46 < ar.Count; num46++)
                             {
-                                array52[num46] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ShortCutListNS.ShortCut)ar[num46];
+                                array52[num46] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[num46];
                             }
                             return array52;
                         }
@@ -1238,12 +1238,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array53;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenParts[] array54 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] array54 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (int num48 = 0; num48 < ar.Count; num48++)
                             {
-                                array54[num48] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenParts)ar[num48];
+                                array54[num48] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[num48];
                             }
                             return array54;
                         }
@@ -1256,12 +1256,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array55;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Screen[] array56 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] array56 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (int num50 = 0; num50 < ar.Count; num50++)
                             {
-                                array56[num50] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtGetLanguageDataNS.Screen)ar[num50];
+                                array56[num50] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[num50];
                             }
                             return array56;
                         }
@@ -1274,12 +1274,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array57;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Screen[] array58 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] array58 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (int num52 = 0; num52 < ar.Count; num52++)
                             {
-                                array58[num52] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[num52];
+                                array58[num52] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[num52];
                             }
                             return array58;
                         }
@@ -1292,12 +1292,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array59;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] array60 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] array60 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (int num54 = 0; num54 < ar.Count; num54++)
                             {
-                                array60[num54] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[num54];
+                                array60[num54] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[num54];
                             }
                             return array60;
                         }
@@ -1310,12 +1310,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array61;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] array62 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] array62 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (int num56 = 0; num56 < ar.Count; num56++)
                             {
-                                array62[num56] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[num56];
+                                array62[num56] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[num56];
                             }
                             return array62;
                         }
@@ -1328,12 +1328,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array63;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenPartsControl[] array64 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] array64 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (int num58 = 0; num58 < ar.Count; num58++)
                             {
-                                array64[num58] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[num58];
+                                array64[num58] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[num58];
                             }
                             return array64;
                         }
@@ -1346,12 +1346,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array65;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentSizeListNS.DocumentSize[] array66 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] array66 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (int num60 = 0; num60 < ar.Count; num60++)
                             {
-                                array66[num60] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[num60];
+                                array66[num60] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[num60];
                             }
                             return array66;
                         }
@@ -1364,12 +1364,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array67;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressListNS.SpecialAddress[] array68 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] array68 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (int num62 = 0; num62 < ar.Count; num62++)
                             {
-                                array68[num62] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[num62];
+                                array68[num62] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[num62];
                             }
                             return array68;
                         }
@@ -1382,12 +1382,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array69;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MediaInfoNS.MediaInfo[] array70 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] array70 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (int num64 = 0; num64 < ar.Count; num64++)
                             {
-                                array70[num64] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MediaInfoNS.MediaInfo)ar[num64];
+                                array70[num64] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[num64];
                             }
                             return array70;
                         }
@@ -1400,12 +1400,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array71;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.InputDeviceInformationNS.InputDevice[] array72 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] array72 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (int num66 = 0; num66 < ar.Count; num66++)
                             {
-                                array72[num66] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[num66];
+                                array72[num66] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[num66];
                             }
                             return array72;
                         }
@@ -1418,12 +1418,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array73;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxMap[] array74 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] array74 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                             for (int num68 = 0; num68 < ar.Count; num68++)
                             {
-                                array74[num68] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxMap)ar[num68];
+                                array74[num68] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[num68];
                             }
                             return array74;
                         }
@@ -1436,12 +1436,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array75;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxDocumentAccount[] array76 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] array76 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (int num70 = 0; num70 < ar.Count; num70++)
                             {
-                                array76[num70] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[num70];
+                                array76[num70] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[num70];
                             }
                             return array76;
                         }
@@ -1454,12 +1454,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array77;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] array78 = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] array78 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                             for (int num72 = 0; num72 < ar.Count; num72++)
                             {
-                                array78[num72] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[num72];
+                                array78[num72] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[num72];
                             }
                             return array78;
                         }
@@ -1472,12 +1472,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array79;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] array80 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] array80 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                             for (int num74 = 0; num74 < ar.Count; num74++)
                             {
-                                array80[num74] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[num74];
+                                array80[num74] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[num74];
                             }
                             return array80;
                         }
@@ -1490,12 +1490,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array81;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] array82 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] array82 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                             for (int num76 = 0; num76 < ar.Count; num76++)
                             {
-                                array82[num76] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[num76];
+                                array82[num76] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[num76];
                             }
                             return array82;
                         }
@@ -1508,12 +1508,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array83;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] array84 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] array84 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                             for (int num78 = 0; num78 < ar.Count; num78++)
                             {
-                                array84[num78] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[num78];
+                                array84[num78] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[num78];
                             }
                             return array84;
                         }
@@ -1526,12 +1526,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array85;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] array86 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] array86 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                             for (int num80 = 0; num80 < ar.Count; num80++)
                             {
-                                array86[num80] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[num80];
+                                array86[num80] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[num80];
                             }
                             return array86;
                         }
@@ -1544,12 +1544,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array87;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] array88 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] array88 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                             for (int num82 = 0; num82 < ar.Count; num82++)
                             {
-                                array88[num82] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[num82];
+                                array88[num82] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[num82];
                             }
                             return array88;
                         }
@@ -1562,21 +1562,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                             }
                             return array89;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] array90 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] array90 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                             for (int num84 = 0; num84 < ar.Count; num84++)
                             {
-                                array90[num84] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[num84];
+                                array90[num84] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[num84];
                             }
                             return array90;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] array91 = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] array91 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                             for (int num85 = 0; num85 < ar.Count; num85++)
                             {
-                                array91[num85] = (DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[num85];
+                                array91[num85] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[num85];
                             }
                             return array91;
                         }
@@ -1653,14 +1653,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
             }
             // The direction is chosen by substring, so any name containing the message-library
             // prefix counts as message-side.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_11Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance instance = new Instance();
                 return (object)instance.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                MessageSetup4_11Library.Instance instance = new MessageSetup4_11Library.Instance();
+                MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                 return (object)instance.Create(this.ConvertFullName(typeName));
             }
         }
@@ -1681,14 +1681,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 return (object[])obj;
             }
             // Library arrays are split by the factory of their own library.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_11Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
             else
             {
-                MessageSetup4_11Library.Instance instance = new MessageSetup4_11Library.Instance();
+                MessageSetup5_2Library.Instance instance = new MessageSetup5_2Library.Instance();
                 return (object[])instance.Separate(obj);
             }
         }

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// Builds the device request from the toolkit request. Each row of the table pairs a
         /// message-side path with the toolkit-side path it maps to.
         /// </summary>
-        public static MessageSetup4_11Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             string[,] ExtOption = new string[,]
             {
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 },
             };
 
-            MessageSetup4_11Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret = new MessageSetup4_11Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             // The first CopyTo argument is true on every request conversion in these files and
             // false on every response conversion.
@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// Maps the device response back to the toolkit response object, using the same row layout
         /// with response type names.
         /// </summary>
-        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup4_11Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             string[,] ExtOption = new string[,]
             {

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// <summary>
         /// Adding a field to either side needs a new row here, or CopyTo has no pairing for it.
         /// </summary>
-        public static MessageSetup4_11Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
             string[,] ExtOption = new string[,]
             {
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 },
             };
 
-            MessageSetup4_11Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ret = new MessageSetup4_11Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ret = new MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ExtOption, input, ret);

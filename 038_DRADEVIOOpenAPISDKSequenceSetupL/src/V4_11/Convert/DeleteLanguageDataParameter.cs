@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// <summary>
         /// One mapping row pairs the message field with the toolkit field of the same name.
         /// </summary>
-        public static MessageSetup4_11Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             string[,] ExtOption = new string[,]
             {
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 },
             };
 
-            MessageSetup4_11Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ret = new MessageSetup4_11Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ret = new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ExtOption, input, ret);

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// fields need a row here. The order of rows follows the message layout; each row is
         /// independent of the others.
         /// </summary>
-        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup4_11Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             string[,] extOption = new string[,]
             {

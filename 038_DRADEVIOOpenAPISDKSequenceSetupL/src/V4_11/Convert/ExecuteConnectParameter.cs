@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// Carries the application registration, connection pattern and execution-status
         /// notification setting to the device request.
         /// </summary>
-        public static MessageSetup4_11Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
+        public static MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
         {
             string[,] ExtOption = new string[,]
             {
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                 },
             };
 
-            MessageSetup4_11Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ret = new MessageSetup4_11Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
+            MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ret = new MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
 
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, ExtOption, input, ret);
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// Maps the device's overall result and its connection result back onto the toolkit
         /// response.
         /// </summary>
-        public static SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(MessageSetup4_11Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+        public static SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
         {
             string[,] ExtOption = new string[,]
             {

@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
     {
         private GetApplicationListParameter() { }
 
-        public static SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup4_11Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+        public static SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             string[,] ExtOption = new string[,]
             {

@@ -33,11 +33,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
         /// </summary>
         /// <param name="input">共通ライブラリ設定SDKIFポインタ</param>
         /// <returns>共通ライブラリ設定ポインタ</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // The fully qualified name is needed because both sides use a class called
             // CommonLibrarySetting, and they differ only by namespace.
-            DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             // The source and target rows are identical because the two classes share member names.
             // Only the LogInfo and CheckDataInfo members are copied.

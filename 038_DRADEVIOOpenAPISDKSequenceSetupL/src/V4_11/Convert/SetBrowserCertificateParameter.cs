@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 
 
-using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppReqExtSetBrowserCertificateNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.AppResExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;

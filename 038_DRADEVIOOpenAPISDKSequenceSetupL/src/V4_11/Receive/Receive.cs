@@ -5,8 +5,10 @@ using  DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Receive
 {
-    using DRADEVIO.OpenAPISDK.MessageSetup4_11Library.IF.Common.ResultNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup4_11Library;
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+    using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
     /// <summary>receive referense control</summary>
     internal class Receive : DevReqManager
     {
@@ -58,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Receive
         /// <param name="e">event parameters</param>
         private void OnEventNotifyConnectionResultInfo(object sender, DevExtNotifyConnectionResultInfoEventArgs e)
         {
-            IF.NotifyConnectionResultInfoEventArgs args = new IF.NotifyConnectionResultInfoEventArgs();
+            NotifyConnectionResultInfoEventArgs args = new NotifyConnectionResultInfoEventArgs();
             args.IPAddress = e.IPAddress;
             // The version details are copied field by field into a new object, so the app never
             // receives the device report's own version instance.
@@ -95,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Receive
             // Result code "2" paired with error code "1" marks an application-side failure for the
             // device.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageSetup4_11Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The escaped backslashes put literal backslash pairs into the text, used as
             // separators on the device; the caller's detail is appended after "[Detail]".

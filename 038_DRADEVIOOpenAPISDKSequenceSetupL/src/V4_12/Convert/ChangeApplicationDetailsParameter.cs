@@ -2,14 +2,11 @@ using System;
 using System.Linq;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetApplicationRegistrationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 {
@@ -74,7 +71,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                             if (!copy.AToB(src, ref tmp)) { throw new System.InvalidOperationException("AToB Error"); }
                             // The cloned list is stored, so output2 does not share the object that
                             // AToB returned.
-                            output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS.ControlList)tmp).Clone(); //All Copy
+                            output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)tmp).Clone(); //All Copy
 
                         }
                     }

@@ -2,13 +2,12 @@ using System;
 using System.Linq;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 {

@@ -31,12 +31,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             // with a dot, so the suffixes appended in ConvertFullName form full type names.
             if ( bDefineItems )
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             bOutFlg = false;
             bOutFlg2 = false;
             
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -710,13 +710,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Selection[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Selection)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return result;
                     }
@@ -740,23 +740,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Control[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ControlNS.Control)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.LinkButtonNS.LinkButton[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return result;
                     }
@@ -780,13 +780,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.CustomSettingNS.CustomSetting[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return result;
                     }
@@ -801,36 +801,36 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar
                                 .Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetApplicationListNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS
                                 .ApplicationRegistration)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetCustomControlNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS
                                 .CustomSetting)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScreenNS.Screen[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ScreenNS.Screen)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return result;
                     }
@@ -844,13 +844,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.StatusInfoNS.StatusErrorInfo[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return result;
                     }
@@ -876,14 +876,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[
                                 ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice
                                 )ar[i];
                         }
                         return result;
@@ -903,15 +903,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
                             result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationInformationNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS
                                     .AuthenticationServerInformation[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AuthenticationInformationNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS
                                 .AuthenticationServerInformation)ar[i];
                         }
                         return result;
@@ -927,14 +927,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[
                                 ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo
                                 )ar[i];
                         }
                         return result;
@@ -949,13 +949,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[
                                 i];
                         }
                         return result;
@@ -970,13 +970,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Queue[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return result;
                     }
@@ -990,13 +990,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[
                                 i];
                         }
                         return result;
@@ -1011,44 +1011,44 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Operation[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.PrintFunctionInformationNS.Operation)ar[
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[
                                 i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Control[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Selection[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return result;
                     }
@@ -1082,33 +1082,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Control[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Selection[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.LinkButton[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return result;
                     }
@@ -1152,13 +1152,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ControlState[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return result;
                     }
@@ -1172,13 +1172,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS.DocumentAccount[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[
                                 i];
                         }
                         return result;
@@ -1197,14 +1197,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressAccountListNS
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS
                                 .SpecialAddressAccount[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressAccountListNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS
                                 .SpecialAddressAccount)ar[i];
                         }
                         return result;
@@ -1219,13 +1219,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.ScanDocumentAccount[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return result;
                     }
@@ -1239,13 +1239,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ShortCutListNS.ShortCut[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return result;
                     }
@@ -1259,13 +1259,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenParts[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return result;
                     }
@@ -1279,13 +1279,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Screen[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return result;
                     }
@@ -1299,13 +1299,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Screen[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return result;
                     }
@@ -1319,13 +1319,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen
                                 )ar[i];
                         }
                         return result;
@@ -1340,14 +1340,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar
                                 .Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton
                                 )ar[i];
                         }
                         return result;
@@ -1362,13 +1362,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenPartsControl[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return result;
                     }
@@ -1382,13 +1382,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentSizeListNS.DocumentSize[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return result;
                     }
@@ -1402,13 +1402,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressListNS.SpecialAddress[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return result;
                     }
@@ -1422,13 +1422,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoNS.MediaInfo[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return result;
                     }
@@ -1442,13 +1442,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.InputDeviceInformationNS.InputDevice[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return result;
                     }
@@ -1462,13 +1462,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxMap[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return result;
                     }
@@ -1482,13 +1482,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxDocumentAccount[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return result;
                     }
@@ -1502,13 +1502,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return result;
                     }
@@ -1524,14 +1524,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         }
                         return result;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[
                                 ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS
                                 .VersionInformation)ar[i];
                         }
                         return result;
@@ -1551,15 +1551,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[]
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[]
                             result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS
                                     .EnhancedFontInformation[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.MFPConfigurationInformationNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS
                                 .EnhancedFontInformation)ar[i];
                         }
                         return result;
@@ -1579,15 +1579,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[]
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[]
                             result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.BrowserCertificateDetailsNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS
                                     .BrowserCertificateDetails[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.BrowserCertificateDetailsNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS
                                 .BrowserCertificateDetails)ar[i];
                         }
                         return result;
@@ -1606,15 +1606,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[]
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[]
                             result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralDocumentAccountListNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS
                                     .GeneralDocumentAccount[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.GeneralDocumentAccountListNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS
                                 .GeneralDocumentAccount)ar[i];
                         }
                         return result;
@@ -1634,15 +1634,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                             .ApplicationGroupingSetting[] result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                                     .ApplicationGroupingSetting[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                                 .ApplicationGroupingSetting)ar[i];
                         }
                         return result;
@@ -1661,28 +1661,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                             .ApplicationRegistration[] result =
-                                new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                                     .ApplicationRegistration[ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ApplicationGroupingSettingNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS
                                 .ApplicationRegistration)ar[i];
                         }
                         return result;
                     }
                     case
-                        "DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                        "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] result =
-                            new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] result =
+                            new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[
                                 ar.Count];
                         for ( int i = 0; i < ar.Count; i++ )
                         {
-                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.SingleSignOnSettingListNS
+                            result[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS
                                 .SingleSignOnSetting)ar[i];
                         }
                         return result;
@@ -1768,14 +1768,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if ( 0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup4_12Library" ) )
+            else if ( 0 <= typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup5_2Library" ) )
             {
                 Instance inst = new Instance();
                 return inst.Create( ConvertFullName( typeName ) );
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return inst.Create( ConvertFullName( typeName ) );
             }
         }
@@ -1796,14 +1796,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             {
                 return (object[])obj;
             }
-            else if ( 0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup4_12Library" ) )
+            else if ( 0 <= obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup5_2Library" ) )
             {
                 Instance inst = new Instance();
                 return inst.Separate( obj );
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return inst.Separate( obj );
             }
         }
@@ -1855,7 +1855,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
         /// <param name="table">変数のルールを格納した文字配列</param>
         /// <param name="input">引数</param>
         /// <param name="output">戻り値</param>
-        public void CopyTo( bool bTo, string[,] table, object input, object output )
+        public bool CopyTo( bool bTo, string[,] table, object input, object output )
         {
             // Both objects must exist before any rule is applied, so a null argument throws here
             // rather than leaving the output half-filled.
@@ -1907,6 +1907,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                     }
                 }
             }
+            return true;
         }
         #region ExchangeHelper
         /// <summary>

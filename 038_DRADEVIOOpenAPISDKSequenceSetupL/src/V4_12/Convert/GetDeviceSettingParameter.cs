@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 {
-    using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetDeviceSettingNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetDeviceSettingNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
 

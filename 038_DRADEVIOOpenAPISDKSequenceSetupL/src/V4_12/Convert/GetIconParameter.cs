@@ -1,7 +1,7 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 {
-    using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppReqExtGetIconNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.AppResExtGetIconNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 

@@ -28,12 +28,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
         /// </summary>
         /// <param name="input">入力となる SDK設定クラスオブジェクト</param>
         /// <returns>出力となる メッセージ通信ライブラリ設定クラスオブジェクト</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(CommonLibrarySetting input)
         {
             // A new converter is created on each call. The mapping table is held per instance
             // rather than per call.
             CopyValue copy = new CopyValue();
-            DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             // Both paths in each row name CommonLibrarySetting, but they refer to the SDK class
             // and the 4.12 message class of the same name.

@@ -2,16 +2,17 @@ using System;
 using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Exception;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Receive
 {
-    using ResultNS = DRADEVIO.OpenAPISDK.MessageSetup4_12Library.IF.Common.ResultNS;
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+    using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
+    using ResultNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS;
 
     /// <summary>
     /// Relays connection-result notifications from the device layer to the application, converting

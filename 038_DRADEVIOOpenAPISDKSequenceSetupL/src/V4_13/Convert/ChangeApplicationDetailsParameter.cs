@@ -27,8 +27,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// </summary>
         public static void ToReqMessage(
                 DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails input
-                , ref MessageSetup4_13Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output
-                , ref MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+                , ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output
+                , ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
         {
             // Each row maps a device message path to the SDK request path that supplies its value.
             string[,] parameterNames =
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             };
             // A caller may pass an existing output object to be filled, or null to have one
             // created.
-            if (output == null) output = new MessageSetup4_13Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+            if (output == null) output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
 
             CopyValue cv = new CopyValue();
             cv.CopyTo(true, parameterNames, input, output);
@@ -49,12 +49,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 // One slot per custom setting keeps indexes aligned, so output2[j] always matches
                 // CustomSetting[j]; a setting with no ControlList leaves a null slot. If any part
                 // of the path is null, output2 keeps its incoming value.
-                output2 = new MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int j = 0; j < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; j++)
                 {
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[j].ControlList != null)
                     {
-                        output2[j] = new MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[j] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                 
                         // The flag is set again before each element because the same CopyValue
                         // instance was already used for the top-level copy.
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // The clone is stored rather than the converted object itself.
-                        output2[j].ControlList = ((MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
+                        output2[j].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)objB).Clone();
                     }
                 }
             }

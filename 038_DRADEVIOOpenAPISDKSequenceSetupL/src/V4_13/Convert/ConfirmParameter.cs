@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// Convert to SDK TRANSFERRING
         /// </summary>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm
-            ToResSdkIF(MessageSetup4_13Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+            ToResSdkIF(MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // Device reply paths are on the left, SDK response paths on the right.
             string[,] parameterNames =
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// <summary>
         /// Convert to SDK Device
         /// </summary>
-        public static MessageSetup4_13Library.IF.AppReqExtConfirmNS.AppReqExtConfirm
+        public static MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm
             ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Each row pairs a device request path with its SDK request path.
@@ -60,8 +60,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                , {"AppReqExtConfirm.ApplicationRegistration", "ReqConfirm.ApplicationRegistration"} 
                , {"AppReqExtConfirm.Item", "ReqConfirmNS.Item"} 
             };
-            MessageSetup4_13Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = 
-                new MessageSetup4_13Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = 
+                new MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             CopyValue cv = new CopyValue();
             // A new output object is built on every call, so nothing is shared between requests.

@@ -21,11 +21,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             // bDefineItems selects the Define namespaces instead of the IF namespaces for both
             // headers. Every rule in ConvertFullName is built from these two prefixes.
             if ( bDefineItems ) {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             bOutFlg2 = false;
 
             // The parameterless form always works on the IF namespaces.
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 
         }
@@ -589,10 +589,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                 // Every supported element type needs its own case, for both the message-library
                 // and the SDK variant. An array whose element type has no case falls to default,
                 // returns null, and is left uncopied by the caller.
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Selection[] _IF_Common_ControlNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] _IF_Common_ControlNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ControlNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Selection)ar[i];
+                        _IF_Common_ControlNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                     }
                     return _IF_Common_ControlNS_Selection;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -607,16 +607,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _ControlNS_Control[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                     }
                     return _ControlNS_Control;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Control[] _IF_Common_ControlNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Control[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] _IF_Common_ControlNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ControlNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ControlNS.Control)ar[i];
+                        _IF_Common_ControlNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                     }
                     return _IF_Common_ControlNS_Control;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.LinkButtonNS.LinkButton":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.LinkButtonNS.LinkButton[] _IF_Common_LinkButtonNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] _IF_Common_LinkButtonNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_LinkButtonNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                        _IF_Common_LinkButtonNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                     }
                     return _IF_Common_LinkButtonNS_LinkButton;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -631,10 +631,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_CustomSettingNS_CustomSetting[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                     }
                     return _IF_Common_CustomSettingNS_CustomSetting;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.CustomSettingNS.CustomSetting":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.CustomSettingNS.CustomSetting[] IF_Common_CustomSettingNS_CustomSetting = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] IF_Common_CustomSettingNS_CustomSetting = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_Common_CustomSettingNS_CustomSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                        IF_Common_CustomSettingNS_CustomSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                     }
                     return IF_Common_CustomSettingNS_CustomSetting;
 
@@ -644,22 +644,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_ResGetApplicationListNS_ApplicationRegistration[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                     }
                     return _IF_ResGetApplicationListNS_ApplicationRegistration;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] IF_AppResExtGetApplicationListNS_ApplicationRegistration = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] IF_AppResExtGetApplicationListNS_ApplicationRegistration = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppResExtGetApplicationListNS_ApplicationRegistration[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                        IF_AppResExtGetApplicationListNS_ApplicationRegistration[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                     }
                     return IF_AppResExtGetApplicationListNS_ApplicationRegistration;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] IF_AppReqExtSetCustomControlNS_CustomSetting = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] IF_AppReqExtSetCustomControlNS_CustomSetting = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetCustomControlNS_CustomSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                        IF_AppReqExtSetCustomControlNS_CustomSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                     }
                     return IF_AppReqExtSetCustomControlNS_CustomSetting;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ScreenNS.Screen":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ScreenNS.Screen[] _IF_Common_ScreenNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ScreenNS.Screen[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] _IF_Common_ScreenNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ScreenNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ScreenNS.Screen)ar[i];
+                        _IF_Common_ScreenNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                     }
                     return _IF_Common_ScreenNS_Screen;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -668,10 +668,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_ScreenNS_Screen2[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                     }
                     return _IF_Common_ScreenNS_Screen2;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.StatusInfoNS.StatusErrorInfo":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.StatusInfoNS.StatusErrorInfo[] _IF_StatusInfoNS_StatusErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] _IF_StatusInfoNS_StatusErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_StatusInfoNS_StatusErrorInfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                        _IF_StatusInfoNS_StatusErrorInfo[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                     }
                     return _IF_StatusInfoNS_StatusErrorInfo;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -686,10 +686,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_AuthenticationDeviceNS_AuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                     }
                     return _IF_Common_AuthenticationDeviceNS_AuthenticationDevice;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] _IF_Common_AuthenticationDeviceNS_AuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] _IF_Common_AuthenticationDeviceNS_AuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_AuthenticationDeviceNS_AuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                        _IF_Common_AuthenticationDeviceNS_AuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                     }
                     return _IF_Common_AuthenticationDeviceNS_AuthenticationDevice2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -698,10 +698,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     }
                     return _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                        _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     }
                     return _IF_Common_AuthenticationInformationNS_AuthenticationServerInformation2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -710,10 +710,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_PrintFunctionInformationNS_InterpreterInfo[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_InterpreterInfo;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] _IF_Common_PrintFunctionInformationNS_InterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] _IF_Common_PrintFunctionInformationNS_InterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_PrintFunctionInformationNS_InterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                        _IF_Common_PrintFunctionInformationNS_InterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_InterpreterInfo2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -722,10 +722,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_PrintFunctionInformationNS_RawPortInfo[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_RawPortInfo;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] _IF_Common_PrintFunctionInformationNS_RawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] _IF_Common_PrintFunctionInformationNS_RawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_PrintFunctionInformationNS_RawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                        _IF_Common_PrintFunctionInformationNS_RawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_RawPortInfo2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -734,10 +734,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_PrintFunctionInformationNS_Queue[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_Queue;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Queue":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Queue[] _IF_Common_PrintFunctionInformationNS_Queue2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] _IF_Common_PrintFunctionInformationNS_Queue2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_PrintFunctionInformationNS_Queue2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                        _IF_Common_PrintFunctionInformationNS_Queue2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_Queue2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -746,10 +746,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_PrintFunctionInformationNS_PrinterUri[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_PrinterUri;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] _IF_Common_PrintFunctionInformationNS_PrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] _IF_Common_PrintFunctionInformationNS_PrinterUri2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_PrintFunctionInformationNS_PrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                        _IF_Common_PrintFunctionInformationNS_PrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_PrinterUri2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -758,28 +758,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_PrintFunctionInformationNS_Operation[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_Operation;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Operation":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Operation[] _IF_Common_PrintFunctionInformationNS_Operation2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] _IF_Common_PrintFunctionInformationNS_Operation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_PrintFunctionInformationNS_Operation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                        _IF_Common_PrintFunctionInformationNS_Operation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     }
                     return _IF_Common_PrintFunctionInformationNS_Operation2;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Control[] IF_AppReqExtSetLanguageDataNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] IF_AppReqExtSetLanguageDataNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_Control;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Selection[] IF_AppReqExtSetLanguageDataNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] IF_AppReqExtSetLanguageDataNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_Selection;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] IF_AppReqExtSetLanguageDataNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] IF_AppReqExtSetLanguageDataNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_LinkButton;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -800,22 +800,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         IF_ReqSetLanguageDataNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                     }
                     return IF_ReqSetLanguageDataNS_LinkButton;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Control[] IF_AppResExtGetLanguageDataNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] IF_AppResExtGetLanguageDataNS_Control = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppResExtGetLanguageDataNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                        IF_AppResExtGetLanguageDataNS_Control[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                     }
                     return IF_AppResExtGetLanguageDataNS_Control;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Selection[] IF_AppResExtGetLanguageDataNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] IF_AppResExtGetLanguageDataNS_Selection = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppResExtGetLanguageDataNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                        IF_AppResExtGetLanguageDataNS_Selection[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                     }
                     return IF_AppResExtGetLanguageDataNS_Selection;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.LinkButton[] IF_AppResExtGetLanguageDataNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] IF_AppResExtGetLanguageDataNS_LinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppResExtGetLanguageDataNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                        IF_AppResExtGetLanguageDataNS_LinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                     }
                     return IF_AppResExtGetLanguageDataNS_LinkButton;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -842,10 +842,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_DetailSettingNS_ControlState[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ControlState;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ControlState":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ControlState[] _IF_Common_DetailSettingNS_ControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] _IF_Common_DetailSettingNS_ControlState2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_DetailSettingNS_ControlState2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                        _IF_Common_DetailSettingNS_ControlState2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ControlState2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
@@ -854,10 +854,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_DocumentAccountListNS_DocumentAccount[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                     }
                     return _IF_Common_DocumentAccountListNS_DocumentAccount;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentAccountListNS.DocumentAccount[] _IF_Common_DocumentAccountListNS_DocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] _IF_Common_DocumentAccountListNS_DocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_DocumentAccountListNS_DocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                        _IF_Common_DocumentAccountListNS_DocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                     }
                     return _IF_Common_DocumentAccountListNS_DocumentAccount2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -866,10 +866,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                     }
                     return _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                        _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                     }
                     return _IF_Common_SpecialAddressAccountListNS_SpecialAddressAccount2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -878,10 +878,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_AccountMapNS_ScanDocumentAccount[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                     }
                     return _IF_Common_AccountMapNS_ScanDocumentAccount;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.ScanDocumentAccount[] _IF_Common_AccountMapNS_ScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] _IF_Common_AccountMapNS_ScanDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_AccountMapNS_ScanDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                        _IF_Common_AccountMapNS_ScanDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                     }
                     return _IF_Common_AccountMapNS_ScanDocumentAccount2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -890,10 +890,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_ShortCutListNS_ShortCut[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                     }
                     return _IF_Common_ShortCutListNS_ShortCut;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ShortCutListNS.ShortCut":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ShortCutListNS.ShortCut[] _IF_Common_ShortCutListNS_ShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] _IF_Common_ShortCutListNS_ShortCut2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ShortCutListNS_ShortCut2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                        _IF_Common_ShortCutListNS_ShortCut2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                     }
                     return _IF_Common_ShortCutListNS_ShortCut2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
@@ -902,10 +902,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_DetailSettingNS_ScreenParts[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ScreenParts;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenParts":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenParts[] _IF_Common_DetailSettingNS_ScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] _IF_Common_DetailSettingNS_ScreenParts2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_DetailSettingNS_ScreenParts2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                        _IF_Common_DetailSettingNS_ScreenParts2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ScreenParts2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -914,10 +914,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_ResGetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                     }
                     return _IF_ResGetLanguageDataNS_Screen;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Screen":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Screen[] _IF_AppResExtGetLanguageDataNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] _IF_AppResExtGetLanguageDataNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_AppResExtGetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                        _IF_AppResExtGetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                     }
                     return _IF_AppResExtGetLanguageDataNS_Screen;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -926,10 +926,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_ReqSetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                     }
                     return _IF_ReqSetLanguageDataNS_Screen;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Screen[] IF_AppReqExtSetLanguageDataNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] IF_AppReqExtSetLanguageDataNS_Screen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_Screen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_Screen;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -938,10 +938,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_ReqSetLanguageDataNS_ScreenListScreen[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                     }
                     return _IF_ReqSetLanguageDataNS_ScreenListScreen;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] IF_AppReqExtSetLanguageDataNS_ScreenListScreen = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] IF_AppReqExtSetLanguageDataNS_ScreenListScreen = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_ScreenListScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_ScreenListScreen[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_ScreenListScreen;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -950,10 +950,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_ReqSetLanguageDataNS_ScreenListLinkButton[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                     }
                     return _IF_ReqSetLanguageDataNS_ScreenListLinkButton;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] IF_AppReqExtSetLanguageDataNS_ScreenListLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] IF_AppReqExtSetLanguageDataNS_ScreenListLinkButton = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        IF_AppReqExtSetLanguageDataNS_ScreenListLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                        IF_AppReqExtSetLanguageDataNS_ScreenListLinkButton[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                     }
                     return IF_AppReqExtSetLanguageDataNS_ScreenListLinkButton;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -962,10 +962,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_DetailSettingNS_ScreenPartsControl[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ScreenPartsControl;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenPartsControl[] _IF_Common_DetailSettingNS_ScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] _IF_Common_DetailSettingNS_ScreenPartsControl2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_DetailSettingNS_ScreenPartsControl2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                        _IF_Common_DetailSettingNS_ScreenPartsControl2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                     }
                     return _IF_Common_DetailSettingNS_ScreenPartsControl2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -974,10 +974,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_DocumentSizeListNS_DocumentSize[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                     }
                     return _IF_Common_DocumentSizeListNS_DocumentSize;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentSizeListNS.DocumentSize[] _IF_Common_DocumentSizeListNS_DocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] _IF_Common_DocumentSizeListNS_DocumentSize2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_DocumentSizeListNS_DocumentSize2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                        _IF_Common_DocumentSizeListNS_DocumentSize2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                     }
                     return _IF_Common_DocumentSizeListNS_DocumentSize2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -986,10 +986,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_SpecialAddressListNS_SpecialAddress[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                     }
                     return _IF_Common_SpecialAddressListNS_SpecialAddress;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressListNS.SpecialAddress[] _IF_Common_SpecialAddressListNS_SpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] _IF_Common_SpecialAddressListNS_SpecialAddress2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_SpecialAddressListNS_SpecialAddress2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                        _IF_Common_SpecialAddressListNS_SpecialAddress2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                     }
                     return _IF_Common_SpecialAddressListNS_SpecialAddress2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
@@ -998,10 +998,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_MediaInfoNS_MediaInfo[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                     }
                     return _IF_Common_MediaInfoNS_MediaInfo;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MediaInfoNS.MediaInfo":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MediaInfoNS.MediaInfo[] _IF_Common_MediaInfoNS_MediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] _IF_Common_MediaInfoNS_MediaInfo2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_MediaInfoNS_MediaInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                        _IF_Common_MediaInfoNS_MediaInfo2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                     }
                     return _IF_Common_MediaInfoNS_MediaInfo2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice":
@@ -1010,10 +1010,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_InputDeviceInformationNS_InputDevice[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                     }
                     return _IF_Common_InputDeviceInformationNS_InputDevice;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.InputDeviceInformationNS.InputDevice[] _IF_Common_InputDeviceInformationNS_InputDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] _IF_Common_InputDeviceInformationNS_InputDevice2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_InputDeviceInformationNS_InputDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                        _IF_Common_InputDeviceInformationNS_InputDevice2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                     }
                     return _IF_Common_InputDeviceInformationNS_InputDevice2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
@@ -1022,10 +1022,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_AccountMapNS_FaxMap[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                     }
                     return _IF_Common_AccountMapNS_FaxMap;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxMap":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxMap[] _IF_Common_AccountMapNS_FaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] _IF_Common_AccountMapNS_FaxMap2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_AccountMapNS_FaxMap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                        _IF_Common_AccountMapNS_FaxMap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                     }
                     return _IF_Common_AccountMapNS_FaxMap2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
@@ -1034,10 +1034,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_AccountMapNS_FaxDocumentAccount[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                     }
                     return _IF_Common_AccountMapNS_FaxDocumentAccount;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxDocumentAccount[] _IF_Common_AccountMapNS_FaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] _IF_Common_AccountMapNS_FaxDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_AccountMapNS_FaxDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                        _IF_Common_AccountMapNS_FaxDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                     }
                     return _IF_Common_AccountMapNS_FaxDocumentAccount2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group":
@@ -1049,10 +1049,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                 // This case matches a type under the MessageSetup4_8Library namespace. A
                 // RemainingContentAreaNS.Group array from the 4_13 message library has no case
                 // here.
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] _IF_Common_RemainingContentAreaNS_Group2 = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] _IF_Common_RemainingContentAreaNS_Group2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_RemainingContentAreaNS_Group2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                        _IF_Common_RemainingContentAreaNS_Group2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                     }
                     return _IF_Common_RemainingContentAreaNS_Group2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
@@ -1061,10 +1061,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_MFPConfigurationInformationNS_VersionInformation[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                     }
                     return _IF_Common_MFPConfigurationInformationNS_VersionInformation;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] _IF_Common_MFPConfigurationInformationNS_VersionInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] _IF_Common_MFPConfigurationInformationNS_VersionInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_MFPConfigurationInformationNS_VersionInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
+                        _IF_Common_MFPConfigurationInformationNS_VersionInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                     }
                     return _IF_Common_MFPConfigurationInformationNS_VersionInformation2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
@@ -1073,10 +1073,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                     }
                     return _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
+                        _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                     }
                     return _IF_Common_MFPConfigurationInformationNS_EnhancedFontInformation2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
@@ -1085,10 +1085,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                     }
                     return _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                        _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                     }
                     return _IF_Common_BrowserCertificateDetailsNS_BrowserCertificateDetails2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
@@ -1097,10 +1097,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                     }
                     return _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                        _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                     }
                     return _IF_Common_GeneralDocumentAccountListNS_GeneralDocumentAccount2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
@@ -1109,10 +1109,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                     }
                     return _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                        _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                     }
                     return _IF_Common_ApplicationGroupingSettingNS_ApplicationGroupingSetting2;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
@@ -1121,16 +1121,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                         _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                     }
                     return _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration2 = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                        _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                     }
                     return _IF_Common_ApplicationGroupingSettingNS_ApplicationRegistration2;
-                case "DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
-                    DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] _IF_Common_SingleSignOnSettingListNS_SingleSignOnSetting = new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] _IF_Common_SingleSignOnSettingListNS_SingleSignOnSetting = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                     for ( i = 0; i < ar.Count; i++ ) {
-                        _IF_Common_SingleSignOnSettingListNS_SingleSignOnSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                        _IF_Common_SingleSignOnSettingListNS_SingleSignOnSetting[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                     }
                     return _IF_Common_SingleSignOnSettingListNS_SingleSignOnSetting;
                 case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
@@ -1212,12 +1212,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             // The counterpart name comes from ConvertFullName, so the factory is asked for the
             // other side's class. Message-library names go to the Instance type in scope here; all
             // other names go to the message library's Instance.
-            if ( typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup4_13Library" ) >= 0 ) {
+            if ( typeName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup5_2Library" ) >= 0 ) {
                 Instance instance = new Instance();
                 return instance.Create( ConvertFullName( typeName ) );
             }
             else {
-                return new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.Instance().Create( ConvertFullName( typeName ) );
+                return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create( ConvertFullName( typeName ) );
             }
         }
 
@@ -1240,12 +1240,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             else {
                 // Arrays of library types are split into their elements by an Instance factory,
                 // chosen by the same namespace test used in InstanceObject.
-                if ( obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup4_13Library" ) >= 0 ) {
+                if ( obj.GetType().FullName.IndexOf( "DRADEVIO.OpenAPISDK.MessageSetup5_2Library" ) >= 0 ) {
                     Instance instance = new Instance();
                     return instance.Separate( obj );
                 }
                 else {
-                    return new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.Instance().Separate( obj );
+                    return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate( obj );
                 }
             }
         }

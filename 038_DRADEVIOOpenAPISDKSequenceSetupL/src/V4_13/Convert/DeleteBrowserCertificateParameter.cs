@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
-using SqIFCommonAlias;
-using SqIFDevRptAlias;
-using SqIFReqAlias;
-using SqIFResAlias;
-using MsIFCommonAlias;
-using MsReqExtAlias;
-using MsResExtAlias;
-using FR = SequenceSetupLibrary_V4_13_Resource.MessageResource;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
 {

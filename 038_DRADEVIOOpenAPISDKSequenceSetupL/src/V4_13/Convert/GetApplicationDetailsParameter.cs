@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using SqIFCommonAlias;
-using SqIFDevRptAlias;
-using SqIFReqAlias;
-using SqIFResAlias;
-using MsIFCommonAlias;
-using MsReqExtAlias;
-using MsResExtAlias;
-using FR = SequenceSetupLibrary_V4_13_Resource.MessageResource;
+using SqIFCommonAlias = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
 {

@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         {
         }
 
-        public static MessageSetup4_13Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(
                                 SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             // Each row pairs a message field path (left) with the SDK field path (right) that
@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             { "AppReqExtGetDeviceSetting.SettingType", "ReqGetDeviceSetting.SettingType" },
             };
 
-            MessageSetup4_13Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting reqMessage = new MessageSetup4_13Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting reqMessage = new MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
 
             // The first argument is true on every request conversion in these files and false on
             // every response conversion, so it selects the copy direction.
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// carried over, so a new reply field needs a row here as well.
         /// </summary>
         public static SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(
-                                MessageSetup4_13Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+                                MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             // Result and SettingType come first, followed by one row per setting group; a group
             // the reply leaves out stays at the default of a freshly built response.

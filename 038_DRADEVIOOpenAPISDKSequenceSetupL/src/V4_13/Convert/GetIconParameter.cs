@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         {
         }
 
-        public static MessageSetup4_13Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(
                         SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             // These four request fields are the only ones forwarded to the device.
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             { "AppReqExtGetIcon.ApplicationGroupingSetting", "ReqGetIcon.ApplicationGroupingSetting" },
             };
 
-            MessageSetup4_13Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon reqMessage = new MessageSetup4_13Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon reqMessage = new MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
         public static SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(
-                        MessageSetup4_13Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+                        MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             // FileStream is not in this table and is assigned after the copy.
             string[,] paramTable = new string[,] {

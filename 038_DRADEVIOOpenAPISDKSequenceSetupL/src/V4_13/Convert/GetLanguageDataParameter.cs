@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         {
         }
 
-        public static MessageSetup4_13Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(
                                 SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             // Only the requested language goes out with the request.
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             { "AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage" }
             };
 
-            MessageSetup4_13Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData reqMessage = new MessageSetup4_13Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData reqMessage = new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
         public static SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(
-                                MessageSetup4_13Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+                                MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             // The reply carries the language back along with the control and screen text tables.
             string[,] paramTable = new string[,] {

@@ -26,10 +26,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// <summary>
         /// Returns a new message object each call; the input is only read.
         /// </summary>
-        public MessageSetup4_13Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(
+        public MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(
             SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            MessageSetup4_13Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup4_13Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             new CopyValue().CopyTo(true, this.ParameterTable, input, output);
 

@@ -23,10 +23,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
 
-        public MessageSetup4_13Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(
+        public MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(
             SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            MessageSetup4_13Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new MessageSetup4_13Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             new CopyValue().CopyTo(true, this.ParameterTable, input, output);
 
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             // output.SendSetting whenever input.SendSetting is present.
             if (input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return output;

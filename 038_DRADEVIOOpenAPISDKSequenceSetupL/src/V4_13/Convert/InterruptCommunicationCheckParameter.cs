@@ -18,14 +18,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// The request carries no fields, so the input is never read and an empty message is
         /// returned.
         /// </summary>
-        public static MessageSetup4_13Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck ToReqMessage(SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck input)
+        public static MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck ToReqMessage(SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck input)
         {
-            MessageSetup4_13Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck reqMessage = new MessageSetup4_13Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck();
+            MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck reqMessage = new MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck();
 
             return reqMessage;
         }
 
-        public static SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS.ResInterruptCommunicationCheck ToResSdkIF(MessageSetup4_13Library.IF.AppResExtInterruptCommunicationCheckNS.AppResExtInterruptCommunicationCheck input)
+        public static SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS.ResInterruptCommunicationCheck ToResSdkIF(MessageSetup5_2Library.IF.AppResExtInterruptCommunicationCheckNS.AppResExtInterruptCommunicationCheck input)
         {
             // Only Result is mapped back from the reply. The left column must match the name
             // CopyValue resolves on the reply object.

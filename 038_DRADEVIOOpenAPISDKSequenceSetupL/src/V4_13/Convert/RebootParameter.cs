@@ -16,14 +16,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// <summary>
         /// Only the application registration is forwarded. No response converter exists here.
         /// </summary>
-        public static MessageSetup4_13Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(
                         SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
         {
             string[,] paramTable = new string[,] {
                 { "AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration" },
             };
 
-            MessageSetup4_13Library.IF.AppReqExtRebootNS.AppReqExtReboot reqMessage = new MessageSetup4_13Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot reqMessage = new MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 

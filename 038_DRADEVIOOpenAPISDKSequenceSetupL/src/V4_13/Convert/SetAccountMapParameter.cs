@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         {
         }
 
-        public static MessageSetup4_13Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(
                                 SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
         {
 
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 { "AppReqExtSetAccountMap.AccountMap","ReqSetAccountMap.AccountMap" },
             };
 
-            MessageSetup4_13Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap reqMessage = new MessageSetup4_13Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap reqMessage = new MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 

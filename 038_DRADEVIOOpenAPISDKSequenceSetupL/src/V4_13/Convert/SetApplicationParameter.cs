@@ -20,9 +20,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// output3 is replaced only when the custom setting list is present.
         /// </summary>
         public static void ToReqMessage(SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input,
-                                        ref MessageSetup4_13Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output,
-                                        ref MessageSetup4_13Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
-                                        ref MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+                                        ref MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output,
+                                        ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
+                                        ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
         {
             // One table serves both copy calls. Rows whose left side names another message type
             // are presumably the ones not applied to the current target.
@@ -36,11 +36,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
 
             if (output == null)
             {
-                output = new MessageSetup4_13Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
             }
             if (output2 == null)
             {
-                output2 = new MessageSetup4_13Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
             var ccVal = new CopyValue();
@@ -58,14 +58,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             {
                 // The array length equals the CustomSetting count. For example, 3 settings give 3
                 // slots even when some are unused.
-                output3 = new MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     // A setting without a ControlList leaves its slot null, so callers must skip
                     // null entries.
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output3[i] = new MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                         // Sets the output flag on the shared CopyValue before the single-object
                         // AToB conversion.
@@ -77,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                             throw new System.InvalidOperationException("AToB Error");
                         // The converted list is cloned, so the stored ControlList is a separate
                         // object from the one AToB produced.
-                        output3[i].ControlList = ((MessageSetup4_13Library.IF.AppReqExtSetCustomControlNS.ControlList)bvOutput).Clone();
+                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)bvOutput).Clone();
                     }
                 }
             }

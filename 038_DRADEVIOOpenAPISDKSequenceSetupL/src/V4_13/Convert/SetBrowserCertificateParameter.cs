@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
 
-        public static MessageSetup4_13Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ToReqMessage(SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate input)
+        public static MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ToReqMessage(SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate input)
         {
             string[,] paramTable = new string[,] {
                 { "AppReqExtSetBrowserCertificate.CertificateType", "ReqSetBrowserCertificate.CertificateType" },
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 { "AppReqExtSetBrowserCertificate.theSignedForm", "ReqSetBrowserCertificate.theSignedForm" } ,
             };
 
-            MessageSetup4_13Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate reqMessage = new MessageSetup4_13Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
+            MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate reqMessage = new MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         /// Returns the certificate ID, function version and result from the device reply.
         /// </summary>
         public static SequenceSetupLibrary.IF.ResSetBrowserCertificateNS.ResSetBrowserCertificate ToResSdkIF(
-                        MessageSetup4_13Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
+                        MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
         {
             string[,] paramTable = new string[,] {
                 { "AppResExtSetBrowserCertificate.CertificateID", "ResSetBrowserCertificate.CertificateID" },

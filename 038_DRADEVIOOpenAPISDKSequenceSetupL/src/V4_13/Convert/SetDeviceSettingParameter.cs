@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         {
         }
 
-        public static MessageSetup4_13Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(
                                     SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
         {
             // This list follows the groups read back by GetDeviceSettingParameter.ToResSdkIF but
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
             { "AppReqExtSetDeviceSetting.SimpleAuthenticationSetting", "ReqSetDeviceSetting.SimpleAuthenticationSetting" },
         };
 
-            MessageSetup4_13Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting reqMessage = new MessageSetup4_13Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
+            MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting reqMessage = new MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
 
             // Groups left unset in the input take whatever CopyValue produces for them; the table
             // itself adds no filtering by SettingType.

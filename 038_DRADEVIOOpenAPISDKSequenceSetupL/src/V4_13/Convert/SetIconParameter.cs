@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
 
-        public static MessageSetup4_13Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(
                             SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
         {
 
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 { "AppReqExtSetIcon.GroupIcon", "ReqSetIcon.GroupIcon" },
             };
 
-            MessageSetup4_13Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon reqMessage = new MessageSetup4_13Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon reqMessage = new MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
             // The icon data stream is assigned by reference after the copy because it is not in

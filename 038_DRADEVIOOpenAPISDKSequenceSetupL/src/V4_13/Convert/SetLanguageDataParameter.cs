@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
         }
 
 
-        public static MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(
+        public static MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(
                                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
         {
 
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 { "AppReqExtSetLanguageData.ScreenList", "ReqSetLanguageData.ScreenList" }
             };
 
-            MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData reqMessage = new MessageSetup4_13Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData reqMessage = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
 
             new CopyValue().CopyTo(true, paramTable, input, reqMessage);
 

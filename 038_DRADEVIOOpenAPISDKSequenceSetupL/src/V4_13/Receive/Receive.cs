@@ -4,7 +4,8 @@ using System.Diagnostics;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.MessageSetup4_13Library;
+using FunctionVersionNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
 {
@@ -15,13 +16,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
     {
         #region Private Members
         //Interface Spec MainControl
-        private DRADEVIO.OpenAPISDK.MessageSetup4_13Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager m_Main;
         #endregion
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public Receive(DRADEVIO.OpenAPISDK.MessageSetup4_13Library.MainControlManager main)
+        public Receive(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager main)
         {
             // The manager is shared by every method here; a null value only fails later, when
             // capture starts or the function version is read.
@@ -40,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
             //Start capturing to receive the event from device
             m_Main.StartReceiveEventControl(isCreateCache);
             //Subscribe DevEventNotifyConnectionResultInfo
-            m_Main.EventNotifyConnectionResultInfo += new MessageSetup4_13Library.NotifyConnectionResultInfoEventHandler(this.OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo += new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(this.OnEventNotifyConnectionResultInfo);
         }
         
 
@@ -64,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
             //Stop capturing to receive the event from device
             m_Main.StopReceiveEventControl();
             //Unsubscribe DevEventNotifyConnectionResultInfo
-            m_Main.EventNotifyConnectionResultInfo -= new MessageSetup4_13Library.NotifyConnectionResultInfoEventHandler(this.OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo -= new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(this.OnEventNotifyConnectionResultInfo);
         }
 
         /// <summary>
@@ -112,14 +113,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
         /// <summary>
         /// Converted into NACK with Result
         /// </summary>
-        protected DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        protected DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Builds a device-side NACK result whose ResultInfo is "2" and error code is "1", with
             // the caller's description after the detail header.
-            DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ResultNS.Result result =
-                new DRADEVIO.OpenAPISDK.MessageSetup4_13Library.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result result =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageSetup4_13Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\\\"
                 + "Please try again later,\\or contact a system administrator.\\\\"

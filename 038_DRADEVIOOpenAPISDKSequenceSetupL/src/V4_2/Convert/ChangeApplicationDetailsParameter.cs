@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 //MessageAPI.dll
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 //SequenceAPI.dll
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.CommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
 
@@ -86,7 +85,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                                             // it must be cast back to the message ControlList
                                             // type. A different type here throws
                                             // InvalidCastException.
-                                            output2[iCount].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.ControlList)target9).Clone();
+                                            output2[iCount].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)target9).Clone();
                                         }
                                     }
                                 }

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 //MessageAPI.dll
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
 
 //SequenceAPI.dll
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.CommonNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
 

@@ -44,12 +44,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             // through unchanged.
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             // constructor sets the same values explicitly.
             this.bOutFlg = false;
             this.bOutFlg2 = false;
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -283,85 +283,85 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                     // element is first copied by reference in AToB and then cast back here.
                     case "System.String":
                         string[] retObj0 = new string[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj0[i] = (System.String)ar[i];         return retObj0;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ControlNS.Selection":
-                        MessageSetup4_2Library.IF.Common.ControlNS.Selection[] retObj1 = new MessageSetup4_2Library.IF.Common.ControlNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj1[i] = (MessageSetup4_2Library.IF.Common.ControlNS.Selection)ar[i];         return retObj1;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Selection[] retObj1 = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj1[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];         return retObj1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
                         SequenceSetupLibrary.IF.Common.ControlNS.Selection[] retObj2 = new SequenceSetupLibrary.IF.Common.ControlNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj2[i] = (SequenceSetupLibrary.IF.Common.ControlNS.Selection)ar[i];         return retObj2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control":
                         SequenceSetupLibrary.IF.Common.ControlNS.Control[] retObj3 = new SequenceSetupLibrary.IF.Common.ControlNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj3[i] = (SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];         return retObj3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ControlNS.Control":
-                        MessageSetup4_2Library.IF.Common.ControlNS.Control[] retObj4 = new MessageSetup4_2Library.IF.Common.ControlNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj4[i] = (MessageSetup4_2Library.IF.Common.ControlNS.Control)ar[i];         return retObj4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageSetup4_2Library.IF.Common.LinkButtonNS.LinkButton[] retObj5 = new MessageSetup4_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj5[i] = (MessageSetup4_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];         return retObj5;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        MessageSetup5_2Library.IF.Common.ControlNS.Control[] retObj4 = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj4[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];         return retObj4;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] retObj5 = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj5[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];         return retObj5;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
                         SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[] retObj6 = new SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj6[i] = (SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton)ar[i];         return retObj6;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting":
                         SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting[] retObj7 = new SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj7[i] = (SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];         return retObj7;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.CustomSettingNS.CustomSetting":
-                        MessageSetup4_2Library.IF.Common.CustomSettingNS.CustomSetting[] retObj8 = new MessageSetup4_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj8[i] = (MessageSetup4_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];         return retObj8;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] retObj8 = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj8[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];         return retObj8;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
                         SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[] retObj9 = new SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj9[i] = (SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];         return retObj9;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        MessageSetup4_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] retObj10 = new MessageSetup4_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj10[i] = (MessageSetup4_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];         return retObj10;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] retObj10 = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj10[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];         return retObj10;
                     // This message-side CustomSetting lives under the request namespace, not under
                     // Common. It is the type produced when bOutFlg redirects the interface
                     // CustomSetting name in ConvertFullName.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] retObj11 = new MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj11[i] = (MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];         return retObj11;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ScreenNS.Screen":
-                        MessageSetup4_2Library.IF.Common.ScreenNS.Screen[] retObj12 = new MessageSetup4_2Library.IF.Common.ScreenNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj12[i] = (MessageSetup4_2Library.IF.Common.ScreenNS.Screen)ar[i];         return retObj12;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] retObj11 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj11[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];         return retObj11;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] retObj12 = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj12[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];         return retObj12;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
                         SequenceSetupLibrary.IF.Common.ScreenNS.Screen[] retObj13 = new SequenceSetupLibrary.IF.Common.ScreenNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj13[i] = (SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];         return retObj13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageSetup4_2Library.IF.StatusInfoNS.StatusErrorInfo[] retObj14 = new MessageSetup4_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj14[i] = (MessageSetup4_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];         return retObj14;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] retObj14 = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj14[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];         return retObj14;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
                         SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[] retObj15 = new SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj15[i] = (SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo)ar[i];         return retObj15;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] retObj16 = new SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj16[i] = (SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];         return retObj16;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageSetup4_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] retObj17 = new MessageSetup4_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj17[i] = (MessageSetup4_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];         return retObj17;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] retObj17 = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj17[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];         return retObj17;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] retObj18 = new SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj18[i] = (SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];         return retObj18;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageSetup4_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] retObj19 = new MessageSetup4_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj19[i] = (MessageSetup4_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];         return retObj19;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] retObj19 = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj19[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];         return retObj19;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] retObj20 = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj20[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];         return retObj20;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] retObj21 = new MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj21[i] = (MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];         return retObj21;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] retObj21 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj21[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];         return retObj21;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] retObj22 = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj22[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];         return retObj22;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] retObj23 = new MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj23[i] = (MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];         return retObj23;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] retObj23 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj23[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];         return retObj23;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[] retObj24 = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj24[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];         return retObj24;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Queue[] retObj25 = new MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj25[i] = (MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];         return retObj25;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] retObj25 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj25[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];         return retObj25;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] retObj26 = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj26[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];         return retObj26;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] retObj27 = new MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj27[i] = (MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];         return retObj27;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] retObj27 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj27[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];         return retObj27;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[] retObj28 = new SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj28[i] = (SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];         return retObj28;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Operation[] retObj29 = new MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj29[i] = (MessageSetup4_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];         return retObj29;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Control[] retObj30 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj30[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];         return retObj30;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] retObj31 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj31[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];         return retObj31;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] retObj32 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj32[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];         return retObj32;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] retObj29 = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj29[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];         return retObj29;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] retObj30 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj30[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];         return retObj30;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] retObj31 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj31[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];         return retObj31;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] retObj32 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj32[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];         return retObj32;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[] retObj33 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj33[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control)ar[i];         return retObj33;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Selection":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Selection[] retObj34 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj34[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Selection)ar[i];         return retObj34;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton[] retObj35 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj35[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];         return retObj35;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Control":
-                        MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Control[] retObj36 = new MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj36[i] = (MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];         return retObj36;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Selection[] retObj37 = new MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj37[i] = (MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];         return retObj37;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] retObj38 = new MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj38[i] = (MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];         return retObj38;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] retObj36 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj36[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];         return retObj36;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] retObj37 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj37[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];         return retObj37;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] retObj38 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj38[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];         return retObj38;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
                         SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[] retObj39 = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj39[i] = (SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control)ar[i];         return retObj39;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Selection":
@@ -370,88 +370,88 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                         SequenceSetupLibrary.IF.ResGetLanguageDataNS.LinkButton[] retObj41 = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.LinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj41[i] = (SequenceSetupLibrary.IF.ResGetLanguageDataNS.LinkButton)ar[i];         return retObj41;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState":
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState[] retObj42 = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj42[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];         return retObj42;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DetailSettingNS.ControlState":
-                        MessageSetup4_2Library.IF.Common.DetailSettingNS.ControlState[] retObj43 = new MessageSetup4_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj43[i] = (MessageSetup4_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];         return retObj43;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] retObj43 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj43[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];         return retObj43;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
                         SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[] retObj44 = new SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj44[i] = (SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];         return retObj44;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        MessageSetup4_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] retObj45 = new MessageSetup4_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj45[i] = (MessageSetup4_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];         return retObj45;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] retObj45 = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj45[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];         return retObj45;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] retObj46 = new SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj46[i] = (SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];         return retObj46;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        MessageSetup4_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] retObj47 = new MessageSetup4_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj47[i] = (MessageSetup4_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];         return retObj47;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] retObj47 = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj47[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];         return retObj47;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[] retObj48 = new SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj48[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];         return retObj48;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        MessageSetup4_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] retObj49 = new MessageSetup4_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj49[i] = (MessageSetup4_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];         return retObj49;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] retObj49 = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj49[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];         return retObj49;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
                         SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[] retObj50 = new SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj50[i] = (SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];         return retObj50;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ShortCutListNS.ShortCut":
-                        MessageSetup4_2Library.IF.Common.ShortCutListNS.ShortCut[] retObj51 = new MessageSetup4_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj51[i] = (MessageSetup4_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];         return retObj51;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] retObj51 = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj51[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];         return retObj51;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[] retObj52 = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj52[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];         return retObj52;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenParts":
-                        MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenParts[] retObj53 = new MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj53[i] = (MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];         return retObj53;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] retObj53 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj53[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];         return retObj53;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
                         SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[] retObj54 = new SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj54[i] = (SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];         return retObj54;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Screen[] retObj55 = new MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj55[i] = (MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];         return retObj55;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] retObj55 = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj55[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];         return retObj55;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[] retObj56 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj56[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];         return retObj56;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] retObj57 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj57[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];         return retObj57;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] retObj57 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj57[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];         return retObj57;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[] retObj58 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj58[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];         return retObj58;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] retObj59 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj59[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];         return retObj59;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] retObj59 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj59[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];         return retObj59;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
                         SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[] retObj60 = new SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj60[i] = (SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];         return retObj60;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] retObj61 = new MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj61[i] = (MessageSetup4_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];         return retObj61;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] retObj61 = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj61[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];         return retObj61;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
                         SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[] retObj62 = new SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj62[i] = (SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];         return retObj62;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] retObj63 = new MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj63[i] = (MessageSetup4_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];         return retObj63;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] retObj63 = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj63[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];         return retObj63;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
                         SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[] retObj64 = new SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj64[i] = (SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];         return retObj64;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        MessageSetup4_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] retObj65 = new MessageSetup4_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj65[i] = (MessageSetup4_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];         return retObj65;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] retObj65 = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj65[i] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];         return retObj65;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
                         SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[] retObj66 = new SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj66[i] = (SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];         return retObj66;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        MessageSetup4_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] retObj67 = new MessageSetup4_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj67[i] = (MessageSetup4_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];         return retObj67;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] retObj67 = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj67[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];         return retObj67;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
                         SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[] retObj68 = new SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj68[i] = (SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];         return retObj68;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.MediaInfoNS.MediaInfo":
-                        MessageSetup4_2Library.IF.Common.MediaInfoNS.MediaInfo[] retObj69 = new MessageSetup4_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj69[i] = (MessageSetup4_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];         return retObj69;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] retObj69 = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj69[i] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];         return retObj69;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice":
                         SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice[] retObj70 = new SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj70[i] = (SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];         return retObj70;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        MessageSetup4_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] retObj71 = new MessageSetup4_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj71[i] = (MessageSetup4_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];         return retObj71;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] retObj71 = new MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj71[i] = (MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];         return retObj71;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[] retObj72 = new SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj72[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];         return retObj72;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountMapNS.FaxMap":
-                        MessageSetup4_2Library.IF.Common.AccountMapNS.FaxMap[] retObj73 = new MessageSetup4_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj73[i] = (MessageSetup4_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];         return retObj73;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] retObj73 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj73[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];         return retObj73;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
                         SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[] retObj74 = new SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj74[i] = (SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];         return retObj74;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        MessageSetup4_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] retObj75 = new MessageSetup4_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj75[i] = (MessageSetup4_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];         return retObj75;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] retObj75 = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj75[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];         return retObj75;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] retObj76 = new SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj76[i] = (SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];         return retObj76;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        MessageSetup4_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] retObj77 = new MessageSetup4_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj77[i] = (MessageSetup4_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];         return retObj77;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] retObj77 = new MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj77[i] = (MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];         return retObj77;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] retObj78 = new SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj78[i] = (SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];         return retObj78;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        MessageSetup4_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] retObj79 = new MessageSetup4_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj79[i] = (MessageSetup4_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];         return retObj79;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] retObj79 = new MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj79[i] = (MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];         return retObj79;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] retObj80 = new SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj80[i] = (SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];         return retObj80;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
-                        MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] retObj81 = new MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj81[i] = (MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];         return retObj81;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                        MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] retObj81 = new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj81[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];         return retObj81;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] retObj82 = new SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj82[i] = (SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];         return retObj82;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
-                        MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] retObj83 = new MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj83[i] = (MessageSetup4_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];         return retObj83;
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                        MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] retObj83 = new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];      for (int i = 0; i < ar.Count; i++) retObj83[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];         return retObj83;
                 }
             }
             // Reached for an empty list and for any element type not listed above. AToB then
@@ -504,12 +504,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             // Names from the message library go to this file's Instance, and all other names go to
             // the message library's Instance. In both cases the name given is the already
             // converted one.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_2Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins1 = new Instance();
                 return ins1.Create(this.ConvertFullName(typeName));
             }
-            return new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance().Create(this.ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(this.ConvertFullName(typeName));
         }
         /// <summary>
         /// Turns an array object into object[] so AToB can walk its elements without knowing the
@@ -523,12 +523,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             // The Length > 7 guard keeps Substring from throwing on short type names. The check is
             // on the array type's own full name, for example "System.String[]".
             if (obj.GetType().FullName.Length > 7 && obj.GetType().FullName.Substring(0, 7) == "System.") return (object[])obj;
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_2Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins1 = new Instance();
                 return ins1.Separate(obj);
             }
-            return new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
         }
         /// <summary>
         /// Writes Value into the property at the end of a dotted path under obj, using the same

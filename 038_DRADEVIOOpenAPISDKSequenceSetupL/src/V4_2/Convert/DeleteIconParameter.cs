@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
     {
         private DeleteIconParameter() { }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
 
             // All four fields use the same names on both sides, so adding a field means adding one
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
 			{ "AppReqExtDeleteIcon.ApplicationGroupingSetting", "ReqDeleteIcon.ApplicationGroupingSetting" }
 };
 
-            var apiCData = new DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            var apiCData = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             var copy = new CopyValue();
             copy.CopyTo(true, apiInput, input, apiCData);

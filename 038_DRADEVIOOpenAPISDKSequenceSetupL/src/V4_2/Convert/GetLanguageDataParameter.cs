@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using messageReq = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtGetLanguageDataNS;
-using messageRes = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtGetLanguageDataNS;
+using messageReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
+using messageRes = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
 using reqSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using resSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 

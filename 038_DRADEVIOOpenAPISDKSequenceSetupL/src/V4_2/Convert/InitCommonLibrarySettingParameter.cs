@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using messageInit = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.CommonLibrarySettingNS;
+using messageInit = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 using sdkInit = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using messageInit = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.DeviceCommunicationSettingNS;
+using messageInit = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using sdkInit = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             if (input.SendSetting != null)
             {
                 /* Convert enum */
-                messageOutput.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                messageOutput.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using messageReq = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtRebootNS;
+using messageReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS;
 using reqSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using reqSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
-using messageReqApp = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationNS;
-using messageReqDetail = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetApplicationDetailsNS;
-using messageReqCustom = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetCustomControlNS;
-using MessageLibraryCommonOutputInfomationNS;
-using CommonLibraryCommonOutputInformationNS;
+using messageReqApp = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using messageReqDetail = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using messageReqCustom = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
 {

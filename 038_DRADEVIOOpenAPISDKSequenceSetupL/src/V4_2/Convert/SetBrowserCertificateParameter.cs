@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using messageReq = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetBrowserCertificateNS;
-using messageRes = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppResExtSetBrowserCertificateNS;
+using messageReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using messageRes = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 using reqSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using resSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using messageReq = DRADEVIO.OpenAPISDK.MessageSetup4_2Library.IF.AppReqExtSetDeviceSettingNS;
+using messageReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS;
 using reqSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 
 

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;
 using System.Net;
 using System.IO;
-using DRADEVIO.OpenAPISDK.MessageSetup4_5Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 {
@@ -27,12 +27,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         {
             if (bDefineItems == true)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -785,11 +785,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             strResult[i] = (string)ar[i];
                         }
                         return strResult;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Selection[] sResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] sResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Selection)ar[i];
+                            sResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return sResult;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -806,18 +806,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             cResult1[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return cResult1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[] cResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] cResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            cResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ControlNS.Control)ar[i];
+                            cResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return cResult;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.LinkButtonNS.LinkButton[] lResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] lResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            lResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return lResult;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -834,11 +834,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             ccResult1[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return ccResult1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.CustomSettingNS.CustomSetting[] ccResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] ccResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ccResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            ccResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return ccResult;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -848,30 +848,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             appResult1[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return appResult1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] appResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] appResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            appResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            appResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return appResult;
 
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] appResult3 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] appResult3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            appResult3[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            appResult3[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return appResult3;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ScreenNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ScreenNS.Screen[] sResult2 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] sResult2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ScreenNS.Screen)ar[i];
+                            sResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
 
                         return sResult2;
@@ -883,11 +883,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
 
                         return sResult3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.StatusInfoNS.StatusErrorInfo[] eResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] eResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            eResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            eResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return eResult;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -906,11 +906,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return adResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] adResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] adResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            adResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            adResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return adResult1;
 
@@ -923,11 +923,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return aiResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] aiResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] aiResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            aiResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            aiResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return aiResult1;
 
@@ -940,11 +940,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return ppfiResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ppfiResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ppfiResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ppfiResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            ppfiResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return ppfiResult1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -955,11 +955,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return ppfirResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] ppfirResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] ppfirResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ppfirResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            ppfirResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return ppfirResult1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -970,11 +970,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return ppfQresult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] ppfQresult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] ppfQresult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ppfQresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            ppfQresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return ppfQresult1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -985,11 +985,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return ppfPresult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] ppfPresult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] ppfPresult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ppfPresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            ppfPresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return ppfPresult1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -1000,11 +1000,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return ppfOresult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] ppfOresult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] ppfOresult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ppfOresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            ppfOresult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return ppfOresult1;
 
@@ -1014,27 +1014,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Control[] ldResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] ldResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            ldResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
 
                         return ldResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Selection[] ldResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] ldResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            ldResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return ldResult1;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] ldlbResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] ldlbResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldlbResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            ldlbResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return ldlbResult;
 
@@ -1067,27 +1067,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Control[] ldResult4 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] ldResult4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldResult4[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            ldResult4[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
 
                         return ldResult4;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Selection[] ldResult5 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] ldResult5 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldResult5[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            ldResult5[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return ldResult5;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[] ldlbResult2 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] ldlbResult2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ldlbResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            ldlbResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return ldlbResult2;
 
@@ -1128,11 +1128,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return conResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ControlState[] conResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] conResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            conResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            conResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return conResult;
 
@@ -1146,11 +1146,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return daccResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] daccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] daccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            daccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            daccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return daccResult1;
 
@@ -1162,11 +1162,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return saccResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] saccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] saccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            saccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            saccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return saccResult1;
 
@@ -1179,11 +1179,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return sdaccResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] sdaccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] sdaccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sdaccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            sdaccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return sdaccResult1;
 
@@ -1196,11 +1196,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return sssaccResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ShortCutListNS.ShortCut[] sssaccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] sssaccResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sssaccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            sssaccResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return sssaccResult1;
 
@@ -1214,11 +1214,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return spResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenParts[] spResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] spResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            spResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            spResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return spResult;
 
@@ -1230,11 +1230,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             lResult9[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         }
                         return lResult9;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Screen[] lResult2 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] lResult2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            lResult2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return lResult2;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -1244,11 +1244,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             lResult3[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         }
                         return lResult3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Screen[] lResult4 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] lResult4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lResult4[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            lResult4[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return lResult4;
 
@@ -1262,11 +1262,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             lResult5[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return lResult5;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] lResult6 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] lResult6 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lResult6[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            lResult6[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return lResult6;
 
@@ -1277,11 +1277,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                             lResult7[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return lResult7;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] lResult8 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] lResult8 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            lResult8[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            lResult8[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return lResult8;
 
@@ -1294,11 +1294,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return spcResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[] spcResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] spcResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            spcResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            spcResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return spcResult;
 
@@ -1314,11 +1314,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         return dsResult1;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentSizeListNS.DocumentSize[] dsResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] dsResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            dsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            dsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return dsResult;
 
@@ -1332,11 +1332,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         return saResult1;
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[] saResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] saResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            saResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            saResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return saResult;
 
@@ -1351,11 +1351,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return msResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.MediaInfoNS.MediaInfo[] msResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] msResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            msResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return msResult1;
 
@@ -1369,11 +1369,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return idsResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.InputDeviceInformationNS.InputDevice[] idsResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] idsResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            idsResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            idsResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return idsResult1;
 
@@ -1386,11 +1386,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return fmsResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxMap[] fmsResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] fmsResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            fmsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            fmsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return fmsResult;
 
@@ -1403,11 +1403,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return fdaResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[] fdaResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] fdaResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            fdaResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            fdaResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return fdaResult;
 
@@ -1420,11 +1420,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return bcdsResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] bcdsResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] bcdsResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            bcdsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                            bcdsResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return bcdsResult;
 
@@ -1437,11 +1437,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return gdaResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] gdaResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] gdaResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            gdaResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                            gdaResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return gdaResult;
 
@@ -1454,11 +1454,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return agsaResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] agsaResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] agsaResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            agsaResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                            agsaResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                         }
                         return agsaResult1;
 
@@ -1470,19 +1470,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
                         return agsparResult;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] agsparResult1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] agsparResult1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            agsparResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                            agsparResult1[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return agsparResult1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] SingleSignOnSettingResult = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] SingleSignOnSettingResult = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            SingleSignOnSettingResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                            SingleSignOnSettingResult[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                         }
                         return SingleSignOnSettingResult;
 
@@ -1555,14 +1555,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_5Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup4_5Library.Instance instanceClass = new MessageSetup4_5Library.Instance();
+                MessageSetup5_2Library.Instance instanceClass = new MessageSetup5_2Library.Instance();
                 return instanceClass.Create(ConvertFullName(typeName));
             }
             else
             {
-                return (new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.Instance()).Create(ConvertFullName(typeName));
+                return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Create(ConvertFullName(typeName));
             }
         }
 
@@ -1588,14 +1588,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             }
             // Library arrays are split into their elements by the Instance helper on either
             // branch.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_5Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup4_5Library.Instance instanceClass = new MessageSetup4_5Library.Instance();
+                MessageSetup5_2Library.Instance instanceClass = new MessageSetup5_2Library.Instance();
                 return instanceClass.Separate(obj);
             }
             else
             {
-                return (new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.Instance()).Separate(obj);
+                return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance()).Separate(obj);
             }
 
         }

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// </summary>
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication 
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication 
 				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             //Header以外の要素を設定
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The target message starts empty, so any field not listed in the name table above
             // keeps its default value when the message is sent.
-            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             // A fresh CopyValue is created on every call, so nothing is shared between
             // conversions.
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication 
-				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             //Header以外の要素を設定
 

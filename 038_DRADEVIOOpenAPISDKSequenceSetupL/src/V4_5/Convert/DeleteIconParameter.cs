@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// </summary>
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon 
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon 
 				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
             //Header以外の要素を設定
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // Four fields are carried over. Each name pair must match a member on both the request
             // object and the message object.
-            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             CopyValue val = new CopyValue();
             // Copying follows the order of the table rows. Add new fields as new rows rather than

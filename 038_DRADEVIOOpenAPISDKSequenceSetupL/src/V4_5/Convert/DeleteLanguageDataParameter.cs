@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// </summary>
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData 
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData 
 				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
             //Header以外の要素を設定
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // Only SpecifiedLanguage is copied. The message is otherwise left at its defaults.
-            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.

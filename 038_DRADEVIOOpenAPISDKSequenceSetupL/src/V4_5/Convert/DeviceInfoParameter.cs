@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo 
-				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             //Header以外の要素を設定
 

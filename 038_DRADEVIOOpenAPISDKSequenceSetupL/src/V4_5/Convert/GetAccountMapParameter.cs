@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// </summary>
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap 
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap 
 				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
             //Header以外の要素を設定
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // Both ApplicationRegistration and SpecialUserType go into the request message.
-            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap 
-				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             //Header以外の要素を設定
 

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// </summary>
         /// <param name="input">引数</param>
         /// <returns>結果</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails 
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails 
 				ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
             //Header以外の要素を設定
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // The request carries only ApplicationRegistration.
-            DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.
@@ -48,8 +48,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
         /// <param name="input2">カスタムコントロール</param>
         /// <returns>結果</returns>
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails 
-				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
-					DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+				ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
+					DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             //Header以外の要素を設定
 

@@ -1,6 +1,6 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 {
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             {
                 // This assumes the table copy has created Output.SendSetting whenever
                 // input.SendSetting is not null.
-                Output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                Output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return Output;

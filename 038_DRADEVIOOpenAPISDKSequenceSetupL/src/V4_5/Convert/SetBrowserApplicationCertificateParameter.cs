@@ -1,6 +1,6 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert

@@ -1,7 +1,7 @@
 using System;
 
-using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppReqExtSetBrowserCertificateNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_5Library.IF.AppResExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

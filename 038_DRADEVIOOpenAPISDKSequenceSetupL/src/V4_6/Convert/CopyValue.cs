@@ -2,8 +2,8 @@ using System;
 using System.Reflection;
 using System.Collections;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 {
@@ -36,12 +36,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             // ConvertFullName unchanged.
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -65,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -355,12 +355,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
-                            MessageSetup4_6Library.IF.Common.ControlNS.Selection[] return_Object = new MessageSetup4_6Library.IF.Common.ControlNS.Selection[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ControlNS.Selection[] return_Object = new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ControlNS.Selection)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return return_Object;
                         }
@@ -382,21 +382,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
-                            MessageSetup4_6Library.IF.Common.ControlNS.Control[] return_Object = new MessageSetup4_6Library.IF.Common.ControlNS.Control[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ControlNS.Control[] return_Object = new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ControlNS.Control)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            MessageSetup4_6Library.IF.Common.LinkButtonNS.LinkButton[] return_Object = new MessageSetup4_6Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] return_Object = new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return return_Object;
                         }
@@ -418,12 +418,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
-                            MessageSetup4_6Library.IF.Common.CustomSettingNS.CustomSetting[] return_Object = new MessageSetup4_6Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                            MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] return_Object = new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             }
                             return return_Object;
                         }
@@ -436,30 +436,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
-                            MessageSetup4_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] return_Object = new MessageSetup4_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                            MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] return_Object = new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
-                            MessageSetup4_6Library.IF.Common.ScreenNS.Screen[] return_Object = new MessageSetup4_6Library.IF.Common.ScreenNS.Screen[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] return_Object = new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ScreenNS.Screen)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                             }
                             return return_Object;
                         }
@@ -472,12 +472,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            MessageSetup4_6Library.IF.StatusInfoNS.StatusErrorInfo[] return_Object = new MessageSetup4_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] return_Object = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return return_Object;
                         }
@@ -499,12 +499,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            MessageSetup4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] return_Object = new MessageSetup4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] return_Object = new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return return_Object;
                         }
@@ -517,12 +517,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            MessageSetup4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] return_Object = new MessageSetup4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] return_Object = new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return return_Object;
                         }
@@ -535,12 +535,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] return_Object = new MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] return_Object = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return return_Object;
                         }
@@ -553,12 +553,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] return_Object = new MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] return_Object = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return return_Object;
                         }
@@ -571,12 +571,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Queue[] return_Object = new MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] return_Object = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return return_Object;
                         }
@@ -589,12 +589,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] return_Object = new MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] return_Object = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return return_Object;
                         }
@@ -607,41 +607,41 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Operation[] return_Object = new MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] return_Object = new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return return_Object;
                         }
                         
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Control[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Selection[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                             }
                             return return_Object;
                         }
@@ -672,30 +672,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
-                            MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Control[] return_Object = new MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] return_Object = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
-                            MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Selection[] return_Object = new MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] return_Object = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
-                            MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[] return_Object = new MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] return_Object = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                             }
                             return return_Object;
                         }
@@ -735,12 +735,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
-                            MessageSetup4_6Library.IF.Common.DetailSettingNS.ControlState[] return_Object = new MessageSetup4_6Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                            MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] return_Object = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                             }
                             return return_Object;
                         }
@@ -753,12 +753,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
-                            MessageSetup4_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[] return_Object = new MessageSetup4_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                            MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] return_Object = new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                             }
                             return return_Object;
                         }
@@ -771,12 +771,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
-                            MessageSetup4_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] return_Object = new MessageSetup4_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                            MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] return_Object = new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                             }
                             return return_Object;
                         }
@@ -789,12 +789,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
-                            MessageSetup4_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[] return_Object = new MessageSetup4_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                            MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] return_Object = new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                             }
                             return return_Object;
                         }
@@ -807,12 +807,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
-                            MessageSetup4_6Library.IF.Common.ShortCutListNS.ShortCut[] return_Object = new MessageSetup4_6Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] return_Object = new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                             }
                             return return_Object;
                         }
@@ -825,12 +825,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
-                            MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenParts[] return_Object = new MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                            MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] return_Object = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                             }
                             return return_Object;
                         }
@@ -843,12 +843,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
-                            MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Screen[] return_Object = new MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                            MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] return_Object = new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                             }
                             return return_Object;
                         }
@@ -861,12 +861,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Screen[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                             }
                             return return_Object;
                         }
@@ -879,12 +879,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                             }
                             return return_Object;
                         }
@@ -897,12 +897,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
-                            MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] return_Object = new MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                            MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] return_Object = new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                             }
                             return return_Object;
                         }
@@ -915,12 +915,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
-                            MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[] return_Object = new MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                            MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] return_Object = new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                             }
                             return return_Object;
                         }
@@ -933,12 +933,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
-                            MessageSetup4_6Library.IF.Common.DocumentSizeListNS.DocumentSize[] return_Object = new MessageSetup4_6Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                            MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] return_Object = new MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                             }
                             return return_Object;
                         }
@@ -951,12 +951,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
-                            MessageSetup4_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[] return_Object = new MessageSetup4_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                            MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] return_Object = new MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                             }
                             return return_Object;
                         }
@@ -969,12 +969,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
-                            MessageSetup4_6Library.IF.Common.MediaInfoNS.MediaInfo[] return_Object = new MessageSetup4_6Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                            MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] return_Object = new MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                             }
                             return return_Object;
                         }
@@ -987,12 +987,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
-                            MessageSetup4_6Library.IF.Common.InputDeviceInformationNS.InputDevice[] return_Object = new MessageSetup4_6Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                            MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] return_Object = new MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                             }
                             return return_Object;
                         }
@@ -1005,12 +1005,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
-                            MessageSetup4_6Library.IF.Common.AccountMapNS.FaxMap[] return_Object = new MessageSetup4_6Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                            MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] return_Object = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                             }
                             return return_Object;
                         }
@@ -1023,12 +1023,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
-                            MessageSetup4_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[] return_Object = new MessageSetup4_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                            MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] return_Object = new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                             }
                             return return_Object;
                         }
@@ -1041,12 +1041,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
-                            MessageSetup4_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] return_Object = new MessageSetup4_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                            MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] return_Object = new MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                             }
                             return return_Object;
                         }
@@ -1059,12 +1059,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
-                            MessageSetup4_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] return_Object = new MessageSetup4_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                            MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] return_Object = new MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                             }
                             return return_Object;
                         }
@@ -1077,12 +1077,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
-                            MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] return_Object = new MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] return_Object = new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                             }
                             return return_Object;
                         }
@@ -1096,21 +1096,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
-                            MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] return_Object = new MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                            MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] return_Object = new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                             }
                             return return_Object;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         {
-                            MessageSetup4_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] return_Object = new MessageSetup4_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                            MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] return_Object = new MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                return_Object[i] = (MessageSetup4_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                                return_Object[i] = (MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                             }
                             return return_Object;
                         }
@@ -1194,12 +1194,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             // side.
             if (0 <= typeName.IndexOf(this.strMessageHeader))
             {
-                MessageSetup4_6Library.Instance msg = new MessageSetup4_6Library.Instance();
+                MessageSetup5_2Library.Instance msg = new MessageSetup5_2Library.Instance();
                 return msg.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                return new MessageSetup4_6Library.Instance().Create(this.ConvertFullName(typeName));
+                return new MessageSetup5_2Library.Instance().Create(this.ConvertFullName(typeName));
             }
         }
 
@@ -1225,12 +1225,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
             {
                 if (0 <= obj.GetType().FullName.IndexOf(this.strMessageHeader))
                 {
-                    MessageSetup4_6Library.Instance msg = new MessageSetup4_6Library.Instance();
+                    MessageSetup5_2Library.Instance msg = new MessageSetup5_2Library.Instance();
                     return msg.Separate(obj);
                 }
                 else
                 {
-                    return new MessageSetup4_6Library.Instance().Separate(obj);
+                    return new MessageSetup5_2Library.Instance().Separate(obj);
                 }
             }
         }

@@ -1,7 +1,5 @@
-using DRADEVIO.OpenAPISDK.ExtensionLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtDeleteApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert

@@ -1,6 +1,4 @@
-using DRADEVIO.OpenAPISDK.ExtensionLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtDeleteBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 {

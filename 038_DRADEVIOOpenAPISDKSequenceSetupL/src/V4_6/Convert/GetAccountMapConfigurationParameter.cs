@@ -1,7 +1,5 @@
-using DRADEVIO.OpenAPISDK.ExtensionLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtGetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert

@@ -1,7 +1,5 @@
-using DRADEVIO.OpenAPISDK.ExtensionLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert

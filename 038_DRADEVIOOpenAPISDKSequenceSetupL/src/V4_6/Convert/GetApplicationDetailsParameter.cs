@@ -1,10 +1,8 @@
-using DRADEVIO.OpenAPISDK.ExtensionLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.Util;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtGetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 {

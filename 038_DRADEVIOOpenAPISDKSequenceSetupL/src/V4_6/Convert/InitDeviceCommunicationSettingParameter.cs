@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
 {
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                 // After the table copy, SslProtocolType is set again directly from the input. This
                 // runs only when SendSetting was given, and it relies on the table copy having
                 // already filled ret.SendSetting.
-                ret.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                ret.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return ret;

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppReqExtSetBrowserCertificateNS;
-using DRADEVIO.OpenAPISDK.MessageSetup4_6Library.IF.AppResExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

@@ -1,19 +1,12 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common.Convert;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqChangeApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResChangeApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetApplicationDetailsNS;
-using CoreMessageSetupLibrary = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.CoreMessageSetup;
-using AppReqExtChangeApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtChangeApplicationDetailsNS;
-using AppReqExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetApplicationDetailsNS;
-using AppResExtChangeApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtChangeApplicationDetailsNS;
-using AppResExtGetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetApplicationDetailsNS;
-using AppResExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtSetApplicationDetailsNS;
-using AppReqExtSetCustomControlNS = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetCustomControlNS;
+using AppReqExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using AppResExtGetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS;
+using AppResExtSetApplicationDetailsNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetApplicationDetailsNS;
+using AppReqExtSetCustomControlNS = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
 {
@@ -89,7 +82,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
         /// Turns the printer's confirm reply into the app's result; only Result and Item are
         /// copied.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             string[,] s_aszRuleToDst = new string[,]
             {
@@ -107,7 +100,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
         /// Builds a new printer confirm request from the app's session, registration and item on
         /// each call.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             string[, ] s_aszRuleToDst = new string[, ]
             {
@@ -115,7 +108,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                 { "AppReqExtConfirm.ApplicationRegistration", "ReqConfirm.ApplicationRegistration" },
                 { "AppReqExtConfirm.Item", "ReqConfirmNS.Item" },
             };
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             CopyValue obj_CopyValue = new CopyValue();
             obj_CopyValue.CopyTo(true, s_aszRuleToDst, input, output);
             return output;

@@ -3,9 +3,8 @@ using System.Collections;
 using System.Reflection;
 using System.Net;
 
-using CMN;
-using SSL_V4_7_A = DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Instance;
-using SSL_V4_7_I = DRADEVIO.OpenAPISDK.MessageSetup4_7Library;
+using SSL_V4_7_A = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance;
+using SSL_V4_7_I = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
 {
@@ -45,12 +44,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
         {
             if (bDefineItems == true)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
 
@@ -63,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         #endregion
@@ -671,12 +670,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (string)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Selection[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Selection)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -695,20 +694,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Control[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ControlNS.Control)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.LinkButtonNS.LinkButton[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -727,12 +726,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.CustomSettingNS.CustomSetting[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
@@ -743,28 +742,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ScreenNS.Screen[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ScreenNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ScreenNS.Screen)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
@@ -775,12 +774,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.StatusInfoNS.StatusErrorInfo[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
@@ -799,12 +798,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -815,12 +814,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -831,12 +830,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -847,12 +846,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -863,12 +862,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Queue[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -879,12 +878,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -895,37 +894,37 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Operation[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             return t;
                         }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Control[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Selection[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                             return t;
                         }
 
@@ -956,28 +955,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                         }
 
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Control[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Selection[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.LinkButton[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                             return t;
                         }
 
@@ -1015,12 +1014,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ControlState[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                             return t;
                         }
 
@@ -1032,12 +1031,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentAccountListNS.DocumentAccount[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -1048,12 +1047,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -1064,12 +1063,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.ScanDocumentAccount[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -1080,12 +1079,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ShortCutListNS.ShortCut[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
@@ -1096,12 +1095,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenParts[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -1112,12 +1111,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Screen[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -1128,12 +1127,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Screen[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -1144,12 +1143,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -1160,12 +1159,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -1176,12 +1175,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenPartsControl[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -1192,12 +1191,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentSizeListNS.DocumentSize[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -1208,12 +1207,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressListNS.SpecialAddress[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
@@ -1224,12 +1223,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.MediaInfoNS.MediaInfo[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice":
@@ -1240,12 +1239,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.InputDeviceInformationNS.InputDevice[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
@@ -1256,12 +1255,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxMap[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
@@ -1272,12 +1271,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxDocumentAccount[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
@@ -1288,12 +1287,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
@@ -1304,12 +1303,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] t
-                            = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] t
+                            = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
@@ -1320,12 +1319,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] t
-                            = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] t
+                            = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
@@ -1336,20 +1335,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                                 t[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                             return t;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] t
-                                = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] t
+                                = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                                t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                             return t;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
@@ -1424,14 +1423,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
             }
             // Both branches use the same Instance factory with the already converted name. The
             // branch only decides when a new factory instance is created.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_7Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 SSL_V4_7_A a = new SSL_V4_7_A();
                 return a.Create(ConvertFullName(typeName));
             }
             else
             {
-                return new OpenAPISDK.MessageSetup4_7Library.Instance().Create(ConvertFullName(typeName));
+                return new OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -1454,14 +1453,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
             }
             // Arrays of library types are split by the Instance factory, which knows their element
             // types.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_7Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 SSL_V4_7_A a = new SSL_V4_7_A();
                 return a.Separate(obj);
             }
             else
             {
-                return new OpenAPISDK.MessageSetup4_7Library.Instance().Separate(obj);
+                return new OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
             }
         }
 

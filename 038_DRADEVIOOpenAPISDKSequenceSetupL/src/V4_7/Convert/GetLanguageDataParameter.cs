@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
         /// </summary>
         /// <param name="input">要求SDK</param>
         /// <returns>SDK内管理クラス</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input) {
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input) {
             // Each row pairs a message-side path (first column) with an SDK-side path (second
             // column). Only SpecifiedLanguage is sent in the request; the language content itself
             // comes back in the response.
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
             };
 
             // A new message object is built on every call, so nothing is shared between requests.
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
 
             // パラメータごとの設定
             new CopyValue().CopyTo(true, ParameterTable, input, output);
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
         /// <param name="input">SDK内管理クラス</param>
         /// <returns>応答SDK</returns>
         /// <exception cref="InvalidOperationException">想定外のエラーが発生した場合の例外です。</exception>
-        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input) {
+        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input) {
             // The message side stays in the first column even though data now flows from message
             // to SDK; the false passed to CopyTo selects this direction. Keep that column order
             // when adding rows.

@@ -16,9 +16,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
         /// </summary>
         /// <param name="input">CommonLibrarySetting</param>
         /// <returns>CommonLibrarySetting</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input) {
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input) {
             // オブジェクト生成
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             // パラメータごとの設定
             new CopyValue().CopyTo(true, this.ParameterTable, input, output);

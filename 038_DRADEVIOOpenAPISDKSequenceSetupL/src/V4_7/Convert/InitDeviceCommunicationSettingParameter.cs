@@ -17,9 +17,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
         /// </summary>
         /// <param name="input">DeviceCommunicationSetting</param>
         /// <returns>DeviceCommunicationSetting</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input) {
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input) {
             // オブジェクト生成
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             // パラメータごとの設定
             new CopyValue().CopyTo(true, this.ParameterTable, input, output);
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
             // supplied a SendSetting. With a null SendSetting this step is skipped and the output
             // keeps whatever the copy produced.
             if (input.SendSetting != null) {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // SendSetting, FunctionVersionSetting and DeviceLoginSetting are the only groups
             // carried over by the table.

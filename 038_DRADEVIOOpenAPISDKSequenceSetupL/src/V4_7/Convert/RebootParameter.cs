@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
         /// </summary>
         /// <param name="input">要求SDK</param>
         /// <returns>SDK内管理クラス</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input) {
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input) {
             // Reboot carries only the application registration, so the device knows which
             // application the request is for.
             string[,] ParameterTable = {
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert {
             };
 
             // The request object is created fresh for each call.
-            DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new DRADEVIO.OpenAPISDK.MessageSetup4_7Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
 
             // パラメータごとの設定
             new CopyValue().CopyTo(true, ParameterTable, input, output);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SQI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert {
     /// <summary>
@@ -42,12 +42,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert {
                             if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null) {
                                 // The array length follows the custom-setting count, so index i
                                 // always matches custom setting i.
-                                output2 = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                                output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++) {
                                     // A setting with no ControlList leaves a null slot in output2,
                                     // so consumers must skip null entries.
                                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null) {
-                                        output2[i] = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                                        output2[i] = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                                         copy.bOutFlg = true;
                                         object input_obj = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                                         // Passed by ref so AToB can swap in a new object; the

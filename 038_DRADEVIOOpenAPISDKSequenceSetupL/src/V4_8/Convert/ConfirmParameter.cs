@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using SQI = DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {
@@ -46,12 +46,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         {
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -66,7 +66,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             this.bOutFlg = false;
             this.bOutFlg2 = false;
 
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -652,12 +652,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                         }
                     // Each shared type appears twice, once per library, because the elements may
                     // come from either side depending on the direction of the copy.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Selection)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[index];
                             }
                             return retObj;
                         }
@@ -679,21 +679,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ControlNS.Control)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.LinkButtonNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.LinkButtonNS.LinkButton)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[index];
                             }
                             return retObj;
                         }
@@ -715,12 +715,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.CustomSettingNS.CustomSetting)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[index];
                             }
                             return retObj;
                         }
@@ -733,33 +733,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[index];
                             }
                             return retObj;
                         }
                     // Only the request-side custom-control CustomSetting has an array case here.
                     // The response-side type is reached through the CustomSettingNS mapping
                     // instead.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ScreenNS.Screen)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[index];
                             }
                             return retObj;
                         }
@@ -772,12 +772,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.StatusInfoNS.StatusErrorInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.StatusInfoNS.StatusErrorInfo)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[index];
                             }
                             return retObj;
                         }
@@ -799,12 +799,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[index];
                             }
                             return retObj;
                         }
@@ -817,12 +817,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[index];
                             }
                             return retObj;
                         }
@@ -835,12 +835,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[index];
                             }
                             return retObj;
                         }
@@ -853,12 +853,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[index];
                             }
                             return retObj;
                         }
@@ -871,12 +871,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Queue[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Queue)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[index];
                             }
                             return retObj;
                         }
@@ -889,12 +889,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[index];
                             }
                             return retObj;
                         }
@@ -907,40 +907,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Operation[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.PrintFunctionInformationNS.Operation)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[index];
                             }
                             return retObj;
                         }
                     // Language-data elements have their own namespaces, separate from Common.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Control)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[index];
                             }
                             return retObj;
                         }
@@ -971,30 +971,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Control)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Selection)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[index];
                             }
                             return retObj;
                         }
@@ -1034,12 +1034,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ControlState[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ControlState)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[index];
                             }
                             return retObj;
                         }
@@ -1052,12 +1052,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentAccountListNS.DocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[index];
                             }
                             return retObj;
                         }
@@ -1070,12 +1070,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[index];
                             }
                             return retObj;
                         }
@@ -1088,12 +1088,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.ScanDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[index];
                             }
                             return retObj;
                         }
@@ -1106,12 +1106,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ShortCutListNS.ShortCut[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ShortCutListNS.ShortCut)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[index];
                             }
                             return retObj;
                         }
@@ -1124,12 +1124,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenParts[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenParts)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[index];
                             }
                             return retObj;
                         }
@@ -1142,12 +1142,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.Screen)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[index];
                             }
                             return retObj;
                         }
@@ -1160,12 +1160,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[index];
                             }
                             return retObj;
                         }
@@ -1178,12 +1178,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[index];
                             }
                             return retObj;
                         }
@@ -1196,12 +1196,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[index];
                             }
                             return retObj;
                         }
@@ -1214,12 +1214,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenPartsControl[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[index];
                             }
                             return retObj;
                         }
@@ -1232,12 +1232,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentSizeListNS.DocumentSize[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[index];
                             }
                             return retObj;
                         }
@@ -1250,12 +1250,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressListNS.SpecialAddress[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[index];
                             }
                             return retObj;
                         }
@@ -1268,12 +1268,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.MediaInfoNS.MediaInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.MediaInfoNS.MediaInfo)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[index];
                             }
                             return retObj;
                         }
@@ -1286,12 +1286,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.InputDeviceInformationNS.InputDevice[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[index];
                             }
                             return retObj;
                         }
@@ -1304,12 +1304,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxMap[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxMap)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[index];
                             }
                             return retObj;
                         }
@@ -1322,12 +1322,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[index];
                             }
                             return retObj;
                         }
@@ -1340,12 +1340,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[index];
                             }
                             return retObj;
                         }
@@ -1358,12 +1358,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[index];
                             }
                             return retObj;
                         }
@@ -1376,12 +1376,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[index];
                             }
                             return retObj;
                         }
@@ -1394,12 +1394,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[index];
                             }
                             return retObj;
                         }
@@ -1412,21 +1412,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[index];
                             }
                             return retObj;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] retObj = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                             for (int index = 0; index < ar.Count; index++)
                             {
-                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[index];
+                                retObj[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[index];
                             }
                             return retObj;
                         }
@@ -1496,14 +1496,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_8Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return instance.Create(this.ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return instance.Create(this.ConvertFullName(typeName));
             }
         }
@@ -1525,14 +1525,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_8Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return instance.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return instance.Separate(obj);
             }
         }

@@ -3,8 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
     using System;
     using DRADEVIO.OpenAPISDK.CommonLibrary;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     /// <summary>
     /// Applicationé
     /// </summary>
@@ -24,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtDeleteApplication</returns>
-        public static MessageSetup4_8Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
-            MessageSetup4_8Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication result = new MessageSetup4_8Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication result = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             // Each row pairs a device-message path with an SDK path. Both start with their root
             // type name, so renaming a property breaks the copy without a compile error.
@@ -46,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:AppResExtDeleteApplication</param>
         /// <returns>Í:ResDeleteApplication</returns>
-        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup4_8Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication result = new SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication();
 

@@ -2,8 +2,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {
     using System;
     using DRADEVIO.OpenAPISDK.CommonLibrary;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     /// <summary>
     /// DeleteBrowserCertificateé
     /// </summary>
@@ -22,9 +20,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtDeleteBrowserCertificate</returns>
-        public static MessageSetup4_8Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
         {
-            MessageSetup4_8Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate result = new MessageSetup4_8Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
+            MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate result = new MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
 
             // Only the certificate ID is carried over. Both paths must keep their root type names
             // exactly as written.

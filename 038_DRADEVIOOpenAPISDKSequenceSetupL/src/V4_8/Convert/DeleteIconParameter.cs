@@ -3,8 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
     using System;
     using DRADEVIO.OpenAPISDK.CommonLibrary;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     /// <summary>
     /// DeleteIconé
     /// </summary>
@@ -23,9 +21,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtDeleteIcon</returns>
-        public static MessageSetup4_8Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
-            MessageSetup4_8Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon result = new MessageSetup4_8Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon result = new MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             // All four icon fields are copied by path. Adding a field to either type means adding
             // a row here, or it is silently left out.

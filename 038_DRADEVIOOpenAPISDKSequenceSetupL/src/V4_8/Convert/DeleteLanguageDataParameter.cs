@@ -3,8 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
     using System;
     using DRADEVIO.OpenAPISDK.CommonLibrary;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     /// <summary>
     /// DeleteLanguageDataé
     /// </summary>
@@ -23,9 +21,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtDeleteLanguageData</returns>
-        public static MessageSetup4_8Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
-            MessageSetup4_8Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData result = new MessageSetup4_8Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData result = new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 
             // Only the specified language is copied. The path strings must match property names
             // exactly.

@@ -2,11 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {
     using System;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
-    using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetDeviceInfoNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4;
     /// <summary>
     /// DeviceInfoé
     /// </summary>

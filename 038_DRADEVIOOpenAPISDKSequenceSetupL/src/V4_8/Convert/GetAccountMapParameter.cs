@@ -3,8 +3,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
     using System;
     using DRADEVIO.OpenAPISDK.CommonLibrary;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     /// <summary>
     /// GetAccountMapé
     /// </summary>
@@ -23,9 +21,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtGetAccountMap</returns>
-        public static MessageSetup4_8Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
-            MessageSetup4_8Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap result = new MessageSetup4_8Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap result = new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
 
             // SpecialUserType is sent in the request and also read back from the response table
             // below.
@@ -45,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:AppResExtGetAccountMap</param>
         /// <returns>Í:ResGetAccountMap</returns>
-        public static SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup4_8Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+        public static SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap result = new SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap();
 

@@ -1,10 +1,8 @@
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {
     using DRADEVIO.OpenAPISDK.CommonLibrary;
-    using DRADEVIO.OpenAPISDK.CommonLibrary.V4.Convert;
-    using IOpenAPIRes = DRADEVIO.OpenAPISDK.CommonLibrary.V4.IF.IOpenAPIRes;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
-    using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetDeviceSettingNS;
+    using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS;
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
     /// <summary>
     /// GetDeviceSettingé
@@ -24,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         /// </summary>
         /// <param name="input">IN:</param>
         /// <returns>Í:AppReqExtGetDeviceSetting</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(ReqGetDeviceSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(ReqGetDeviceSetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting result = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting result = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
 
             // SettingType is the only request field and is echoed back in the response.
             string[,] mapping = {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Receive;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
-using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtGetLanguageDataNS;
+using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {
@@ -41,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             return output;
         }
 
-        public static IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+        public static IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             // Rows pair reply fields with result fields; only these four values come back to the
             // caller.

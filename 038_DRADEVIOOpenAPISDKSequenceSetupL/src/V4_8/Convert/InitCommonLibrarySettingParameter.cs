@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Receive;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
@@ -26,9 +24,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
         {
         }
 
-        public DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             CopyValue cpValue = new CopyValue();
             // The table is an instance field, so each instance carries its own copy.
             cpValue.CopyTo(true, this.ParameterTable, input, output);

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Log;
 //Message
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetAccountMapNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS;
 //iF
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS;
 

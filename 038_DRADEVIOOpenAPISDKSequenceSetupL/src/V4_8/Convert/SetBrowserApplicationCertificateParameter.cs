@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Receive;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS;
-using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
+using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
 {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library;
-using DRADEVIO.OpenAPISDK.MessageSetup4_8Library.Receive;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Log;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
-using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppReqExtSetBrowserCertificateNS;
-using MessageSetupRes = DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.AppResExtSetBrowserCertificateNS;
+using MessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using MessageSetupRes = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

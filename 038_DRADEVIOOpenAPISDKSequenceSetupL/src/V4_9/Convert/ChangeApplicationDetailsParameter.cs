@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup4_9Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.TypeT;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.IF;
-using DRADEVIO.SDK.Util;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 {
@@ -28,8 +25,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// <param name="output">Request message after conversion</param>
 		/// <param name="output2">Request message after conversion</param>
 		public static void ToReqMessage( IF.ReqSetApplicationDetailsNS.ReqSetApplicationDetails input, 
-                                        ref MessageSetup4_9Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output,
-                                        ref MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
+                                        ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output,
+                                        ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output2)
 		{
 			// Each row pairs a field path in the request message with the SDK field it is filled
 			// from; CopyTo copies only the pairs listed here.
@@ -41,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
             {
                 // A caller may pass a ready message to fill; a new one is created only when none
                 // is given.
-                output = new MessageSetup4_9Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+                output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
             }
 
 			CopyValue objCopyValue = new CopyValue();
@@ -56,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null)
             {
                 // One slot per custom setting, so output2[i] always matches CustomSetting[i].
-                output2 = new MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+                output2 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
                 // CustomSetting Loop
                 for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
@@ -64,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                     // later entries down.
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
                     {
-                        output2[i] = new MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output2[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 
                         // bOutFlg is set before each AToB call so the copy runs in the request
                         // direction for every setting.
@@ -79,7 +76,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                         }
                         // AToB returns its result through the boxed reference, so it is cast back
                         // and cloned into the slot.
-                        output2[i].ControlList = ((MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.ControlList)hensyusaki2).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)hensyusaki2).Clone();
                     }
                 }
             }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// </summary>
 		/// <param name="input">Response message</param>
 		/// <returns>SDKI/F Response message</returns>
-		public static IF.ResConfirmNS.ResConfirm ToResSdkIF( MessageSetup4_9Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+		public static IF.ResConfirmNS.ResConfirm ToResSdkIF( MessageSetup5_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
 		{
 			// Each row pairs a response message field with the SDK field it fills; only Result and
 			// Item are carried over.
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">Input parameter prior to conversion</param>
         /// <returns>Request message after conversion</returns>
-        public static MessageSetup4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage( IF.ReqConfirmNS.ReqConfirm input)
+        public static MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage( IF.ReqConfirmNS.ReqConfirm input)
 		{
 			// Each row maps a request message field to the ReqConfirm value it is filled from.
 			String[,] hensyusaki = {	 {"AppReqExtConfirm.Session","ReqConfirm.Session"}
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 
 			// A new message is built on every call rather than reusing one passed in by the
 			// caller.
-			MessageSetup4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageSetup4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+			MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageSetup5_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
 			//direct copy proc
 			new CopyValue().CopyTo( true, hensyusaki, input, output);

@@ -23,12 +23,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			if(bDefineItems)
 			{
 
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_9Library." + "Define.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library." + "Define.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary." + "Define.";
 			}
 			else
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_9Library." + "IF.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library." + "IF.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary." + "IF.";
 			}
 		}
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		{
 			bOutFlg = false;
 			bOutFlg2 = false;
-			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup4_9Library." + "IF.";
+			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library." + "IF.";
 			strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary." + "IF.";
 		}
 
@@ -621,12 +621,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Selection":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Selection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Selection)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
 						}
 						return tmp;
 					}
@@ -648,21 +648,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Control":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Control[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ControlNS.Control)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.LinkButtonNS.LinkButton":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.LinkButtonNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 						}
 						return tmp;
 					}
@@ -684,12 +684,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.CustomSettingNS.CustomSetting":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.CustomSettingNS.CustomSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
 						}
 						return tmp;
 					}
@@ -702,30 +702,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScreenNS.Screen":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScreenNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScreenNS.Screen[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ScreenNS.Screen)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
 						}
 						return tmp;
 					}
@@ -738,12 +738,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.StatusInfoNS.StatusErrorInfo":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.StatusInfoNS.StatusErrorInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						}
 						return tmp;
 					}
@@ -765,12 +765,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return tmp;
 					}
@@ -783,12 +783,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return tmp;
 					}
@@ -801,12 +801,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return tmp;
 					}
@@ -819,12 +819,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return tmp;
 					}
@@ -837,12 +837,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Queue":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Queue[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return tmp;
 					}
@@ -855,12 +855,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return tmp;
 					}
@@ -873,39 +873,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Operation":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Operation[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Control":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Selection":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
 						}
 						return tmp;
 					}
@@ -936,30 +936,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Control":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Selection":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
 						}
 						return tmp;
 					}
@@ -999,12 +999,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ControlState":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ControlState[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
 						}
 						return tmp;
 					}
@@ -1017,12 +1017,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentAccountListNS.DocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
 						}
 						return tmp;
 					}
@@ -1035,12 +1035,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
 						}
 						return tmp;
 					}
@@ -1053,12 +1053,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.ScanDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
 						}
 						return tmp;
 					}
@@ -1071,12 +1071,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ShortCutListNS.ShortCut":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ShortCutListNS.ShortCut[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
 						}
 						return tmp;
 					}
@@ -1089,12 +1089,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenParts":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenParts[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
 						}
 						return tmp;
 					}
@@ -1107,12 +1107,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Screen":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
 						}
 						return tmp;
 					}
@@ -1125,12 +1125,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Screen":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
 						}
 						return tmp;
 					}
@@ -1143,12 +1143,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
 						}
 						return tmp;
 					}
@@ -1161,12 +1161,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
 						}
 						return tmp;
 					}
@@ -1179,12 +1179,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenPartsControl[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
 						}
 						return tmp;
 					}
@@ -1197,12 +1197,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentSizeListNS.DocumentSize":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentSizeListNS.DocumentSize[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
 						}
 						return tmp;
 					}
@@ -1215,12 +1215,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressListNS.SpecialAddress[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
 						}
 						return tmp;
 					}
@@ -1233,12 +1233,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.MediaInfoNS.MediaInfo":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.MediaInfoNS.MediaInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
 						}
 						return tmp;
 					}
@@ -1251,12 +1251,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.InputDeviceInformationNS.InputDevice":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.InputDeviceInformationNS.InputDevice[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
 						}
 						return tmp;
 					}
@@ -1269,12 +1269,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxMap":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxMap[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
 						}
 						return tmp;
 					}
@@ -1287,12 +1287,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
 						}
 						return tmp;
 					}
@@ -1305,12 +1305,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
 						}
 						return tmp;
 					}
@@ -1323,12 +1323,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
 						}
 						return tmp;
 					}
@@ -1341,12 +1341,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
 						}
 						return tmp;
 					}
@@ -1359,12 +1359,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
 						}
 						return tmp;
 					}
@@ -1377,21 +1377,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
 						}
 						return tmp;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+					case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
 					{
-						DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] tmp = new  DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
 						for(int i = 0; i < ar.Count; i++)
 						{
-							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+							tmp[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
 						}
 						return tmp;
 					}
@@ -1466,13 +1466,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			// The factory is chosen by which library the source type belongs to. The type name is
 			// first mapped to its counterpart, so the object created is of the opposite side's
 			// type.
-			if(0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_9Library"))
+			if(0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance i = new Instance();
 				return i.Create(ConvertFullName(typeName));
 
 			}
-			return new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance().Create(ConvertFullName(typeName));
+			return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
 		}
 
 		/// <summary>
@@ -1493,12 +1493,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 					return (object[])obj;
 				}
 			}
-			if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup4_9Library"))
+			if(0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance i = new Instance();
 				return i.Separate(obj);
 			}
-			return new DRADEVIO.OpenAPISDK.MessageSetup4_9Library.Instance().Separate(obj);
+			return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
 		}
 
 		/// <summary>

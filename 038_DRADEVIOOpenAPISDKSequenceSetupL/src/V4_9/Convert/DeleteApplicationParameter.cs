@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static MessageSetup4_9Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
             // Each row pairs a member path on the message side (first column) with a member path
             // on the SDK side (second column). Both methods in this file use this order.
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 { "AppReqExtDeleteApplication.ApplicationRegistration", "ReqDeleteApplication.ApplicationRegistration" }
             };
 
-            MessageSetup4_9Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret = new MessageSetup4_9Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ret = new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             CopyValue copy = new CopyValue();
             // The flag is true for requests. Every ToReqMessage here passes true, and every
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup4_9Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+        public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
         {
             // These are the same pair of paths as the request, with the reply type names.
             string[,] interMemberNames = {

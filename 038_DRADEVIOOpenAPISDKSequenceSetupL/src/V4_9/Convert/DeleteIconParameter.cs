@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static MessageSetup4_9Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
             // These are the same four members that GetIconParameter maps for its request. Keep the
             // two tables in step when a member is added.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
                 { "AppReqExtDeleteIcon.ApplicationGroupingSetting", "ReqDeleteIcon.ApplicationGroupingSetting" },
             };
 
-            MessageSetup4_9Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ret = new MessageSetup4_9Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ret = new MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, interMemberNames, input, ret);

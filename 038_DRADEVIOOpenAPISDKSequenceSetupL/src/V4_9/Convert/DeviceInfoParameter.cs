@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup4_9Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Every member named here is copied across by name. A member present on the message
             // type but missing from this table is not carried into DeviceInfo. Adding a member to

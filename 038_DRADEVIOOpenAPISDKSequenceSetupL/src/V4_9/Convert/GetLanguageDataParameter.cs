@@ -20,14 +20,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
 		{
 			// Each row pairs a device message property path with the interface property path it is
 			// copied from. Only SpecifiedLanguage is carried into the request.
 			string[,] ParameterTable = new string[,] {
 					{ "AppReqExtGetLanguageData.SpecifiedLanguage", "ReqGetLanguageData.SpecifiedLanguage" }
 			};
-			MessageSetup4_9Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup4_9Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+			MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output = new MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
 			CopyValue copyValue = new CopyValue();
 			// The true flag selects the interface-to-message direction. The response conversion
 			// below passes false for message-to-interface.
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// </summary>
 		/// <param name="input">入力値</param>
 		/// <returns>結果</returns>
-		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
 		{
 			// All four rows use the same property names on both sides. Adding a field here takes a
 			// row in this table, because CopyTo copies only the listed paths.

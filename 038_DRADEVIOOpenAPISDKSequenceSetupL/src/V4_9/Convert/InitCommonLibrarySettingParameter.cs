@@ -20,11 +20,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // The table is an instance field, so each converter object carries its own copy of it.
             // Both rows map a property onto the same name in the message type.
-            MessageSetup4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 			CopyValue copyValue = new CopyValue();
 			// Only LogInfo and CheckDataInfo are copied. A new setting is left at its message
 			// default unless a row is added to the table.

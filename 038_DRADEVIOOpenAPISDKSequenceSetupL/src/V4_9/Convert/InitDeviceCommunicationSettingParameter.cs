@@ -22,9 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            MessageSetup4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new MessageSetup4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 			CopyValue copyValue = new CopyValue();
 			// The table copies SendSetting as a whole. SslProtocolType is then assigned again
 			// directly after the copy.
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			{
 				// This line assumes CopyTo has already created output.SendSetting whenever the
 				// input had one. Otherwise this dereference would fail.
-				output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+				output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
 			}
 
 			return output;

@@ -20,14 +20,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
 		{
 			// The table's single row carries only the application registration into the reboot
 			// request.
 			string[,] ParameterTable = new string[,] {
 					{ "AppReqExtReboot.ApplicationRegistration", "ReqReboot.ApplicationRegistration" }
 			};
-			MessageSetup4_9Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new MessageSetup4_9Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+			MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot output = new MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
 			CopyValue copyValue = new CopyValue();
 			copyValue.CopyTo(true, ParameterTable, input, output);
 

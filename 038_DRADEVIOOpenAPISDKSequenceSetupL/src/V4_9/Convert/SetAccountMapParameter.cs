@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
 		{
 			// This table covers the registration, the special user type and the account map
 			// itself.
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 					, { "AppReqExtSetAccountMap.SpecialUserType", "ReqSetAccountMap.SpecialUserType" }
 					, { "AppReqExtSetAccountMap.AccountMap", "ReqSetAccountMap.AccountMap" }
 			};
-			MessageSetup4_9Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output = new MessageSetup4_9Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+			MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output = new MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
 			CopyValue copyValue = new CopyValue();
 			copyValue.CopyTo(true, ParameterTable, input, output);
 

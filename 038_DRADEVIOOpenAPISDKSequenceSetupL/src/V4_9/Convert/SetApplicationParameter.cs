@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// <param name="output">アプリケーション登録</param>
         /// <param name="output2">詳細設定</param>
         /// <param name="output3">カスタム制御配列</param>
-        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref MessageSetup4_9Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref MessageSetup4_9Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
+        public static void ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input, ref MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output, ref MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2, ref MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3)
 		{
 			// One table serves all three outputs. Rows prefixed AppReqExtSetApplication fill
 			// output, and the Details row fills output2. The CustomControl row names a path
@@ -38,11 +38,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			// are replaced with new objects.
 			if (output == null)
 			{
-				output = new MessageSetup4_9Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
+				output = new MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication();
 			}
 			if (output2 == null)
 			{
-				output2 = new MessageSetup4_9Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
+				output2 = new MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails();
 			}
 			CopyValue copyValue = new CopyValue();
 			copyValue.CopyTo(true, ParameterTable, input, output);
@@ -59,12 +59,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 			{
 				// The array has one slot per custom setting, so indexes match the input. A setting
 				// with a null ControlList leaves its slot null.
-				output3 = new MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
+				output3 = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 				for (int i = 0; i < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
 				{
 					if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList != null)
 					{
-						output3[i] = new MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+						output3[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
 						// This sets the copy direction to interface-to-message for the direct AToB
 						// call, which goes around CopyTo.
 						copyValue.bOutFlg = true;
@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						}
 						// The converted list is cloned before it is stored, so output3[i] does not
 						// share the object produced by AToB.
-						output3[i].ControlList = ((MessageSetup4_9Library.IF.AppReqExtSetCustomControlNS.ControlList)targetPropertyObject_B).Clone();
+						output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetPropertyObject_B).Clone();
 					}
 				}
 			}

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
         /// </summary>
         /// <param name="input">入力値</param>
         /// <returns>メッセージ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageSetup4_9Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
 		{
 			// All the icon kinds share one table, and IconType is copied alongside them. The
 			// stream is handled separately below.
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 					, { "AppReqExtSetIcon.theSignedForm", "ReqSetIcon.theSignedForm" }
 					, { "AppReqExtSetIcon.GroupIcon", "ReqSetIcon.GroupIcon" }
 			};
-			MessageSetup4_9Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new MessageSetup4_9Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+			MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output = new MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
 			CopyValue copyValue = new CopyValue();
 			copyValue.CopyTo(true, ParameterTable, input, output);
 			// The file stream has no table row and is assigned by reference, so the message shares

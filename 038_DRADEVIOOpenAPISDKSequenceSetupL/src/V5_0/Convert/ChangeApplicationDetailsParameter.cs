@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
 {
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored in the output.
-                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
                     }
                 }
             }

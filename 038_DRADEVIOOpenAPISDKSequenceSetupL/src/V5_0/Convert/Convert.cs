@@ -2,7 +2,6 @@ using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
 using System;
 using System.IO;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Device;
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
 {
     #region InitCommonLibrarySettingParameter
@@ -26,10 +25,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             // Request conversions pass true as the first CopyTo argument and response conversions
             // pass false; keep that pairing when adding a converter. Each row of ParameterTable
             // names a property path on the output type, then the matching path on the input type.
@@ -67,11 +66,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             // SslProtocolType is not listed in ParameterTable, so CopyTo does not carry it; it is
             // set by hand below.
             CopyValue copy = new CopyValue();
@@ -82,7 +81,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             // the assignment would throw a NullReferenceException.
             if (input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             //返却
             return output;
@@ -96,7 +95,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetAccountMapConfigurationParameter
     {
         private SetAccountMapConfigurationParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS.ReqSetAccountMapConfiguration input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS.ReqSetAccountMapConfiguration input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -110,8 +109,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS.AppReqExtSetAccountMapConfiguration();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -127,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetAccountMapParameter
     {
         private SetAccountMapParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -138,8 +137,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS.AppReqExtSetAccountMap();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -163,9 +162,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         public static void ToReqMessage(
 					DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ReqApplicationRegistration input,
-					ref DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output,
-					ref DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
-					ref DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3
+					ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.AppReqExtSetApplication output,
+					ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.AppReqExtSetApplicationDetails output2,
+					ref DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[] output3
           )
         {
             #region 対応表A→B
@@ -184,13 +183,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             //出力メッセージnull判定
             if (null == output)
             {
-                output = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetApplicationNS.
+                output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS.
                   AppReqExtSetApplication();
             }
 						//出力メッセージnull判定
 						if (null == output2)
 						{
-							output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetApplicationDetailsNS.
+							output2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS.
 							AppReqExtSetApplicationDetails();
 						}
 						// One CopyValue instance serves both table copies and every AToB call in
@@ -210,7 +209,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                 // output3 gets the same length as CustomSetting, so output3[i] always corresponds
                 // to CustomSetting[i]. For example, three settings whose second ControlList is
                 // null give an array of 3 with a null in slot 1.
-                output3 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.
+                output3 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.
                 AppReqExtSetCustomControlNS.AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
 
                 for (int index = 0; index < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; index++)
@@ -219,7 +218,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                     // which keeps the indexes aligned with the input.
                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[index].ControlList != null)
                     {
-                        output3[index] = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
+                        output3[index] = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         // bOutFlg is set again before every AToB call, so each entry runs with the
                         // same flag value no matter what earlier calls did.
                         copy.bOutFlg = true;
@@ -237,7 +236,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         }
                         // Clone() is stored, not tarObj itself, so the entry gets its own
                         // ControlList object.
-                        output3[index].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.ControlList)tarObj).Clone();
+                        output3[index].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)tarObj).Clone();
                     }
                 }
             }
@@ -251,7 +250,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetBrowserCertificateParameter
     {
         private SetBrowserCertificateParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS.ReqSetBrowserCertificate input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -263,8 +262,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS.AppReqExtSetBrowserCertificate();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -282,7 +281,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             return output;
         }
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS.ResSetBrowserCertificate ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS.AppResExtSetBrowserCertificate input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -313,7 +312,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetBrowserApplicationCertificateParameter
     {
         private SetBrowserApplicationCertificateParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS.ReqSetBrowserApplicationCertificate input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -325,8 +324,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS.AppReqExtSetBrowserApplicationCertificate();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -345,7 +344,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class GetLanguageDataParameter
     {
         private GetLanguageDataParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -354,8 +353,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS.AppReqExtGetLanguageData();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -363,7 +362,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             return output;
         }
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.ResGetLanguageData ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.AppResExtGetLanguageData input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -396,7 +395,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class GetDeviceSettingParameter
     {
         private GetDeviceSettingParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS.ReqGetDeviceSetting input)
         {
             #region 対応表A→B
             string[,] ParameterTable = 
@@ -405,8 +404,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS.AppReqExtGetDeviceSetting();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -414,7 +413,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             return output;
         }
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS.ResGetDeviceSetting ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS.AppResExtGetDeviceSetting input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -460,7 +459,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetCustomApplicationSettingParameter
     {
         private SetCustomApplicationSettingParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS.ReqSetCustomApplicationSetting input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -471,8 +470,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS.AppReqExtSetCustomApplicationSetting();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -488,7 +487,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetDeviceSettingParameter
     {
         private SetDeviceSettingParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS.ReqSetDeviceSetting input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -512,8 +511,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS.AppReqExtSetDeviceSetting();
             CopyValue copy = new CopyValue();
             // Unlike the response table of GetDeviceSetting, this request table has no Result or
             // BrowserSetting row, so those members are not sent.
@@ -532,7 +531,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     {
         private GetIconParameter() { }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS.ReqGetIcon input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -544,8 +543,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS.AppReqExtGetIcon();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -553,7 +552,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             return output;
         }
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS.ResGetIcon ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS.AppResExtGetIcon input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -586,7 +585,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetIconParameter
     {
         private SetIconParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.ReqSetIcon input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -601,8 +600,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS.AppReqExtSetIcon();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -621,7 +620,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class RebootParameter
     {
         private RebootParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS.ReqReboot input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -630,8 +629,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtRebootNS.AppReqExtReboot output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtRebootNS.AppReqExtReboot();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS.AppReqExtReboot();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ParameterTable,
               input, output);
@@ -650,16 +649,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// <summary>
         /// input is never read. Every call returns an empty message whatever the request holds.
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS.ReqInterruptCommunicationCheck input)
         {
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS.AppReqExtInterruptCommunicationCheck();
             //返却
             return output;
         }
         public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS.ResInterruptCommunicationCheck ToResSdkIF(
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtInterruptCommunicationCheckNS.AppResExtInterruptCommunicationCheck input)
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtInterruptCommunicationCheckNS.AppResExtInterruptCommunicationCheck input)
         {
             #region 対応表A→B
             // The first column here reads AppResInterruptCommunicationCheck, not the type name
@@ -690,7 +689,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
     internal class SetLanguageDataParameter
     {
         private SetLanguageDataParameter() { }
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ReqSetLanguageData input)
         {
             #region 対応表A→B
             string[,] ParameterTable =
@@ -703,8 +702,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             };
             #endregion
             //メッセージ変換
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output =
-                new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData output =
+                new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.AppReqExtSetLanguageData();
             CopyValue copy = new CopyValue();
             // The same five members as in the GetLanguageData response are sent, so data read by
             // GetLanguageData keeps the same shape when it is written back here.

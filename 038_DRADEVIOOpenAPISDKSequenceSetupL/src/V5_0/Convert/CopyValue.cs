@@ -41,12 +41,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             // are not assigned here, so they keep the bool default of false.
             if (bDefineItems == true)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             bOutFlg = false;
             bOutFlg2 = false;
 
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -595,10 +595,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value0[index] = (string)ar[index];
                         return value0;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Selection[] value1 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] value1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value1[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Selection)ar[index];
+                            value1[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[index];
                         return value1;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection[] value2 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection[ar.Count];
@@ -610,15 +610,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value3[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[index];
                         return value3;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Control[] value4 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] value4 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value4[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ControlNS.Control)ar[index];
+                            value4[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[index];
                         return value4;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.LinkButtonNS.LinkButton[] value5 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] value5 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value5[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.LinkButtonNS.LinkButton)ar[index];
+                            value5[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[index];
                         return value5;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[] value6 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton[ar.Count];
@@ -630,40 +630,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value7[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[index];
                         return value7;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.CustomSettingNS.CustomSetting[] value8 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] value8 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value8[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.CustomSettingNS.CustomSetting)ar[index];
+                            value8[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[index];
                         return value8;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[] value9 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value9[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[index];
                         return value9;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] value10 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] value10 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value10[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[index];
+                            value10[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[index];
                         return value10;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] value11 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] value11 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value11[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[index];
+                            value11[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[index];
                         return value11;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ScreenNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ScreenNS.Screen[] value12 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ScreenNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] value12 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value12[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ScreenNS.Screen)ar[index];
+                            value12[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[index];
                         return value12;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen[] value13 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value13[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[index];
                         return value13;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.StatusInfoNS.StatusErrorInfo[] value14 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] value14 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value14[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[index];
+                            value14[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[index];
                         return value14;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[] value15 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
@@ -675,85 +675,85 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value16[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[index];
                         return value16;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] value17 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] value17 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value17[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[index];
+                            value17[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[index];
                         return value17;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] value18 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value18[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[index];
                         return value18;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] value19 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] value19 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value19[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[index];
+                            value19[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[index];
                         return value19;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] value20 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value20[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[index];
                         return value20;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] value21 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] value21 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value21[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[index];
+                            value21[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[index];
                         return value21;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] value22 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value22[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[index];
                         return value22;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] value23 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] value23 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value23[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[index];
+                            value23[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[index];
                         return value23;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[] value24 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value24[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[index];
                         return value24;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Queue[] value25 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] value25 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value25[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[index];
+                            value25[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[index];
                         return value25;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] value26 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value26[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[index];
                         return value26;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] value27 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] value27 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value27[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[index];
+                            value27[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[index];
                         return value27;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[] value28 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value28[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[index];
                         return value28;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Operation[] value29 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] value29 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value29[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[index];
+                            value29[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[index];
                         return value29;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Control[] value30 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] value30 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value30[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Control)ar[index];
+                            value30[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[index];
                         return value30;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Selection[] value31 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] value31 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value31[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[index];
+                            value31[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[index];
                         return value31;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] value32 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] value32 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value32[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[index];
+                            value32[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[index];
                         return value32;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[] value33 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control[ar.Count];
@@ -770,20 +770,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value35[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[index];
                         return value35;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Control[] value36 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] value36 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value36[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Control)ar[index];
+                            value36[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[index];
                         return value36;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Selection[] value37 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] value37 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value37[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Selection)ar[index];
+                            value37[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[index];
                         return value37;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[] value38 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] value38 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value38[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[index];
+                            value38[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[index];
                         return value38;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[] value39 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control[ar.Count];
@@ -805,245 +805,245 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                         for (int index = 0; index < ar.Count; index++)
                             value42[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[index];
                         return value42;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ControlState[] value43 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] value43 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value43[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ControlState)ar[index];
+                            value43[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[index];
                         return value43;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[] value44 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value44[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[index];
                         return value44;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[] value45 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] value45 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value45[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[index];
+                            value45[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[index];
                         return value45;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] value46 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value46[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[index];
                         return value46;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] value47 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] value47 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value47[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[index];
+                            value47[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[index];
                         return value47;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[] value48 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value48[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[index];
                         return value48;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[] value49 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] value49 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value49[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[index];
+                            value49[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[index];
                         return value49;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[] value50 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value50[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[index];
                         return value50;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ShortCutListNS.ShortCut[] value51 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] value51 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value51[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ShortCutListNS.ShortCut)ar[index];
+                            value51[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[index];
                         return value51;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[] value52 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value52[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[index];
                         return value52;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenParts[] value53 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] value53 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value53[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenParts)ar[index];
+                            value53[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[index];
                         return value53;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[] value54 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value54[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[index];
                         return value54;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Screen[] value55 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] value55 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value55[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppResExtGetLanguageDataNS.Screen)ar[index];
+                            value55[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[index];
                         return value55;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[] value56 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value56[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[index];
                         return value56;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Screen[] value57 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] value57 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value57[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[index];
+                            value57[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[index];
                         return value57;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[] value58 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value58[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[index];
                         return value58;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] value59 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] value59 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value59[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[index];
+                            value59[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[index];
                         return value59;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[] value60 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value60[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[index];
                         return value60;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] value61 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] value61 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value61[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[index];
+                            value61[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[index];
                         return value61;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[] value62 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value62[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[index];
                         return value62;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[] value63 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] value63 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value63[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[index];
+                            value63[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[index];
                         return value63;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[] value64 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value64[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[index];
                         return value64;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentSizeListNS.DocumentSize[] value65 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] value65 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value65[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[index];
+                            value65[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[index];
                         return value65;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[] value66 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value66[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[index];
                         return value66;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[] value67 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] value67 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value67[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[index];
+                            value67[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[index];
                         return value67;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[] value68 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value68[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[index];
                         return value68;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MediaInfoNS.MediaInfo[] value69 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] value69 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value69[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MediaInfoNS.MediaInfo)ar[index];
+                            value69[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[index];
                         return value69;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice[] value70 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value70[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[index];
                         return value70;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.InputDeviceInformationNS.InputDevice[] value71 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] value71 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value71[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[index];
+                            value71[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[index];
                         return value71;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[] value72 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value72[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[index];
                         return value72;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxMap[] value73 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] value73 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value73[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxMap)ar[index];
+                            value73[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[index];
                         return value73;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[] value74 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value74[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[index];
                         return value74;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[] value75 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] value75 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value75[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[index];
+                            value75[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[index];
                         return value75;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group[] value76 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value76[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group)ar[index];
                         return value76;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] value77 = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] value77 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value77[index] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[index];
+                            value77[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[index];
                         return value77;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation[] value78 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value78[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[index];
                         return value78;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] value79 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] value79 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value79[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[index];
+                            value79[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[index];
                         return value79;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] value80 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value80[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[index];
                         return value80;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] value81 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] value81 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value81[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[index];
+                            value81[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[index];
                         return value81;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] value82 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value82[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[index];
                         return value82;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] value83 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] value83 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value83[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[index];
+                            value83[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[index];
                         return value83;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] value84 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value84[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[index];
                         return value84;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] value85 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] value85 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value85[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[index];
+                            value85[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[index];
                         return value85;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] value86 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value86[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[index];
                         return value86;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] value87 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] value87 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value87[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[index];
+                            value87[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[index];
                         return value87;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] value88 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
                             value88[index] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[index];
                         return value88;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] value89 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] value89 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value89[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[index];
+                            value89[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[index];
                         return value89;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] value90 = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] value90 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                         for (int index = 0; index < ar.Count; index++)
-                            value90[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[index];
+                            value90[index] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[index];
                         return value90;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] value91 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
@@ -1122,12 +1122,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             // Both branches pass the counterpart name from ConvertFullName to Create, so the
             // object returned is the other library's type. The caller treats a null result as
             // "cannot copy".
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins = new Instance();
                 return ins.Create(ConvertFullName(typeName));
             }
-            return new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.Instance().Create(ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -1155,12 +1155,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
             }
             // Arrays of library types are split by Separate, so each element can be converted on
             // its own by AToB.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ins = new Instance();
                 return ins.Separate(obj);
             }
-            return new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
         }
 
         /// <summary>

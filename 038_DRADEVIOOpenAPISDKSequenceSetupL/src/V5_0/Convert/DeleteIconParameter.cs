@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static MessageSetup5_0Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
 
             // 項目の変換規則 定義ファイル
@@ -35,8 +35,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                                     { "AppReqExtDeleteIcon.ApplicationGroupingSetting", "ReqDeleteIcon.ApplicationGroupingSetting" } };
 
             // 出力用のオブジェクトを作成
-            MessageSetup5_0Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon output =
-                new MessageSetup5_0Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon output =
+                new MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             // SDK→Message方向の値のコピー
             new CopyValue().CopyTo(true, tableInfo, input, output);

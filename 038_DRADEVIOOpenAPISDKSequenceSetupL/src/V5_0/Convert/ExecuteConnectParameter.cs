@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static MessageSetup5_0Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
+        public static MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
         {
 
             // 項目の変換規則 定義ファイル
@@ -36,8 +36,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                                   };
 
             // 出力用のオブジェクトを作成
-            MessageSetup5_0Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output =
-                new MessageSetup5_0Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
+            MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output =
+                new MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
 
             // SDK→Message方向の値のコピー
             new CopyValue().CopyTo(true, tableInfo, input, output);
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(MessageSetup5_0Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+        public static SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
         {
 
             // 項目の変換規則 定義ファイル

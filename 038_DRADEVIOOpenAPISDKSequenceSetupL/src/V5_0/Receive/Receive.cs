@@ -1,12 +1,13 @@
 using System;
 using System.Reflection;
-using DRADEVIO.OpenAPISDK.CommonLibrary.ErrorHandling;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup5_0Library;
-using DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Receive
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+    using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
     /// <summary>
     /// Send request message and receive response message.
     /// </summary>
@@ -94,11 +95,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Receive
         #endregion
 
         // Member
-        protected DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        protected DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_0Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\\\" +
                 "Please try again later,\\" +

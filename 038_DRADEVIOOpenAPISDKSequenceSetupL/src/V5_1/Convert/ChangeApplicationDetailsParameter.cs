@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Common;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Result;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 {
-    using IF = DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF;
+    using IF = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
     /// <summary>
     /// Static-only converter; the private constructor keeps it from being created.

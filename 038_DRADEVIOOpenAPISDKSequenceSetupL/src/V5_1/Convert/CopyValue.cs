@@ -14,11 +14,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
         {
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
         {
             bOutFlg = false;
             bOutFlg2 = false;
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
         public bool bOutFlg;
@@ -669,12 +669,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Selection)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return objArray;
                     }
@@ -698,22 +698,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         }
                         return objArray;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ControlNS.Control)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.LinkButtonNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return objArray;
                     }
@@ -738,12 +738,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.CustomSettingNS.CustomSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return objArray;
                     }
@@ -758,32 +758,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ScreenNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ScreenNS.Screen)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return objArray;
                     }
@@ -798,12 +798,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.StatusInfoNS.StatusErrorInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return objArray;
                     }
@@ -828,12 +828,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return objArray;
                     }
@@ -848,12 +848,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return objArray;
                     }
@@ -868,12 +868,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return objArray;
                     }
@@ -888,12 +888,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return objArray;
                     }
@@ -908,12 +908,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Queue[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return objArray;
                     }
@@ -928,12 +928,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return objArray;
                     }
@@ -948,42 +948,42 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Operation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return objArray;
                     }
@@ -1018,32 +1018,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return objArray;
                     }
@@ -1088,12 +1088,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ControlState[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return objArray;
                     }
@@ -1108,12 +1108,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return objArray;
                     }
@@ -1128,12 +1128,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return objArray;
                     }
@@ -1148,12 +1148,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return objArray;
                     }
@@ -1168,12 +1168,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ShortCutListNS.ShortCut[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return objArray;
                     }
@@ -1188,12 +1188,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenParts[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return objArray;
                     }
@@ -1208,12 +1208,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return objArray;
                     }
@@ -1228,12 +1228,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return objArray;
                     }
@@ -1248,12 +1248,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return objArray;
                     }
@@ -1268,12 +1268,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return objArray;
                     }
@@ -1288,12 +1288,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return objArray;
                     }
@@ -1308,12 +1308,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentSizeListNS.DocumentSize[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return objArray;
                     }
@@ -1328,12 +1328,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return objArray;
                     }
@@ -1348,12 +1348,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MediaInfoNS.MediaInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return objArray;
                     }
@@ -1368,12 +1368,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.InputDeviceInformationNS.InputDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return objArray;
                     }
@@ -1388,12 +1388,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxMap[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return objArray;
                     }
@@ -1408,12 +1408,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return objArray;
                     }
@@ -1428,12 +1428,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return objArray;
                     }
@@ -1448,12 +1448,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                         }
                         return objArray;
                     }
@@ -1468,12 +1468,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                         }
                         return objArray;
                     }
@@ -1488,12 +1488,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return objArray;
                     }
@@ -1508,12 +1508,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return objArray;
                     }
@@ -1528,12 +1528,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                         }
                         return objArray;
                     }
@@ -1548,22 +1548,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return objArray;
                     }
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                     {
-                        DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] objArray = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                            objArray[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                         }
                         return objArray;
                     }
@@ -1656,14 +1656,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_1Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance depInstance = new Instance();
                 return depInstance.Create(ConvertFullName(typeName));
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_1Library.Instance depInstance = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance depInstance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return depInstance.Create(ConvertFullName(typeName));
             }
         }
@@ -1684,14 +1684,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             {
                return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_1Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance depInstance = new Instance();
                 return depInstance.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_1Library.Instance depInstance = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance depInstance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return depInstance.Separate(obj);
             }
         }

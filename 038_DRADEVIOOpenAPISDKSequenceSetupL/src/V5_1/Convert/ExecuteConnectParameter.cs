@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtExecuteConnectNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
@@ -36,11 +36,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
         /// Returns a new message-library setting whose LogInfo and CheckDataInfo are copied from
         /// the SDK-side setting.
         /// </summary>
-        public DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             new CopyValue().CopyTo(true, this.ParameterTable, input, ret);
             return ret;
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
@@ -36,11 +36,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
         /// Copies the four communication setting groups. It then sets the TLS protocol type
         /// directly.
         /// </summary>
-        public DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(
+        public DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(
             DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             new CopyValue().CopyTo(true, ParameterTable, input, ret);
 
             // SendSetting is read only when the input has one. This assumes the table copy has
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             {
                 // SslProtocolType is set explicitly after the table copy, so this value comes
                 // straight from the input.
-                ret.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                ret.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return ret;

@@ -1,4 +1,4 @@
-using IfAppReq = DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
+using IfAppReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert

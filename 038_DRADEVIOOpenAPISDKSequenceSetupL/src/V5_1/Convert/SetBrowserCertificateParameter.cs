@@ -1,5 +1,5 @@
-using IfAppReq = DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetBrowserCertificateNS;
-using IfAppRes = DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtSetBrowserCertificateNS;
+using IfAppReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using IfAppRes = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
 

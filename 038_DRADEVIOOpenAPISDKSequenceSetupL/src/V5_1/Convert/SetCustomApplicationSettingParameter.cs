@@ -1,4 +1,4 @@
-using MsgReq = DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtSetCustomApplicationSettingNS;
+using MsgReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS;
 using SqReq = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert

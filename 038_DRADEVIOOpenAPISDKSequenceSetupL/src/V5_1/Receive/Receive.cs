@@ -1,19 +1,17 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.SourceSubIDsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_1Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Definition;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 using System.Reflection;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Receive
 {
+	using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
     /// <summary>
     /// Adapts the device-side message events of the main control manager to the kit's event forms,
     /// for function version 5.1.
@@ -102,11 +100,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Receive
         /// Builds a refusal result for the device when the app fails; ResultInfo "2" and error code
         /// "1" are the values sent for that case.
         /// </summary>
-        protected MessageSetup5_1Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        protected MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageSetup5_1Library.IF.Common.ResultNS.Result result = new MessageSetup5_1Library.IF.Common.ResultNS.Result();
+            MessageSetup5_2Library.IF.Common.ResultNS.Result result = new MessageSetup5_2Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageSetup5_1Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The description text is followed by the caller's detail after a "[Detail]" marker,
             // so an empty description leaves the marker with nothing after it.

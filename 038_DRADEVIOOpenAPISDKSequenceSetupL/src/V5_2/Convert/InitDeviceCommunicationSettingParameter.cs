@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
             {
                 // SslProtocolType is set explicitly on top of the table copy, so this value is
                 // always the caller's value.
-                ret.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                ret.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             return ret;
         }

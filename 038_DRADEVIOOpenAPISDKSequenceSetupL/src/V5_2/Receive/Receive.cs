@@ -9,6 +9,8 @@ using NSCommon = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Receive
 {
+    using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+    using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
     internal class Receive : DevReqManager
     {
         private MainControlManager m_Main;
@@ -75,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Receive
         /// <param name="e">Argument data of received event</param>
         private void OnEventNotifyConnectionResultInfo(object sender, DevExtNotifyConnectionResultInfoEventArgs e)
         {
-            NSCommon.NotifyConnectionResultInfoEventArgs e1 = new NSCommon.NotifyConnectionResultInfoEventArgs();
+            NotifyConnectionResultInfoEventArgs e1 = new NotifyConnectionResultInfoEventArgs();
 
             e1.IPAddress = e.IPAddress;
 

@@ -1,6 +1,6 @@
 using System;
-using KM_SdkIF_5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
-using KM_ExtIF_5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF;
+using KM_SdkIF_5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using KM_ExtIF_5_3 = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 using KM_SequenceIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert

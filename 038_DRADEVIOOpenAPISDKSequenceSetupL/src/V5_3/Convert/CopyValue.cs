@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 {
-    using IF = global::DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF;
+    using IF = global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
     /// <summary>
     /// オブジェクト間でデータを複写する機能を提供します。
@@ -39,12 +39,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
             // instance.
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 
             // The parameterless form always works against the IF family and starts with both
             // custom-control flags off.
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -680,7 +680,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             strArray[i] = (string)ar[i];
                         }
                         return strArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         IF.Common.ControlNS.Selection[] selectionArray = new IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -701,14 +701,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkControlArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return SdkControlArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         IF.Common.ControlNS.Control[] ControlArray = new IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ControlArray[i] = (IF.Common.ControlNS.Control)ar[i];
                         }
                         return ControlArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         IF.Common.LinkButtonNS.LinkButton[] LinkButtonArray = new IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -729,7 +729,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkCustomSettingArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return SdkCustomSettingArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         IF.Common.CustomSettingNS.CustomSetting[] CustomSettingArray = new IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -743,21 +743,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkResApplicationRegistrationArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return SdkResApplicationRegistrationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ResApplicationRegistrationArray = new IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ResApplicationRegistrationArray[i] = (IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return ResApplicationRegistrationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         IF.AppReqExtSetCustomControlNS.CustomSetting[] SetCustomSettingArray = new IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             SetCustomSettingArray[i] = (IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return SetCustomSettingArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         IF.Common.ScreenNS.Screen[] ScreenArray = new IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -771,7 +771,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkScreenArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return SdkScreenArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfoArray = new IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -792,7 +792,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkAuthenticationDeviceArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return SdkAuthenticationDeviceArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDeviceArray = new IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -806,7 +806,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkAuthenticationInformationArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return SdkAuthenticationInformationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationInformationArray = new IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -820,7 +820,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkPrintFunctionInformationArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return SdkPrintFunctionInformationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         IF.Common.PrintFunctionInformationNS.InterpreterInfo[] PrintFunctionInformationArray = new IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -834,7 +834,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkRawPortInfoArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return SdkRawPortInfoArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfoArray = new IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -848,7 +848,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkPrintFunctionInformationNSQueueArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return SdkPrintFunctionInformationNSQueueArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         IF.Common.PrintFunctionInformationNS.Queue[] PrintFunctionInformationNSQueueArray = new IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -862,7 +862,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkPrintFunctionInformationPrinterUriArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return SdkPrintFunctionInformationPrinterUriArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         IF.Common.PrintFunctionInformationNS.PrinterUri[] PrintFunctionInformationPrinterUriArray = new IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -876,28 +876,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkPrintFunctionOperationArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return SdkPrintFunctionOperationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         IF.Common.PrintFunctionInformationNS.Operation[] PrintFunctionOperationArray = new IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             PrintFunctionOperationArray[i] = (IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return PrintFunctionOperationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         IF.AppReqExtSetLanguageDataNS.Control[] AppControlArray = new IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppControlArray[i] = (IF.AppReqExtSetLanguageDataNS.Control)ar[i];
                         }
                         return AppControlArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         IF.AppReqExtSetLanguageDataNS.Selection[] AppSelectionArray = new IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             AppSelectionArray[i] = (IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
                         }
                         return AppSelectionArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         IF.AppReqExtSetLanguageDataNS.LinkButton[] AppLinkButtonArray = new IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -925,21 +925,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkReqSetLanguageDataLinkButtonArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return SdkReqSetLanguageDataLinkButtonArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         IF.AppResExtGetLanguageDataNS.Control[] ResControlArray = new IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ResControlArray[i] = (IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return ResControlArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         IF.AppResExtGetLanguageDataNS.Selection[] ResSelectionArray = new IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ResSelectionArray[i] = (IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return ResSelectionArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         IF.AppResExtGetLanguageDataNS.LinkButton[] ResLinkButtonArray = new IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -974,7 +974,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkControlStateArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return SdkControlStateArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         IF.Common.DetailSettingNS.ControlState[] ControlStateArray = new IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -988,7 +988,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkDocumentAccountArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return SdkDocumentAccountArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         IF.Common.DocumentAccountListNS.DocumentAccount[] DocumentAccountArray = new IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1002,7 +1002,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkSpecialAddressAccountArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return SdkSpecialAddressAccountArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] SpecialAddressAccountArray = new IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1016,7 +1016,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkScanDocumentAccountArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return SdkScanDocumentAccountArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         IF.Common.AccountMapNS.ScanDocumentAccount[] ScanDocumentAccountArray = new IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1030,7 +1030,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkShortCutlistArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return SdkShortCutlistArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         IF.Common.ShortCutListNS.ShortCut[] ShortCutlistArray = new IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1044,7 +1044,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkScreenPartsArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return SdkScreenPartsArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         IF.Common.DetailSettingNS.ScreenParts[] PartsArray = new IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1058,7 +1058,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkResGetLanguageDataScreenArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         }
                         return SdkResGetLanguageDataScreenArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         IF.AppResExtGetLanguageDataNS.Screen[] ResGetLanguageDataScreenArray = new IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1072,7 +1072,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkSetLanguageDataScreenArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         }
                         return SdkSetLanguageDataScreenArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         IF.AppReqExtSetLanguageDataNS.Screen[] SetLanguageDataScreenArray = new IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1086,7 +1086,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkSetLanguageDataScreenListScreenArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return SdkSetLanguageDataScreenListScreenArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] SetLanguageDataScreenListScreenArray = new IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1100,7 +1100,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkSetLanguageDataScreenListLinkButtonArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return SdkSetLanguageDataScreenListLinkButtonArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] SetLanguageDataScreenListLinkButtonArray = new IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1114,7 +1114,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkScreenPartsControlArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return SdkScreenPartsControlArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         IF.Common.DetailSettingNS.ScreenPartsControl[] ScreenPartsControlArray = new IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1128,7 +1128,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkGetDocumentSizeListRes_DocumentSizeArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return SdkGetDocumentSizeListRes_DocumentSizeArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         IF.Common.DocumentSizeListNS.DocumentSize[] GetDocumentSizeListRes_DocumentSizeArray = new IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1142,7 +1142,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkSpecialAddressArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return SdkSpecialAddressArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         IF.Common.SpecialAddressListNS.SpecialAddress[] SpecialAddressArray = new IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1156,7 +1156,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkMediaInfoArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return SdkMediaInfoArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         IF.Common.MediaInfoNS.MediaInfo[] MediaInfoArray = new IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1170,7 +1170,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkInputDeviceArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return SdkInputDeviceArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         IF.Common.InputDeviceInformationNS.InputDevice[] InputDeviceArray = new IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1184,7 +1184,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkFaxMapArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return SdkFaxMapArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         IF.Common.AccountMapNS.FaxMap[] FaxMapArray = new IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1198,7 +1198,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkFaxDocumentAccountArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return SdkFaxDocumentAccountArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         IF.Common.AccountMapNS.FaxDocumentAccount[] FaxDocumentAccountArray = new IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1212,11 +1212,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkRemainingContentAreaNSGroupArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return SdkRemainingContentAreaNSGroupArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                        global::DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] RemainingContentAreaNSGroupArray = new global::DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
+                        global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] RemainingContentAreaNSGroupArray = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            RemainingContentAreaNSGroupArray[i] = (global::DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                            RemainingContentAreaNSGroupArray[i] = (global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return RemainingContentAreaNSGroupArray;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
@@ -1226,7 +1226,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkVersionArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                         }
                         return SdkVersionArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         IF.Common.MFPConfigurationInformationNS.VersionInformation[] VersionArray = new IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1242,7 +1242,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                         }
                         return SdkEnhancedFontArray;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                         IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] EnhancedFontArray = new IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1257,7 +1257,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkBrowserCertificateDetailsArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return SdkBrowserCertificateDetailsArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] BrowserCertificateDetailsArray = new IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1271,7 +1271,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkGeneralDocumentAccountArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return SdkGeneralDocumentAccountArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] GeneralDocumentAccountArray = new IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1285,7 +1285,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkApplicationGroupingSettingArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                         }
                         return SdkApplicationGroupingSettingArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] ApplicationGroupingSettingArray = new IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1299,14 +1299,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                             SdkApplicationRegistrationArray[i] = (global::DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return SdkApplicationRegistrationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] ApplicationRegistrationArray = new IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
                             ApplicationRegistrationArray[i] = (IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return ApplicationRegistrationArray;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] SingleSignOnSettingArray = new IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
@@ -1401,13 +1401,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 
             // Both branches pass the mapped name to the same factory. The test only distinguishes
             // whether the source came from the message library.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_3Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance iF = new Instance();
                 return iF.Create(ConvertFullName(typeName));
             }
 
-            return new global::DRADEVIO.OpenAPISDK.MessageSetup5_3Library.Instance().Create(ConvertFullName(typeName));
+            return new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
 
 
         }
@@ -1441,13 +1441,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 
             // Arrays of library types are broken into element objects by the library's Instance
             // helper.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_3Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance iF = new Instance();
                 return iF.Separate(obj);
             }
 
-            return new global::DRADEVIO.OpenAPISDK.MessageSetup5_3Library.Instance().Separate(obj);
+            return new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
         }
 
         /// <summary>

@@ -10,13 +10,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
 		{
 			// Each row pairs a device message field path (first column) with an SDK field path
 			// (second column); this holds in every mapping table here.
 			string[,] ArrExchange ={	{"AppReqExtDeleteApplication.ApplicationRegistration","ReqDeleteApplication.ApplicationRegistration"}	};
 
-				DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 				CopyValue cv = new CopyValue();
 				// The flag passed to CopyTo is true in every request conversion here and false in
 				// every response conversion.
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 				return output;
 		}
 
-		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
+		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication input)
 		{
 			string[,] ArrExchange ={	{"AppResExtDeleteApplication.ApplicationRegistration","ResDeleteApplication.ApplicationRegistration"}	};
 

@@ -10,12 +10,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
 		{
 			// Only the certificate ID is mapped, so this is all the device message receives.
 			string[,] ArrExchange ={	{"AppReqExtDeleteBrowserCertificate.CertificateID","ReqDeleteBrowserCertificate.CertificateID"}	};
 
-				DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate output = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
 				CopyValue cv = new CopyValue();
 				cv.CopyTo(true,ArrExchange,input, output);
 

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
 		{
 			// Four fields are mapped; any field of the request not listed here is not copied.
 			string[,] ArrExchange ={	{"AppReqExtDeleteIcon.ApplicationRegistration","ReqDeleteIcon.ApplicationRegistration"},
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 										{"AppReqExtDeleteIcon.Icon","ReqDeleteIcon.Icon"},
 										{"AppReqExtDeleteIcon.ApplicationGroupingSetting","ReqDeleteIcon.ApplicationGroupingSetting"}	};
 
-				DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon output = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 				CopyValue cv = new CopyValue();
 				cv.CopyTo(true,ArrExchange,input, output);
 

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS.RptNotifyConnectionResultInfo ToRptSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.DevRptExtNotifyConnectionResultInfoNS.DevRptExtNotifyConnectionResultInfo input)
+		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS.RptNotifyConnectionResultInfo ToRptSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DevRptExtNotifyConnectionResultInfoNS.DevRptExtNotifyConnectionResultInfo input)
 		{
 			// Only the device information block of the report is carried across.
 			string[,] ArrExchange ={	{"DevRptExtNotifyConnectionResultInfo.DeviceInformation","RptNotifyConnectionResultInfo.DeviceInformation"}	};

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
 		{
 			// Registration, connection pattern and the execution-status notification choice are
 			// the only request fields passed on.
@@ -17,14 +17,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 										{"AppReqExtExecuteConnect.ConnectionPattern","ReqExecuteConnect.ConnectionPattern"},
 										{"AppReqExtExecuteConnect.NotifyExecutionStatus","ReqExecuteConnect.NotifyExecutionStatus"}	};
 
-				DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
 				CopyValue cv = new CopyValue();
 				cv.CopyTo(true,ArrExchange,input, output);
 
 				return output;
 		}
 
-		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
 		{
 			// Result and connection result are the only response fields mapped.
 			string[,] ArrExchange ={	{"AppResExecuteConnect.Result","ResExecuteConnect.Result"},

@@ -9,20 +9,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
         {
         }
 
-		public static DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
+		public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
 		{
 			// SpecialUserType is sent with the request.
 			string[,] ArrExchange ={	{"AppReqExtGetAccountMap.ApplicationRegistration","ReqGetAccountMap.ApplicationRegistration"},
 										{"AppReqExtGetAccountMap.SpecialUserType","ReqGetAccountMap.SpecialUserType"}	};
 
-				DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+				DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
 				CopyValue cv = new CopyValue();
 				cv.CopyTo(true,ArrExchange,input, output);
 
 				return output;
 		}
 
-		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+		public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
 		{
 			// SpecialUserType is also mapped back from the response, next to the result and the
 			// account map.

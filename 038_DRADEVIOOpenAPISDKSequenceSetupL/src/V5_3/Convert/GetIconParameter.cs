@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppReqExtGetIconNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.AppResExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
-using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
+using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using ReqGetIconNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using ResGetIconNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 

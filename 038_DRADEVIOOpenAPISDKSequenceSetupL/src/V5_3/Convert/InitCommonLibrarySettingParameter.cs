@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
-using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
+using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Exception;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using System.Security.Cryptography.X509Certificates;
-using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
+using NsMessageSetup = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
 {
@@ -41,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
             {
                 // This line assumes the table copy above has already created output.SendSetting
                 // whenever input.SendSetting is not null.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             } 
 
             return output;

@@ -1,8 +1,8 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using System;
-using KM_SdkIF = DRADEVIO.OpenAPISDK.MessageSetup5_3Library;
+using KM_SdkIF = DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 using KM_SequenceIF = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using KM_ExtIF = DRADEVIO.OpenAPISDK.MessageSetup5_3Library.IF;
+using KM_ExtIF = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Receive
 {
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Receive
         /// <summary>
         /// Main control 
         /// </summary>
-        DRADEVIO.OpenAPISDK.MessageSetup5_3Library.MainControlManager m_Main;
+        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager m_Main;
 
 
         /// <summary>

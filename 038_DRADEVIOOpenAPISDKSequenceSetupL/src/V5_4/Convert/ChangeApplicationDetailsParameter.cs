@@ -1,7 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using REQ = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetApplicationDetailsNS;
-using REQ_CC = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetCustomControlNS;
+using REQ = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using REQ_CC = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

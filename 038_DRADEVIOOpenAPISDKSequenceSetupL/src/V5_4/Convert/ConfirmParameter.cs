@@ -1,8 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS;
-using RES = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtConfirmNS;
-using REQ = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtConfirmNS;
+using RES = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtConfirmNS;
+using REQ = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;
 
 using SDK = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF;
-using APP = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF;
+using APP = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
@@ -26,12 +26,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
             // headers.
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
         }
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
             bOutFlg = false;
             bOutFlg2 = false;
 
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -666,7 +666,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                             }
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
                         {
                             APP.Common.ControlNS.Selection[] ret = new APP.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -687,14 +687,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.ControlNS.Control)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
                         {
                             APP.Common.ControlNS.Control[] ret = new APP.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.Common.ControlNS.Control)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
                         {
                             APP.Common.LinkButtonNS.LinkButton[] ret = new APP.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -715,7 +715,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.CustomSettingNS.CustomSetting)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.CustomSettingNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
                         {
                             APP.Common.CustomSettingNS.CustomSetting[] ret = new APP.Common.CustomSettingNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -729,21 +729,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ResGetApplicationListNS.ApplicationRegistration)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
                         {
                             APP.AppResExtGetApplicationListNS.ApplicationRegistration[] ret = new APP.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
                         {
                             APP.AppReqExtSetCustomControlNS.CustomSetting[] ret = new APP.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         {
                             APP.Common.ScreenNS.Screen[] ret = new APP.Common.ScreenNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -757,7 +757,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.ScreenNS.Screen)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
                             APP.StatusInfoNS.StatusErrorInfo[] ret = new APP.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -778,7 +778,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
                             APP.Common.AuthenticationDeviceNS.AuthenticationDevice[] ret = new APP.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -792,7 +792,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
                             APP.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ret = new APP.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -806,7 +806,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
                             APP.Common.PrintFunctionInformationNS.InterpreterInfo[] ret = new APP.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -820,7 +820,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
                             APP.Common.PrintFunctionInformationNS.RawPortInfo[] ret = new APP.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -834,7 +834,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.PrintFunctionInformationNS.Queue)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
                             APP.Common.PrintFunctionInformationNS.Queue[] ret = new APP.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -848,7 +848,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
                             APP.Common.PrintFunctionInformationNS.PrinterUri[] ret = new APP.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -862,28 +862,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.PrintFunctionInformationNS.Operation)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
                             APP.Common.PrintFunctionInformationNS.Operation[] ret = new APP.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.Common.PrintFunctionInformationNS.Operation)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         {
                             APP.AppReqExtSetLanguageDataNS.Control[] ret = new APP.AppReqExtSetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppReqExtSetLanguageDataNS.Control)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         {
                             APP.AppReqExtSetLanguageDataNS.Selection[] ret = new APP.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppReqExtSetLanguageDataNS.Selection)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         {
                             APP.AppReqExtSetLanguageDataNS.LinkButton[] ret = new APP.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -911,21 +911,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ReqSetLanguageDataNS.LinkButton)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         {
                             APP.AppResExtGetLanguageDataNS.Control[] ret = new APP.AppResExtGetLanguageDataNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppResExtGetLanguageDataNS.Control)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         {
                             APP.AppResExtGetLanguageDataNS.Selection[] ret = new APP.AppResExtGetLanguageDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.AppResExtGetLanguageDataNS.Selection)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         {
                             APP.AppResExtGetLanguageDataNS.LinkButton[] ret = new APP.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -960,7 +960,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.DetailSettingNS.ControlState)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.DetailSettingNS.ControlState":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
                         {
                             APP.Common.DetailSettingNS.ControlState[] ret = new APP.Common.DetailSettingNS.ControlState[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -974,7 +974,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
                         {
                             APP.Common.DocumentAccountListNS.DocumentAccount[] ret = new APP.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -988,7 +988,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
                         {
                             APP.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] ret = new APP.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1002,7 +1002,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
                         {
                             APP.Common.AccountMapNS.ScanDocumentAccount[] ret = new APP.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1016,7 +1016,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.ShortCutListNS.ShortCut)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ShortCutListNS.ShortCut":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
                         {
                             APP.Common.ShortCutListNS.ShortCut[] ret = new APP.Common.ShortCutListNS.ShortCut[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1030,7 +1030,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.DetailSettingNS.ScreenParts)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.DetailSettingNS.ScreenParts":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
                         {
                             APP.Common.DetailSettingNS.ScreenParts[] ret = new APP.Common.DetailSettingNS.ScreenParts[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1044,7 +1044,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ResGetLanguageDataNS.Screen)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
                         {
                             APP.AppResExtGetLanguageDataNS.Screen[] ret = new APP.AppResExtGetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1058,7 +1058,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ReqSetLanguageDataNS.Screen)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
                         {
                             APP.AppReqExtSetLanguageDataNS.Screen[] ret = new APP.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1072,7 +1072,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
                         {
                             APP.AppReqExtSetLanguageDataNS.ScreenListScreen[] ret = new APP.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1086,7 +1086,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
                         {
                             APP.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] ret = new APP.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1100,7 +1100,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
                         {
                             APP.Common.DetailSettingNS.ScreenPartsControl[] ret = new APP.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1114,7 +1114,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.DocumentSizeListNS.DocumentSize)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
                         {
                             APP.Common.DocumentSizeListNS.DocumentSize[] ret = new APP.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1128,7 +1128,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
                         {
                             APP.Common.SpecialAddressListNS.SpecialAddress[] ret = new APP.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1142,7 +1142,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.MediaInfoNS.MediaInfo)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.MediaInfoNS.MediaInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
                         {
                             APP.Common.MediaInfoNS.MediaInfo[] ret = new APP.Common.MediaInfoNS.MediaInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1156,7 +1156,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.InputDeviceInformationNS.InputDevice)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
                         {
                             APP.Common.InputDeviceInformationNS.InputDevice[] ret = new APP.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1170,7 +1170,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.AccountMapNS.FaxMap)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.AccountMapNS.FaxMap":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
                         {
                             APP.Common.AccountMapNS.FaxMap[] ret = new APP.Common.AccountMapNS.FaxMap[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1184,7 +1184,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
                         {
                             APP.Common.AccountMapNS.FaxDocumentAccount[] ret = new APP.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1200,11 +1200,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                         }
                     // This one case names a type from a different message library. That type's
                     // full name contains neither header, so ConvertFullName cannot produce it.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
                         {
-                            DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] ret = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] ret = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
-                                ret[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                                ret[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                             return ret;
                         }
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation":
@@ -1214,7 +1214,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
                         {
                             APP.Common.MFPConfigurationInformationNS.VersionInformation[] ret = new APP.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1228,7 +1228,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
                         {
                             APP.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] ret = new APP.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1242,7 +1242,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
                         {
                             APP.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] ret = new APP.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1256,7 +1256,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
                         {
                             APP.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] ret = new APP.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1270,7 +1270,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
                         {
                             APP.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] ret = new APP.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1284,14 +1284,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                                 ret[i] = (SDK.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
                         {
                             APP.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] ret = new APP.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                                 ret[i] = (APP.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                             return ret;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
                         {
                             APP.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] ret = new APP.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -1372,14 +1372,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
             // Both branches pass the mapped name to a Create call. Message-side names go through
             // Instance, and SDK-side names through the message library's Instance, so each is
             // built by the factory for the opposite side.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_4Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ret = new Instance();
                 return ret.Create(ConvertFullName(typeName));
             }
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageSetup5_4Library.Instance().Create(ConvertFullName(typeName));
+                return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -1402,14 +1402,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 
             // Any other array is split by the Instance factory of the library that matches its
             // namespace.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_4Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
                 Instance ret = new Instance();
                 return ret.Separate(obj);
             }
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageSetup5_4Library.Instance().Separate(obj);
+                return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj);
             }
         }
 

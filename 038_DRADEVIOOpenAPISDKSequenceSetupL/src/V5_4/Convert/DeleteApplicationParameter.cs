@@ -3,10 +3,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
     using System;
     using System.Collections.Generic;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppReqExtDeleteApplication = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication;
-    using AppResExtDeleteApplication = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication;
+    using AppReqExtDeleteApplication = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication;
+    using AppResExtDeleteApplication = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.AppResExtDeleteApplication;
     using ReqDeleteApplication = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication;
     using ResDeleteApplication = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication;
 

@@ -2,7 +2,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtDeleteBrowserCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate;
+    using AppReqExtDeleteBrowserCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate;
     using ReqDeleteBrowserCertificate = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate;
 
     /// <summary>

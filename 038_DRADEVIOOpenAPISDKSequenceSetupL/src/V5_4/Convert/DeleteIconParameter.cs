@@ -2,7 +2,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtDeleteIcon = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon;
+    using AppReqExtDeleteIcon = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon;
     using ReqDeleteIcon = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon;
 
     /// <summary>

@@ -2,7 +2,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtDeleteLanguageData = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData;
+    using AppReqExtDeleteLanguageData = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData;
     using ReqDeleteLanguageData = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData;
 
     /// <summary>

@@ -3,9 +3,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
     using System;
     using System.Collections.Generic;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
+    using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
     using DeviceInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo;
 
     /// <summary>

@@ -3,9 +3,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
     using System;
     using System.Collections.Generic;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using DevRptExtNotifyConnectionResultInfo = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.DevRptExtNotifyConnectionResultInfoNS.DevRptExtNotifyConnectionResultInfo;
+    using DevRptExtNotifyConnectionResultInfo = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DevRptExtNotifyConnectionResultInfoNS.DevRptExtNotifyConnectionResultInfo;
     using RptNotifyConnectionResultInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS.RptNotifyConnectionResultInfo;
 
     /// <summary>

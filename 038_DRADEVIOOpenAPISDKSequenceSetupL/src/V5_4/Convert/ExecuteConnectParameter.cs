@@ -3,10 +3,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
     using System;
     using System.Collections.Generic;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppReqExtExecuteConnect = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect;
-    using AppResExtExecuteConnect = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect;
+    using AppReqExtExecuteConnect = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect;
+    using AppResExtExecuteConnect = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect;
     using ReqExecuteConnect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect;
     using ResExecuteConnect = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect;
 

@@ -2,8 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration;
-    using AppResExtGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration;
+    using AppReqExtGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration;
+    using AppResExtGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration;
     using ReqGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration;
     using ResGetAccountMapConfiguration = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration;
 

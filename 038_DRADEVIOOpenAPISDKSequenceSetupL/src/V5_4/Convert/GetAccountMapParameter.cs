@@ -2,8 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtGetAccountMap = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap;
-    using AppResExtGetAccountMap = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap;
+    using AppReqExtGetAccountMap = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap;
+    using AppResExtGetAccountMap = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap;
     using ReqGetAccountMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap;
     using ResGetAccountMap = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap;
 

@@ -3,11 +3,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
     using System;
     using System.Collections.Generic;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppReqExtGetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails;
-    using AppResExtGetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails;
-    using AppResExtGetCustomControl = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl;
+    using AppReqExtGetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails;
+    using AppResExtGetApplicationDetails = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails;
+    using AppResExtGetCustomControl = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl;
     using ReqGetApplicationDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails;
     using ResGetApplicationDetails = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails;
 

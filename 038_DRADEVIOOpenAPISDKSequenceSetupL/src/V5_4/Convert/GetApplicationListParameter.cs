@@ -2,9 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppResExtGetApplicationList = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList;
+    using AppResExtGetApplicationList = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList;
     using ResGetApplicationList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS.ResGetApplicationList;
 
     /// <summary>

@@ -2,8 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetBrowserApplicationCertificateNS.AppReqExtGetBrowserApplicationCertificate;
-    using AppResExtGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetBrowserApplicationCertificateNS.AppResExtGetBrowserApplicationCertificate;
+    using AppReqExtGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS.AppReqExtGetBrowserApplicationCertificate;
+    using AppResExtGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetBrowserApplicationCertificateNS.AppResExtGetBrowserApplicationCertificate;
     using ReqGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserApplicationCertificateNS.ReqGetBrowserApplicationCertificate;
     using ResGetBrowserApplicationCertificate = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS.ResGetBrowserApplicationCertificate;
 

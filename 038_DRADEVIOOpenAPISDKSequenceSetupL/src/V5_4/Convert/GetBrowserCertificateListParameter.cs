@@ -2,8 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using AppReqExtGetBrowserCertificateList = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList;
-    using AppResExtGetBrowserCertificateList = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList;
+    using AppReqExtGetBrowserCertificateList = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.AppReqExtGetBrowserCertificateList;
+    using AppResExtGetBrowserCertificateList = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList;
     using ReqGetBrowserCertificateList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetBrowserCertificateListNS.ReqGetBrowserCertificateList;
     using ResGetBrowserCertificateList = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetBrowserCertificateListNS.ResGetBrowserCertificateList;
 

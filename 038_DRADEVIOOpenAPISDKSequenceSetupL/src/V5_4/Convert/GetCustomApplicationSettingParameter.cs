@@ -2,10 +2,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {
     using System;
 
-    using COMMON = DRADEVIO.OpenAPISDK.SequenceCommonLibrary.V5_4.Common;
 
-    using AppReqExtGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting;
-    using AppResExtGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting;
+    using AppReqExtGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetCustomApplicationSettingNS.AppReqExtGetCustomApplicationSetting;
+    using AppResExtGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting;
     using ReqGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting;
     using ResGetCustomApplicationSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.ResGetCustomApplicationSetting;
 

@@ -2,8 +2,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
 using System;
 using System.Collections.Generic;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetDeviceSettingNS;
-using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetDeviceSettingNS;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS;
+using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

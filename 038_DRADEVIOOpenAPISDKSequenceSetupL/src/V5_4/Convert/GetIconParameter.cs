@@ -2,8 +2,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
 using System;
 using System.Collections.Generic;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetIconNS;
-using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetIconNS;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

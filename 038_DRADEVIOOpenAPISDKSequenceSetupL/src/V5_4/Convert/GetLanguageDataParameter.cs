@@ -2,8 +2,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
 using System;
 using System.Collections.Generic;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtGetLanguageDataNS;
-using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtGetLanguageDataNS;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
+using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

@@ -1,7 +1,7 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
 using System;
 using System.Collections.Generic;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.CommonLibrarySettingNS;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

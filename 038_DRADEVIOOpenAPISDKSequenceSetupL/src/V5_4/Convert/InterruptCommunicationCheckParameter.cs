@@ -2,8 +2,8 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheck
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
 using System;
 using System.Collections.Generic;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppReqExtInterruptCommunicationCheckNS;
-using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.AppResExtInterruptCommunicationCheckNS;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS;
+using MSGRES = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtInterruptCommunicationCheckNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

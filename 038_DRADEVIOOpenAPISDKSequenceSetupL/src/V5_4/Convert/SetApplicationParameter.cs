@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
-using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF;
+using MSG = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 {

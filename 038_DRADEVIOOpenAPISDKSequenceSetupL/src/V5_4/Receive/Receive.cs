@@ -1,13 +1,15 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup5_4Library;
-using DRADEVIO.OpenAPISDK.MessageSetup5_4Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Receive
 {
+	using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+	using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
 	/// <summary>
 	/// Adapts device-side connection-result events to the application-side event, and answers
 	/// version queries from the device communication setting.

@@ -38,12 +38,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
             // All mappings in ConvertFullName then apply to Define types.
             if (bDefineItems)
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Define.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
             }
             else
             {
-                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.";
+                strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
                 strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
             }
 
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
             bOutFlg = false;
             bOutFlg2 = false;
             // This constructor always uses the IF namespaces, matching CopyValue(false).
-            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.";
+            strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
             strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
         }
 
@@ -702,12 +702,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                         return et;
                     // Types from both libraries are listed, because the same method rebuilds
                     // arrays in both directions.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Selection[] to;
-                        to = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[] to;
+                        to = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            to[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Selection)ar[i];
+                            to[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return to;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Selection":
@@ -726,20 +726,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             ng[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ng;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Control[] ih;
-                        ih = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[] ih;
+                        ih = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ih[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ControlNS.Control)ar[i];
+                            ih[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return ih;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.LinkButtonNS.LinkButton[] el;
-                        el = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] el;
+                        el = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            el[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            el[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return el;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton":
@@ -763,12 +763,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                         }
                         return cus;
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.CustomSettingNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.CustomSettingNS.CustomSetting[] cus2;
-                        cus2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] cus2;
+                        cus2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            cus2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+                            cus2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
                         }
                         return cus2;
 
@@ -781,33 +781,33 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                         }
                         return ap;
                     
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ap2;
-                        ap2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] ap2;
+                        ap2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+                            ap2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
                         }
                         return ap2;
                     
                     // This case matches the name produced when bOutFlg maps
                     // Common.CustomSettingNS.CustomSetting into the request namespace.
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] set;
-                        set = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] set;
+                        set = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            set[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+                            set[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
                         }
                         return set;
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ScreenNS.Screen":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
                         //パネルI/F
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ScreenNS.Screen[] si;
-                        si = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ScreenNS.Screen[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] si;
+                        si = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            si[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ScreenNS.Screen)ar[i];
+                            si[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
                         }
                         return si;
                     
@@ -821,12 +821,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                         }
                         return f;
                         
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.StatusInfoNS.StatusErrorInfo[] statE;
-                        statE = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] statE;
+                        statE = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            statE[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            statE[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return statE;
                         
@@ -847,12 +847,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] a2;
-                        a2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] a2;
+                        a2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            a2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            a2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return a2;
 
@@ -864,12 +864,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             b[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return b;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] b2;
-                        b2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] b2;
+                        b2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            b2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            b2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return b2;
 
@@ -881,12 +881,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             c[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return c;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] c2;
-                        c2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] c2;
+                        c2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            c2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            c2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return c2;
 
@@ -898,12 +898,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             d[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return d;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] d2;
-                        d2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] d2;
+                        d2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            d2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            d2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return d2;
 
@@ -915,12 +915,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             e[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return e;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Queue[] e2;
-                        e2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] e2;
+                        e2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            e2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            e2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return e2;
 
@@ -932,12 +932,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             p[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return p;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] p2;
-                        p2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] p2;
+                        p2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            p2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            p2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return p2;
 
@@ -949,42 +949,42 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             g[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return g;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Operation[] g2;
-                        g2 = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] g2;
+                        g2 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            g2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            g2[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return g2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
                         //言語リソース登録
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Control[] l;
-                        l = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] l;
+                        l = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            l[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+                            l[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
 
                         }
                         return l;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
                         //言語リソース登録
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Selection[] s;
-                        s = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] s;
+                        s = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+                            s[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
 
                         }
                         return s;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
                         //言語リソース登録
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] t;
-                        t = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] t;
+                        t = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+                            t[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return t;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Control":
@@ -1011,31 +1011,31 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             v[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.LinkButton)ar[i];
                         }
                         return v;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
                         //言語情報取得
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Control[] w;
-                        w = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] w;
+                        w = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            w[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+                            w[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
                         }
                         return w;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
                         //言語情報取得
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Selection[] x;
-                        x = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] x;
+                        x = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            x[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+                            x[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
                         }
                         return x;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
                         //言語情報取得
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[] y;
-                        y = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] y;
+                        y = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            y[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+                            y[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
                         }
                         return y;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Control":
@@ -1072,12 +1072,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             controlstateA[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return controlstateA;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ControlState":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ControlState[] controlstateB;
-                        controlstateB = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] controlstateB;
+                        controlstateB = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            controlstateB[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+                            controlstateB[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
                         }
                         return controlstateB;
 
@@ -1090,12 +1090,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             d2a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return d2a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentAccountListNS.DocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[] d2b;
-                        d2b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] d2b;
+                        d2b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            d2b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+                            d2b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
                         }
                         return d2b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
@@ -1106,12 +1106,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             d3a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return d3a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] d3b;
-                        d3b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] d3b;
+                        d3b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            d3b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+                            d3b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
                         }
                         return d3b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount":
@@ -1122,12 +1122,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             d4a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return d4a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.ScanDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[] d4b;
-                        d4b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] d4b;
+                        d4b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            d4b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+                            d4b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
                         }
                         return d4b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut":
@@ -1138,12 +1138,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             d5a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return d5a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ShortCutListNS.ShortCut":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ShortCutListNS.ShortCut[] d5b;
-                        d5b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] d5b;
+                        d5b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            d5b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+                            d5b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
                         }
                         return d5b;
                     //2016.05.27 スマートフォン文言登録
@@ -1155,12 +1155,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k1a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return k1a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenParts":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenParts[] k1b;
-                        k1b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] k1b;
+                        k1b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k1b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+                            k1b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
                         }
                         return k1b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen":
@@ -1171,12 +1171,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k2a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.Screen)ar[i];
                         }
                         return k2a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Screen[] k2b;
-                        k2b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] k2b;
+                        k2b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k2b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+                            k2b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
                         }
                         return k2b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen":
@@ -1187,12 +1187,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k3a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.Screen)ar[i];
                         }
                         return k3a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Screen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Screen[] k3b;
-                        k3b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] k3b;
+                        k3b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k3b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+                            k3b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
                         }
                         return k3b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen":
@@ -1203,12 +1203,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k4a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return k4a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] k4b;
-                        k4b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] k4b;
+                        k4b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k4b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+                            k4b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
                         }
                         return k4b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton":
@@ -1219,12 +1219,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k5a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return k5a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] k5b;
-                        k5b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] k5b;
+                        k5b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k5b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+                            k5b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
                         }
                         return k5b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl":
@@ -1235,12 +1235,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k6a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return k6a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenPartsControl":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[] k6b;
-                        k6b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] k6b;
+                        k6b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k6b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+                            k6b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
                         }
                         return k6b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize":
@@ -1251,12 +1251,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k7a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return k7a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentSizeListNS.DocumentSize":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentSizeListNS.DocumentSize[] k7b;
-                        k7b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] k7b;
+                        k7b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k7b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+                            k7b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
                         }
                         return k7b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress":
@@ -1267,12 +1267,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k8a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return k8a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressListNS.SpecialAddress":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[] k8b;
-                        k8b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] k8b;
+                        k8b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k8b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+                            k8b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
                         }
                         return k8b;
 
@@ -1284,12 +1284,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k9a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return k9a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MediaInfoNS.MediaInfo":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MediaInfoNS.MediaInfo[] k9b;
-                        k9b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] k9b;
+                        k9b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k9b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+                            k9b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
                         }
                         return k9b;
 
@@ -1301,12 +1301,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k10a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return k10a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.InputDeviceInformationNS.InputDevice":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.InputDeviceInformationNS.InputDevice[] k10b;
-                        k10b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] k10b;
+                        k10b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k10b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+                            k10b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
                         }
                         return k10b;
 
@@ -1318,12 +1318,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k11a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return k11a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxMap":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxMap[] k11b;
-                        k11b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] k11b;
+                        k11b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k11b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+                            k11b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
                         }
                         return k11b;
 
@@ -1335,12 +1335,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k12a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return k12a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[] k12b;
-                        k12b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] k12b;
+                        k12b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k12b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+                            k12b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
                         }
                         return k12b;
 
@@ -1352,12 +1352,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k13a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return k13a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
-                        DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] k13b;
-                        k13b = new DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] k13b;
+                        k13b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k13b[i] = (DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+                            k13b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
                         }
                         return k13b;
 
@@ -1370,12 +1370,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k14a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                         }
                         return k14a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] k14b;
-                        k14b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] k14b;
+                        k14b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k14b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
+                            k14b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
                         }
                         return k14b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
@@ -1386,12 +1386,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k15a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                         }
                         return k15a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] k15b;
-                        k15b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] k15b;
+                        k15b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k15b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
+                            k15b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
                         }
                         return k15b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
@@ -1402,12 +1402,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k16a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return k16a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] k16b;
-                        k16b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] k16b;
+                        k16b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k16b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+                            k16b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
                         }
                         return k16b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
@@ -1418,12 +1418,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k17a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return k17a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] k17b;
-                        k17b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] k17b;
+                        k17b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k17b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+                            k17b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
                         }
                         return k17b;
 
@@ -1437,12 +1437,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k18a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                         }
                         return k18a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] k18b;
-                        k18b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] k18b;
+                        k18b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k18b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+                            k18b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
                         }
                         return k18b;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
@@ -1453,22 +1453,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             k19a[i] = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return k19a;
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] k19b;
-                        k19b = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] k19b;
+                        k19b = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k19b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+                            k19b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
                         }
                         return k19b;
 
                     //2018.10.10 2D/3D認証設定
-                    case "DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
-                        DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] k20a;
-                        k20a = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+                        DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] k20a;
+                        k20a = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            k20a[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+                            k20a[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
                         }
                         return k20a;
                     case "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
@@ -1567,14 +1567,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                 // because it is outside both libraries' namespaces.
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_5Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             // Any other name is also passed to Instance.Create after mapping. Names that
             // ConvertFullName does not touch are passed through as they are.
-            return new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance().Create(ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -1593,12 +1593,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_5Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
                 return (instance.Separate(obj));
             }
-            return (new DRADEVIO.OpenAPISDK.MessageSetup5_5Library.Instance().Separate(obj)); 
+            return (new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Separate(obj)); 
         }
         #endregion
 

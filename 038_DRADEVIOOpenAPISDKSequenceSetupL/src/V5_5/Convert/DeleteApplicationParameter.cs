@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtDeleteApplicationNS.
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.
         AppReqExtDeleteApplication ToReqMessage(
             SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ReqDeleteApplication input)
         {
@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqDeleteApplication.ApplicationRegistration"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtDeleteApplicationNS.
+            MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.
             AppReqExtDeleteApplication result =
-                 new MessageSetup5_5Library.IF.AppReqExtDeleteApplicationNS.
+                 new MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.
                      AppReqExtDeleteApplication();
             // A fresh CopyValue is made per call, so no copy state is shared between conversions.
             CopyValue copyVal = new CopyValue();
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResDeleteApplicationNS.
         ResDeleteApplication ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtDeleteApplicationNS.
+            MessageSetup5_2Library.IF.AppResExtDeleteApplicationNS.
                 AppResExtDeleteApplication input)
         {
             // Reply table: the message-side path stays in column zero even though here it is the

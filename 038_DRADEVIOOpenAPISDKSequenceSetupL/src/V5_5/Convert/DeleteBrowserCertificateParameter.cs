@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtDeleteBrowserCertificateNS.
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.
         AppReqExtDeleteBrowserCertificate ToReqMessage(
             SequenceSetupLibrary.IF.ReqDeleteBrowserCertificateNS.ReqDeleteBrowserCertificate input)
         {
@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqDeleteBrowserCertificate.CertificateID"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtDeleteBrowserCertificateNS.
+            MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.
             AppReqExtDeleteBrowserCertificate result =
-                 new MessageSetup5_5Library.IF.AppReqExtDeleteBrowserCertificateNS.
+                 new MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.
                      AppReqExtDeleteBrowserCertificate();
             CopyValue copyVal = new CopyValue();
             // Passing true copies from the SDK request into the message.

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtDeleteIconNS.
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.
         AppReqExtDeleteIcon ToReqMessage(
             SequenceSetupLibrary.IF.ReqDeleteIconNS.ReqDeleteIcon input)
         {
@@ -36,9 +36,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqDeleteIcon.ApplicationGroupingSetting"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtDeleteIconNS.
+            MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.
             AppReqExtDeleteIcon result =
-                 new MessageSetup5_5Library.IF.AppReqExtDeleteIconNS.
+                 new MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.
                      AppReqExtDeleteIcon();
             CopyValue copyVal = new CopyValue();
             // Passing true copies SDK to message, with paths read from column one into column

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtDeleteLanguageDataNS.
+        public static MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.
         AppReqExtDeleteLanguageData ToReqMessage(
             SequenceSetupLibrary.IF.ReqDeleteLanguageDataNS.ReqDeleteLanguageData input)
         {
@@ -29,9 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqDeleteLanguageData.SpecifiedLanguage"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtDeleteLanguageDataNS.
+            MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.
             AppReqExtDeleteLanguageData result =
-                 new MessageSetup5_5Library.IF.AppReqExtDeleteLanguageDataNS.
+                 new MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.
                      AppReqExtDeleteLanguageData();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.
         DeviceInfo ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+            MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // One row per reply section; a section added to the device reply must also be listed
             // here, or it is not copied into DeviceInfo.

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static OpenAPISDK.SequenceSetupLibrary.IF.RptNotifyConnectionResultInfoNS.
         RptNotifyConnectionResultInfo ToRptSdkIF(
-            MessageSetup5_5Library.IF.DevRptExtNotifyConnectionResultInfoNS.
+            MessageSetup5_2Library.IF.DevRptExtNotifyConnectionResultInfoNS.
             DevRptExtNotifyConnectionResultInfo input)
         {
             // Only the device information section of the report is copied.

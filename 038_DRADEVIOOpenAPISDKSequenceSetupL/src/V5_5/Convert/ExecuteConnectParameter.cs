@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtExecuteConnectNS.
+        public static MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.
         AppReqExtExecuteConnect ToReqMessage(
             SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
         {
@@ -34,9 +34,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqExecuteConnect.NotifyExecutionStatus"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtExecuteConnectNS.
+            MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.
             AppReqExtExecuteConnect result =
-                 new MessageSetup5_5Library.IF.AppReqExtExecuteConnectNS.
+                 new MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.
                      AppReqExtExecuteConnect();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResExecuteConnectNS.
         ResExecuteConnect ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+            MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
         {
             // These rows use the prefix "AppResExecuteConnect", while the input type is
             // AppResExtExecuteConnect.

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetAccountMapConfigurationNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.
         AppReqExtGetAccountMapConfiguration ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetAccountMapConfigurationNS.ReqGetAccountMapConfiguration input)
         {
@@ -29,9 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqGetAccoountMapConfiguration.ApplicationRegistration"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtGetAccountMapConfigurationNS.
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.
             AppReqExtGetAccountMapConfiguration result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetAccountMapConfigurationNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.
                      AppReqExtGetAccountMapConfiguration();
             CopyValue copyVal = new CopyValue();
             // Passing true copies from the SDK request into the message.
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.
         ResGetAccountMapConfiguration ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
+            MessageSetup5_2Library.IF.AppResExtGetAccountMapConfigurationNS.AppResExtGetAccountMapConfiguration input)
         {
             // Currency, unit size, document sizes, scan form and configuration are the reply
             // fields carried back.

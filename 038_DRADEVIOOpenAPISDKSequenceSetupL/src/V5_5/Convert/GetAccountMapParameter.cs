@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetAccountMapNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.
         AppReqExtGetAccountMap ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetAccountMapNS.ReqGetAccountMap input)
         {
@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqGetAccountMap.SpecialUserType"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtGetAccountMapNS.
+            MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.
             AppReqExtGetAccountMap result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetAccountMapNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.
                      AppReqExtGetAccountMap();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetAccountMapNS.
         ResGetAccountMap ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
+            MessageSetup5_2Library.IF.AppResExtGetAccountMapNS.AppResExtGetAccountMap input)
         {
             // The special user type is copied back in the reply as well as in the request.
             string[,] conv = new string[,] 

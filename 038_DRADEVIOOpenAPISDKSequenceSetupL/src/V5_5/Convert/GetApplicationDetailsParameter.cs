@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetApplicationDetailsNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.
         AppReqExtGetApplicationDetails ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetApplicationDetailsNS.ReqGetApplicationDetails input)
         {
@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqGetApplicationDetails.ApplicationRegistration"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtGetApplicationDetailsNS.
+            MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.
             AppReqExtGetApplicationDetails result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetApplicationDetailsNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.
                      AppReqExtGetApplicationDetails();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -48,8 +48,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.
         ResGetApplicationDetails ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
-            MessageSetup5_5Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
+            MessageSetup5_2Library.IF.AppResExtGetApplicationDetailsNS.AppResExtGetApplicationDetails input,
+            MessageSetup5_2Library.IF.AppResExtGetCustomControlNS.AppResExtGetCustomControl[] input2)
         {
             // The table copies the main detail reply; custom control lists come from the second
             // argument further down.

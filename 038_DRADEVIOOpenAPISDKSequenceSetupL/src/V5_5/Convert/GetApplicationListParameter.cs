@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetApplicationListNS.
         ResGetApplicationList ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
+            MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.AppResExtGetApplicationList input)
         {
             // The registered and general application lists are copied as separate fields.
             string[,] conv = new string[,] 

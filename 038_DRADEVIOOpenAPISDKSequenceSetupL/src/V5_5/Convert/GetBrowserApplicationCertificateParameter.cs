@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
         AppReqExtGetBrowserApplicationCertificate ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetBrowserApplicationCertificateNS.ReqGetBrowserApplicationCertificate input)
         {
@@ -29,9 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqGetBrowserApplicationCertificate.ApplicationRegistration"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
+            MessageSetup5_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
             AppReqExtGetBrowserApplicationCertificate result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetBrowserApplicationCertificateNS.
                      AppReqExtGetBrowserApplicationCertificate();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetBrowserApplicationCertificateNS.
         ResGetBrowserApplicationCertificate ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetBrowserApplicationCertificateNS.
+            MessageSetup5_2Library.IF.AppResExtGetBrowserApplicationCertificateNS.
                 AppResExtGetBrowserApplicationCertificate input)
         {
             // The file contents are not in this table; the stream is copied on its own below.

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetBrowserCertificateListNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.
         AppReqExtGetBrowserCertificateList ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetBrowserCertificateListNS.ReqGetBrowserCertificateList input)
         {
@@ -29,9 +29,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                  "ReqGetBrowserCertificateList.CertificateType"}
                    };
 
-            MessageSetup5_5Library.IF.AppReqExtGetBrowserCertificateListNS.
+            MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.
             AppReqExtGetBrowserCertificateList result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetBrowserCertificateListNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetBrowserCertificateListNS.
                      AppReqExtGetBrowserCertificateList();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetBrowserCertificateListNS.
         ResGetBrowserCertificateList ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList input)
+            MessageSetup5_2Library.IF.AppResExtGetBrowserCertificateListNS.AppResExtGetBrowserCertificateList input)
         {
             // The detail list, function version and result are the reply fields carried back.
             string[,] conv = new string[,] 

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// </summary>
         /// <param name="input">input value </param>
         /// <returns>converted value</returns>
-        public static MessageSetup5_5Library.IF.AppReqExtGetCustomApplicationSettingNS.
+        public static MessageSetup5_2Library.IF.AppReqExtGetCustomApplicationSettingNS.
         AppReqExtGetCustomApplicationSetting ToReqMessage(
             SequenceSetupLibrary.IF.ReqGetCustomApplicationSettingNS.ReqGetCustomApplicationSetting input)
         {
@@ -28,9 +28,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                 {"AppReqExtGetCustomApplicationSetting.Kind", 
                  "ReqGetCustomApplicationSetting.Kind"}
                    };
-            MessageSetup5_5Library.IF.AppReqExtGetCustomApplicationSettingNS.
+            MessageSetup5_2Library.IF.AppReqExtGetCustomApplicationSettingNS.
                 AppReqExtGetCustomApplicationSetting result =
-                 new MessageSetup5_5Library.IF.AppReqExtGetCustomApplicationSettingNS.
+                 new MessageSetup5_2Library.IF.AppReqExtGetCustomApplicationSettingNS.
                      AppReqExtGetCustomApplicationSetting();
             CopyValue copyVal = new CopyValue();
             copyVal.CopyTo(true, conv, input, result);
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
         /// <returns>converted value</returns>
         public static SequenceSetupLibrary.IF.ResGetCustomApplicationSettingNS.
         ResGetCustomApplicationSetting ToResSdkIF(
-            MessageSetup5_5Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
+            MessageSetup5_2Library.IF.AppResExtGetCustomApplicationSettingNS.AppResExtGetCustomApplicationSetting input)
         {
             // The button, kind and grouping list are copied; a reply field not listed here is
             // dropped.

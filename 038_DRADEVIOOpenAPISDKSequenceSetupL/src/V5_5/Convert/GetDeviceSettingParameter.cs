@@ -1,5 +1,5 @@
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtGetDeviceSettingNS;
-using Res = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetDeviceSettingNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetDeviceSettingNS;
+using Res = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
 using ResSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS;
 

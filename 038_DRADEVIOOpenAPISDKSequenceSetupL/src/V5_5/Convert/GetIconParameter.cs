@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Req   = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS;
 using ResSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetIconNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtGetIconNS;
-using Res = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetIconNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS;
+using Res = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Req        = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS;
 using ResSdk     = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using App        = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtGetLanguageDataNS;
-using Res        = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtGetLanguageDataNS;
+using App        = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS;
+using Res        = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Com = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.CommonLibrarySettingNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

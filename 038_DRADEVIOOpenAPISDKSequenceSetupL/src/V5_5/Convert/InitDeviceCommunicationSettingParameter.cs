@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Com = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.DeviceCommunicationSettingNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                 // table copy does not provide. The null check on the input keeps this line from
                 // running when the caller gave no send settings. The line still depends on
                 // output.SendSetting being non-null after the copy.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageSetup5_2Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             return output;

@@ -1,7 +1,7 @@
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
 using ResSdk = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtInterruptCommunicationCheckNS;
-using Res = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtInterruptCommunicationCheckNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS;
+using Res = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtInterruptCommunicationCheckNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -1,4 +1,4 @@
-using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtRebootNS;
+using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetAccountMapConfigurationNS;
+using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapConfigurationNS;
 using Req     = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert

@@ -1,7 +1,7 @@
 using System;
-using App_custom = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS;
-using App_details = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetApplicationDetailsNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetApplicationNS;
+using App_custom = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
+using App_details = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert

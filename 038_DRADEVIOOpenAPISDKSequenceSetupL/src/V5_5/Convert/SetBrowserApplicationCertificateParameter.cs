@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Req        = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserApplicationCertificateNS;
-using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
+using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserApplicationCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Req        = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetBrowserCertificateNS;
 using ResSdk     = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResSetBrowserCertificateNS;
-using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetBrowserCertificateNS;
-using Res        = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtSetBrowserCertificateNS;
+using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetBrowserCertificateNS;
+using Res        = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetBrowserCertificateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

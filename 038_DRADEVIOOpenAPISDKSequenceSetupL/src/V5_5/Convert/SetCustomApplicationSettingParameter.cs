@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS;
-using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomApplicationSettingNS;
-using App_custom = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetCustomControlNS;
+using ApplReq    = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplicationSettingNS;
+using App_custom = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
-using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetDeviceSettingNS;
+using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
-using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetIconNS;
+using ApplReq = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

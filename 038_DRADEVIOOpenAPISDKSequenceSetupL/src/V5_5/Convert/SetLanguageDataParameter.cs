@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Req = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS;
-using App = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppReqExtSetLanguageDataNS;
-using Res = DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppResExtSetLanguageDataNS;
+using App = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS;
+using Res = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtSetLanguageDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
 {

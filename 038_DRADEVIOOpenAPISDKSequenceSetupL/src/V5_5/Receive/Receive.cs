@@ -1,9 +1,10 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageSetup5_5Library;
-using DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.AppEventReportNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Receive
 {
+	using MainControlManager = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.MainControlManager;
+	using NotifyConnectionResultInfoEventHandler = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler;
 	/// <summary>
 	/// 受信制御用クラスです
 	/// </summary>
@@ -104,12 +105,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Receive
 		/// <summary>
 		/// アプリケーションエラー応答
 		/// </summary>
-		protected MessageSetup5_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+		protected MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
 		{
-			MessageSetup5_5Library.IF.Common.ResultNS.Result rep = new global::DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ResultNS.Result();
+			MessageSetup5_2Library.IF.Common.ResultNS.Result rep = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result();
 			// Result "2" with error code "1" marks a negative reply for an application-side error.
 			rep.ResultInfo = "2";
-			rep.ErrorInfo = new global::DRADEVIO.OpenAPISDK.MessageSetup5_5Library.IF.Common.ResultNS.ErrorInfo();
+			rep.ErrorInfo = new global::DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
 			rep.ErrorInfo.Code = "1";
 			// The message text is joined with backslash separators, and the caller's detail text
 			// is appended after the "[Detail]" marker.

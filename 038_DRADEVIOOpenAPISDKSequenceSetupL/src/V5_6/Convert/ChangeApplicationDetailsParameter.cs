@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Model.Config;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Diagnostics;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 {
@@ -59,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
                         }
                         // The copied list is cast to the device ControlList type and cloned before
                         // it is stored.
-                        output2[i].ControlList = ((MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.ControlList)(refTargetObject)).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)(refTargetObject)).Clone();
                     }
                 }
             }

@@ -3,17 +3,12 @@ using System.Net;
 using System.Collections;
 using System.Reflection;
 
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.Define;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS;
 
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Define;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.IF;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.IF.Common.ControlNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 {
@@ -55,12 +50,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 		{
 			if (bDefineItems)
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.Define.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Define.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Define.";
 			}
 			else
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 			}
 		}
@@ -72,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 		{
 			bOutFlg = false;
 			bOutFlg2 = false;
-			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.";
+			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.";
 			strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.";
 
 		}
@@ -751,14 +746,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region Selection
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ControlNS.Selection":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Selection":
 							{
-								MessageSetup5_6Library.IF.Common.ControlNS.Selection[] b =
-									new MessageSetup5_6Library.IF.Common.ControlNS.Selection[ar.Count];
+								MessageSetup5_2Library.IF.Common.ControlNS.Selection[] b =
+									new MessageSetup5_2Library.IF.Common.ControlNS.Selection[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ControlNS.Selection)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Selection)ar[i];
 								}
 								return b;
 							}
@@ -790,27 +785,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region Control
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ControlNS.Control":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS.Control":
 							{
-								MessageSetup5_6Library.IF.Common.ControlNS.Control[] b =
-									new MessageSetup5_6Library.IF.Common.ControlNS.Control[ar.Count];
+								MessageSetup5_2Library.IF.Common.ControlNS.Control[] b =
+									new MessageSetup5_2Library.IF.Common.ControlNS.Control[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ControlNS.Control)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ControlNS.Control)ar[i];
 								}
 								return b;
 							}
 						#endregion
 						#region LinkButton
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.LinkButtonNS.LinkButton":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton":
 							{
-								MessageSetup5_6Library.IF.Common.LinkButtonNS.LinkButton[] b =
-									new MessageSetup5_6Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+								MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[] b =
+									new MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 								}
 								return b;
 							}
@@ -842,14 +837,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region CustomSetting
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.CustomSettingNS.CustomSetting":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting":
 							{
-								MessageSetup5_6Library.IF.Common.CustomSettingNS.CustomSetting[] b =
-									new MessageSetup5_6Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
+								MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[] b =
+									new MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.CustomSettingNS.CustomSetting)ar[i];
 								}
 								return b;
 							}
@@ -868,40 +863,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region ApplicationRegistration
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration":
 							{
-								MessageSetup5_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] b =
-									new MessageSetup5_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
+								MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[] b =
+									new MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppResExtGetApplicationListNS.ApplicationRegistration)ar[i];
 								}
 								return b;
 							}
 						#endregion					
 						#region CustomSetting
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting =
-									new MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[] CustomSetting =
+									new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									CustomSetting[i] = (MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
+									CustomSetting[i] = (MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.CustomSetting)ar[i];
 								}
 								return CustomSetting;
 							}
 						#endregion	
 						#region Screen
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ScreenNS.Screen":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS.Screen":
 							{
-								MessageSetup5_6Library.IF.Common.ScreenNS.Screen[] b =
-									new MessageSetup5_6Library.IF.Common.ScreenNS.Screen[ar.Count];
+								MessageSetup5_2Library.IF.Common.ScreenNS.Screen[] b =
+									new MessageSetup5_2Library.IF.Common.ScreenNS.Screen[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ScreenNS.Screen)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ScreenNS.Screen)ar[i];
 								}
 								return b;
 							}
@@ -923,13 +918,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 
 						#region StatusErrorInfo
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.StatusInfoNS.StatusErrorInfo":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo":
 							{
-								MessageSetup5_6Library.IF.StatusInfoNS.StatusErrorInfo[] b = new MessageSetup5_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+								MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[] b = new MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 								}
 								return b;
 							}
@@ -961,14 +956,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region AuthenticationDevice
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 							{
-								MessageSetup5_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] b =
-									new MessageSetup5_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+								MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] b =
+									new MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 								}
 								return b;
 							}
@@ -989,14 +984,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 							{
-								MessageSetup5_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] b =
-									new MessageSetup5_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+								MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] b =
+									new MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 								}
 								return b;
 							}
@@ -1015,14 +1010,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 							{
-								MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] b =
-									new MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+								MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] b =
+									new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 								}
 								return b;
 							}
@@ -1041,14 +1036,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 							{
-								MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] b =
-									new MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+								MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] b =
+									new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 								}
 								return b;
 							}
@@ -1068,14 +1063,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue":
 							{
-								MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Queue[] b =
-									new MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+								MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[] b =
+									new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 								}
 								return b;
 							}
@@ -1095,14 +1090,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 							{
-								MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] b =
-									new MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+								MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] b =
+									new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 								}
 								return b;
 							}
@@ -1122,14 +1117,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation":
 							{
-								MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Operation[] b =
-									new MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+								MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[] b =
+									new MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 								}
 								return b;
 							}
@@ -1138,42 +1133,42 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 						#region LanguageData
 						#region AppReqExtSetLanguageDataNS.Control
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Control":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Control[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Control)ar[i];
 								}
 								return b;
 							}
 						#endregion
 
 						#region AppReqExtSetLanguageDataNS.Selection
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Selection":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Selection[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Selection)ar[i];
 								}
 								return b;
 							}
 						#endregion
 
 						#region AppReqExtSetLanguageDataNS.LinkButton
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.LinkButton)ar[i];
 								}
 								return b;
 							}
@@ -1222,42 +1217,42 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region AppResExtGetLanguageDataNS.Control
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Control":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control":
 							{
-								MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Control[] b =
-									new MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
+								MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[] b =
+									new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Control)ar[i];
 								}
 								return b;
 							}
 						#endregion
 
 						#region AppResExtGetLanguageDataNS.Selection
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Selection":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection":
 							{
-								MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Selection[] b =
-									new MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
+								MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[] b =
+									new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Selection)ar[i];
 								}
 								return b;
 							}
 						#endregion
 
 						#region AppResExtGetLanguageDataNS.LinkButton
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.LinkButton":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton":
 							{
-								MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[] b =
-									new MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
+								MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[] b =
+									new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.LinkButton)ar[i];
 								}
 								return b;
 							}
@@ -1321,14 +1316,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region ControlState
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DetailSettingNS.ControlState":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState":
 							{
-								MessageSetup5_6Library.IF.Common.DetailSettingNS.ControlState[] b =
-									new MessageSetup5_6Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
+								MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[] b =
+									new MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.DetailSettingNS.ControlState)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ControlState)ar[i];
 								}
 								return b;
 							}
@@ -1347,14 +1342,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 							}
 
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DocumentAccountListNS.DocumentAccount":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount":
 							{
-								MessageSetup5_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[] b =
-									new MessageSetup5_6Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
+								MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[] b =
+									new MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.DocumentAccountListNS.DocumentAccount)ar[i];
 								}
 								return b;
 							}
@@ -1373,14 +1368,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region SpecialAddressAccount
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount":
 							{
-								MessageSetup5_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] b =
-									new MessageSetup5_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
+								MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[] b =
+									new MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.SpecialAddressAccountListNS.SpecialAddressAccount)ar[i];
 								}
 								return b;
 							}
@@ -1401,14 +1396,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region ScanDocumentAccount
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.AccountMapNS.ScanDocumentAccount":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount":
 							{
-								MessageSetup5_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[] b =
-									new MessageSetup5_6Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
+								MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[] b =
+									new MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.ScanDocumentAccount)ar[i];
 								}
 								return b;
 							}
@@ -1427,14 +1422,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 							}
 
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ShortCutListNS.ShortCut":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut":
 							{
-								MessageSetup5_6Library.IF.Common.ShortCutListNS.ShortCut[] b =
-									new MessageSetup5_6Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
+								MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[] b =
+									new MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ShortCutListNS.ShortCut)ar[i];
 								}
 								return b;
 							}
@@ -1454,14 +1449,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region ScreenParts
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenParts":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts":
 							{
-								MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenParts[] b =
-									new MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
+								MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[] b =
+									new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenParts)ar[i];
 								}
 								return b;
 							}
@@ -1480,14 +1475,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region AppResExtGetLanguageDataNS.Screen
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Screen":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen":
 							{
-								MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Screen[] b =
-									new MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
+								MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[] b =
+									new MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS.Screen)ar[i];
 								}
 								return b;
 							}
@@ -1506,14 +1501,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region AppReqExtSetLanguageDataNS.Screen
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Screen":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Screen[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.Screen)ar[i];
 								}
 								return b;
 							}
@@ -1534,14 +1529,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region ScreenListScreen
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListScreen)ar[i];
 								}
 								return b;
 							}
@@ -1562,14 +1557,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
 						#region ScreenListLinkButton
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton":
 							{
-								MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] b =
-									new MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
+								MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[] b =
+									new MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS.ScreenListLinkButton)ar[i];
 								}
 								return b;
 							}
@@ -1589,14 +1584,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region ScreenPartsControl
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenPartsControl":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl":
 							{
-								MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[] b =
-									new MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
+								MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[] b =
+									new MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.DetailSettingNS.ScreenPartsControl)ar[i];
 								}
 								return b;
 							}
@@ -1617,14 +1612,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region MessageSetup.DocumentSizeListNS.DocumentSize
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DocumentSizeListNS.DocumentSize":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize":
 							{
-								MessageSetup5_6Library.IF.Common.DocumentSizeListNS.DocumentSize[] b =
-									new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
+								MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[] b =
+									new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
+									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentSizeListNS.DocumentSize)ar[i];
 								}
 								return b;
 							}
@@ -1645,14 +1640,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region MessageSetup.SpecialAddressListNS.SpecialAddress
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.SpecialAddressListNS.SpecialAddress":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress":
 							{
-								MessageSetup5_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[] b =
-									new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
+								MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[] b =
+									new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
+									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressListNS.SpecialAddress)ar[i];
 								}
 								return b;
 							}
@@ -1673,14 +1668,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region MessageSetup.MediaInfoNS.MediaInfo
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.MediaInfoNS.MediaInfo":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo":
 							{
-								MessageSetup5_6Library.IF.Common.MediaInfoNS.MediaInfo[] b =
-									new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
+								MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[] b =
+									new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
+									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MediaInfoNS.MediaInfo)ar[i];
 								}
 								return b;
 							}
@@ -1701,14 +1696,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region MessageSetup.InputDeviceInformationNS.InputDevice
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.InputDeviceInformationNS.InputDevice":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice":
 							{
-								MessageSetup5_6Library.IF.Common.InputDeviceInformationNS.InputDevice[] b =
-									new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
+								MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[] b =
+									new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
+									b[i] = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInformationNS.InputDevice)ar[i];
 								}
 								return b;
 							}
@@ -1730,14 +1725,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region FaxMap
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.AccountMapNS.FaxMap":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap":
 							{
-								MessageSetup5_6Library.IF.Common.AccountMapNS.FaxMap[] b =
-									new MessageSetup5_6Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
+								MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[] b =
+									new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.AccountMapNS.FaxMap)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxMap)ar[i];
 								}
 								return b;
 							}
@@ -1758,14 +1753,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						#endregion
 
                         #region FaxAccount
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.AccountMapNS.FaxDocumentAccount":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount":
 							{
-								MessageSetup5_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[] b =
-									new MessageSetup5_6Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
+								MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[] b =
+									new MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.AccountMapNS.FaxDocumentAccount)ar[i];
 								}
 								return b;
 							}
@@ -1786,14 +1781,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 						#endregion
 						#region Group
-						case "DRADEVIO.OpenAPISDK.MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group":
 							{
-								MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[] b =
-									new MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
+								MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[] b =
+									new MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup4_8Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.RemainingContentAreaNS.Group)ar[i];
 								}
 								return b;
 							}
@@ -1814,14 +1809,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.VersionInformation
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation":
 							{
-								MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] b =
-									new MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
+								MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[] b =
+									new MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.VersionInformation)ar[i];
 								}
 								return b;
 							}
@@ -1841,14 +1836,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.EnhancedFontInformation
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation":
 							{
-								MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] b =
-									new MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
+								MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[] b =
+									new MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.MFPConfigurationInformationNS.EnhancedFontInformation)ar[i];
 								}
 								return b;
 							}
@@ -1868,14 +1863,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.BrowserCertificateDetails
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails":
 							{
-								MessageSetup5_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] b =
-									new MessageSetup5_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
+								MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[] b =
+									new MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.BrowserCertificateDetailsNS.BrowserCertificateDetails)ar[i];
 								}
 								return b;
 							}
@@ -1895,14 +1890,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.GeneralDocumentAccount
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount":
 							{
-								MessageSetup5_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] b =
-									new MessageSetup5_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
+								MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[] b =
+									new MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.GeneralDocumentAccountListNS.GeneralDocumentAccount)ar[i];
 								}
 								return b;
 							}
@@ -1922,14 +1917,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.ApplicationGroupingSetting
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting":
 							{
-								MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] b =
-									new MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
+								MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[] b =
+									new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting)ar[i];
 								}
 								return b;
 							}
@@ -1949,26 +1944,26 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 							}
 						#endregion
 						#region MessageSetup.ApplicationRegistration
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration":
 							{
-								MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] b =
-									new MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
+								MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[] b =
+									new MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration[ar.Count];
 
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.ApplicationGroupingSettingNS.ApplicationRegistration)ar[i];
 								}
 								return b;
 							}
 						#endregion
 
 						#region MessageSetup.SingleSignOnSetting
-						case "DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
+						case "DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting":
 							{
-								MessageSetup5_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] b = new MessageSetup5_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
+								MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[] b = new MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting[ar.Count];
 								for (int i = 0; i < ar.Count; i++)
 								{
-									b[i] = (MessageSetup5_6Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
+									b[i] = (MessageSetup5_2Library.IF.Common.SingleSignOnSettingListNS.SingleSignOnSetting)ar[i];
 								}
 								return b;
 							}
@@ -2056,14 +2051,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 			{
 				return new NetworkCredential();
 			}
-			if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_6Library"))
+			if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance ins = new Instance();
 				return ins.Create(ConvertFullName(typeName));
 			}
 			else
 			{
-				MessageSetup5_6Library.Instance ins = new MessageSetup5_6Library.Instance();
+				MessageSetup5_2Library.Instance ins = new MessageSetup5_2Library.Instance();
 				return ins.Create(ConvertFullName(typeName));
 			}
 		}
@@ -2090,7 +2085,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 				}
 			}
 
-			if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_6Library"))
+			if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
 			{
 				Instance ins = new Instance();
 
@@ -2098,7 +2093,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 			}
 			else
 			{
-				MessageSetup5_6Library.Instance ins = new MessageSetup5_6Library.Instance();
+				MessageSetup5_2Library.Instance ins = new MessageSetup5_2Library.Instance();
 
 				return ins.Separate(obj);
 			}

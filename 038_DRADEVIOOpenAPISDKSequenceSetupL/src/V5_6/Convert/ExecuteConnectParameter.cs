@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
         {
         }
 
-        public static DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
+        public static DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect ToReqMessage(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS.ReqExecuteConnect input)
         {
 
             // The connection pattern and the execution-status notification setting travel with the
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
                                         };
 
 
-            DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output = new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectNS.AppReqExtExecuteConnect();
             CopyValue copyValue = new CopyValue();
             copyValue.CopyTo(true, AppReqExtExecuteConnect_ReqExecuteConnect, input, output);
 
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
         }
 
-        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
+        public static DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ResExecuteConnect ToResSdkIF(DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS.AppResExtExecuteConnect input)
         {
 
             // The source paths in this table start with "AppResExecuteConnect" instead of the

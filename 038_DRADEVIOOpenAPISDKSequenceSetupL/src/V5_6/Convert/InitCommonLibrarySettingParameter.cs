@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 {

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtInterruptCommunicationCheckNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppResExtInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtInterruptCommunicationCheckNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtInterruptCommunicationCheckNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqInterruptCommunicationCheckNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResInterruptCommunicationCheckNS;
 

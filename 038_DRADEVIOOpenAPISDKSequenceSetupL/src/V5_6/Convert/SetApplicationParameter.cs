@@ -1,6 +1,6 @@
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetApplicationDetailsNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationDetailsNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using System;
 
@@ -81,7 +81,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
                                         }
                                         // A clone is stored, so the result does not share the
                                         // object AToB returned.
-                                        output3[i].ControlList = ((MessageSetup5_6Library.IF.AppReqExtSetCustomControlNS.ControlList)OutObj).Clone();
+                                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)OutObj).Clone();
                                     }
                                 }
                             }

@@ -9,9 +9,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Receive
     /// </summary>
     class Receive : DevReqManager
     {
-        private MessageSetup5_6Library.MainControlManager m_Main;
+        private MessageSetup5_2Library.MainControlManager m_Main;
 
-        public Receive(MessageSetup5_6Library.MainControlManager main)
+        public Receive(MessageSetup5_2Library.MainControlManager main)
             : base()
         {
             m_Main = main;
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Receive
             // The device side is started before the handler is attached, so a result raised during
             // start-up is not passed on.
             m_Main.StartReceiveEventControl(isCreateCache);
-            m_Main.EventNotifyConnectionResultInfo += new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo += new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
         }
 
         public override void StartReceiveEventControl()
@@ -46,10 +46,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Receive
             m_Main.StopReceiveEventControl();
             // Removing a new delegate built from the same method and target detaches the one added
             // at start, because delegates compare by target and method.
-            m_Main.EventNotifyConnectionResultInfo -= new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.EventNotifyConnectionResultInfo -= new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
         }
 
-        private void OnEventNotifyConnectionResultInfo(object sender, MessageSetup5_6Library.DevExtNotifyConnectionResultInfoEventArgs e)
+        private void OnEventNotifyConnectionResultInfo(object sender, MessageSetup5_2Library.DevExtNotifyConnectionResultInfoEventArgs e)
         {
             NotifyConnectionResultInfoEventArgs args = new NotifyConnectionResultInfoEventArgs();
 
@@ -81,11 +81,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Receive
         /// <summary>
         /// アプリケーションエラーNack応答生成
         /// </summary>
-        protected DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        protected DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ResultNS.Result r = new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result r = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.Result();
             r.ResultInfo = "2";
-            r.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_6Library.IF.Common.ResultNS.ErrorInfo();
+            r.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ResultNS.ErrorInfo();
             r.ErrorInfo.Code = "1";
             // The caller's description is appended after a fixed user-facing message and a
             // "[Detail]" heading.

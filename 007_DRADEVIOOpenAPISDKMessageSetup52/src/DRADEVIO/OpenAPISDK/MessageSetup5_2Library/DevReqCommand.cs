@@ -4,7 +4,7 @@ using System.Linq;
 
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary;
 using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.MessageInfo;
+using static DRADEVIO.OpenAPISDK.ReceiveMessageLibrary.MessageInfo;
 using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AddressInfoNS;
 using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceInfoNS;
@@ -156,7 +156,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library
             this.m_EventDataList = new DevReqEventDataList();
             // This is the only message registered; its name must match the report message name the
             // receiver dispatches on, or the handler is never called.
-            this.m_EventDataList.Add(MSGNAME_REQEXTNOTIFYCONNECTIONRESULTINFO, enumMessageType.NotifyEvent, new DevRptMessageEventHandler(OnEventNotifyConnectionResultInfo));
+            this.m_EventDataList.Add(MSGNAME_REQEXTNOTIFYCONNECTIONRESULTINFO, enumMessageType.DevRpt, new DevRptMessageEventHandler(OnEventNotifyConnectionResultInfo));
         }
 
         /// <summary>
@@ -322,16 +322,16 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library
         /// 受信設定情報を取得をする
         /// </summary>
         /// <returns>受信設定情報</returns>
-        private ReceiveSetting GetReceiveSetting()
+        private ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS.ReceiveSetting GetReceiveSetting()
         {
-            ReceiveSetting setting = new ReceiveSetting();
+            ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS.ReceiveSetting setting = new ReceiveMessageLibrary.IF.DeviceCommunicationSettingNS.ReceiveSetting();
             setting.CertificateFilePath = this.m_DeviceCommunicationSetting.ReceiveSetting.CertificateFilePath;
             setting.ClientCertificateRequired = this.m_DeviceCommunicationSetting.ReceiveSetting.ClientCertificateRequired;
             // Convert.ToUInt16 throws OverflowException for ports outside 0 to 65535, so a bad
             // port fails at start or stop.
             setting.Port = Convert.ToUInt16(this.m_DeviceCommunicationSetting.ReceiveSetting.Port);
             setting.Ssl = this.m_DeviceCommunicationSetting.ReceiveSetting.Ssl;
-            setting.SslProtocolType = this.m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType;
+            setting.SslProtocolType = (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.SslProtocolType)this.m_DeviceCommunicationSetting.ReceiveSetting.SslProtocolType;
             setting.Timeout = this.m_DeviceCommunicationSetting.ReceiveSetting.Timeout;
             setting.KeepAliveTimeout = this.m_DeviceCommunicationSetting.ReceiveSetting.KeepAliveTimeout;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageScanBrowserLibrary.IF.Common.ScanSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScanLibrary.IF.Common.ScanSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
 {
     /// <summary>

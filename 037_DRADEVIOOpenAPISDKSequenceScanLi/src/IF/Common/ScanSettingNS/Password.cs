@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DRADEVIO.OpenAPISDK.MessageScanBrowserLibrary.IF.Common.ScanSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScanLibrary.IF.Common.ScanSettingNS;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
 {
     /// <summary>

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonHandleNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
@@ -47,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
         /// </summary>
         /// <param name="input">Parameter of ExtConfirm event of SequenceScanLibrary</param>
         /// <returns>Parameter of ExtConfirm event of MessageScan2.0Library</returns>
-        public DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Builds the MessageScan2.0 confirm request from the SequenceScanLib one by copying
             // the properties paired in m_ReqParameterTable.
@@ -65,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
         /// </summary>
         /// <param name="input">Parameter of ExtConfirm event of MessageScanLibrary</param>
         /// <returns>Parameter of ExtConfirm event of SequenceScanLibrary</returns>
-        public DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // Builds the SequenceScanLib confirm response using the pairs in m_ResParameterTable.
             // The direction flag passed to CopyTo is false here and true in ToReqMessage.

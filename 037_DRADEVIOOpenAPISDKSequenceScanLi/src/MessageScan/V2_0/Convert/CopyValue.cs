@@ -7,14 +7,14 @@ using System.Reflection;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
 {
     /// <summary>
-    /// Maps objects between the MessageScan2_0Library types and the SequenceScanLibrary types by
+    /// Maps objects between the MessageScan4_5Library types and the SequenceScanLibrary types by
     /// rewriting namespace prefixes in their full names, then copies property values across by
     /// reflection. Which pair of prefixes is used is fixed when the object is constructed.
     /// </summary>
     class CopyValue
     {
         /// <summary>
-        /// Prefix of type names on the MessageScan2_0Library side. Every rule in ConvertFullName is
+        /// Prefix of type names on the MessageScan4_5Library side. Every rule in ConvertFullName is
         /// built from this prefix, so it must end with a dot.
         /// </summary>
         private string strMessageHeader;
@@ -35,12 +35,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
             // other's type names.
             if (bDefineItems == true)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_0Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
             }
         }
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
         public CopyValue()
         {
             // Uses the same prefixes as passing false to the other constructor.
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
             if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtConfirmNS"))
             {
                 // The first rule that matches wins, and only its one prefix is rewritten. For
-                // example, "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.AppReqExtConfirmNS.X"
+                // example, "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.X"
                 // becomes "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.X". IndexOf
                 // matches anywhere in the string, so names of array types are also caught. Replace
                 // rewrites every occurrence of the matched text.
@@ -332,39 +332,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
                         {
-                            MessageScan2_0Library.IF.Common.ControlNS.Selection[] _ar = new MessageScan2_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                            MessageScan4_5Library.IF.Common.ControlNS.Selection[] _ar = new MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.ControlNS.Selection)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            MessageScan2_0Library.IF.Common.LinkButtonNS.LinkButton[] _ar = new MessageScan2_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] _ar = new MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.SelectionDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
                         {
-                            MessageScan2_0Library.IF.Common.SelectionDataNS.Selection[] _ar = new MessageScan2_0Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                            MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] _ar = new MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ValueListListNS.ValueList":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
                         {
-                            MessageScan2_0Library.IF.Common.ValueListListNS.ValueList[] _ar = new MessageScan2_0Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                            MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] _ar = new MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                             }
                             return _ar;
                         }
@@ -422,12 +422,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.CategoryNS.Category":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
                         {
-                            MessageScan2_0Library.IF.Common.CategoryNS.Category[] _ar = new MessageScan2_0Library.IF.Common.CategoryNS.Category[ar.Count];
+                            MessageScan4_5Library.IF.Common.CategoryNS.Category[] _ar = new MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.CategoryNS.Category)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                             }
                             return _ar;
                         }
@@ -440,12 +440,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.JobTicketNS.JobTicket":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
                         {
-                            MessageScan2_0Library.IF.Common.JobTicketNS.JobTicket[] _ar = new MessageScan2_0Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                            MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] _ar = new MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                             }
                             return _ar;
                         }
@@ -458,21 +458,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
                         {
-                            MessageScan2_0Library.IF.Common.ControlNS.Control[] _ar = new MessageScan2_0Library.IF.Common.ControlNS.Control[ar.Count];
+                            MessageScan4_5Library.IF.Common.ControlNS.Control[] _ar = new MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.ControlNS.Control)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            MessageScan2_0Library.IF.StatusInfoNS.StatusErrorInfo[] _ar = new MessageScan2_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] _ar = new MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return _ar;
                         }
@@ -485,12 +485,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            MessageScan2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] _ar = new MessageScan2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] _ar = new MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return _ar;
                         }
@@ -503,12 +503,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            MessageScan2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] _ar = new MessageScan2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] _ar = new MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return _ar;
                         }
@@ -521,12 +521,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] _ar = new MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] _ar = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return _ar;
                         }
@@ -539,12 +539,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] _ar = new MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] _ar = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return _ar;
                         }
@@ -557,12 +557,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Queue[] _ar = new MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] _ar = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return _ar;
                         }
@@ -575,12 +575,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] _ar = new MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] _ar = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return _ar;
                         }
@@ -593,12 +593,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                             }
                             return _ar;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Operation[] _ar = new MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] _ar = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                _ar[i] = (MessageScan2_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                _ar[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return _ar;
                         }
@@ -661,12 +661,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_0Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan2_0Library.Instance().Create(ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
         }
         /// <summary>
         /// 指定インスタンスをTypeよりインスタンスを分割する
@@ -685,12 +685,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_0Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan2_0Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
         }
         /// <summary>
         /// 指定項目列より再帰的に値をセットする

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using IF2_0=DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF;
+using IF2_0=DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using Out=DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert

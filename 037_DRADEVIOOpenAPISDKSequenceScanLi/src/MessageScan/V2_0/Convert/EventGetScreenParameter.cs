@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using IF2_0=DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF;
+using IF2_0=DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using Out=DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert

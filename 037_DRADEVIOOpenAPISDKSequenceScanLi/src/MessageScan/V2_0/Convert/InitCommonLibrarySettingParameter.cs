@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using MsgCommonLibrarySetting=DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using MsgCommonLibrarySetting=DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 
-using IF2_0 = DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF;
+using IF2_0 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using IF=DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using MsgDeviceCommunicationSetting=DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
+using MsgDeviceCommunicationSetting=DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
-using IF2_0 = DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF;
+using IF2_0 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using IF=DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
@@ -35,13 +35,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
             // created it.
             if(input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule as for the send setting: output.ReceiveSetting must already exist from the
             // copy.
             if(input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return output;
         }

@@ -4,17 +4,17 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.DevResExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
 {
@@ -30,13 +30,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
         /// <summary>
         /// MainControlManager instance
         /// </summary>
-        private MessageScan2_0Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main">MainControlManager instance</param>
-        public Receive(MessageScan2_0Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             // Every handler and the FunctionVersion property read through this instance, so it
             // must be set before StartReceiveEventControl is called.
@@ -56,26 +56,26 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
 
             //Register event.
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Each handler is attached with +=, so calling StartReceiveEventControl twice without
             // a Stop in between attaches it twice, and the application event then fires twice per
             // device message.
-            m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
 
             // Connect and Disconnect copy their fields by hand below rather than through a Convert
             // class, so changes to those message shapes must be made in this file.
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
             // JobStatus is a report with no response to fill, so its handler only forwards to the
             // application.
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
 
             // All nine subscriptions here must stay matched one-for-one with the removals in
             // StopReceiveEventControl, or a handler stays attached after stopping.
-            m_Main.EventConfirmSetting += new ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
         }
         /// <summary>
         /// Preparation for recieving control starts.
@@ -98,23 +98,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
             m_Main.StopReceiveEventControl();
 
             //Cancel event.
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Removal with a new delegate works because delegate equality compares target and
             // method, so this detaches the handler added in StartReceiveEventControl.
-            m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
 
             // Removing a handler that was never added does nothing, so Stop without a prior Start
             // raises no error from these lines.
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
 
             // The receive control is stopped before the handlers are removed, mirroring Start,
             // which begins receiving before attaching them.
-            m_Main.EventConfirmSetting -= new ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
         }
 
         #region The method converting the parameter of the event from MessageScan2.0Lib to SequenceScanLib.
@@ -369,11 +369,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
                     {
                         // Builds a MessageScan2.0 Result from the application's Result, copying
                         // ErrorInfo only when the application supplied it.
-                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -381,7 +381,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
                     // The session ID chosen by the application is passed back to the device here.
                     if (eventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScan2_0Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
                     // Applies the same ResultInfo "2" rule to the copied Result.
@@ -597,15 +597,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
         /// </summary>
         /// <param name="description">Detail of the error</param>
         /// <returns>Operation Result(Result element)</returns>
-        private MessageScan2_0Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Builds the error Result used whenever a handler throws, with ResultInfo "2" and
             // ErrorInfo.Code "1", the same pair CheckNackResultByApplication enforces.
-            MessageScan2_0Library.IF.Common.ResultNS.Result result = new MessageScan2_0Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
 
             result.ResultInfo = "2";
 
-            result.ErrorInfo = new MessageScan2_0Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The fixed text is followed by the caller's detail. For example, "Internal
             // exception.\:Connect Event" ends the message after the "[Detail]" line.
@@ -624,7 +624,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Receive
         /// </summary>
         /// <param name="result">Operation Result(Result element)</param>
         /// <returns>Operation Result(Result element)</returns>
-        protected MessageScan2_0Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan2_0Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // Only ResultInfo "2" is changed. Any other value is returned with its ErrorInfo
             // untouched, and the same instance is returned rather than a copy.

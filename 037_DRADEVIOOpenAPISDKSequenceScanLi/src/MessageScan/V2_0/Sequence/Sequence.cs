@@ -12,13 +12,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
         /// Source of the function version stamped on each request. Its DeviceCommunicationSetting
         /// must be set before any call.
         /// </summary>
-        MessageScan2_0Library.MainControlManager m_Main;
+        MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// <param name="main">MessageScan2_0MainControlオブジェクト</param>
         /// </summary>
-        public Sequence(MessageScan2_0Library.MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
         /// </summary>
         /// <param name="errorInfo">エラー情報</param>
         /// <param name="statusInfo">IF_Sequence 処理結果</param>
-        private void AddErrorInfo(MessageScan2_0Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo)
         {
             // Merging happens only for a non-"1" status that has an error list. A null errorInfo,
             // or a "1" status, leaves statusInfo untouched.
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
                     // Created lazily, so a success result can keep a null ErrorInfoList.
                     statusInfo.ErrorInfoList = new SequenceScanLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
-                foreach (MessageScan2_0Library.IF.StatusInfoNS.StatusErrorInfo entity in errorInfo.ErrorInfoList.StatusErrorInfo)
+                foreach (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo entity in errorInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object outputObj = new IF.StatusInfoNS.StatusErrorInfo();
 
@@ -71,11 +71,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
             IF.StatusInfoNS.StatusInfo StatusInfo = new IF.StatusInfoNS.StatusInfo();
             // Starts as success. Only AddErrorInfo can change it to failure.
             StatusInfo.TotalStatus = "1";
-            MessageScan2_0Library.IF.StatusInfoNS.StatusInfo possibility = null;
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo possibility = null;
 
             //1、[CapabilityInfo]から、「MessageScan2_xLibrary.IF.GetDeviceInfo」の引数(メッセージ)を作成する
-            MessageScan2_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo reqGetDeviceInfo = new MessageScan2_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
-            MessageScan2_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo resGetDeviceInfo = new MessageScan2_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo reqGetDeviceInfo = new MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo resGetDeviceInfo = new MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
 
             // Each request carries the function version from the communication setting. The call
             // throws if FunctionVersionSetting is null.
@@ -111,15 +111,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
             IF.StatusInfoNS.StatusInfo StatusInfo = new IF.StatusInfoNS.StatusInfo();
             // Starts as success, as in GetDeviceInfo.
             StatusInfo.TotalStatus = "1";
-            MessageScan2_0Library.IF.StatusInfoNS.StatusInfo possibility = null;
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo possibility = null;
 
 
             //1、SDKのリクエストメッセージからScanライブラリの引数（メッセージ）を作成する
             MessageScan.V2_0.Convert.ConfirmParameter param = new MessageScan.V2_0.Convert.ConfirmParameter();
             // The same param instance is reused below for the response conversion.
-            MessageScan2_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm req = param.ToReqMessage(reqConfirm);
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm req = param.ToReqMessage(reqConfirm);
 
-            MessageScan2_0Library.IF.AppResExtConfirmNS.AppResExtConfirm res = new MessageScan2_0Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm res = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
             //2、1によって初期化された入力値確認処理のリクエストメッセージをScanライブラリの入力値確認処理へ渡し、入力値確認処理を行う
             req.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;

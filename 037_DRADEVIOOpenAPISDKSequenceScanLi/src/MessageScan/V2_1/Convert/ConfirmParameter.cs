@@ -1,11 +1,8 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ITEMNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.ItemNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.ItemNS.ScanJobListNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 {

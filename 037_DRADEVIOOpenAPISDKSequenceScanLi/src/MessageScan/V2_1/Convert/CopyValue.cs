@@ -26,12 +26,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 		{
 			if ( bDefineItems )
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_1Library.Define.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.Define.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.Define.";
 			}
 			else
 			{
-				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.";
+				strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
 				strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
 			}
 		}
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 		/// <remarks>bDefineItems is false.</remarks>
 		public CopyValue()
 		{
-			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.";
+			strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
 			strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
 		}
 
@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 		{
 			// Only the first matching rule is applied, so the specific names must stay ahead of
 			// the bare-header fallbacks at the end. For example,
-			// "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppReqExtConfirmNS.X" becomes
+			// "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.X" becomes
 			// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.X". The same call maps
 			// names in both directions, because each pair is tested once per side.
 			if (0 <= s.IndexOf(strMessageHeader + "AppReqExtConfirmNS"))
@@ -272,39 +272,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Selection":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
 				{
-					MessageScan2_1Library.IF.Common.ControlNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Selection[ar.Count];
+					MessageScan4_5Library.IF.Common.ControlNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Selection)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[ii];
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.LinkButtonNS.LinkButton":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
 				{
-					MessageScan2_1Library.IF.Common.LinkButtonNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+					MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.LinkButtonNS.LinkButton)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[ii];
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.SelectionDataNS.Selection":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
 				{
-					MessageScan2_1Library.IF.Common.SelectionDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+					MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.SelectionDataNS.Selection)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[ii];
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ValueListListNS.ValueList":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
 				{
-					MessageScan2_1Library.IF.Common.ValueListListNS.ValueList[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+					MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ValueListListNS.ValueList)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[ii];
 					}
 					return (objArray);
 				}
@@ -362,12 +362,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.CategoryNS.Category":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
 				{
-					MessageScan2_1Library.IF.Common.CategoryNS.Category[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.CategoryNS.Category[ar.Count];
+					MessageScan4_5Library.IF.Common.CategoryNS.Category[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.CategoryNS.Category)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[ii];
 					}
 					return (objArray);
 				}
@@ -380,12 +380,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.JobTicketNS.JobTicket":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
 				{
-					MessageScan2_1Library.IF.Common.JobTicketNS.JobTicket[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+					MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.JobTicketNS.JobTicket)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[ii];
 					}
 					return (objArray);
 				}
@@ -398,21 +398,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Control":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
 				{
-					MessageScan2_1Library.IF.Common.ControlNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Control[ar.Count];
+					MessageScan4_5Library.IF.Common.ControlNS.Control[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ControlNS.Control)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[ii];
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.StatusInfoNS.StatusErrorInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
 				{
-					MessageScan2_1Library.IF.StatusInfoNS.StatusErrorInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+					MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[ii];
 					}
 					return (objArray);
 				}
@@ -425,12 +425,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 				{
-					MessageScan2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+					MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[ii];
 					}
 					return (objArray);
 				}
@@ -443,12 +443,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 				{
-					MessageScan2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+					MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[ii];
 					}
 					return (objArray);
 				}
@@ -461,12 +461,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 				{
-					MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+					MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[ii];
 					}
 					return (objArray);
 				}
@@ -479,12 +479,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 				{
-					MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+					MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[ii];
 					}
 					return (objArray);
 				}
@@ -497,12 +497,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Queue":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
 				{
-					MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Queue[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+					MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[ii];
 					}
 					return (objArray);
 				}
@@ -515,12 +515,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 				{
-					MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+					MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[ii];
 					}
 					return (objArray);
 				}
@@ -533,12 +533,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					}
 					return (objArray);
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Operation":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
 				{
-					MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Operation[] objArray = new DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+					MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] objArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 					for (int ii = 0; ii < ar.Count; ii++)
 					{
-						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[ii];
+						objArray[ii] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[ii];
 					}
 					return (objArray);
 				}
@@ -603,12 +603,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 			{
 				return new System.Net.NetworkCredential();
 			}
-			else if ( 0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_1Library") )
+			else if ( 0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") )
 			{
-				MessageScan2_1Library.Instance inst = new MessageScan2_1Library.Instance();
+				SequenceScanLibrary.Instance inst = new SequenceScanLibrary.Instance();
 				return (inst.Create(ConvertFullName(typeName)));
 			}
-			return (new MessageScan2_1Library.Instance().Create(ConvertFullName(typeName)));
+			return (new MessageScan4_5Library.Instance().Create(ConvertFullName(typeName)));
 		}
 
 		/// <summary>
@@ -631,12 +631,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 					return ((object[])obj);
 				}
 			}
-			if ( 0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_1Library") )
+			if ( 0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") )
 			{
-				MessageScan2_1Library.Instance inst = new MessageScan2_1Library.Instance();
+				MessageScan4_5Library.Instance inst = new MessageScan4_5Library.Instance();
 				return ((object[])inst.Separate(obj));
 			}
-			return ((object[])(new MessageScan2_1Library.Instance().Separate(obj)));
+			return ((object[])(new MessageScan4_5Library.Instance().Separate(obj)));
 		}
 
 		/// <summary>

@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
 

@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
 

@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 

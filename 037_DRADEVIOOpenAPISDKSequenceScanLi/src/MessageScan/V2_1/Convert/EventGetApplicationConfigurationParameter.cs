@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS;
 

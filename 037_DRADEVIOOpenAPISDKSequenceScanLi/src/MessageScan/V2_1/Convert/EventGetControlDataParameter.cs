@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS;
 

@@ -1,6 +1,6 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 

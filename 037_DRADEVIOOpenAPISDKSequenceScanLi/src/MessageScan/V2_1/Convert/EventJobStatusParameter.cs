@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevRptExtJobStatusNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert

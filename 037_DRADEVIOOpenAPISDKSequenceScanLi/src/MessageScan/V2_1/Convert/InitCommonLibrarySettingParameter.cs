@@ -1,5 +1,5 @@
 using System;
-using MessageCommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using MessageCommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 using SdkCommonLibrarySetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert

@@ -1,5 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 {
@@ -47,12 +47,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
             {
                 // The SSL protocol type is set by an explicit enum cast after the table copy, so
                 // both enums must keep matching underlying values.
-                output.SendSetting.SslProtocolType = (IF.SDKMessageNS.SSLProtocolType)input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // A null send or receive setting skips its cast.
             if (input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = (IF.SDKMessageNS.SSLProtocolType)input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             //戻り値

@@ -1,20 +1,20 @@
 using System;
 using SDKCommon = DRADEVIO.OpenAPISDK.CommonLibrary;
-using MessageScan2_1Lib = DRADEVIO.OpenAPISDK.MessageScan2_1Library;
+using MessageScan2_1Lib = DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using SeqScanLib = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using SDKConvert = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert;
-using MessageScan2_1LibIF = DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF;
+using MessageScan2_1LibIF = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptDisconnectNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
@@ -30,13 +30,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Receive
     {
         #region Attribute
 
-        private DRADEVIO.OpenAPISDK.MessageScan2_1Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager m_Main;
 
         #endregion
 
         #region Constructor
 
-        public Receive(DRADEVIO.OpenAPISDK.MessageScan2_1Library.MainControlManager main)
+        public Receive(DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }

@@ -1,21 +1,21 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
-using MessageScan2_1Lib = DRADEVIO.OpenAPISDK.MessageScan2_1Library;
+using MessageScan2_1Lib = DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using SeqScanLib = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using SDKConvert = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert;
-using MessageScan2_1LibIF = DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF;
+using MessageScan2_1LibIF = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using SDKCommon = DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
 {
@@ -27,13 +27,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
     {
         #region Attribute
 
-        private DRADEVIO.OpenAPISDK.MessageScan2_1Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager m_Main;
 
         #endregion
 
         #region Constructor
 
-        public Sequence(DRADEVIO.OpenAPISDK.MessageScan2_1Library.MainControlManager main)
+        public Sequence(DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
         /// when its TotalStatus is "1", or when it has no error list, so a status that is "1" stays
         /// "1" unless device errors were really copied across.
         /// </summary>
-        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SeqScanLib.IF.StatusInfoNS.StatusInfo statusInfo)
+        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SeqScanLib.IF.StatusInfoNS.StatusInfo statusInfo)
         {
             if (errorInfo != null)
             {
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
                         }
                         SDKConvert.CopyValue copyValue = new SDKConvert.CopyValue();
 
-                        foreach (DRADEVIO.OpenAPISDK.MessageScan2_1Library.IF.StatusInfoNS.StatusErrorInfo msgError in errorInfo.ErrorInfoList.StatusErrorInfo)
+                        foreach (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo msgError in errorInfo.ErrorInfoList.StatusErrorInfo)
                         {
                             object e = new StatusErrorInfo();
                             // AToB fills e through the ref parameter; entries that fail to copy
@@ -132,7 +132,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
             SeqScanLib.IF.StatusInfoNS.StatusInfo statusInfo = new SeqScanLib.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 
-            MessageScan2_1Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo = null;
 
             SDKConvert.ConfirmParameter confirmParameter = new SDKConvert.ConfirmParameter();
             // The SDK request is converted before the version is stamped, so the version set on

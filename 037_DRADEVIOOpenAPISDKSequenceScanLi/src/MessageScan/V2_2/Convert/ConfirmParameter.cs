@@ -55,11 +55,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
         /// </summary>
         /// <param name="input">Class of SDK interface</param>
         /// <returns>Message of V2.2</returns>
-        public MessageScan2_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Each row of m_ReqParameterTable pairs a V2.2 message path with an SDK interface
             // path; CopyValue walks these pairs to fill output.
-            MessageScan2_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScan2_2Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             new CopyValue().CopyTo(true, this.m_ReqParameterTable, input, output);
             return output;
         }
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
         /// </summary>
         /// <param name="input">Message of V2.2</param>
         /// <returns>Class of SDK interface</returns>
-        public SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScan2_2Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             SequenceScanLibrary.IF.ResConfirmNS.ResConfirm output = new SequenceScanLibrary.IF.ResConfirmNS.ResConfirm();
             // The first argument of CopyTo is false here and true in ToReqMessage, setting the

@@ -28,12 +28,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
             // segments after the prefix.
             if (bDefineItems)
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_2Library.Define.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.Define.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.Define.";
             }
             else
             {
-                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.";
+                this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
                 this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
             }
         }
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
         /// </remarks>
         public CopyValue()
         {
-            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.";
+            this.strMessageHeader = "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.";
             this.strSdkIFHeader = "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.";
         }
 
@@ -245,32 +245,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s1[i] = (string)ar[i];
                         }
                         return s1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Selection[] s2 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] s2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s2[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Selection)ar[i];
+                            s2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return s2;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.LinkButtonNS.LinkButton[] s3 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] s3 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s3[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            s3[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return s3;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.SelectionDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.SelectionDataNS.Selection[] s4 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] s4 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s4[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                            s4[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                         }
                         return s4;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ValueListListNS.ValueList":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ValueListListNS.ValueList[] s5 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] s5 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s5[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            s5[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return s5;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -315,11 +315,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s11[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
                         }
                         return s11;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.CategoryNS.Category":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.CategoryNS.Category[] s12 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.CategoryNS.Category[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] s12 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s12[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.CategoryNS.Category)ar[i];
+                            s12[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                         }
                         return s12;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
@@ -329,11 +329,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s13[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return s13;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.JobTicketNS.JobTicket":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.JobTicketNS.JobTicket[] s14 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] s14 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s14[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            s14[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return s14;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -343,18 +343,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s15[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return s15;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Control[] s16 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] s16 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s16[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.ControlNS.Control)ar[i];
+                            s16[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return s16;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.StatusInfoNS.StatusErrorInfo[] s17 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] s17 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s17[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            s17[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return s17;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -364,11 +364,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s18[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return s18;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] s19 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] s19 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s19[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            s19[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return s19;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -378,11 +378,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s20[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return s20;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] s21 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] s21 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s21[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            s21[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return s21;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -392,11 +392,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s22[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return s22;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] s23 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] s23 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s23[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            s23[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return s23;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -406,11 +406,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s24[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return s24;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] s25 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] s25 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s25[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            s25[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return s25;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -420,11 +420,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s26[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return s26;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Queue[] s27 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] s27 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s27[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            s27[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return s27;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -434,11 +434,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s28[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return s28;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] s29 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] s29 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s29[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            s29[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return s29;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -448,11 +448,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
                             s30[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return s30;
-                    case "DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Operation[] s31 = new DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] s31 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s31[i] = (DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            s31[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return s31;
                 }
@@ -521,12 +521,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
             }
             // The name is converted before creation, so the object that gets built is the
             // counterpart type in the other library, not a copy of the source type.
-            if ((0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_2Library")))
+            if ((0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library")))
             {
                 Instance t = new Instance();
                 return t.Create(ConvertFullName(typeName));
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan2_2Library.Instance().Create(ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -552,12 +552,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
             }
             // Arrays from either library are split by that library's Instance class into their
             // elements.
-            if ((0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan2_2Library")))
+            if ((0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library")))
             {
                 Instance t = new Instance();
                 return t.Separate(obj);
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan2_2Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevReqExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
 {

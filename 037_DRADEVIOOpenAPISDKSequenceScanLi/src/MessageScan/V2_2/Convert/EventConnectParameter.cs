@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevReqExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
 {

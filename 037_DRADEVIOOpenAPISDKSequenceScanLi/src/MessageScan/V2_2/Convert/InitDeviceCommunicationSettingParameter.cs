@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
 {
@@ -30,14 +30,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Convert
             // input.SendSetting is non-null; otherwise this line throws a NullReferenceException.
             if (input.SendSetting != null)
             {
-                outputObj.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                outputObj.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // Same rule as for SendSetting: outputObj.ReceiveSetting must already exist from the
             // copy.
             if (input.ReceiveSetting != null)
             {
-                outputObj.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                outputObj.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return outputObj;
         }

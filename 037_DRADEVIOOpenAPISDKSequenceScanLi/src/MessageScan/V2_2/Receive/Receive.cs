@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// <summary>
         /// Main control manager of message version 2.2.
         /// </summary>
-        private MessageScan2_2Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         #endregion // Private Fields
 
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// <summary>
         /// Constructor for Sdk2.1 or greater.
         /// </summary>
-        public Receive(MessageScan2_2Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -50,15 +50,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
             // Each call adds another delegate; calling this method twice without a stop makes
             // every request reach the application twice.
-            this.m_Main.EventAuthenticate += new MessageScan2_2Library.AuthenticateEventHandler(OnEventAuthenticate);
-            this.m_Main.EventGetControlData += new MessageScan2_2Library.GetControlDataEventHandler(OnEventGetControlData);
-            this.m_Main.EventGetData += new MessageScan2_2Library.GetDataEventHandler(OnEventGetData);
-            this.m_Main.EventGetScreen += new MessageScan2_2Library.GetScreenEventHandler(OnEventGetScreen);
-            this.m_Main.EventConnect += new MessageScan2_2Library.ConnectEventHandler(OnEventConnect);
-            this.m_Main.EventDisconnect += new MessageScan2_2Library.DisconnectEventHandler(OnEventDisconnect);
-            this.m_Main.EventGetApplicationConfiguration += new MessageScan2_2Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            this.m_Main.EventJobStatus += new MessageScan2_2Library.JobStatusEventHandler(OnEventJobStatus);
-            this.m_Main.EventConfirmSetting += new MessageScan2_2Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            this.m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            this.m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            this.m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            this.m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            this.m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            this.m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            this.m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            this.m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            this.m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
         }
 
         /// <summary>
@@ -86,15 +86,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             // StartReceiveEventControl.
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             m_Main.StopReceiveEventControl();
-            this.m_Main.EventAuthenticate -= new MessageScan2_2Library.AuthenticateEventHandler(OnEventAuthenticate);
-            this.m_Main.EventGetControlData -= new MessageScan2_2Library.GetControlDataEventHandler(OnEventGetControlData);
-            this.m_Main.EventGetData -= new MessageScan2_2Library.GetDataEventHandler(OnEventGetData);
-            this.m_Main.EventGetScreen -= new MessageScan2_2Library.GetScreenEventHandler(OnEventGetScreen);
-            this.m_Main.EventConnect -= new MessageScan2_2Library.ConnectEventHandler(OnEventConnect);
-            this.m_Main.EventDisconnect -= new MessageScan2_2Library.DisconnectEventHandler(OnEventDisconnect);
-            this.m_Main.EventGetApplicationConfiguration -= new MessageScan2_2Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            this.m_Main.EventJobStatus -= new MessageScan2_2Library.JobStatusEventHandler(OnEventJobStatus);
-            this.m_Main.EventConfirmSetting -= new MessageScan2_2Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            this.m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            this.m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            this.m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            this.m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            this.m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            this.m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            this.m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            this.m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            this.m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventAuthenticate(object sender, MessageScan2_2Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScan4_5Library.DevExtAuthenticateEventArgs e)
         {
             // The function version is copied before the try block, so a request without
             // FunctionVersion throws out of the handler instead of producing a Nack reply.
@@ -126,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 // The catch builds a fresh response, so no partial conversion of the application's
                 // reply reaches the device; the device only sees the generic Nack with this detail
                 // text.
@@ -145,7 +145,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventGetControlData(object sender, MessageScan2_2Library.DevExtGetControlDataEventArgs e)
+        private void OnEventGetControlData(object sender, MessageScan4_5Library.DevExtGetControlDataEventArgs e)
         {
             GetControlDataEventArgs app = new GetControlDataEventArgs();
             app.IPAddress = e.IPAddress;
@@ -165,7 +165,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":GetControlData Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -181,7 +181,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventGetData(object sender, MessageScan2_2Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScan4_5Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs app = new GetDataEventArgs();
             app.IPAddress = e.IPAddress;
@@ -201,7 +201,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":GetData Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -217,7 +217,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventGetScreen(object sender, MessageScan2_2Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScan4_5Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs app = new GetScreenEventArgs();
             app.IPAddress = e.IPAddress;
@@ -237,7 +237,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":GetScreen Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -253,7 +253,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventConnect(object sender, MessageScan2_2Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScan4_5Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs app = new ConnectEventArgs();
             app.IPAddress = e.IPAddress;
@@ -287,24 +287,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
                 // finally block then relies on whatever response the event arguments already held.
                 if (app.Response != null)
                 {
-                    e.Response = new MessageScan2_2Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // With a null Result, e.Response.Result stays null and
                     // CheckNackResultByApplication then throws, which ends in the generic Nack
                     // reply of the catch block.
                     if (app.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan2_2Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = app.Response.Result.ResultInfo;
                         if (app.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan2_2Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = app.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = app.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (app.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan2_2Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = app.Response.Session.ID;
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
@@ -312,7 +312,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":Connect Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -328,7 +328,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventDisconnect(object sender, MessageScan2_2Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScan4_5Library.DevExtDisconnectEventArgs e)
         {
             // Disconnect is a report: nothing is sent back, so there is no response or finally
             // block.
@@ -379,7 +379,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventGetApplicationConfiguration(object sender, MessageScan2_2Library.DevExtGetApplicationConfigurationEventArgs e)
+        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_5Library.DevExtGetApplicationConfigurationEventArgs e)
         {
             GetApplicationConfigurationEventArgs app = new GetApplicationConfigurationEventArgs();
             app.IPAddress = e.IPAddress;
@@ -399,7 +399,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":GetApplicationConfiguration Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -415,7 +415,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventJobStatus(object sender, MessageScan2_2Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScan4_5Library.DevExtJobStatusEventArgs e)
         {
             // Job status is also a report with no reply; application exceptions are logged and
             // swallowed.
@@ -449,7 +449,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Arguments of event.</param>
-        private void OnEventConfirmSetting(object sender, MessageScan2_2Library.DevExtConfirmSettingEventArgs e)
+        private void OnEventConfirmSetting(object sender, MessageScan4_5Library.DevExtConfirmSettingEventArgs e)
         {
             ConfirmSettingEventArgs app = new ConfirmSettingEventArgs();
             app.IPAddress = e.IPAddress;
@@ -469,7 +469,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
             }
             catch (Exception excep)
             {
-                e.Response = new MessageScan2_2Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":ConfirmSetting Event");
                 SDKTrace.Fatal(excep.Message, this.m_MFPLogInfo);
             }
@@ -488,13 +488,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// Return Nack Message the MFP application For the application error.
         /// </summary>
         /// <returns>Parameter Information</returns>
-        private MessageScan2_2Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageScan2_2Library.IF.Common.ResultNS.Result result = new MessageScan2_2Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             // "2" is the value CheckNackResultByApplication treats as Nack, so the two methods
             // must agree on it.
             result.ResultInfo = "2"; // Nack
-            result.ErrorInfo = new MessageScan2_2Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1"; // InternalError
             // Sample text: for "Internal exception.\\:Connect Event" the description ends with
             // "[Detail]\\Internal exception.\\:Connect Event".
@@ -508,7 +508,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Receive
         /// </summary>
         /// <param name="result">Result to check.</param>
         /// <returns>Checked result.</returns>
-        protected MessageScan2_2Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan2_2Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // Only a ResultInfo of "2" is rewritten; other values pass through unchanged. A Nack
             // result is expected to carry ErrorInfo, since its Code is set without a null check.

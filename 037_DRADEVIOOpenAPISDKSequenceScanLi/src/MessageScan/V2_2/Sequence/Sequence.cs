@@ -1,8 +1,8 @@
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan2_2Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
@@ -18,12 +18,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
     /// </summary>
     class Sequence : SequenceManager
     {
-        private MessageScan2_2Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Sequence(MessageScan2_2Library.MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
         /// StatusErrorInfo list is present. A failure status that has no list leaves statusInfo
         /// unchanged, still at "1".
         /// </summary>
-        private void AddErrorInfo(MessageScan2_2Library.IF.StatusInfoNS.StatusInfo errorInfo, ref StatusInfo statusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref StatusInfo statusInfo)
         {
             //Errorの場合
             if ((null != errorInfo) && errorInfo.TotalStatus != "1" && null != errorInfo.ErrorInfoList && null != errorInfo.ErrorInfoList.StatusErrorInfo)
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
             StatusInfo errorInfo = new StatusInfo();
             errorInfo.TotalStatus = "1";
 
-            MessageScan2_2Library.IF.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo statusInfo = null;
 
             AppReqExtGetDeviceInfo appReq = new AppReqExtGetDeviceInfo();
             AppResExtGetDeviceInfo appRes = new AppResExtGetDeviceInfo();
@@ -96,7 +96,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
             StatusInfo errorInfo = new StatusInfo();
             errorInfo.TotalStatus = "1";
 
-            MessageScan2_2Library.IF.StatusInfoNS.StatusInfo statusInfo = null;
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo statusInfo = null;
 
 
             // One ConfirmParameter instance handles both the outgoing request and the incoming

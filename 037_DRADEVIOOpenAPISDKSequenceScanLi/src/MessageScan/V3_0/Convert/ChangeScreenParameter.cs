@@ -1,6 +1,5 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Send;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS;
 using SEQ = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
@@ -29,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
 
             // The first argument is true here, SDK to message, and false in the reply conversion
             // of the confirm class.
-            new CopyValue().CopyTo<SEQ.IF.ReqChangeScreenNS.ReqChangeScreen, AppReqExtChangeScreen>(true, defaultValues, input, retValue);
+            new CopyValue().CopyTo(true, defaultValues, input, retValue);
             return retValue;
         }
     }

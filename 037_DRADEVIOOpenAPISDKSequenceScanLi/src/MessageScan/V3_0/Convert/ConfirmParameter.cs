@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Send;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
 using SEQ = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
@@ -30,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
             AppReqExtConfirm retValue = new AppReqExtConfirm();
             // Copies the SDK request into a new message request, with true as the flag for this
             // direction.
-            new CopyValue().CopyTo<SEQ.IF.ReqConfirmNS.ReqConfirm, AppReqExtConfirm>(true, defaultValues, input, retValue);
+            new CopyValue().CopyTo(true, defaultValues, input, retValue);
             return retValue;
         }
 
@@ -46,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
 
             SEQ.IF.ResConfirmNS.ResConfirm retValue = new SEQ.IF.ResConfirmNS.ResConfirm();
             // Reply direction, message to SDK, so the flag is false here.
-            new CopyValue().CopyTo<AppResExtConfirm, SEQ.IF.ResConfirmNS.ResConfirm>(false, defaultValues, input, retValue);
+            new CopyValue().CopyTo(false, defaultValues, input, retValue);
             return retValue;
         }
     }

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// Segment 2 of a full type name is swapped between these two headers when a name is
         /// converted to the other set's type.
         /// </summary>
-        private const string MESSAGE_HEADER = "MessageScan3_0Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
         /// <summary>
         /// Holds KeyPair entries that match each namespace in one set to its counterpart in the
@@ -103,7 +103,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// Converts a full type name into the matching type name in the other set. The conversion
         /// runs in both directions. Only segment 2 (the library header) and segment 4 (the
         /// namespace) are changed, and every other segment is kept as is. For example,
-        /// "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtGetDataNS.MessageButton" becomes
+        /// "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton" becomes
         /// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton".
         /// </summary>
         private string ConvertFullName(string s)
@@ -215,21 +215,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
                         string[] temp1 = new string[ar.Count];
                         for (int i = 0; i < ar.Count; i++) temp1[i] = (string)ar[i];
                         return temp1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Selection[] Selection1 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Selection[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Selection1[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Selection)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] Selection1 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Selection1[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                         return Selection1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.LinkButtonNS.LinkButton[] LinkButton1 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) LinkButton1[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] LinkButton1 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) LinkButton1[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         return LinkButton1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.SelectionDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.SelectionDataNS.Selection[] Selection2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.SelectionDataNS.Selection[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Selection2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] Selection2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Selection2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                         return Selection2;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ValueListListNS.ValueList":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ValueListListNS.ValueList[] ValueList1 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ValueListListNS.ValueList[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) ValueList1[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] ValueList1 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) ValueList1[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         return ValueList1;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -256,89 +256,89 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category[] Category1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Category1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
                         return Category1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.CategoryNS.Category":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.CategoryNS.Category[] Category2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.CategoryNS.Category[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Category2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.CategoryNS.Category)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] Category2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Category2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                         return Category2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[] JobTicket1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++) JobTicket1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return JobTicket1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.JobTicketNS.JobTicket":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.JobTicketNS.JobTicket[] JobTicket2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) JobTicket2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] JobTicket2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) JobTicket2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return JobTicket2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[] Control1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Control1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                         return Control1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Control[] Control2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Control[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Control2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.ControlNS.Control)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] Control2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Control2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                         return Control2;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) StatusErrorInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] StatusErrorInfo2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) StatusErrorInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         return StatusErrorInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++) AuthenticationDevice1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return AuthenticationDevice1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) AuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) AuthenticationDevice2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return AuthenticationDevice2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return AuthenticationServerInformation1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] AuthenticationServerInformation2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) AuthenticationServerInformation2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return AuthenticationServerInformation2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++) InterpreterInfo1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return InterpreterInfo1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) InterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] InterpreterInfo2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) InterpreterInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return InterpreterInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++) RawPortInfo1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return RawPortInfo1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) RawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] RawPortInfo2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) RawPortInfo2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return RawPortInfo2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[] Queue1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Queue1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return Queue1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Queue2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] Queue2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Queue2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return Queue2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++) PrinterUri1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return PrinterUri1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) PrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] PrinterUri2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) PrinterUri2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return PrinterUri2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[] Operation1 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++) Operation1[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return Operation1;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation2 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) Operation2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] Operation2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) Operation2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return Operation2;
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtGetDataNS.MessageButton":
-                        DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtGetDataNS.MessageButton[] MessageButton1 = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) MessageButton1[i] = (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] MessageButton1 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) MessageButton1[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         return MessageButton1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
                         DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[] MessageButton2 = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[ar.Count];
@@ -386,19 +386,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// Creates an empty instance of the counterpart type for a source type. A string gives "",
         /// which keeps the type name "String" so AToB takes its System branch. Types from the
-        /// MessageScan3_0Library set are created through the unqualified Instance, and all others
-        /// through the MessageScan3_0Library Instance. In both cases the name is converted first.
+        /// MessageScan4_5Library set are created through the unqualified Instance, and all others
+        /// through the MessageScan4_5Library Instance. In both cases the name is converted first.
         /// </summary>
         private object InstanceObject(string typeName)
         {
             if (typeName == "System.String") return "";
             if (typeName == "System.Net.NetworkCredential") return new System.Net.NetworkCredential();
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan3_0Library.Instance().Create(ConvertFullName(typeName));
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -415,12 +415,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
-            return new DRADEVIO.OpenAPISDK.MessageScan3_0Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
         }
 
 

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 

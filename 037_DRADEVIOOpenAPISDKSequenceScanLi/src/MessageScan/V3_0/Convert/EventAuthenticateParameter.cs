@@ -1,6 +1,6 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// DevReqExtAuthenticate ---> ReqAuthenticate 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // These six members are all that reach the SDK request; anything else in the device
             // message is dropped.
@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// ResAuthenticate ---> DevResExtAuthenticate 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The reply carries back only Result and User, so any other value set on
             // ResAuthenticate never reaches the device.

@@ -1,6 +1,6 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// DevReqExtConfirmSetting ---> ReqConfirmSetting 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
         {
             // The order of the rows has no effect on the result, because each row names its own
             // source and target member.
@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// ResConfirmSetting ---> DevResExtConfirmSetting 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
         {
             // Only Result goes back to the device, so the SDK side cannot add other data to this
             // reply.

@@ -1,6 +1,6 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// DevReqExtConnect ---> ReqConnect 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // Only registration, device information and Langcode are carried into the SDK; the
             // member name Langcode must match exactly on both sides.
@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
         /// <summary>
         /// ResConnect ---> DevResExtConnect 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // Session is returned together with Result here, and later requests carry a Session of
             // their own.

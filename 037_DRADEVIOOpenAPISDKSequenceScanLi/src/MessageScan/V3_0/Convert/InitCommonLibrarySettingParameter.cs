@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
@@ -11,9 +11,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
     class InitCommonLibrarySettingParameter
     {
         /// <summary>
-        /// SequenceScanLibrary CommonLibrarySetting ---> MessageScan3_0Library CommonLibrarySetting 
+        /// SequenceScanLibrary CommonLibrarySetting ---> MessageScan4_5Library CommonLibrarySetting 
         /// </summary>
-        public static DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // The type prefix is the same on both sides, but the source and target types come from
             // different namespaces.
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
                         "CommonLibrarySetting.CheckDataInfo"
                     },
                 };
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting app = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting app = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             // The true flag is the SDK-to-message direction.
             new Convert.CopyValue().CopyTo(true, support, input, app);
             return app;

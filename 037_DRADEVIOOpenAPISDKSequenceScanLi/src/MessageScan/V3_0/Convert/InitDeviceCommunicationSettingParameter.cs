@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
     class InitDeviceCommunicationSettingParameter
     {
         /// <summary>
-        /// SequenceScanLibrary DeviceCommunicationSetting ---> DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting
+        /// SequenceScanLibrary DeviceCommunicationSetting ---> DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting
         /// </summary>
         public static DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
@@ -37,12 +37,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
             {
                 // This assumes the copy has already built app.SendSetting whenever
                 // input.SendSetting is not null.
-                app.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                app.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             if (input.ReceiveSetting != null)
             {
                 // The same rule applies to ReceiveSetting.
-                app.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                app.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return app;
         }

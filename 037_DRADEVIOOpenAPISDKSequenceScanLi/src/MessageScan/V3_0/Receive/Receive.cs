@@ -3,7 +3,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using CL = DRADEVIO.OpenAPISDK.CommonLibrary;
 
-using MSC = DRADEVIO.OpenAPISDK.MessageScan3_0Library;
+using MSC = DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using SEQ = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
@@ -82,7 +82,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventAuthenticate(object sender, MSC.DevExtAuthenticateEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.AuthenticateEventArgs args = new SEQ.MessageScan.V3_0.Receive.AuthenticateEventArgs();
+            SEQ.AuthenticateEventArgs args = new SEQ.AuthenticateEventArgs();
             args.IPAddress = e.IPAddress;
             // The protocol version is copied before the try, so a request with no FunctionVersion
             // throws here, outside the error-reply handling.
@@ -121,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventGetControlData(object sender, MSC.DevExtGetControlDataEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.GetControlDataEventArgs args = new SEQ.MessageScan.V3_0.Receive.GetControlDataEventArgs();
+            SEQ.GetControlDataEventArgs args = new SEQ.GetControlDataEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -152,7 +152,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventGetData(object sender, MSC.DevExtGetDataEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.GetDataEventArgs args = new SEQ.MessageScan.V3_0.Receive.GetDataEventArgs();
+            SEQ.GetDataEventArgs args = new SEQ.GetDataEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -183,7 +183,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventGetScreen(object sender, MSC.DevExtGetScreenEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.GetScreenEventArgs args = new SEQ.MessageScan.V3_0.Receive.GetScreenEventArgs();
+            SEQ.GetScreenEventArgs args = new SEQ.GetScreenEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -215,7 +215,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventConnect(object sender, MSC.DevExtConnectEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.ConnectEventArgs args = new SEQ.MessageScan.V3_0.Receive.ConnectEventArgs();
+            SEQ.ConnectEventArgs args = new SEQ.ConnectEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -287,7 +287,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventDisconnect(object sender, MSC.DevExtDisconnectEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.DisconnectEventArgs args = new SEQ.MessageScan.V3_0.Receive.DisconnectEventArgs();
+            SEQ.DisconnectEventArgs args = new SEQ.DisconnectEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Report.FunctionVersion.ApplicationType;
@@ -327,7 +327,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
 
         private void OnEventGetApplicationConfiguration(object sender, MSC.DevExtGetApplicationConfigurationEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.GetApplicationConfigurationEventArgs args = new SEQ.MessageScan.V3_0.Receive.GetApplicationConfigurationEventArgs();
+            SEQ.GetApplicationConfigurationEventArgs args = new SEQ.GetApplicationConfigurationEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -358,7 +358,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventJobStatus(object sender, MSC.DevExtJobStatusEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.JobStatusEventArgs args = new SEQ.MessageScan.V3_0.Receive.JobStatusEventArgs();
+            SEQ.JobStatusEventArgs args = new SEQ.JobStatusEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Report.FunctionVersion.ApplicationType;
@@ -378,7 +378,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
 
         private void OnEventConfirmSetting(object sender, MSC.DevExtConfirmSettingEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.ConfirmSettingEventArgs args = new SEQ.MessageScan.V3_0.Receive.ConfirmSettingEventArgs();
+            SEQ.ConfirmSettingEventArgs args = new SEQ.ConfirmSettingEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Request.FunctionVersion.ApplicationType;
@@ -410,7 +410,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Receive
         /// </summary>
         private void OnEventNotifyCloseScreen(object sender, MSC.DevExtNotifyCloseScreenEventArgs e)
         {
-            SEQ.MessageScan.V3_0.Receive.NotifyCloseScreenEventArgs args = new SEQ.MessageScan.V3_0.Receive.NotifyCloseScreenEventArgs();
+            SEQ.NotifyCloseScreenEventArgs args = new SEQ.NotifyCloseScreenEventArgs();
             args.IPAddress = e.IPAddress;
             args.FunctionVersion = new SequenceScanLibrary.IF.Common.FunctionVersionNS.FunctionVersion();
             args.FunctionVersion.ApplicationType = e.Report.FunctionVersion.ApplicationType;

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Reflection;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Entity;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using KIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
@@ -18,14 +17,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
     {
         #region メンバー変数
 
-        private DRADEVIO.OpenAPISDK.MessageScan3_0Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager m_Main;
 
         #endregion
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MessageSDK MainControlManager</param>
-        public Sequence(DRADEVIO.OpenAPISDK.MessageScan3_0Library.MainControlManager main)
+        public Sequence(DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -34,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">MessageSDKのステータス情報</param>
         /// <param name="sequenceStatusInfo">SequenceSDKのステータス情報</param>
-        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref KIF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref KIF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // Only a non-success status from the message call is copied; "1" is treated as
@@ -52,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
                         sequenceStatusInfo.ErrorInfoList = new KIF.StatusInfoNS.ErrorInfoList();
                     }
 
-                    foreach (DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.StatusInfoNS.StatusErrorInfo statusErrorInfoAppRes in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                    foreach (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo statusErrorInfoAppRes in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                     {
                         // Typed as object because AToB takes the target by ref as object; the cast
                         // below relies on it still holding a sequence-side StatusErrorInfo.
@@ -81,12 +80,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // メッセージSDK IF変換
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo reqAppSdk = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo reqAppSdk = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             // Every request carries the function version from the device communication setting;
             // the three public methods repeat this step.
             reqAppSdk.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             // メッセージSDK IF
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             // シーケンスSDK IF
             KIF.StatusInfoNS.StatusInfo statusInfoSeqSdk = new KIF.StatusInfoNS.StatusInfo();
             // Preset to success so that AddErrorInfo, which only writes on failure, leaves "1"
@@ -114,12 +113,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // メッセージSDK IF変換
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm reqAppSdk = ConfirmParameter.ToReqMessage(reqConfirm);
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm reqAppSdk = ConfirmParameter.ToReqMessage(reqConfirm);
             // Set after conversion so the configured version takes precedence over whatever
             // ToReqMessage produced.
             reqAppSdk.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             // メッセージSDK IF
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtConfirmNS.AppResExtConfirm resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             // シーケンスSDK IF
             KIF.StatusInfoNS.StatusInfo statusInfoSeqSdk = new KIF.StatusInfoNS.StatusInfo();
             statusInfoSeqSdk.TotalStatus = "1";
@@ -144,12 +143,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // メッセージSDK IF変換
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen reqAppSdk = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen reqAppSdk = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             // Set after conversion so the configured version takes precedence over whatever
             // ToReqMessage produced.
             reqAppSdk.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             // メッセージSDK IF
-            DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan3_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen resAppSdk = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             // シーケンスSDK IF
             KIF.StatusInfoNS.StatusInfo statusInfoSeqSdk = new KIF.StatusInfoNS.StatusInfo();
             statusInfoSeqSdk.TotalStatus = "1";

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
         /// </summary>
         /// <param name="input">変更要求入力データ</param>
         /// <returns>変更要求出力データ</returns>
-        public static MessageScan3_1Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
+        public static MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             // Each row pairs a target member of the output with its source member in the input.
             // The members are matched by these path strings, so renaming a property on either side
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                     {"AppReqExtChangeScreen.OptionalMessageInfo", "ReqChangeScreen.OptionalMessageInfo"},
                 };
 
-            MessageScan3_1Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScan3_1Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
             // The copy is done by CopyValue using the table; the first argument is passed
             // unchanged.
             new CopyValue().CopyTo(true, table, input, output);

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
         /// パラメータクラス変換情報リスト
         /// （SDK－送信用メッセージパラメータ）
         /// </summary>
-        public static OpenAPISDK.MessageScan3_1Library.IF.AppReqExtConfirmNS.AppReqExtConfirm
+        public static OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm
             ToReqMessage(OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Each row pairs a device message path (left) with an SDK path (right), and this
@@ -39,8 +39,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                     "ReqConfirmNS.Item"}
             };
 
-            OpenAPISDK.MessageScan3_1Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output =
-                new OpenAPISDK.MessageScan3_1Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output =
+                new OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             CopyValue cv = new CopyValue();
             // true here and false in ToResSdkIF are the only difference between the two
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
         /// （受信メッセージ－応答用パラメータ）
         /// </summary>
         public static OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm
-            ToResSdkIF(OpenAPISDK.MessageScan3_1Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+            ToResSdkIF(OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // Same layout as the request table: the device message path on the left and the SDK
             // path on the right. The reply maps only Result and Item.

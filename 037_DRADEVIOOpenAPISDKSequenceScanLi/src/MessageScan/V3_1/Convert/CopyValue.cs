@@ -7,7 +7,7 @@ using System.Net;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
 {
     /// <summary>
-    /// Copies values between the MessageScan3_1Library classes and the SequenceScanLibrary classes.
+    /// Copies values between the MessageScan4_5Library classes and the SequenceScanLibrary classes.
     /// Classes are matched by full name after ConvertFullName, and properties are matched by name
     /// through reflection.
     /// </summary>
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
         /// This value and SEQUENCE_HEADER are compared with the third dot-separated segment of a
         /// full class name and swapped for each other. They must match that segment exactly.
         /// </summary>
-        private const string MESSAGE_HEADER = "MessageScan3_1Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
@@ -245,35 +245,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return s;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.ControlNS.Selection":
-                        MessageScan3_1Library.IF.Common.ControlNS.Selection[] msc1 = new MessageScan3_1Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                        MessageScan4_5Library.IF.Common.ControlNS.Selection[] msc1 = new MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc1[i] = (MessageScan3_1Library.IF.Common.ControlNS.Selection)ar[i];
+                            msc1[i] = (MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return msc1;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageScan3_1Library.IF.Common.LinkButtonNS.LinkButton[] msc2 = new MessageScan3_1Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] msc2 = new MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc2[i] = (MessageScan3_1Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            msc2[i] = (MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return msc2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.SelectionDataNS.Selection":
-                        MessageScan3_1Library.IF.Common.SelectionDataNS.Selection[] msc3 = new MessageScan3_1Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                        MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] msc3 = new MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc3[i] = (MessageScan3_1Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                            msc3[i] = (MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                         }
                         return msc3;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScan3_1Library.IF.Common.ValueListListNS.ValueList[] msc4 = new MessageScan3_1Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] msc4 = new MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc4[i] = (MessageScan3_1Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            msc4[i] = (MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return msc4;
 
@@ -325,11 +325,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl6;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.CategoryNS.Category":
-                        MessageScan3_1Library.IF.Common.CategoryNS.Category[] msc5 = new MessageScan3_1Library.IF.Common.CategoryNS.Category[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                        MessageScan4_5Library.IF.Common.CategoryNS.Category[] msc5 = new MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc5[i] = (MessageScan3_1Library.IF.Common.CategoryNS.Category)ar[i];
+                            msc5[i] = (MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                         }
                         return msc5;
 
@@ -341,11 +341,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl7;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScan3_1Library.IF.Common.JobTicketNS.JobTicket[] msc6 = new MessageScan3_1Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] msc6 = new MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc6[i] = (MessageScan3_1Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            msc6[i] = (MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return msc6;
 
@@ -357,19 +357,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl8;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.ControlNS.Control":
-                        MessageScan3_1Library.IF.Common.ControlNS.Control[] msc7 = new MessageScan3_1Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                        MessageScan4_5Library.IF.Common.ControlNS.Control[] msc7 = new MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc7[i] = (MessageScan3_1Library.IF.Common.ControlNS.Control)ar[i];
+                            msc7[i] = (MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return msc7;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScan3_1Library.IF.StatusInfoNS.StatusErrorInfo[] msc8 = new MessageScan3_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] msc8 = new MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc8[i] = (MessageScan3_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            msc8[i] = (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return msc8;
 
@@ -381,11 +381,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl12;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScan3_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] msc12 = new MessageScan3_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] msc12 = new MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc12[i] = (MessageScan3_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            msc12[i] = (MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return msc12;
 
@@ -397,11 +397,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl13;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScan3_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] msc13 = new MessageScan3_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] msc13 = new MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc13[i] = (MessageScan3_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            msc13[i] = (MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return msc13;
 
@@ -413,11 +413,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl14;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] msc14 = new MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] msc14 = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc14[i] = (MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            msc14[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return msc14;
 
@@ -429,11 +429,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl15;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] msc15 = new MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] msc15 = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc15[i] = (MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            msc15[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return msc15;
 
@@ -445,11 +445,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl16;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Queue[] msc16 = new MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] msc16 = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc16[i] = (MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            msc16[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return msc16;
 
@@ -461,11 +461,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl17;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] msc17 = new MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] msc17 = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc17[i] = (MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            msc17[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return msc17;
 
@@ -477,19 +477,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                         }
                         return scl18;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Operation[] msc18 = new MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] msc18 = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc18[i] = (MessageScan3_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            msc18[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return msc18;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScan3_1Library.IF.DevResExtGetDataNS.MessageButton[] msc9 = new MessageScan3_1Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] msc9 = new MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msc9[i] = (MessageScan3_1Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            msc9[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return msc9;
 
@@ -564,14 +564,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
                 // Created directly because it is a framework type with no library counterpart.
                 return new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_1Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             else
             {
-                return new MessageScan3_1Library.Instance().Create(ConvertFullName(typeName));
+                return new MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -593,14 +593,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_1Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance instance = new Instance();
                 return (instance.Separate(obj));
             }
             else
             {
-                return (new MessageScan3_1Library.Instance().Separate(obj));
+                return (new MessageScan4_5Library.Instance().Separate(obj));
             }
         }
 

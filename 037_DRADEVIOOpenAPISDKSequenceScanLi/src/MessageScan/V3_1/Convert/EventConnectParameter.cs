@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 using SDKReqSeqPrm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using SDKResSeqPrm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 

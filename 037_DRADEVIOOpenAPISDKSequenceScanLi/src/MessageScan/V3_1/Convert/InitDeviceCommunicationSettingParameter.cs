@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 using SDKSeqPrm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
               // The SSL protocol type is assigned directly after the path copy, overwriting any
               // value it left. This relies on CopyTo having created result.SendSetting whenever
               // input.SendSetting is not null.
-              result.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+              result.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
           }
 
           // Value conversion for Receive SSL protocol type
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert
           {
               // Same rule as the send side: result.ReceiveSetting must exist after CopyTo whenever
               // input.ReceiveSetting is not null.
-              result.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+              result.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
           }
 
           return result;

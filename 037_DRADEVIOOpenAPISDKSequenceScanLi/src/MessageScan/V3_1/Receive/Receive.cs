@@ -11,13 +11,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// <summary>
         /// SDK内部で利用するMainコントロールが管理しているWebサービスのServer機能（リクエスト通知受信）管理クラス
         /// </summary>
-        private MessageScan3_1Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">SDK内部で利用するMainコントロールが管理しているWebサービスのServer機能（リクエスト通知受信）管理クラスのインスタンス</param>
-        public Receive(MessageScan3_1Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
             : base()
         {
             // The manager is stored unchecked; every other member dereferences it, so a null here
@@ -38,19 +38,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
 
             //イベント登録
-            m_Main.EventAuthenticate += new MessageScan3_1Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Each handler is added with +=, so calling this method twice without a stop in
             // between subscribes it twice and the application would see every request twice.
-            m_Main.EventGetControlData += new MessageScan3_1Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan3_1Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan3_1Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan3_1Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan3_1Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new MessageScan3_1Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan3_1Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting += new MessageScan3_1Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan3_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan3_1Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -74,19 +74,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             m_Main.StopReceiveEventControl();
 
             //イベント登録解除
-            m_Main.EventAuthenticate -= new MessageScan3_1Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Removing a freshly created delegate still works, because delegates to the same
             // instance method compare equal; one -= undoes one earlier +=.
-            m_Main.EventGetControlData -= new MessageScan3_1Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan3_1Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan3_1Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan3_1Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan3_1Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new MessageScan3_1Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan3_1Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new MessageScan3_1Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan3_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan3_1Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">認証イベント オブジェクト</param>
-        private void OnEventAuthenticate(object sender, MessageScan3_1Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScan4_5Library.DevExtAuthenticateEventArgs e)
         {
             // Each device callback follows the same pattern: copy the request into the toolkit's
             // own event object, raise it to the application, convert the reply back, and always
@@ -122,7 +122,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             {
                 // Any exception from conversion or from the application is replaced by a new reply
                 // whose result asks the device to retry; the exception message is only logged.
-                e.Response = new MessageScan3_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\" + ":" + "Authenticate Event");
 
                 // ApplicationExceptionログ
@@ -141,7 +141,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventGetControlData(object sender, MessageScan3_1Library.DevExtGetControlDataEventArgs e)
+        private void OnEventGetControlData(object sender, MessageScan4_5Library.DevExtGetControlDataEventArgs e)
         {
             GetControlDataEventArgs GetControlDataEvent = new GetControlDataEventArgs();
             GetControlDataEvent.IPAddress = e.IPAddress;
@@ -160,7 +160,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "GetControlData Event");
 
                 // ApplicationExceptionログ
@@ -177,7 +177,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventGetData(object sender, MessageScan3_1Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScan4_5Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs GetDataEvent = new GetDataEventArgs();
             GetDataEvent.IPAddress = e.IPAddress;
@@ -196,7 +196,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "GetData Event");
 
                 // ApplicationExceptionログ
@@ -213,7 +213,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventGetScreen(object sender, MessageScan3_1Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScan4_5Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs GetScreenEvent = new GetScreenEventArgs();
             GetScreenEvent.IPAddress = e.IPAddress;
@@ -232,7 +232,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "GetScreen Event");
 
                 // ApplicationExceptionログ
@@ -249,7 +249,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventConnect(object sender, MessageScan3_1Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScan4_5Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs ConnectEvent = new ConnectEventArgs();
             ConnectEvent.IPAddress = e.IPAddress;
@@ -282,23 +282,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
                 // it, and the finally block then writes into that object.
                 if (ConnectEvent.Response != null)
                 {
-                    e.Response = new MessageScan3_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // Result, ErrorInfo and Session are copied field by field into new message
                     // objects, and only when present, so an absent part stays null in the reply.
                     if (ConnectEvent.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan3_1Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = ConnectEvent.Response.Result.ResultInfo;
                         if (ConnectEvent.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan3_1Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = ConnectEvent.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = ConnectEvent.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (ConnectEvent.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan3_1Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = ConnectEvent.Response.Session.ID;
                     }
                     // If the application set no Result, the check receives null and the resulting
@@ -308,7 +308,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "Connect Event");
 
                 // ApplicationExceptionログ
@@ -325,7 +325,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventDisconnect(object sender, MessageScan3_1Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScan4_5Library.DevExtDisconnectEventArgs e)
         {
             // Disconnect is a report, not a request, so the handler builds no reply; a failure is
             // only logged.
@@ -373,7 +373,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventGetApplicationConfiguration(object sender, MessageScan3_1Library.DevExtGetApplicationConfigurationEventArgs e)
+        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_5Library.DevExtGetApplicationConfigurationEventArgs e)
         {
             GetApplicationConfigurationEventArgs GetApplicationConfigurationEvent = new GetApplicationConfigurationEventArgs();
             GetApplicationConfigurationEvent.IPAddress = e.IPAddress;
@@ -392,7 +392,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "GetApplicationConfiguration Event");
 
                 // ApplicationExceptionログ
@@ -409,7 +409,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventJobStatus(object sender, MessageScan3_1Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScan4_5Library.DevExtJobStatusEventArgs e)
         {
             // A job status is a report without a reply, so the handler builds no reply and only
             // logs a failure.
@@ -439,7 +439,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventConfirmSetting(object sender, MessageScan3_1Library.DevExtConfirmSettingEventArgs e)
+        private void OnEventConfirmSetting(object sender, MessageScan4_5Library.DevExtConfirmSettingEventArgs e)
         {
             ConfirmSettingEventArgs ConfirmSettingEvent = new ConfirmSettingEventArgs();
             ConfirmSettingEvent.IPAddress = e.IPAddress;
@@ -458,7 +458,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "ConfirmSetting Event");
 
                 // ApplicationExceptionログ
@@ -475,7 +475,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventNotifyCloseScreen(object sender, MessageScan3_1Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScan4_5Library.DevExtNotifyCloseScreenEventArgs e)
         {
             // Closing the screen is reported without a reply, so the handler builds no reply and
             // only logs a failure.
@@ -505,7 +505,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="sender">参照</param>
         /// <param name="e">イベント オブジェクト</param>
-        private void OnEventNotifyScreenData(object sender, MessageScan3_1Library.DevExtNotifyScreenDataEventArgs e)
+        private void OnEventNotifyScreenData(object sender, MessageScan4_5Library.DevExtNotifyScreenDataEventArgs e)
         {
             NotifyScreenDataEventArgs NotifyScreenData = new NotifyScreenDataEventArgs();
             NotifyScreenData.IPAddress = e.IPAddress;
@@ -523,14 +523,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
                 // own reply in place, and only the function version is overwritten in it.
                 if (NotifyScreenData.Response != null)
                 {
-                    e.Response = new MessageScan3_1Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                     if (NotifyScreenData.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan3_1Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = NotifyScreenData.Response.Result.ResultInfo;
                         if (NotifyScreenData.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan3_1Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = NotifyScreenData.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = NotifyScreenData.Response.Result.ErrorInfo.Description;
                         }
@@ -540,7 +540,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan3_1Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + ":" + "NotifyScreenData Event");
 
                 // ApplicationExceptionログ
@@ -557,17 +557,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="description">例外詳細</param>
         /// <returns>アプリ例外発生時に送信するResult</returns>
-        private MessageScan3_1Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // The description is the last line of the text shown to the user; it is appended after
             // the fixed retry message.
-            MessageScan3_1Library.IF.Common.ResultNS.Result result = new MessageScan3_1Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
 
             //MFPに通信回復要求を意味するNACKを返却する
             result.ResultInfo = "2";
             // The error code is always "1", so a retry reply built here looks the same as one the
             // application returned and the NACK check then completed.
-            result.ErrorInfo = new MessageScan3_1Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\" + "\\" + "Please try again later,\\" + "or contact a system administrator.\\" + "\\" + "[Detail]\\" + description;
 
@@ -579,7 +579,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Receive
         /// </summary>
         /// <param name="result">リトライRESULT内容</param>
         /// <returns>リトライ判定後RESULT内容</returns>
-        protected MessageScan3_1Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan3_1Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // Only a NACK ("2") is touched; any other result is returned unchanged, the same
             // instance, not a copy.

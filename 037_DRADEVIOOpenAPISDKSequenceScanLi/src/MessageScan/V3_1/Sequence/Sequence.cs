@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-using DRADEVIO.OpenAPISDK.MessageScan3_1Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Convert;
 
@@ -12,9 +12,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
     /// </summary>
     internal class Sequence : SequenceManager
     {
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }
@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">Receiveから返却されたstatus情報</param>
         /// <param name="sequenceStatusInfo">返却するstatus情報</param>
-        private void AddErrorInfo(MessageScan3_1Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
             // Errors are merged only when the device reports a status other than "1" and supplies
@@ -68,12 +68,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScan3_1Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo = new MessageScan3_1Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo = new MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             // Every request carries the function version from the communication settings, so the
             // device reads the message under the configured version.
             appReqExtGetDeviceInfo.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan3_1Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo = new MessageScan3_1Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo = new MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = SequenceScanLibrary.IF.Common.Const.StatusInfoConst.TotalStatus.Success;
 
@@ -98,10 +98,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScan3_1Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm = SequenceScanLibrary.MessageScan.V3_1.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm = SequenceScanLibrary.MessageScan.V3_1.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
             appReqExtConfirm.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan3_1Library.IF.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm = new MessageScan3_1Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = SequenceScanLibrary.IF.Common.Const.StatusInfoConst.TotalStatus.Success;
 
@@ -124,10 +124,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScan3_1Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqExtChangeScreen = SequenceScanLibrary.MessageScan.V3_1.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqExtChangeScreen = SequenceScanLibrary.MessageScan.V3_1.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             appReqExtChangeScreen.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan3_1Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResExtChangeScreen = new MessageScan3_1Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResExtChangeScreen = new MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = SequenceScanLibrary.IF.Common.Const.StatusInfoConst.TotalStatus.Success;
 

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 
 using ReqConfirm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm;
 using ResConfirm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm;
-using AppReqExtConfirm = DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
-using AppResExtConfirm = DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.AppResExtConfirmNS.AppResExtConfirm;
+using AppReqExtConfirm = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
+using AppResExtConfirm = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
 {

@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
         /// <summary>
         /// メッセージヘッダ定義
         /// </summary>
-        private const string MESSAGE_HEADER   = "MessageScan3_5Library";
+        private const string MESSAGE_HEADER   = "MessageScan4_5Library";
         /// <summary>
         /// シーケンスヘッダ定義
         /// </summary>
@@ -135,7 +135,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
             if (4 <= names.Length)
             {
                 // Segment 2 names the library in a dotted full name, for example
-                // "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.X" becomes
+                // "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.X" becomes
                 // "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.X". Both directions are handled, so
                 // one method serves either conversion.
                 if (names[2].Equals(MESSAGE_HEADER))
@@ -270,39 +270,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
                     {
-                        MessageScan3_5Library.IF.Common.ControlNS.Selection[] obj = new MessageScan3_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                        MessageScan4_5Library.IF.Common.ControlNS.Selection[] obj = new MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.ControlNS.Selection)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
                     {
-                        MessageScan3_5Library.IF.Common.LinkButtonNS.LinkButton[] obj = new MessageScan3_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] obj = new MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.SelectionDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
                     {
-                        MessageScan3_5Library.IF.Common.SelectionDataNS.Selection[] obj = new MessageScan3_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                        MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] obj = new MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.ValueListListNS.ValueList":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
                     {
-                        MessageScan3_5Library.IF.Common.ValueListListNS.ValueList[] obj = new MessageScan3_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] obj = new MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return obj;
                     }
@@ -360,12 +360,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.CategoryNS.Category":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
                     {
-                        MessageScan3_5Library.IF.Common.CategoryNS.Category[] obj = new MessageScan3_5Library.IF.Common.CategoryNS.Category[ar.Count];
+                        MessageScan4_5Library.IF.Common.CategoryNS.Category[] obj = new MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.CategoryNS.Category)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                         }
                         return obj;
                     }
@@ -378,12 +378,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.JobTicketNS.JobTicket":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
                     {
-                        MessageScan3_5Library.IF.Common.JobTicketNS.JobTicket[] obj = new MessageScan3_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                        MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] obj = new MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return obj;
                     }
@@ -396,21 +396,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
                     {
-                        MessageScan3_5Library.IF.Common.ControlNS.Control[] obj = new MessageScan3_5Library.IF.Common.ControlNS.Control[ar.Count];
+                        MessageScan4_5Library.IF.Common.ControlNS.Control[] obj = new MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.ControlNS.Control)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
                     {
-                        MessageScan3_5Library.IF.StatusInfoNS.StatusErrorInfo[] obj = new MessageScan3_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] obj = new MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return obj;
                     }
@@ -423,12 +423,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                     {
-                        MessageScan3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj = new MessageScan3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] obj = new MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return obj;
                     }
@@ -441,12 +441,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                     {
-                        MessageScan3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj = new MessageScan3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] obj = new MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return obj;
                     }
@@ -459,12 +459,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     {
-                        MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj = new MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] obj = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return obj;
                     }
@@ -477,12 +477,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     {
-                        MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj = new MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] obj = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return obj;
                     }
@@ -495,12 +495,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
                     {
-                        MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Queue[] obj = new MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] obj = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return obj;
                     }
@@ -513,12 +513,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     {
-                        MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj = new MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] obj = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return obj;
                     }
@@ -531,21 +531,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
                     {
-                        MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Operation[] obj = new MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] obj = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return obj;
                     }
-                    case "DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.DevResExtGetDataNS.MessageButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
                     {
-                        MessageScan3_5Library.IF.DevResExtGetDataNS.MessageButton[] obj = new MessageScan3_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                        MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] obj = new MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            obj[i] = (MessageScan3_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            obj[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return obj;
                     }
@@ -630,12 +630,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_5Library") >= 0)
+            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") >= 0)
             {
                 Instance create = new Instance();
                 return create.Create( ConvertFullName(typeName) );
             }
-            return new MessageScan3_5Library.Instance().Create(ConvertFullName(typeName));
+            return new MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -655,12 +655,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
             {
                 return (object[])obj;
             }
-            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_5Library") >= 0)
+            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") >= 0)
             {
                 Instance separate = new Instance();
                 return separate.Separate(obj);
             }
-            return new MessageScan3_5Library.Instance().Separate(obj);
+            return new MessageScan4_5Library.Instance().Separate(obj);
         }
 
         /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan3_5Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.AppReqExtApplicationExecuteNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_5Library.IF.AppReqExtApplicationParameterUpdateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS;
@@ -13,9 +11,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetApplicationConfigurationN
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptDisconnectNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.Common.Result;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 {
@@ -32,14 +28,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 		/// <summary>
 		/// Messageイベント管理
 		/// </summary>
-		private MainControlManager m_Main;
+		private MessageScan4_5Library.MainControlManager m_Main;
 		#endregion
 
 		#region コンストラクタ
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public Receive(MainControlManager main)
+		public Receive(MessageScan4_5Library.MainControlManager main)
 		{
 			// The main control manager is kept for the lifetime of this object; every handler
 			// reads the device function version from it.
@@ -61,19 +57,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			m_Main.StartReceiveEventControl(isCreateCache);
 
 			//* 作成したイベントハンドラにより、アプリケーション用のイベントハンドラを呼び出す。
-			m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
+			m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
 			// Each device event is routed to a private handler here that converts the request and
 			// calls the application handler through the base class.
-			m_Main.EventGetControlData += new GetControlDataEventHandler(OnEventGetControlData);
-			m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-			m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-			m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-			m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-			m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-			m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-			m_Main.EventConfirmSetting += new ConfirmSettingEventHandler(OnEventConfirmSetting);
-			m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-			m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+			m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+			m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+			m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+			m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+			m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+			m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+			m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+			m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+			m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+			m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
 		}
 
 		/// <summary>
@@ -99,19 +95,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			m_Main.StopReceiveEventControl();
 
 			//* 作成したイベントハンドラをMessageScan V3.5から削除
-			m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
+			m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
 			// Removal relies on delegate equality, so each handler must name the same method that
 			// was added at start.
-			m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-			m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-			m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-			m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-			m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-			m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-			m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-			m_Main.EventConfirmSetting -= new ConfirmSettingEventHandler(OnEventConfirmSetting);
-			m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-			m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+			m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+			m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+			m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+			m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+			m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+			m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+			m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+			m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+			m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+			m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
 		}
 		#endregion
 		
@@ -154,7 +150,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+				e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 				// Only the exception message is logged; the device receives a fixed description
 				// naming this event.
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
@@ -206,7 +202,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+				e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:GetControlData Event");
 
 				//* エラーログ
@@ -254,7 +250,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
+				e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:GetData Event");
 
 				//* エラーログ
@@ -301,7 +297,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+				e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
 
 				//* エラーログ
@@ -361,19 +357,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 				if (appEventArgs.Response != null)
 				{
 					//* MessageScanの応答を作成
-					e.Response = new MessageScan3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+					e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
 
 					//* 結果情報
 					if (appEventArgs.Response.Result != null)
 					{
 						// ErrorInfo is copied only when present; a NACK without ErrorInfo would
 						// fail in the NACK check and fall into the catch block.
-						e.Response.Result = new MessageScan3_5Library.IF.Common.ResultNS.Result();
+						e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
 						e.Response.Result.ResultInfo = appEventArgs.Response.Result.ResultInfo;
 						//* エラー情報
 						if (appEventArgs.Response.Result.ErrorInfo != null)
 						{
-							e.Response.Result.ErrorInfo = new MessageScan3_5Library.IF.Common.ResultNS.ErrorInfo();
+							e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
 							e.Response.Result.ErrorInfo.Code = appEventArgs.Response.Result.ErrorInfo.Code;
 							e.Response.Result.ErrorInfo.Description = appEventArgs.Response.Result.ErrorInfo.Description;
 						}
@@ -382,7 +378,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 					if (appEventArgs.Response.Session != null)
 					{
 						// Only the session ID is passed back to the device.
-						e.Response.Session = new MessageScan3_5Library.IF.Common.SessionNS.Session();
+						e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
 						e.Response.Session.ID = appEventArgs.Response.Session.ID;
 					}
 
@@ -393,7 +389,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+				e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
 				// Any exception, including one from the mapping above, produces the generic
 				// application error reply.
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:Connect Event");
@@ -493,7 +489,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+				e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:GetApplicationConfiguration Event");
 
 				//* エラーログ
@@ -577,7 +573,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+				e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:ConfirmSetting Event");
 
 				//* エラーログ
@@ -655,15 +651,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
                 // unassigned by this block.
                 if (appEventArgs.Response != null)
                 {
-                    e.Response = new MessageScan3_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
 
                     if (appEventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan3_5Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = appEventArgs.Response.Result.ResultInfo;
                         if (appEventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan3_5Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = appEventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = appEventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -675,7 +671,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 			catch (Exception ex)
 			{
 				//* アプリケーションで例外が発生した場合のエラー応答を作成
-				e.Response = new MessageScan3_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+				e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
 				e.Response.Result = this.GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
 
 				//* エラーログ
@@ -696,14 +692,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 		/// </summary>
 		/// <param name="description">エラー説明情報</param>
 		/// <returns>応答の結果情報</returns>
-		private MessageScan3_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+		private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
 		{
 			// Builds the reply sent when the application throws, with result "2" (NACK) and error
 			// code "1".
-			MessageScan3_5Library.IF.Common.ResultNS.Result r = new MessageScan3_5Library.IF.Common.ResultNS.Result();
+			MessageScan4_5Library.IF.Common.ResultNS.Result r = new MessageScan4_5Library.IF.Common.ResultNS.Result();
 
 			r.ResultInfo = "2";
-			r.ErrorInfo = new MessageScan3_5Library.IF.Common.ResultNS.ErrorInfo();
+			r.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
 			r.ErrorInfo.Code = "1";
 			r.ErrorInfo.Description = "Application Error\\\\" +
 			"Please try again later,\\" +
@@ -718,7 +714,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Receive
 		/// NACKの上位共通エラー情報をアプリケーションエラーの情報に書き換える処理
 		/// </summary>
 		/// <param name="result">MessageScanインターフェースの結果情報</param>
-		protected MessageScan3_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan3_5Library.IF.Common.ResultNS.Result result)
+		protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
 		{
 			// Only NACK results are changed; ErrorInfo must be non-null whenever ResultInfo is
 			// "2", or this throws.

@@ -7,9 +7,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
     /// </summary>
     class Sequence : SequenceManager
     {
-        MessageScan3_5Library.MainControlManager m_Main;
+        MessageScan4_5Library.MainControlManager m_Main;
 
-        public Sequence(MessageScan3_5Library.MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">メッセージステータス情報</param>
         /// <param name="sequenceStatusInfo">シーケンスライブラリステータス情報</param>
-        private void AddErrorInfo(MessageScan3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // Only a message status that is not "1" and carries a non-null error list is copied; a
@@ -66,11 +66,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
         public override SequenceScanLibrary.IF.StatusInfoNS.StatusInfo GetDeviceInfo(ref SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo deviceInfo)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            MessageScan3_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo request = new MessageScan3_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo request = new MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             // Every request carries the function version from the device communication settings,
             // whichever operation it is.
             request.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            MessageScan3_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo response = new MessageScan3_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo response = new MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The status is preset to "1" so that a reply without errors leaves it at "1";
             // AddErrorInfo only ever overwrites it with a non-"1" value.
@@ -95,9 +95,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // Here the request is built from the caller's data before the version is stamped on,
             // so the version set below overrides any value the converter sets.
-            MessageScan3_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm request = MessageScan.V3_5.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm request = MessageScan.V3_5.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
             request.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            MessageScan3_5Library.IF.AppResExtConfirmNS.AppResExtConfirm response = new MessageScan3_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm response = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             this.AddErrorInfo(m_Main.AppReqExtConfirm(request, ref response), ref sequenceStatusInfo);
@@ -117,9 +117,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
         public override SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ChangeScreen(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen reqChangeScreen)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            MessageScan3_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen request = MessageScan.V3_5.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen request = MessageScan.V3_5.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             request.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            MessageScan3_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen response = new MessageScan3_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen response = new MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             // The screen change reply is not converted; only the status is returned, and the

@@ -1,6 +1,6 @@
 using System;
 using IF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using Device = DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF;
+using Device = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
 {

@@ -8,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
     /// </summary>
     class ConfirmParameter
     {
-        public static DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.
             AppReqExtConfirmNS.AppReqExtConfirm
             ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.
             ReqConfirmNS.ReqConfirm input)
@@ -20,8 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                 {"AppReqExtConfirm.ApplicationRegistration", "ReqConfirm.ApplicationRegistration"},
                 {"AppReqExtConfirm.Item", "ReqConfirmNS.Item"},
             };
-            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output
-                = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output
+                = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             // The first argument is true for the request direction and false for the reply, so the
             // copier is told which way the table is read; the table's row order is the order the
             // fields are copied.
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
 
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.
             ResConfirmNS.ResConfirm
-            ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.
+            ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.
             AppResExtConfirmNS.AppResExtConfirm input)
         {
             // パラメータ対応表

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// <summary>
         /// メッセージライブラリネームスペース
         /// </summary>
-        private const string MESSAGE_HEADER = "MessageScan3_6Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         /// <summary>
         /// シーケンスライブラリネームスペース
         /// </summary>
@@ -93,8 +93,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         private string ConvertFullName(string s)
         {
             // The name is split on dots and only segments 2 and 4 are rewritten. For example,
-            // DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS.MessageButton has
-            // segment 2 MessageScan3_6Library and segment 4 DevResExtGetDataNS, and it becomes
+            // DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton has
+            // segment 2 MessageScan4_5Library and segment 4 DevResExtGetDataNS, and it becomes
             // DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton. The simple
             // type name in the last segment is never changed, and AToB relies on that.
             Array ary_s = s.Split('.');
@@ -225,37 +225,37 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return stringArray;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Selection":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Selection[] selectionCommonControlMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] selectionCommonControlMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                selectionCommonControlMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Selection)ar[i];
+                                selectionCommonControlMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                             }
-                            return selectionCommonControlMessageScan3_6LibraryArray;
+                            return selectionCommonControlMessageScan4_5LibraryArray;
                         
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.LinkButtonNS.LinkButton":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.LinkButtonNS.LinkButton[] linkButtonCommonLinkButtonMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] linkButtonCommonLinkButtonMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                linkButtonCommonLinkButtonMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                linkButtonCommonLinkButtonMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
-                            return linkButtonCommonLinkButtonMessageScan3_6LibraryArray;
+                            return linkButtonCommonLinkButtonMessageScan4_5LibraryArray;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.SelectionDataNS.Selection":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.SelectionDataNS.Selection[] selectionCommonSelectionDataMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] selectionCommonSelectionDataMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                selectionCommonSelectionDataMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                                selectionCommonSelectionDataMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                             }
-                            return selectionCommonSelectionDataMessageScan3_6LibraryArray;
+                            return selectionCommonSelectionDataMessageScan4_5LibraryArray;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ValueListListNS.ValueList":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ValueListListNS.ValueList[] valueListCommonValueListListMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] valueListCommonValueListListMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                valueListCommonValueListListMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                                valueListCommonValueListListMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                             }
-                            return valueListCommonValueListListMessageScan3_6LibraryArray;
+                            return valueListCommonValueListListMessageScan4_5LibraryArray;
 
                         case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
                             DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection[] selectionCommonControlSequenceScanLibraryArray = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection[ar.Count];
@@ -306,13 +306,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return categoryCommonCategoryListSequenceScanLibraryArray;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.CategoryNS.Category":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.CategoryNS.Category[] categoryCommonCategoryListMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.CategoryNS.Category[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] categoryCommonCategoryListMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                categoryCommonCategoryListMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.CategoryNS.Category)ar[i];
+                                categoryCommonCategoryListMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                             }
-                            return categoryCommonCategoryListMessageScan3_6LibraryArray;
+                            return categoryCommonCategoryListMessageScan4_5LibraryArray;
 
                         case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
                             DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[] jobTicketCommonJobTicketSequenceScanLibraryIF = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[ar.Count];
@@ -322,13 +322,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return jobTicketCommonJobTicketSequenceScanLibraryIF;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.JobTicketNS.JobTicket":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.JobTicketNS.JobTicket[] jobTicketCommonJobTicketMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] jobTicketCommonJobTicketMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                jobTicketCommonJobTicketMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                                jobTicketCommonJobTicketMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                             }
-                            return jobTicketCommonJobTicketMessageScan3_6LibraryArray;
+                            return jobTicketCommonJobTicketMessageScan4_5LibraryArray;
 
                         case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
                             DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[] controlCommonControlSequenceScanLibraryIF = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[ar.Count];
@@ -338,21 +338,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return controlCommonControlSequenceScanLibraryIF;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Control":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Control[] controlCommonControlMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Control[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] controlCommonControlMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                controlCommonControlMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.ControlNS.Control)ar[i];
+                                controlCommonControlMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                             }
-                            return controlCommonControlMessageScan3_6LibraryArray;
+                            return controlCommonControlMessageScan4_5LibraryArray;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.StatusInfoNS.StatusErrorInfo":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.StatusInfoNS.StatusErrorInfo[] statusInfoStatusErrorInfoMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] statusInfoStatusErrorInfoMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                statusInfoStatusErrorInfoMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                statusInfoStatusErrorInfoMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
-                            return statusInfoStatusErrorInfoMessageScan3_6LibraryArray;
+                            return statusInfoStatusErrorInfoMessageScan4_5LibraryArray;
 
                         case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                             DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDevice = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
@@ -362,11 +362,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return authenticationDevice;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDeviceMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDeviceMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                authenticationDeviceMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                authenticationDeviceMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return authenticationDeviceMessage;
 
@@ -378,11 +378,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return authenticationServer;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] authenticationServerMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] authenticationServerMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                authenticationServerMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                authenticationServerMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return authenticationServerMessage;
 
@@ -394,11 +394,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return interpreterInfo;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfoMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfoMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                interpreterInfoMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                interpreterInfoMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return interpreterInfoMessage;
 
@@ -410,11 +410,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return rawPortInfo;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortInfoMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortInfoMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                rawPortInfoMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                rawPortInfoMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return rawPortInfoMessage;
 
@@ -426,11 +426,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return queue;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] queueMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] queueMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                queueMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                queueMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return queueMessage;
 
@@ -442,11 +442,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return uri;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] uriMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] uriMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                uriMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                uriMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return uriMessage;
 
@@ -458,23 +458,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                             }
                             return operation;
 
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] operationMessage = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] operationMessage = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                operationMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                operationMessage[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return operationMessage;
 
                         // The two MessageButton cases differ in segment 4 (DevResExtGetDataNS
                         // against ResGetDataNS), matching the translation done by ConvertFullName.
-                        case "DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS.MessageButton":
-                            DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS.MessageButton[] messageButtonMessageScan3_6LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                        case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] messageButtonMessageScan4_5LibraryArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                messageButtonMessageScan3_6LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                                messageButtonMessageScan4_5LibraryArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                             }
-                            return messageButtonMessageScan3_6LibraryArray;
+                            return messageButtonMessageScan4_5LibraryArray;
                         case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
                             DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[] messageButtonSequenceScanLibraryArray = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
@@ -538,7 +538,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                 return new NetworkCredential();
             }
 
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_6Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 //シーケンスライブラリ内に要素がある場合
                 Instance temp = new Instance();
@@ -547,7 +547,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             else
             {
                 //メッセージライブラリ内に要素がある場合
-                return new DRADEVIO.OpenAPISDK.MessageScan3_6Library.Instance().Create(ConvertFullName(typeName));
+                return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
 
             }
         }
@@ -572,7 +572,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             }
             // Library arrays are split into elements by the Instance class of the library the
             // array itself belongs to, chosen by the same namespace test as InstanceObject.
-            if (0 <= (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_6Library")))
+            if (0 <= (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library")))
             {
                 //シーケンスライブラリ内に要素がある場合
                 Instance temp = new Instance();
@@ -581,7 +581,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             else
             {
                 //メッセージライブラリ内に要素がある場合
-                return new DRADEVIO.OpenAPISDK.MessageScan3_6Library.Instance().Separate(obj);
+                return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
             }
         }
         /// <summary>

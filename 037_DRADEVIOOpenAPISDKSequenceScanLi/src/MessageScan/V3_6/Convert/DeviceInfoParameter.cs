@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">本体機種情報取得応答情報</param>
         /// <returns>本体機種情報</returns>
-        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageScan3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Each row pairs a dotted member path on the device-side response type with the same
             // member on the library's DeviceInfo. The left prefix names the input type and the
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             // The flag is false here. In every table in these files the flag is false when the
             // left column names the input type and true when it names the output type. Keep the
             // flag in step with the column order whenever a table is edited.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo, IF.DeviceInfoNS.DeviceInfo>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
     }

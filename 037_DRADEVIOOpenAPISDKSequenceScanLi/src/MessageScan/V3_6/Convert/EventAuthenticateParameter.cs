@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">外部認証条件取得応答情報</param>
         /// <returns>認証条件取得要求情報</returns>
-        public static ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // The left column names the incoming device request and the right the library's
             // authenticate request. Session, User, CustomAuthValue and LoginInfo are carried
@@ -37,10 +37,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // A new request object is filled per call, so one incoming device message never alters
             // an earlier converted request.
-            ReqAuthenticateNS.ReqAuthenticate o = new ReqAuthenticateNS.ReqAuthenticate();
+            IF.ReqAuthenticateNS.ReqAuthenticate o = new IF.ReqAuthenticateNS.ReqAuthenticate();
             // The flag is false because the left column holds the source type,
             // DevReqExtAuthenticate.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate, ReqAuthenticateNS.ReqAuthenticate>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">認証条件取得応答情報</param>
         /// <returns>外部認証条件取得応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(ResAuthenticateNS.ResAuthenticate input)
+        public static MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The column order is reversed from ToReqSdkIF: the left side is the outgoing device
             // response and the right side is the library response it is read from. Only Result and
@@ -58,10 +58,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         {"DevResExtAuthenticate.Result", "ResAuthenticate.Result"},
         {"DevResExtAuthenticate.User", "ResAuthenticate.User"},
     };
-            MessageScan3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate o = new MessageScan3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate o = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             // The flag is true because the left column names the output type. Swapping the flag
             // without swapping the columns would break the pairing.
-            new Common.CopyValue().CopyTo<ResAuthenticateNS.ResAuthenticate, MessageScan3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

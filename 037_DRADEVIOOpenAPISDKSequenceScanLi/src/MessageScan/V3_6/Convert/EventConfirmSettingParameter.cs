@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">設定確認要求情報外部</param>
         /// <returns>設定確認要求情報</returns>
-        public static ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
+        public static IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
         {
             // The left column is the device request and the right column is the library request.
             // CustomValue is the only member without a counterpart in the authenticate table, and
@@ -38,10 +38,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
 };
             // A new request instance is created per call, so members absent from the table keep
             // the defaults of ReqConfirmSetting.
-            ReqConfirmSettingNS.ReqConfirmSetting o = new ReqConfirmSettingNS.ReqConfirmSetting();
+            IF.ReqConfirmSettingNS.ReqConfirmSetting o = new IF.ReqConfirmSettingNS.ReqConfirmSetting();
             // The flag is false here because the left column names the input type, matching the
             // request-direction convention.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting, ReqConfirmSettingNS.ReqConfirmSetting>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -50,17 +50,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">設定確認要求応答情報</param>
         /// <returns>外部設定確認要求応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(ResConfirmSettingNS.ResConfirmSetting input)
+        public static MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(IF.ResConfirmSettingNS.ResConfirmSetting input)
         {
             // Only Result is returned to the device for a settings check. Any other member on
             // ResConfirmSetting is dropped by this table.
             string[,] conv = new string[,]{
         {"DevResExtConfirmSetting.Result", "ResConfirmSetting.Result"},
     };
-            MessageScan3_6Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting o = new MessageScan3_6Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+            MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting o = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
             // The flag is true because the left column names the output type
             // DevResExtConfirmSetting.
-            new Common.CopyValue().CopyTo<ResConfirmSettingNS.ResConfirmSetting, MessageScan3_6Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

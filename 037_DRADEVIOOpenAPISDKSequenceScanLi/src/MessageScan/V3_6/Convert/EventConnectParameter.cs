@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">接続要求情報外部</param>
         /// <returns>接続要求情報</returns>
-        public static ReqConnectNS.ReqConnect ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // A connect request carries no Session or User rows. Langcode is passed along so that
             // later requests can rely on the language chosen at connection.
@@ -33,9 +33,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // A new ReqConnect is created on each call, and any member not listed keeps its
             // default.
-            ReqConnectNS.ReqConnect o = new ReqConnectNS.ReqConnect();
+            IF.ReqConnectNS.ReqConnect o = new IF.ReqConnectNS.ReqConnect();
             // The flag is false because the left column names the device-side input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect, ReqConnectNS.ReqConnect>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">接続応答情報</param>
         /// <returns>外部接続応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(ResConnectNS.ResConnect input)
+        public static MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(IF.ResConnectNS.ResConnect input)
         {
             // Session travels back to the device in the connect response. It is the session that
             // later requests in this folder copy from their own Session member.
@@ -52,9 +52,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         {"DevResExtConnect.Result", "ResConnect.Result"},
         {"DevResExtConnect.Session", "ResConnect.Session"},
     };
-            MessageScan3_6Library.IF.DevResExtConnectNS.DevResExtConnect o = new MessageScan3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+            MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect o = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResConnectNS.ResConnect, MessageScan3_6Library.IF.DevResExtConnectNS.DevResExtConnect>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

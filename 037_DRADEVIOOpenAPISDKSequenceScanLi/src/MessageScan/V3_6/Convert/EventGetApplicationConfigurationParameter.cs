@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">アプリケーション構成情報要求情報外部</param>
         /// <returns>設定取得要求情報</returns>
-        public static ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration input)
+        public static IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration input)
         {
             // The left column is the device request and the right column is the library request.
             // No Langcode row exists here, unlike the screen and data requests, so a language code
@@ -35,10 +35,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // A new request object is created per call, and members absent from the table keep the
             // defaults of ReqGetApplicationConfiguration.
-            ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration o = new ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration();
+            IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration o = new IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration();
             // The flag is false because the left column names the input type. Every
             // request-direction converter in these files follows the same convention.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtGetApplicationConfigurationNS.DevReqExtGetApplicationConfiguration, ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">設定取得応答情報</param>
         /// <returns>アプリケーション構成情報応答情報外部</returns>
-        public static MessageScan3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration ToResMessage(ResGetApplicationConfigurationNS.ResGetApplicationConfiguration input)
+        public static MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration ToResMessage(IF.ResGetApplicationConfigurationNS.ResGetApplicationConfiguration input)
         {
             // ImageTransferProtocolSetting is the only configuration data sent back. Any other
             // member added to ResGetApplicationConfiguration needs a row here before it can reach
@@ -57,9 +57,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         {"DevResExtGetApplicationConfiguration.ImageTransferProtocolSetting", "ResGetApplicationConfiguration.ImageTransferProtocolSetting"},
     };
             // A fresh response is built per call, so nothing carries over from an earlier reply.
-            MessageScan3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration o = new MessageScan3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+            MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration o = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResGetApplicationConfigurationNS.ResGetApplicationConfiguration, MessageScan3_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">コントロールリスト取得要求情報外部</param>
         /// <returns>選択情報取得要求情報</returns>
-        public static ReqGetControlDataNS.ReqGetControlData ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData input)
+        public static IF.ReqGetControlDataNS.ReqGetControlData ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData input)
         {
             // ObtainCondition and Langcode are copied so that the library sees the same selection
             // filter and language that the device sent.
@@ -35,9 +35,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {"DevReqExtGetControlData.Langcode", "ReqGetControlData.Langcode"},
             };
             // A new request object is created per call, and unlisted members keep their defaults.
-            ReqGetControlDataNS.ReqGetControlData o = new ReqGetControlDataNS.ReqGetControlData();
+            IF.ReqGetControlDataNS.ReqGetControlData o = new IF.ReqGetControlDataNS.ReqGetControlData();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData, ReqGetControlDataNS.ReqGetControlData>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">選択情報取得応答情報</param>
         /// <returns>コントロールリスト取得応答情報外部</returns>
-        public static MessageScan3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData ToResMessage(ResGetControlDataNS.ResGetControlData input)
+        public static MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData ToResMessage(IF.ResGetControlDataNS.ResGetControlData input)
         {
             // SelectionData on the library side maps to the member of the same name on the device
             // response. Result must also be listed or the device receives no outcome.
@@ -54,9 +54,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         {"DevResExtGetControlData.Result", "ResGetControlData.Result"},
         {"DevResExtGetControlData.SelectionData", "ResGetControlData.SelectionData"},
     };
-            MessageScan3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData o = new MessageScan3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+            MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData o = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResGetControlDataNS.ResGetControlData, MessageScan3_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

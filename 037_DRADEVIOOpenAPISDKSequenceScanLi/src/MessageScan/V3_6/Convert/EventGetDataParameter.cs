@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.CategoryInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.JobTicketInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.ResultMessageInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.ReturnValueInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF.DisplayControlNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
@@ -29,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">コンテンツ取得要求情報外部</param>
         /// <returns>コンテンツ取得要求情報</returns>
-        public static ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+        public static IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             // This table has eight rows, the most of any request here. Screen, ControlValueList
             // and ObtainCondition together describe what content is asked for. Dropping one of
@@ -46,9 +41,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // A new ReqGetData is created on every call, and members outside the table keep their
             // defaults.
-            ReqGetDataNS.ReqGetData o = new ReqGetDataNS.ReqGetData();
+            IF.ReqGetDataNS.ReqGetData o = new IF.ReqGetDataNS.ReqGetData();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData, ReqGetDataNS.ReqGetData>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
 
             return o;
         }
@@ -58,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">コンテンツ取得応答情報</param>
         /// <returns>外部コンテンツ取得応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(ResGetDataNS.ResGetData input)
+        public static MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(IF.ResGetDataNS.ResGetData input)
         {
 
             // Every member listed here is passed to the device by name. Type, CategoryList,
@@ -77,9 +72,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
     };
             // A fresh response object is built per call, so members not listed keep the defaults
             // of DevResExtGetData.
-            MessageScan3_6Library.IF.DevResExtGetDataNS.DevResExtGetData o = new MessageScan3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData o = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResGetDataNS.ResGetData, MessageScan3_6Library.IF.DevResExtGetDataNS.DevResExtGetData>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

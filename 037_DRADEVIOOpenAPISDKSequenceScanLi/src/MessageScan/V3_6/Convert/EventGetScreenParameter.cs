@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">画面取得要求情報外部</param>
         /// <returns>画面取得要求情報</returns>
-        public static ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
+        public static IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
         {
             // EventInfo is carried as one member. Its inner shape must match between the two types
             // under the same name.
@@ -36,9 +36,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {"DevReqExtGetScreen.Langcode", "ReqGetScreen.Langcode"},
 };
             // A new request object is created per call.
-            ReqGetScreenNS.ReqGetScreen o = new ReqGetScreenNS.ReqGetScreen();
+            IF.ReqGetScreenNS.ReqGetScreen o = new IF.ReqGetScreenNS.ReqGetScreen();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen, ReqGetScreenNS.ReqGetScreen>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">画面取得応答情報</param>
         /// <returns>外部画面取得応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(ResGetScreenNS.ResGetScreen input)
+        public static MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(IF.ResGetScreenNS.ResGetScreen input)
         {
             // PreCheck is returned alongside Screen. Leaving out its row would make the device
             // response omit it.
@@ -57,9 +57,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
 {"DevResExtGetScreen.PreCheck", "ResGetScreen.PreCheck"},
     };
             // A fresh response object is built for each call.
-            MessageScan3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen o = new MessageScan3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+            MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen o = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResGetScreenNS.ResGetScreen, MessageScan3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

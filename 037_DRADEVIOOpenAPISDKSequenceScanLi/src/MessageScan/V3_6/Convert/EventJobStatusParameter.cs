@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">スキャン実行状況外部</param>
         /// <returns>スキャン実行状況</returns>
-        public static RptJobStatusNS.RptJobStatus ToRptSdkIF(MessageScan3_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
+        public static IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(MessageScan4_5Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
         {
             // A job status report has no response converter in this class. Only the report
             // direction into the library exists.
@@ -34,9 +34,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {"DevRptExtJobStatus.JobInformation", "RptJobStatus.JobInformation"},
             };
             // A new report object is created per call, and unlisted members keep their defaults.
-            RptJobStatusNS.RptJobStatus o = new RptJobStatusNS.RptJobStatus();
+            IF.RptJobStatusNS.RptJobStatus o = new IF.RptJobStatusNS.RptJobStatus();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus, RptJobStatusNS.RptJobStatus>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
     }

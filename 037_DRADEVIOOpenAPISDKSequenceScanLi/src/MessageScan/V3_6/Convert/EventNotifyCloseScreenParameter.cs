@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">画面遷移完了状況外部</param>
         /// <returns>通知情報</returns>
-        public static RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(MessageScan3_6Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
+        public static IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
         {
             // No Session row exists for this report, unlike job status. A session value on the
             // device message is not copied.
@@ -33,9 +33,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {"DevRptExtNotifyCloseScreen.CloseInfo", "RptNotifyCloseScreen.CloseInfo"},
             };
             // A new report object is created for each call.
-            RptNotifyCloseScreenNS.RptNotifyCloseScreen o = new RptNotifyCloseScreenNS.RptNotifyCloseScreen();
+            IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen o = new IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen, RptNotifyCloseScreenNS.RptNotifyCloseScreen>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
     }

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">画面データ通知受信要求および入力済み情報通知受信外部</param>
         /// <returns>画面データ通知受信要求</returns>
-        public static ReqNotifyScreenDataNS.ReqNotifyScreenData ToReqSdkIF(MessageScan3_6Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData input)
+        public static IF.ReqNotifyScreenDataNS.ReqNotifyScreenData ToReqSdkIF(MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData input)
         {
             // No Langcode or ObtainCondition row is present, unlike the data request. Only screen
             // identity and entered control values reach the library.
@@ -37,9 +37,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
 };
             // A new request object is created per call. The constructor of this class is private,
             // so callers use only the static methods.
-            ReqNotifyScreenDataNS.ReqNotifyScreenData o = new ReqNotifyScreenDataNS.ReqNotifyScreenData();
+            IF.ReqNotifyScreenDataNS.ReqNotifyScreenData o = new IF.ReqNotifyScreenDataNS.ReqNotifyScreenData();
             // The flag is false because the left column names the input type.
-            new Common.CopyValue().CopyTo<MessageScan3_6Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData, ReqNotifyScreenDataNS.ReqNotifyScreenData>(false, conv, input, o);
+            new CopyValue().CopyTo(false, conv, input, o);
             return o;
         }
 
@@ -48,16 +48,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">画面データ通知応答情報</param>
         /// <returns>外部画面データ通知応答情報</returns>
-        public static MessageScan3_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData ToResMessage(ResNotifyScreenDataNS.ResNotifyScreenData input)
+        public static MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData ToResMessage(IF.ResNotifyScreenDataNS.ResNotifyScreenData input)
         {
             // Only Result is sent back to the device for a screen data notification.
             string[,] conv = new string[,]{
         {"DevResExtNotifyScreenData.Result", "ResNotifyScreenData.Result"},
     };
             // A fresh response object is built per call.
-            MessageScan3_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData o = new MessageScan3_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+            MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData o = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<ResNotifyScreenDataNS.ResNotifyScreenData, MessageScan3_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             return o;
         }
     }

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">共通ライブラリ設定情報</param>
         /// <returns>共通ライブラリ設定情報</returns>
-        public static MessageScan3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(CommonLibrarySetting input)
+        public static MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(CommonLibrarySetting input)
         {
             // Both sides use the same type name CommonLibrarySetting in different namespaces, so
             // the prefixes read the same. The left side is still the output type here.
@@ -32,9 +32,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // This object targets the message library's CommonLibrarySetting, not the SDK type of
             // the same name.
-            MessageScan3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting o = new MessageScan3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting o = new MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             // The flag is true because the left column names the output type.
-            new Common.CopyValue().CopyTo<CommonLibrarySetting, MessageScan3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting>(true, conv, input, o);
+            new CopyValue().CopyTo(true, conv, input, o);
             
             return o;
         }

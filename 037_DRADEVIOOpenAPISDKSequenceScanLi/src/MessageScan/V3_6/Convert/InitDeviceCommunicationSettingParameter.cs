@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
         /// </summary>
         /// <param name="input">通信設定情報</param>
         /// <returns>通信設定情報</returns>
-        public static MessageScan3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DeviceCommunicationSetting input)
+        public static MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DeviceCommunicationSetting input)
         {
             // The same type name appears on both sides, and the left column is the message-library
             // output type.
@@ -33,8 +33,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             };
             // This object targets the message library's DeviceCommunicationSetting, not the SDK
             // type of the same name.
-            MessageScan3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting o = new MessageScan3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
-            new Common.CopyValue().CopyTo<DeviceCommunicationSetting, MessageScan3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting>(true, conv, input, o);
+            MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting o = new MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            new CopyValue().CopyTo(true, conv, input, o);
 
             // SslProtocolType is set by hand after the table copy. A null SendSetting on the input
             // is skipped so that the input is never dereferenced as null.
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {
                 // This assignment relies on the copy above having created o.SendSetting. If it did
                 // not, this line throws NullReferenceException.
-                o.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                o.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // The receive side gets the same treatment. A null ReceiveSetting leaves the copied
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
             {
                 // This assignment likewise needs o.ReceiveSetting to be non-null after the copy,
                 // or it throws NullReferenceException.
-                o.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                o.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return o;

@@ -1,9 +1,9 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF;
-using DevRes = DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DevRes = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using Rpt = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
@@ -15,8 +15,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
     /// </summary>
     internal class Receive : DevReqManager
     {
-        private MainControlManager m_Main;
-        public Receive(MainControlManager main)
+        private MessageScan4_5Library.MainControlManager m_Main;
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -31,18 +31,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
             SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name
                 + " Method", this.m_MFPLogInfo);
             m_Main.StartReceiveEventControl(isCreateCache);
-            m_Main.EventAuthenticate += new MessageScan3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new MessageScan3_6Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan3_6Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan3_6Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan3_6Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
             m_Main.EventGetApplicationConfiguration +=
-                new MessageScan3_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan3_6Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting += new MessageScan3_6Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan3_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+                new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         public override void StartReceiveEventControl()
@@ -59,18 +59,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
             // in StartReceiveEventControl, because delegate equality compares target and method.
             // If start ran twice, one stop leaves one copy attached.
             m_Main.StopReceiveEventControl();
-            m_Main.EventAuthenticate -= new MessageScan3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new MessageScan3_6Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan3_6Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan3_6Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan3_6Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
             m_Main.EventGetApplicationConfiguration -=
-                new MessageScan3_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan3_6Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new MessageScan3_6Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan3_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+                new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>

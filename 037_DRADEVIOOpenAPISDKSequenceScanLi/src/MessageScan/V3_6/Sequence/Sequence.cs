@@ -1,7 +1,7 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert;
-using MessageScan3_6IF = DRADEVIO.OpenAPISDK.MessageScan3_6Library.IF;
+using MessageScan3_6IF = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using SequenceScanIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using System.Reflection;
 
@@ -15,11 +15,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Sequence
         /// <summary>
         /// MainControlManager
         /// </summary>
-        private MainControlManager m_Main = null;
+        private MessageScan4_5Library.MainControlManager m_Main = null;
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }

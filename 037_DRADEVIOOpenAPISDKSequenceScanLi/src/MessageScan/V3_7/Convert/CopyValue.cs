@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using System.Collections;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using NetworkCredential = System.Net.NetworkCredential;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
     /// </summary>
     internal class CopyValue
     {
-        private const string MESSAGE_HEADER = "MessageScan3_7Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
         private string ConvertFullName(string s)
         {
             // Splitting works on a full type name such as
-            // DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.ReqGetDataNS.Foo. Segment 2 is the
+            // DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.ReqGetDataNS.Foo. Segment 2 is the
             // library name and segment 4 is the namespace name.
             string[] work = s.Split('.');
             // More than 3 segments are needed before segment 2 is swapped, which flips between the
@@ -250,29 +250,29 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     return buf1;
 
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Selection[] buf2 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] buf2 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf2[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Selection)ar[i];
+                        buf2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                     return buf2;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.LinkButtonNS.LinkButton":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.LinkButtonNS.LinkButton[] buf3 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] buf3 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf3[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                        buf3[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                     return buf3;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.SelectionDataNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.SelectionDataNS.Selection[] buf4 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] buf4 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf4[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                        buf4[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                     return buf4;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ValueListListNS.ValueList":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ValueListListNS.ValueList[] buf5 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] buf5 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf5[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                        buf5[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                     return buf5;
 
                 // SequenceScan
@@ -314,11 +314,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     return buf11;
 
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.CategoryNS.Category":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.CategoryNS.Category[] buf12 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.CategoryNS.Category[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] buf12 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf12[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.CategoryNS.Category)ar[i];
+                        buf12[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                     return buf12;
 
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
@@ -328,18 +328,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                         buf13[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                     return buf13;
 
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.JobTicketNS.JobTicket":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.JobTicketNS.JobTicket[] buf14 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] buf14 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf14[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                        buf14[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                     return buf14;
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Control[] buf15 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Control[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] buf15 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf15[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ControlNS.Control)ar[i];
+                        buf15[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                     return buf15;
                 // SequenceScan
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -350,11 +350,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     return buf16;
 
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS.StatusErrorInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS.StatusErrorInfo[] buf17 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] buf17 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf17[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                        buf17[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                     return buf17;
 
                 // SequenceScan
@@ -366,11 +366,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     return buf18;
 
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] buf19 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] buf19 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf19[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                        buf19[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                     return buf19;
 
                 // SequenceScan
@@ -381,11 +381,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                         buf20[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     return buf20;
                 // MessageScan3.7
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] buf21 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] buf21 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf21[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                        buf21[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     return buf21;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] buf22 =
@@ -393,11 +393,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     for (int i = 0; i < ar.Count; i++)
                         buf22[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     return buf22;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] buf23 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] buf23 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf23[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                        buf23[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     return buf23;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] buf24 =
@@ -405,11 +405,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     for (int i = 0; i < ar.Count; i++)
                         buf24[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     return buf24;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] buf25 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] buf25 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf25[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                        buf25[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     return buf25;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[] buf26 =
@@ -417,11 +417,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     for (int i = 0; i < ar.Count; i++)
                         buf26[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     return buf26;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Queue":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Queue[] buf27 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] buf27 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf27[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                        buf27[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     return buf27;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] buf28 =
@@ -429,11 +429,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     for (int i = 0; i < ar.Count; i++)
                         buf28[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     return buf28;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] buf29 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] buf29 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf29[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                        buf29[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     return buf29;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[] buf30 =
@@ -441,17 +441,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     for (int i = 0; i < ar.Count; i++)
                         buf30[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     return buf30;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Operation":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Operation[] buf31 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] buf31 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf31[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                        buf31[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     return buf31;
-                case "DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetDataNS.MessageButton":
-                    DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetDataNS.MessageButton[] buf32 =
-                        new DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] buf32 =
+                        new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                     for (int i = 0; i < ar.Count; i++)
-                        buf32[i] = (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                        buf32[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                     return buf32;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
                     DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[] buf33 =
@@ -521,13 +521,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                 // The factory that is used depends on the source library: an input from the 3.7
                 // message library is created by the sequence-side factory from the converted name,
                 // and any other input goes to the message-side factory.
-                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_7Library"))
+                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
                 {
-                    DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Instance instance 
-                        = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Instance();
+                    DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance instance 
+                        = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance();
                     return instance.Create(ConvertFullName(typeName));
                 }
-                return new DRADEVIO.OpenAPISDK.MessageScan3_7Library.Instance().Create(ConvertFullName(typeName));
+                return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -545,15 +545,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
             if (7 < obj.GetType().FullName.Length && obj.GetType().FullName.Substring(0, 7) == "System.")
                 return (object[])obj;
             else
-                if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan3_7Library"))
+                if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
-                DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Instance instance
-                    = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Instance();
+                DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance instance
+                    = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance();
                 return instance.Separate(obj);
             }    
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageScan3_7Library.Instance().Separate(obj);
+                return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
             }
         }
 

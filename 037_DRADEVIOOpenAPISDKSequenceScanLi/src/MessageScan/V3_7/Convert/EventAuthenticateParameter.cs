@@ -4,8 +4,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CommonProcedureNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ReqAuth = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using ResAuth = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
 using ReqTransloader = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.TransLoader;
@@ -128,11 +128,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                 result = new DevResExtAuthenticate();
 
                 if (input.Result != null) {
-                    result.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                    result.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                     result.Result.ResultInfo = input.Result.ResultInfo;
 
                     if (input.Result.ErrorInfo != null) {
-                        result.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                        result.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                         result.Result.ErrorInfo.Code = input.Result.ErrorInfo.Code;
                         result.Result.ErrorInfo.Description = input.Result.ErrorInfo.Description;
                     }

@@ -5,8 +5,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CommonProcedureNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevReqExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
 {
@@ -56,11 +56,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                     result.TransactionID.ID = input.TransactionID.ID;
                 }
                 if (input.Result != null) {
-                    result.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                    result.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                     result.Result.ResultInfo = input.Result.ResultInfo;
 
                     if (input.Result.ErrorInfo != null) {
-                        result.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                        result.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                         result.Result.ErrorInfo.Code = input.Result.ErrorInfo.Code;
                         result.Result.ErrorInfo.Description = input.Result.ErrorInfo.Description;
                     }

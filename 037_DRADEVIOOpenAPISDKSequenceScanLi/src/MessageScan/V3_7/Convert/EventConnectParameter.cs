@@ -3,11 +3,11 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SessionNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
@@ -58,17 +58,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                 result = new DevResExtConnect();
 
                 if (input.Result != null) {
-                    result.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                    result.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                     result.Result.ResultInfo = input.Result.ResultInfo;
 
                     if (input.Result.ErrorInfo != null) {
-                        result.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                        result.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                         result.Result.ErrorInfo.Code = input.Result.ErrorInfo.Code;
                         result.Result.ErrorInfo.Description = input.Result.ErrorInfo.Description;
                     }
                 }
                 if (input.Session != null) {
-                    result.Session = new MessageScan3_7Library.IF.Common.SessionNS.Session();
+                    result.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                     result.Session.ID = input.Session.ID;
                 }
             }

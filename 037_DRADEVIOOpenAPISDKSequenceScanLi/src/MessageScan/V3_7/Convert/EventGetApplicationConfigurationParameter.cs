@@ -3,8 +3,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetApplicationConfigurationN
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevReqExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
@@ -51,17 +51,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                 result = new DevResExtGetApplicationConfiguration();
 
                 if (input.Result != null) {
-                    result.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                    result.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                     result.Result.ResultInfo = input.Result.ResultInfo;
 
                     if (input.Result.ErrorInfo != null) {
-                        result.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                        result.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                         result.Result.ErrorInfo.Code = input.Result.ErrorInfo.Code;
                         result.Result.ErrorInfo.Description = input.Result.ErrorInfo.Description;
                     }
                 }
                 if (input.ApplicationConfiguration != null) {
-                    result.ApplicationConfiguration = new MessageScan3_7Library.IF.Common.ApplicationConfigurationNS.ApplicationConfiguration();
+                    result.ApplicationConfiguration = new MessageScan4_5Library.IF.Common.ApplicationConfigurationNS.ApplicationConfiguration();
                     result.ApplicationConfiguration.GroupID = input.ApplicationConfiguration.GroupID;
                     result.ApplicationConfiguration.UseInformationNetwork = input.ApplicationConfiguration.UseInformationNetwork;
                 }

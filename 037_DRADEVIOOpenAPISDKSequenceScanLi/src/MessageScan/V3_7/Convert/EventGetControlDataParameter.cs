@@ -3,8 +3,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevReqExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
@@ -93,11 +93,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert
                 result = new DevResExtGetControlData();
 
                 if (input.Result != null) {
-                    result.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                    result.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                     result.Result.ResultInfo = input.Result.ResultInfo;
 
                     if (input.Result.ErrorInfo != null) {
-                        result.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                        result.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                         result.Result.ErrorInfo.Code = input.Result.ErrorInfo.Code;
                         result.Result.ErrorInfo.Description = input.Result.ErrorInfo.Description;
                     }

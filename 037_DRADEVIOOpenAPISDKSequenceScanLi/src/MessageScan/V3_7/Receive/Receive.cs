@@ -15,9 +15,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Source of all device events and of the function version stamped on every reply; set once
         /// in the constructor.
         /// </summary>
-        private MessageScan3_7Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
-        public Receive(MessageScan3_7Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -33,17 +33,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
             // The flag is passed through unchanged; what it builds is decided by the main control
             // manager.
             m_Main.StartReceiveEventControl(isCreateCache);
-            m_Main.EventAuthenticate += new MessageScan3_7Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new MessageScan3_7Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan3_7Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan3_7Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan3_7Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan3_7Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new MessageScan3_7Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan3_7Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting += new MessageScan3_7Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan3_7Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan3_7Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -62,24 +62,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             m_Main.StopReceiveEventControl();
-            m_Main.EventAuthenticate -= new MessageScan3_7Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new MessageScan3_7Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan3_7Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan3_7Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan3_7Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan3_7Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new MessageScan3_7Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan3_7Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new MessageScan3_7Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan3_7Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan3_7Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
         /// The FunctionVersion copy runs before the try block, so a request without FunctionVersion
         /// throws out of this handler rather than producing an error reply.
         /// </summary>
-        private void OnEventAuthenticate(object sender, MessageScan3_7Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScan4_5Library.DevExtAuthenticateEventArgs e)
         {
             AuthenticateEventArgs args = new AuthenticateEventArgs();
             args.IPAddress = e.IPAddress;
@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 // line throws, so the device receives the standard error reply instead.
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 // The text after the colon names the event and ends up in the reply's error
                 // description.
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
@@ -115,7 +115,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Same shape as OnEventAuthenticate: copy version, convert, call the application, convert
         /// back, normalise the error code, and stamp the configured version.
         /// </summary>
-        private void OnEventGetControlData(object sender, MessageScan3_7Library.DevExtGetControlDataEventArgs e)
+        private void OnEventGetControlData(object sender, MessageScan4_5Library.DevExtGetControlDataEventArgs e)
         {
             GetControlDataEventArgs args = new GetControlDataEventArgs();
             args.IPAddress = e.IPAddress;
@@ -130,7 +130,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 e.Response = V3_7.Convert.EventGetControlDataParameter.ToResMessage(args.Response);
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetControlData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -142,7 +142,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Same shape as OnEventAuthenticate. The GetData reply converter reads TransactionID
         /// without a null check, so a missing one also ends in the error reply.
         /// </summary>
-        private void OnEventGetData(object sender, MessageScan3_7Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScan4_5Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs args = new GetDataEventArgs();
             args.IPAddress = e.IPAddress;
@@ -157,7 +157,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 e.Response = V3_7.Convert.EventGetDataParameter.ToResMessage(args.Response);
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -169,7 +169,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Same shape as OnEventAuthenticate. The screen converter throws on a missing Element or
         /// Layout array, which also turns into the error reply.
         /// </summary>
-        private void OnEventGetScreen(object sender, MessageScan3_7Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScan4_5Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs args = new GetScreenEventArgs();
             args.IPAddress = e.IPAddress;
@@ -184,7 +184,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 e.Response = V3_7.Convert.EventGetScreenParameter.ToResMessage(args.Response);
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -195,7 +195,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// <summary>
         /// Converts inline instead of using EventConnectParameter; the field mapping is the same.
         /// </summary>
-        private void OnEventConnect(object sender, MessageScan3_7Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScan4_5Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs args = new ConnectEventArgs();
             args.IPAddress = e.IPAddress;
@@ -221,18 +221,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 // When the application leaves Response null, e.Response is not set here, and the
                 // finally block then depends on whatever e.Response already held.
                 if (args.Response != null) {
-                    e.Response = new MessageScan3_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     if (args.Response.Result != null) {
-                        e.Response.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null) {
-                            e.Response.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (args.Response.Session != null) {
-                        e.Response.Session = new MessageScan3_7Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
                     // If the application returned a Response without Result, this line throws and
@@ -240,7 +240,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -252,7 +252,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// A disconnect is a report with no reply, so failures are only logged and nothing is sent
         /// back.
         /// </summary>
-        private void OnEventDisconnect(object sender, MessageScan3_7Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScan4_5Library.DevExtDisconnectEventArgs e)
         {
             DisconnectEventArgs args = new DisconnectEventArgs();
             args.IPAddress = e.IPAddress;
@@ -288,7 +288,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// <summary>
         /// Same shape as OnEventAuthenticate.
         /// </summary>
-        private void OnEventGetApplicationConfiguration(object sender, MessageScan3_7Library.DevExtGetApplicationConfigurationEventArgs e)
+        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_5Library.DevExtGetApplicationConfigurationEventArgs e)
         {
             GetApplicationConfigurationEventArgs args = new GetApplicationConfigurationEventArgs();
             args.IPAddress = e.IPAddress;
@@ -303,7 +303,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 e.Response = V3_7.Convert.EventGetApplicationConfigurationParameter.ToResMessage(args.Response);
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetApplicationConfiguration Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -315,7 +315,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Job status is a report with no reply; exceptions are logged with their source details
         /// and then dropped.
         /// </summary>
-        private void OnEventJobStatus(object sender, MessageScan3_7Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScan4_5Library.DevExtJobStatusEventArgs e)
         {
             JobStatusEventArgs args = new JobStatusEventArgs();
             args.IPAddress = e.IPAddress;
@@ -335,7 +335,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// <summary>
         /// Same shape as OnEventAuthenticate.
         /// </summary>
-        private void OnEventConfirmSetting(object sender, MessageScan3_7Library.DevExtConfirmSettingEventArgs e)
+        private void OnEventConfirmSetting(object sender, MessageScan4_5Library.DevExtConfirmSettingEventArgs e)
         {
             ConfirmSettingEventArgs args = new ConfirmSettingEventArgs();
             args.IPAddress = e.IPAddress;
@@ -350,7 +350,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 e.Response = V3_7.Convert.EventConfirmSettingParameter.ToResMessage(args.Response);
                 e.Response.Result = CheckNackResultByApplication(e.Response.Result);
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmSetting Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -361,7 +361,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// <summary>
         /// Close-screen notices are reports with no reply; handled like OnEventJobStatus.
         /// </summary>
-        private void OnEventNotifyCloseScreen(object sender, MessageScan3_7Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScan4_5Library.DevExtNotifyCloseScreenEventArgs e)
         {
             NotifyCloseScreenEventArgs args = new NotifyCloseScreenEventArgs();
             args.IPAddress = e.IPAddress;
@@ -382,7 +382,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// The reply is built inline like OnEventConnect, so a null Response from the application
         /// leaves e.Response unset here.
         /// </summary>
-        private void OnEventNotifyScreenData(object sender, MessageScan3_7Library.DevExtNotifyScreenDataEventArgs e)
+        private void OnEventNotifyScreenData(object sender, MessageScan4_5Library.DevExtNotifyScreenDataEventArgs e)
         {
             NotifyScreenDataEventArgs args = new NotifyScreenDataEventArgs();
             args.IPAddress = e.IPAddress;
@@ -395,12 +395,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                 args.Request = V3_7.Convert.EventNotifyScreenDataParameter.ToReqSdkIF(e.Request);
                 base.OnEventNotifyScreenData(this, args);
                 if (args.Response != null) {
-                    e.Response = new MessageScan3_7Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                     if (args.Response.Result != null) {
-                        e.Response.Result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null) {
-                            e.Response.Result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
@@ -408,7 +408,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
             } catch (Exception ex) {
-                e.Response = new MessageScan3_7Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             } finally {
@@ -420,11 +420,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// Builds the failure reply used whenever a handler throws: ResultInfo "2" with error code
         /// "1" and a fixed user-facing text followed by the detail given.
         /// </summary>
-        private MessageScan3_7Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageScan3_7Library.IF.Common.ResultNS.Result result = new MessageScan3_7Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScan3_7Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The doubled backslashes put literal backslash sequences into the string, which is
             // then sent inside the message as they stand.
@@ -437,7 +437,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Receive
         /// code as for internal failures. Result must not be null, and when ResultInfo is "2"
         /// ErrorInfo must not be null either, otherwise this throws.
         /// </summary>
-        protected MessageScan3_7Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan3_7Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             if (result.ResultInfo == "2") {
                 result.ErrorInfo.Code = "1";

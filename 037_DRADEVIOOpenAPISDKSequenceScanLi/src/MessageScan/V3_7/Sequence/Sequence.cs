@@ -1,19 +1,19 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Convert;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
-using AppReqExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppReqExtGetDeviceInfoNS;
-using AppResExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppResExtGetDeviceInfoNS;
-using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppReqExtConfirmNS;
-using AppResExtConfirmNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppResExtConfirmNS;
-using AppReqExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppReqExtChangeScreenNS;
-using AppResExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.AppResExtChangeScreenNS;
+using AppReqExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS;
+using AppResExtGetDeviceInfoNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
+using AppReqExtConfirmNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using AppResExtConfirmNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
+using AppReqExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS;
+using AppResExtChangeScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtChangeScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Sequence
 {
@@ -25,13 +25,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Sequence
         /// <summary>
         /// シーケンスのフローを実装するクラスが使用するオブジェクトを格納するプロパティ
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">メインコントロールクラスのインスタンス</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -63,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Sequence
                     sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
                 }
 
-                foreach (DRADEVIO.OpenAPISDK.MessageScan3_7Library.IF.StatusInfoNS.StatusErrorInfo statusErrorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                foreach (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo statusErrorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     // The target is typed as object because AToB takes it by ref as object; it is
                     // cast back to the sequence-side StatusErrorInfo once the copy succeeds.

@@ -5,85 +5,45 @@ using System.Text;
 using System.Xml.Schema;
 using System.Windows;
 using System.Reflection;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationInformationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationServiceNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConfirmConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtDeleteObjectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtNotifyCounterNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtSetPrintLimitationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtNotifyCustomDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtNotifyScreenDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetCounterTicketNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetFunctionLimitationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.InitializeNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StaticList;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtUserLogoutNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtNotifyAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtChangeAuthenticationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtClearUserPropertiesNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtSetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtGetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtRebootNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtSetDefaultApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetUserConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtDisconnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtJobStatusNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtSetMyPanelInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtNotifyLogoutNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtSetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtGetAccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtSetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtGetAccountMapNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppReqExtStartPrintJobNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtErrorNotificationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetStatusNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.TestProviderEnv;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.PostProcessingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusListNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.PrintDAPolicyNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtDisconnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
 {
     /// <summary>
-    /// Copies values between SequenceScanLibrary and MessageScan4_0Library objects. It maps each
+    /// Copies values between SequenceScanLibrary and MessageScan4_5Library objects. It maps each
     /// type to its counterpart through the namespace pairs and copies properties by reflection.
     /// </summary>
     internal class CopyValue
     {
         // common setting parameter
-        private const string MESSAGE_HEADER = "MessageScan4_0Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
         /// Holds KeyPair entries of namespace segments: Key1 is the SequenceScanLibrary form and
-        /// Key2 is the MessageScan4_0Library form.
+        /// Key2 is the MessageScan4_5Library form.
         /// </summary>
         private ArrayList        m_NameSpaceKeyList        = new ArrayList();
         /// <summary>
@@ -276,32 +236,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         strArray[i] = (string)ar[i];
                     }
                     return strArray;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Selection[] SelectionArray = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] SelectionArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                     for (int i = 0; i < SelectionArray.Length; i++)
                     {
-                        SelectionArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Selection)ar[i];
+                        SelectionArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                     }
                     return SelectionArray;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.LinkButtonNS.LinkButton":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.LinkButtonNS.LinkButton[] LinkButtonArray = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] LinkButtonArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                     for (int i = 0; i < LinkButtonArray.Length; i++)
                     {
-                        LinkButtonArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                        LinkButtonArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                     }
                     return LinkButtonArray;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.SelectionDataNS.Selection":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.SelectionDataNS.Selection[] SelectionDataArray = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] SelectionDataArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                     for (int i = 0; i < SelectionDataArray.Length; i++)
                     {
-                        SelectionDataArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                        SelectionDataArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                     }
                     return SelectionDataArray;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ValueListListNS.ValueList":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ValueListListNS.ValueList[] VLArray = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] VLArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                     for (int i = 0; i < VLArray.Length; i++)
                     {
-                        VLArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                        VLArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                     }
                     return VLArray;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -346,11 +306,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         CateArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
                     }
                     return CateArray;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.CategoryNS.Category":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.CategoryNS.Category[] MsCateArray = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.CategoryNS.Category[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] MsCateArray = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                     for (int i = 0; i < MsCateArray.Length; i++)
                     {
-                        MsCateArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.CategoryNS.Category)ar[i];
+                        MsCateArray[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                     }
                     return MsCateArray;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
@@ -360,11 +320,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         JT[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                     }
                     return JT;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.JobTicketNS.JobTicket":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.JobTicketNS.JobTicket[] Ms_JT = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] Ms_JT = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                     for (int i = 0; i < Ms_JT.Length; i++)
                     {
-                        Ms_JT[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                        Ms_JT[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                     }
                     return Ms_JT;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -374,18 +334,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         Contorl[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                     }
                     return Contorl;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Control[] MsContorl = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Control[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] MsContorl = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                     for (int i = 0; i < MsContorl.Length; i++)
                     {
-                        MsContorl[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.ControlNS.Control)ar[i];
+                        MsContorl[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                     }
                     return MsContorl;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusInfoNS.StatusErrorInfo[] StatusError = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] StatusError = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                     for (int i = 0; i < StatusError.Length; i++)
                     {
-                        StatusError[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                        StatusError[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                     }
                     return StatusError;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -395,11 +355,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SS_AA[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                     }
                     return SS_AA;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] Ms_AA = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] Ms_AA = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                     for (int i = 0; i < Ms_AA.Length; i++)
                     {
-                        Ms_AA[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                        Ms_AA[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                     }
                     return Ms_AA;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -409,11 +369,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SS_ASI[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     }
                     return SS_ASI;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Ms_ASI = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Ms_ASI = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                     for (int i = 0; i < Ms_ASI.Length; i++)
                     {
-                        Ms_ASI[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                        Ms_ASI[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                     }
                     return Ms_ASI;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -423,11 +383,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SSInt[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     }
                     return SSInt;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MsInt = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MsInt = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                     for (int i = 0; i < MsInt.Length; i++)
                     {
-                        MsInt[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                        MsInt[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                     }
                     return MsInt;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -437,11 +397,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SSRaw[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     }
                     return SSRaw;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MsRaw = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MsRaw = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                     for (int i = 0; i < MsRaw.Length; i++)
                     {
-                        MsRaw[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                        MsRaw[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                     }
                     return MsRaw;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -451,11 +411,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SSQue[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     }
                     return SSQue;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Queue[] MsQue = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] MsQue = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                     for (int i = 0; i < MsQue.Length; i++)
                     {
-                        MsQue[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                        MsQue[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                     }
                     return MsQue;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -465,11 +425,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SSPU[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     }
                     return SSPU;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MSPU = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MSPU = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                     for (int i = 0; i < MSPU.Length; i++)
                     {
-                        MSPU[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                        MSPU[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                     }
                     return MSPU;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -479,18 +439,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                         SSOpe[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     }
                     return SSOpe;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Operation[] MSOpe = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] MSOpe = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                     for (int i = 0; i < MSOpe.Length; i++)
                     {
-                        MSOpe[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                        MSOpe[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                     }
                     return MSOpe;
-                case "DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS.MessageButton":
-                    DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS.MessageButton[] MGMessageButton = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] MGMessageButton = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                     for (int i = 0; i < MGMessageButton.Length; i++)
                     {
-                        MGMessageButton[i] = (DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                        MGMessageButton[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                     }
                     return MGMessageButton;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -551,13 +511,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
             else if (typeName == "System.Net.NetworkCredential")
             {
                 return new NetworkCredential();
-            }else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_0Library"))
+            }else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance a = new Instance();
                 return a.Create(ConvertFullName(typeName));
             } else
             {
-                DRADEVIO.OpenAPISDK.MessageScan4_0Library.Instance a2 = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance a2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();
                 return a2.Create(ConvertFullName(typeName));
             }
         }
@@ -578,14 +538,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                 }
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance inst = new Instance();
                 return inst.Separate(obj);
             }
             else
             {
-                DRADEVIO.OpenAPISDK.MessageScan4_0Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.Instance();
+                DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance inst = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();
                 return inst.Separate(obj);
             }
         }

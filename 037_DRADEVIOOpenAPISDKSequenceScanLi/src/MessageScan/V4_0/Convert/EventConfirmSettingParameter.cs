@@ -2,9 +2,9 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
         /// </summary>
         /// <param name="input">Request</param>
         /// <returns>SDK I/F</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
         {
             // コピー情報
             string[,] copyInfo = new string[,]
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
         /// </summary>
         /// <param name="input">SDK I/F</param>
         /// <returns>Response</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
         {
             // コピー情報
             string[,] copyInfo = new string[,]
@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
             };
 
             // データコピー用のオブジェクトを生成
-            DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting output = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting output = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
 
             // コピーを実行する
             new CopyValue().CopyTo(true, copyInfo, input, output);

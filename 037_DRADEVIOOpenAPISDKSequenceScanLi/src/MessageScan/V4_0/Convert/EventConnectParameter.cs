@@ -2,9 +2,9 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
         /// </summary>
         /// <param name="input">Request</param>
         /// <returns>SDK I/F</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // コピー情報
             string[,] copyInfo = new string[,]
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
         /// </summary>
         /// <param name="input">SDK I/F</param>
         /// <returns>Response</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // コピー情報
             string[,] copyInfo = new string[,]
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
             };
 
             // データコピー用のオブジェクトを生成
-            DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
 
             // コピーを実行する
             new CopyValue().CopyTo(true, copyInfo, input, output);

@@ -1,6 +1,6 @@
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtJobStatusNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
         /// </summary>
         /// <param name="input">Request</param>
         /// <returns>SDK I/F</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
         {
             // コピー情報
             string[,] copyInfo = new string[,]

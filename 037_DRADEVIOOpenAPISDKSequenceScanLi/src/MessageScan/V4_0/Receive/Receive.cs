@@ -2,16 +2,16 @@ using System;
 using SYVONIA = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_0Library.IF.DevResExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
 {
@@ -20,9 +20,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
     /// </summary>
     internal class Receive : DevReqManager
     {
-        MainControlManager m_Main;
+        MessageScan4_5Library.MainControlManager m_Main;
 
-        public Receive(MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -44,17 +44,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
             // One handler per device message type. Each must be detached in
             // StopReceiveEventControl with the same method; delegate equality matches on target
             // and method, so the new delegate removes the one added here.
-            m_Main.EventAuthenticate += new MessageScan4_0Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new MessageScan4_0Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan4_0Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan4_0Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan4_0Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan4_0Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new MessageScan4_0Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan4_0Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting += new MessageScan4_0Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan4_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan4_0Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -76,17 +76,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
             // Start only removes delegates that were never added, which does nothing.
             m_Main.StopReceiveEventControl();
 
-            m_Main.EventAuthenticate -= new MessageScan4_0Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new MessageScan4_0Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan4_0Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan4_0Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan4_0Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan4_0Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new MessageScan4_0Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan4_0Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new MessageScan4_0Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan4_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan4_0Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
         #endregion Start Stop
 
@@ -292,18 +292,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
                     // the generic Nack.
                     if (args.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_0Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_0Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (args.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan4_0Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
@@ -535,11 +535,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
                     e.Response = new DevResExtNotifyScreenData();
                     if (args.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_0Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_0Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
@@ -566,14 +566,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
         /// </summary>
         /// <param name="description">Application error detailed information to be stored in the description.</param>
         /// <returns>Nack result</returns>
-        private MessageScan4_0Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageScan4_0Library.IF.Common.ResultNS.Result retResult = new MessageScan4_0Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result retResult = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             // ResultInfo "2" with ErrorInfo.Code "1" is the same pair that
             // CheckNackResultByApplication enforces, so internal and application Nacks look alike
             // to the device.
             retResult.ResultInfo = "2";
-            retResult.ErrorInfo = new MessageScan4_0Library.IF.Common.ResultNS.ErrorInfo();
+            retResult.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             retResult.ErrorInfo.Code = "1";
             // The backslashes are part of the description text sent to the device. For the detail
             // "Internal exception.\:GetData Event" the text ends with "[Detail]\Internal
@@ -594,7 +594,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Receive
         /// </summary>
         /// <param name="result">Nack result to use for event.</param>
         /// <returns>Nack result to be corrected by Application.</returns>
-        protected MessageScan4_0Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_0Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // Only ResultInfo "2" is rewritten; any other value passes through unchanged. When
             // ResultInfo is "2", ErrorInfo must be non-null or this line throws, and in the

@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
     class Sequence : SequenceManager
     {
         #region private class member
-        private MessageScan4_0Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
         #endregion
 
         #region public method
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
         /// Constructor.
         /// </summary>
         /// <param name="main">MainControlManager instance.</param>
-        public Sequence(MessageScan4_0Library.MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">message status information.</param>
         /// <param name="sequenceStatusInfo">sequence status information.</param>
-        private void AddErrorInfo(MessageScan4_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
@@ -91,11 +91,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            var reqMessage = new MessageScan4_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            var reqMessage = new MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             // Every request carries the function version from the communication settings. It is
             // read on each call, so a change to the setting applies to the next request.
             reqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var resMessage = new MessageScan4_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            var resMessage = new MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
 
             var sequenceStatus = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts as "1" and becomes something else only if AddErrorInfo copies a
@@ -126,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
 
             var message = SequenceScanLibrary.MessageScan.V4_0.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
             message.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var resMessage = new MessageScan4_0Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            var resMessage = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
             var sequenceStatus = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatus.TotalStatus = "1";
@@ -154,7 +154,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
 
             var message = SequenceScanLibrary.MessageScan.V4_0.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             message.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var resMessage = new MessageScan4_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            var resMessage = new MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
 
             var sequenceStatus = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatus.TotalStatus = "1";

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 

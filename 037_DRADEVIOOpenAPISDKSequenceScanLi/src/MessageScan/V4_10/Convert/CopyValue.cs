@@ -6,7 +6,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
     internal class CopyValue
     {
         /// <summary>メッセージ名前空間名</summary>
-        private const String MESSAGE_HEADER = "MessageScan4_10Library";
+        private const String MESSAGE_HEADER = "MessageScan4_5Library";
         /// <summary>シーケンス名前空間名</summary>
         private const String SEQUENCE_HEADER = "SequenceScanLibrary";
 
@@ -83,7 +83,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
             // The type name is split on dots. Segment 2 is the library name and segment 4 is the
             // sub-namespace; both are swapped in place and then the name is rejoined. For example,
             // "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.Foo" becomes
-            // "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.AppReqExtConfirmNS.Foo".
+            // "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.Foo".
             String[] sBuf = s.Split('.');
 
             // 名前空間名
@@ -226,39 +226,39 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                         }
 
                     // メッセージ
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Selection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Selection)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.LinkButtonNS.LinkButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.LinkButtonNS.LinkButton[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.SelectionDataNS.Selection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.SelectionDataNS.Selection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ValueListListNS.ValueList":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ValueListListNS.ValueList[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
                             }
                             return values;
                         }
@@ -322,12 +322,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.CategoryNS.Category":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.CategoryNS.Category[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.CategoryNS.Category[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.CategoryNS.Category)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
                             }
                             return values;
                         }
@@ -340,12 +340,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.JobTicketNS.JobTicket":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.JobTicketNS.JobTicket[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                             }
                             return values;
                         }
@@ -358,21 +358,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Control":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Control[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Control[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.Control)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.StatusInfoNS.StatusErrorInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return values;
                         }
@@ -385,12 +385,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return values;
                         }
@@ -403,12 +403,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return values;
                         }
@@ -421,12 +421,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return values;
                         }
@@ -439,12 +439,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return values;
                         }
@@ -457,12 +457,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Queue[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return values;
                         }
@@ -475,12 +475,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return values;
                         }
@@ -493,21 +493,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Operation[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MessageButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MessageButton[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                             }
                             return values;
                         }
@@ -529,21 +529,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.DynamicSelection":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.DynamicSelection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.Common.ControlNS.DynamicSelection)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection)ar[i];
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.DisusedControl":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.DisusedControl[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
                             }
                             return values;
                         }
@@ -556,12 +556,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                             }
                             return values;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MustUsedControl":
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MustUsedControl[] values = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[] values = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
+                                values[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
                             }
                             return values;
                         }
@@ -649,12 +649,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
             // created through the Instance class of this namespace. Any other type is converted to
             // its message-side name and created through the message library's Instance. Either
             // way, the result belongs to the opposite library from the input.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_10Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance msInstance = new Instance();
                 return msInstance.Create(ConvertFullName(typeName));
             }
-            DRADEVIO.OpenAPISDK.MessageScan4_10Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.Instance();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();
             return instance.Create(ConvertFullName(typeName));
         }
 
@@ -678,12 +678,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
                 return (Object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_10Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance msInstance = new Instance();
                 return msInstance.Separate(obj);
             }
-            DRADEVIO.OpenAPISDK.MessageScan4_10Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageScan4_10Library.Instance();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();
             return instance.Separate(obj);
         }
 

@@ -1,4 +1,4 @@
-using P01 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.AppResExtGetDeviceInfoNS;
+using P01 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
 
 using ResSdkInfo = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo;
 

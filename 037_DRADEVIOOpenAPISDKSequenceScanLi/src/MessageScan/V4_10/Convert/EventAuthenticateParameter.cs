@@ -1,8 +1,8 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevReqExtAuthenticateNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
 
-using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate;
+using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate;
 
 using ResSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 

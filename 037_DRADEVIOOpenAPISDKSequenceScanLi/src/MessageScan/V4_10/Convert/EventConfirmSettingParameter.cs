@@ -1,8 +1,8 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevReqExtConfirmSettingNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting;
 
-using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting;
+using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting;
 
 using ResSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting;
 

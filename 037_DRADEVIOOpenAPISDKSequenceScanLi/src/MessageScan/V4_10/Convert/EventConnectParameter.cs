@@ -1,8 +1,8 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevReqExtConnectNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect;
 
-using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtConnectNS.DevResExtConnect;
+using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect;
 
 using ResSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect;
 

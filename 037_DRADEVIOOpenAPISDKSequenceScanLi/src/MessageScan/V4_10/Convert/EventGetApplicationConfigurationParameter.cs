@@ -1,8 +1,8 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevReqExtGetApplicationConfigurationNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetApplicationConfigurationNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetApplicationConfigurationNS.ReqGetApplicationConfiguration;
 
-using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration;
+using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration;
 
 using ResSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS.ResGetApplicationConfiguration;
 

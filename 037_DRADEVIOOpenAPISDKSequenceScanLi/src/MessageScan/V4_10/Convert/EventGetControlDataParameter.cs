@@ -1,8 +1,8 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevReqExtGetControlDataNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetControlDataNS.ReqGetControlData;
 
-using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData;
+using ResMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData;
 
 using ResSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS.ResGetControlData;
 

@@ -1,4 +1,4 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevRptExtJobStatusNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus;
 

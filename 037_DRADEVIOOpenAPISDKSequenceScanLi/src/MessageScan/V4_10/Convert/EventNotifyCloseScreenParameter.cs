@@ -1,4 +1,4 @@
-using P02 = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DevRptExtNotifyCloseScreenNS;
+using P02 = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS;
 
 using ReqSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen;
 

@@ -1,4 +1,4 @@
-using SdkMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using SdkMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 
 using SdkSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 

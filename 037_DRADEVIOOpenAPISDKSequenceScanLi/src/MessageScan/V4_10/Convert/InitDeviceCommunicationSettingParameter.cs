@@ -1,4 +1,4 @@
-using SdkMessage = DRADEVIO.OpenAPISDK.MessageScan4_10Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
+using SdkMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
 using SdkSdkIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
@@ -41,13 +41,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Convert
             // whenever input.SendSetting is not null.
             if (input.SendSetting != null)
             {
-                message.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                message.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // The same rule applies for ReceiveSetting. When the input has no receive setting,
             // nothing is written.
             if (input.ReceiveSetting != null)
             {
-                message.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                message.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return message;

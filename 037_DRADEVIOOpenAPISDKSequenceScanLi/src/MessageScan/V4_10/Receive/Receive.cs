@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManger</param>
-        public Receive(MessageScan4_10Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             // The main control manager is held for the lifetime of this object. It is the source
             // of every device event below and of the function version stamped on every reply.
@@ -37,17 +37,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             // Each device event below is paired with one private handler. The same eleven pairs
             // must be detached in StopReceiveEventControl, or this object stays referenced by the
             // manager and keeps answering.
-            m_Main.EventAuthenticate += new MessageScan4_10Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData += new MessageScan4_10Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan4_10Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan4_10Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan4_10Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan4_10Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new MessageScan4_10Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan4_10Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting += new MessageScan4_10Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan4_10Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan4_10Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -70,17 +70,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             m_Main.StopReceiveEventControl();
             // Detaching with a newly created delegate works because delegate equality compares
             // target and method, not instance identity.
-            m_Main.EventAuthenticate -= new MessageScan4_10Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetControlData -= new MessageScan4_10Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan4_10Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan4_10Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan4_10Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan4_10Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new MessageScan4_10Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan4_10Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new MessageScan4_10Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan4_10Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan4_10Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         #endregion メソッド(public)
@@ -92,7 +92,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventAuthenticate(object sender, MessageScan4_10Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScan4_5Library.DevExtAuthenticateEventArgs e)
         {
             // The request's function version is copied outside the try block. An exception here,
             // for example a null request, is not turned into an error reply; it propagates to the
@@ -128,7 +128,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             {
                 // On any exception, a fresh reply replaces whatever was partly built. The device
                 // receives the fixed application error result instead of no answer.
-                e.Response = new MessageScan4_10Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":Authenticate Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -146,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventGetControlData(object sender, MessageScan4_10Library.DevExtGetControlDataEventArgs e)
+        private void OnEventGetControlData(object sender, MessageScan4_5Library.DevExtGetControlDataEventArgs e)
         {
             // Same pattern as authentication: the version is copied, the request converted, the
             // application called, the reply converted back, a NACK is produced on any exception,
@@ -173,7 +173,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":GetControlData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -188,7 +188,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventGetData(object sender, MessageScan4_10Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScan4_5Library.DevExtGetDataEventArgs e)
         {
             // This follows the same request-and-reply pattern as the other request handlers. The
             // data request is converted through EventGetDataParameter in both directions.
@@ -212,7 +212,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":GetData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -227,7 +227,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventGetScreen(object sender, MessageScan4_10Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScan4_5Library.DevExtGetScreenEventArgs e)
         {
             // This follows the same request-and-reply pattern. The screen request and reply are
             // converted through EventGetScreenParameter.
@@ -251,7 +251,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":GetScreen Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -266,7 +266,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventConnect(object sender, MessageScan4_10Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScan4_5Library.DevExtConnectEventArgs e)
         {
             // Connect is copied field by field instead of through a parameter converter.
             ConnectEventArgs eventArgs = new ConnectEventArgs();
@@ -301,23 +301,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
                 // keeps its incoming value.
                 if (eventArgs.Response != null)
                 {
-                    e.Response = new MessageScan4_10Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // A null result or null error info from the application is carried over as
                     // null. Nested objects are rebuilt in the device message types, not shared.
                     if (eventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_10Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_10Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (eventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan4_10Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
 
@@ -327,7 +327,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":Connect Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -342,7 +342,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventDisconnect(object sender, MessageScan4_10Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScan4_5Library.DevExtDisconnectEventArgs e)
         {
             // Disconnect is a report, not a request. No reply is built, and the finally block that
             // stamps the version is absent.
@@ -398,7 +398,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_10Library.DevExtGetApplicationConfigurationEventArgs e)
+        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_5Library.DevExtGetApplicationConfigurationEventArgs e)
         {
             // This follows the same request-and-reply pattern, converting through
             // EventGetApplicationConfigurationParameter.
@@ -422,7 +422,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":GetApplicationConfiguration Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -437,7 +437,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventJobStatus(object sender, MessageScan4_10Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScan4_5Library.DevExtJobStatusEventArgs e)
         {
             // Job status is a report: the application is notified and nothing is sent back, so
             // failures are only logged.
@@ -474,7 +474,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventConfirmSetting(object sender, MessageScan4_10Library.DevExtConfirmSettingEventArgs e)
+        private void OnEventConfirmSetting(object sender, MessageScan4_5Library.DevExtConfirmSettingEventArgs e)
         {
             // This follows the same request-and-reply pattern, converting through
             // EventConfirmSettingParameter.
@@ -498,7 +498,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":ConfirmSetting Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -513,7 +513,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventNotifyCloseScreen(object sender, MessageScan4_10Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScan4_5Library.DevExtNotifyCloseScreenEventArgs e)
         {
             // This is a report with no reply, like job status; failures are only logged.
             NotifyCloseScreenEventArgs eventArgs = new NotifyCloseScreenEventArgs();
@@ -549,7 +549,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="sender">イベント元のオブジェクト</param>
         /// <param name="e">イベント情報</param>
-        private void OnEventNotifyScreenData(object sender, MessageScan4_10Library.DevExtNotifyScreenDataEventArgs e)
+        private void OnEventNotifyScreenData(object sender, MessageScan4_5Library.DevExtNotifyScreenDataEventArgs e)
         {
             // The request is converted by a parameter class, but the reply is copied by hand as in
             // Connect. A null reply from the application leaves e.Response unassigned in this
@@ -569,15 +569,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
 
                 if (eventArgs.Response != null)
                 {
-                    e.Response = new MessageScan4_10Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
 
                     if (eventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_10Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_10Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -589,7 +589,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScan4_10Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                 e.Response.Result = GetNackResultByApplicationError(@"Internal exception." + @"\" + @":NotifyScreenData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -607,13 +607,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// </summary>
         /// <param name="description">エラー内容</param>
         /// <returns>エラー結果</returns>
-        private MessageScan4_10Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // The error result is marked with ResultInfo "2" and error code "1", the same pair
             // that CheckNackResultByApplication enforces.
-            MessageScan4_10Library.IF.Common.ResultNS.Result result = new MessageScan4_10Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScan4_10Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The text is joined with backslash separators. For description "Internal
             // exception.\:GetData Event" it ends with "[Detail]\Internal exception.\:GetData
@@ -649,14 +649,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Receive
         /// <summary>
         /// 制御管理クラス
         /// </summary>
-        private MessageScan4_10Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
         #endregion メンバ変数(private)
 
         /// <summary>
         /// 応答データ内容チェック、アプリケーションエラーを設定す
         /// </summary>
         /// <param name="result">応答データ</param>
-        protected MessageScan4_10Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_10Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // 応答Result設定用
             if (result.ResultInfo == "2")

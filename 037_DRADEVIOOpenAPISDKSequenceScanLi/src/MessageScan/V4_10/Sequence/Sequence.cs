@@ -8,7 +8,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Sequence
 {
-    using MessageScan=DRADEVIO.OpenAPISDK.MessageScan4_10Library;
+    using MessageScan=DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 
     /// <summary>
     /// シーケンスのメインクラスです。V4.10のメッセージを使用します。

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using MsgReqConfirm = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
-using MsgResConfirm = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.AppResExtConfirmNS.AppResExtConfirm;
+using MsgReqConfirm = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
+using MsgResConfirm = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm;
 
 using SdkReqConfirm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm;
 using SdkResConfirm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm;

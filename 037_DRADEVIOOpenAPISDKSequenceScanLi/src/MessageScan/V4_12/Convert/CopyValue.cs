@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 		#endregion
 
 		#region 定数 - 静的メンバ
-		private const string MESSAGE_HEADER = "MessageScan4_12Library";
+		private const string MESSAGE_HEADER = "MessageScan4_5Library";
 		private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 		#endregion
 
@@ -116,7 +116,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 
 			//ネームスペースを置き換え
 			// 例 DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.Control
-			// → DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.Control
+			// → DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.Control
 			if (strings.Length > 3)
 			{
 				if (strings[2].Equals(MESSAGE_HEADER))
@@ -130,8 +130,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 			}
 
 			//5番目の名前を置き換え
-			// 例 DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.MessageButton
-			// → DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.ResGetDataNS.MessageButton
+			// 例 DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton
+			// → DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.ResGetDataNS.MessageButton
 			if (strings.Length > 5)
 			{
 				// The lookup runs in both directions, and the first pair that matches wins. A key
@@ -233,32 +233,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (string)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.ControlNS.Selection":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
 					{
-						MessageScan4_12Library.IF.Common.ControlNS.Selection[] vs = new MessageScan4_12Library.IF.Common.ControlNS.Selection[ar.Count];
+						MessageScan4_5Library.IF.Common.ControlNS.Selection[] vs = new MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.ControlNS.Selection)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.LinkButtonNS.LinkButton":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
 					{
-						MessageScan4_12Library.IF.Common.LinkButtonNS.LinkButton[] vs = new MessageScan4_12Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+						MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] vs = new MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.SelectionDataNS.Selection":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
 					{
-						MessageScan4_12Library.IF.Common.SelectionDataNS.Selection[] vs = new MessageScan4_12Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+						MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] vs = new MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.SelectionDataNS.Selection)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.ValueListListNS.ValueList":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
 					{
-						MessageScan4_12Library.IF.Common.ValueListListNS.ValueList[] vs = new MessageScan4_12Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+						MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] vs = new MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.ValueListListNS.ValueList)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
 						return vs;
 					}
 
@@ -305,11 +305,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 							vs[i] = (SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.CategoryNS.Category":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
 					{
-						MessageScan4_12Library.IF.Common.CategoryNS.Category[] vs = new MessageScan4_12Library.IF.Common.CategoryNS.Category[ar.Count];
+						MessageScan4_5Library.IF.Common.CategoryNS.Category[] vs = new MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.CategoryNS.Category)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
 						return vs;
 					}
 
@@ -320,11 +320,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 							vs[i] = (SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.JobTicketNS.JobTicket":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
 					{
-						MessageScan4_12Library.IF.Common.JobTicketNS.JobTicket[] vs = new MessageScan4_12Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+						MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] vs = new MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
 						return vs;
 					}
 
@@ -335,19 +335,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 							vs[i] = (SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.ControlNS.Control":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
 					{
-						MessageScan4_12Library.IF.Common.ControlNS.Control[] vs = new MessageScan4_12Library.IF.Common.ControlNS.Control[ar.Count];
+						MessageScan4_5Library.IF.Common.ControlNS.Control[] vs = new MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.ControlNS.Control)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
 						return vs;
 					}
 
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.StatusInfoNS.StatusErrorInfo":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
 					{
-						MessageScan4_12Library.IF.StatusInfoNS.StatusErrorInfo[] vs = new MessageScan4_12Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+						MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] vs = new MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						return vs;
 					}
 
@@ -358,11 +358,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 							vs[i] = (SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 					{
-						MessageScan4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] vs = new MessageScan4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+						MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] vs = new MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						return vs;
 					}
 
@@ -372,10 +372,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 					{
-						MessageScan4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] vs = new MessageScan4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+						MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] vs = new MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						return vs;
 					}
 
@@ -385,10 +385,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 					{
-						MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] vs = new MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+						MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] vs = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						return vs;
 					}
 
@@ -398,10 +398,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 					{
-						MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] vs = new MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+						MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] vs = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						return vs;
 					}
 
@@ -411,10 +411,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Queue":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
 					{
-						MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Queue[] vs = new MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+						MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] vs = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						return vs;
 					}
 
@@ -424,10 +424,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 					{
-						MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] vs = new MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+						MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] vs = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						return vs;
 					}
 
@@ -437,18 +437,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						for (int i = 0; i < ar.Count; i++) vs[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Operation":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
 					{
-						MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Operation[] vs = new MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_12Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+						MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] vs = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+						for (int i = 0; i < ar.Count; i++) vs[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						return vs;
 					}
 
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.MessageButton":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
 					{
-						MessageScan4_12Library.IF.DevResExtGetDataNS.MessageButton[] vs = new MessageScan4_12Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+						MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] vs = new MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 						return vs;
 					}
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -466,19 +466,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 							vs[i] = (SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection)ar[i];
 						return vs;
 					}
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.Common.ControlNS.DynamicSelection":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection":
 					{
-						MessageScan4_12Library.IF.Common.ControlNS.DynamicSelection[] vs = new MessageScan4_12Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
+						MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[] vs = new MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.Common.ControlNS.DynamicSelection)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection)ar[i];
 						return vs;
 					}
 
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.DisusedControl":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl":
 					{
-						MessageScan4_12Library.IF.DevResExtGetDataNS.DisusedControl[] vs = new MessageScan4_12Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
+						MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[] vs = new MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
 						return vs;
 					}
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.DisusedControl":
@@ -489,11 +489,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 						return vs;
 					}
 
-					case "DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.MustUsedControl":
+					case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl":
 					{
-						MessageScan4_12Library.IF.DevResExtGetDataNS.MustUsedControl[] vs = new MessageScan4_12Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
+						MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[] vs = new MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
-							vs[i] = (MessageScan4_12Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
+							vs[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
 						return vs;
 					}
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MustUsedControl":
@@ -552,17 +552,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 			if (typeName == "System.Net.NetworkCredential") return new System.Net.NetworkCredential();
 
             // The type is built by the factory of the other library. A name that contains the
-            // MessageScan4_12Library name goes to the local Instance, and every other name goes to
-            // the MessageScan4_12Library one. In both cases the name is first moved across by
+            // MessageScan4_5Library name goes to the local Instance, and every other name goes to
+            // the MessageScan4_5Library one. In both cases the name is first moved across by
             // ConvertFullName.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_12Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
                 Instance ins = new Instance();
                 return ins.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageScan4_12Library.Instance ins = new MessageScan4_12Library.Instance();
+                MessageScan4_5Library.Instance ins = new MessageScan4_5Library.Instance();
                 return ins.Create(ConvertFullName(typeName));
             }
         }
@@ -583,14 +583,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 			}
 			else
 			{
-                if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_12Library"))
+                if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
                 {
                     Instance ins = new Instance();
                     return ins.Separate(obj);
                 }
                 else
                 {
-                    MessageScan4_12Library.Instance ins = new MessageScan4_12Library.Instance();
+                    MessageScan4_5Library.Instance ins = new MessageScan4_5Library.Instance();
                     return ins.Separate(obj);
                 }
             }

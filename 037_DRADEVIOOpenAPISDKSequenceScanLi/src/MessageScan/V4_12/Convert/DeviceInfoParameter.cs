@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtAuthenticateNS;
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 using ReqCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
-using ResLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResLogoutNS.ResLogout;
-using ReqLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqLogoutNS.ReqLogout;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
@@ -40,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">Message用クラス</param>
         /// <returns>IF用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             #region クラス間のコピー
 

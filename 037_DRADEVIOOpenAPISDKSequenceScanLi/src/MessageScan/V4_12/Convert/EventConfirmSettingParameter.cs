@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtAuthenticateNS;
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 using ReqCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
-using ResLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResLogoutNS.ResLogout;
-using ReqLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqLogoutNS.ReqLogout;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
@@ -41,7 +39,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">Message用クラス</param>
         /// <returns>IF用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting input)
         {
             #region クラス間のコピー
 
@@ -90,7 +88,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">IF用クラス</param>
         /// <returns>Message用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS.ResConfirmSetting input)
         {
             #region クラス間のコピー
 
@@ -103,7 +101,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
                 }
            };
             // 送信クラス
-            DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting resParam = new DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting resParam = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
             // 自動コピー 戻り先、コピー対象
             new CopyValue().CopyTo(true, matchNameArray, input, resParam);
             //戻り値

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtAuthenticateNS;
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 using ReqCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
-using ResLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResLogoutNS.ResLogout;
-using ReqLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqLogoutNS.ReqLogout;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
@@ -40,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">Message用クラス</param>
         /// <returns>IF用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             #region クラス間のコピー
 
@@ -93,7 +91,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">IF用クラス</param>
         /// <returns>Message用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
         {
             #region クラス間のコピー
 
@@ -151,7 +149,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
                 },
            };
             // 送信クラス
-            DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.DevResExtGetData  resParam = new DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData  resParam = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
             // 自動コピー 戻り先、コピー対象
             new CopyValue().CopyTo(true, matchNameArray, input, resParam);
             //戻り値

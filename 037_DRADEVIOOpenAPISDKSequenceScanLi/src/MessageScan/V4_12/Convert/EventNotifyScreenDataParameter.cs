@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtAuthenticateNS;
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevReqExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 using ReqCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
-using ResLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResLogoutNS.ResLogout;
-using ReqLogin = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqLogoutNS.ReqLogout;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
@@ -36,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">Message用クラス</param>
         /// <returns>IF用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS.ReqNotifyScreenData ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS.ReqNotifyScreenData ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData input)
         {
             #region クラス間のコピー
 
@@ -81,7 +79,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
         /// </summary>
         /// <param name="input">IF用クラス</param>
         /// <returns>Message用クラス</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotifyScreenDataNS.ResNotifyScreenData input)
+        public static DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotifyScreenDataNS.ResNotifyScreenData input)
         {
             #region クラス間のコピー
 
@@ -94,7 +92,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
                 },
             };
             // 送信クラス
-            DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData resParam = new DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData resParam = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
             // 自動コピー 戻り先、コピー対象
             new CopyValue().CopyTo(true, matchNameArray, input, resParam);
             //戻り値

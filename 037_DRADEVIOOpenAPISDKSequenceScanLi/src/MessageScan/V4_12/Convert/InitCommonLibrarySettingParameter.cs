@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS;
 using SDK_CLS_CommonLibrarySettingNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert

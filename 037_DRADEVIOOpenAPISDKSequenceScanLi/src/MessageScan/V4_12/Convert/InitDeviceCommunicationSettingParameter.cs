@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 
-using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DevResExtAuthenticateNS;
+using DevResExtAuthenticateMessage = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 using ResCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 using SDK_CLS_DeviceCommunicationSettingNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
@@ -71,14 +71,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
             if (input.SendSetting != null)
             {
                 //  SSLプロトコルの種別
-                resParam.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                resParam.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             //  機器通信設定(受信関連情報)
             if (input.ReceiveSetting != null)
             {
                 //  SSLプロトコルの種別
-                resParam.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                resParam.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             //戻り値

@@ -2,9 +2,8 @@ using System;
 using System.IO;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.Info;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
@@ -18,13 +17,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
         /// Set once by the constructor and used for event registration, the device function version
         /// and every reply; all handlers assume it is not null.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main">MessageScan4_12 main component</param>
-        public Receive(MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }
@@ -40,20 +39,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             // event reception is enabled.
             m_Main.StartReceiveEventControl(isCreateCache);
             // RegisterEventDelegate
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(this.OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(this.OnEventAuthenticate);
             // The registrations pair one-to-one with the removals in StopReceiveEventControl. A
             // handler added here but not removed there would keep firing after stop, and calling
             // start twice registers each handler twice.
-            m_Main.EventGetControlData += new GetControlDataEventHandler(this.OnEventGetControlData);
-            m_Main.EventGetData += new GetDataEventHandler(this.OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(this.OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(this.OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(this.OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(this.OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new JobStatusEventHandler(this.OnEventJobStatus);
-            m_Main.EventConfirmSetting += new ConfirmSettingEventHandler(this.OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(this.OnEventNotifyScreenData);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(this.OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(this.OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(this.OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(this.OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(this.OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(this.OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(this.OnEventJobStatus);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(this.OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(this.OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -74,18 +73,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             // event reception is disabled
             m_Main.StopReceiveEventControl();
             //UnRegistrationEventDelegate
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(this.OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(this.OnEventAuthenticate);
             // Every event registered in StartReceiveEventControl must be removed here too.
-            m_Main.EventGetControlData -= new GetControlDataEventHandler(this.OnEventGetControlData);
-            m_Main.EventGetData -= new GetDataEventHandler(this.OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(this.OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(this.OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(this.OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(this.OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(this.OnEventJobStatus);
-            m_Main.EventConfirmSetting -= new ConfirmSettingEventHandler(this.OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(this.OnEventNotifyScreenData);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(this.OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(this.OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(this.OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(this.OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(this.OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(this.OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(this.OnEventJobStatus);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(this.OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(this.OnEventNotifyScreenData);
         }
 
         /// <summary>
@@ -122,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 // A failure anywhere after the try starts, whether in conversion, in the
                 // application handler or in the reply conversion, is turned into a NACK with code
                 // "129". The device gets a reply instead of an exception, and only the message is
@@ -168,7 +167,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetControlData Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -206,7 +205,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -244,7 +243,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -296,30 +295,30 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
                 //AP -> SDK
                 if (args.Response != null)
                 {
-                    e.Response = new MessageScan4_12Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // A null Result from the application is passed on as a null Result to the
                     // device; it is not turned into an error.
                     if (args.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_12Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_12Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (args.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan4_12Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
                 }
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -414,7 +413,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetApplicationConfiguration Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -491,7 +490,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmSetting Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -564,14 +563,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
                 //AP -> SDK
                 if (args.Response != null)
                 {
-                    e.Response = new MessageScan4_12Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                     if (args.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_12Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_12Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
@@ -580,7 +579,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_12Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event", "129");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -596,12 +595,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Receive
         /// <param name="description">explanation</param>
         /// <param name="errorCode">error code</param>
         /// <returns>response information after operation</returns>
-        private MessageScan4_12Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description, string errorCode)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description, string errorCode)
         {
-            MessageScan4_12Library.IF.Common.ResultNS.Result result = new MessageScan4_12Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             // "2" is the ResultInfo value used for every NACK built here.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScan4_12Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = errorCode;
             // The text is split by escape sequences that are written into the description exactly
             // as they appear in the literals. The detail part tells the handler apart, for example

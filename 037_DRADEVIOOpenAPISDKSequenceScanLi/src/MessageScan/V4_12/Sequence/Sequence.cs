@@ -1,10 +1,9 @@
 using System;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Communication;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Parameter;
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
 {
@@ -17,13 +16,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
     /// </remarks>
     internal class Sequence : SequenceManager
     {
-        MainControlManager m_Main;
+        MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManagerのインスタンス</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -33,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">後処理ステータス情報</param>
         /// <param name="sequenceStatusInfo">ステータス情報</param>
-        private void AddErrorInfo(MessageScan4_12Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
@@ -80,11 +79,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
         public override IF.StatusInfoNS.StatusInfo GetDeviceInfo(ref DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo deviceInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            MessageScan4_12Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo m_AppReqExtGetDeviceInfo = new DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo() ;
+            MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo m_AppReqExtGetDeviceInfo = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo() ;
             // Every request carries the function version from the communication setting, read
             // again on each call.
             m_AppReqExtGetDeviceInfo.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            MessageScan4_12Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo m_AppResExtGetDeviceInfo = new DRADEVIO.OpenAPISDK.MessageScan4_12Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo m_AppResExtGetDeviceInfo = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             // Seeded as "1" so that the status stays "1" when the device reports no error; any
             // other value means the request failed.
             IF.StatusInfoNS.StatusInfo m_StatusInfo = new IF.StatusInfoNS.StatusInfo() { TotalStatus = "1", };
@@ -110,10 +109,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // The toolkit request is converted first and the function version is set afterwards,
             // so the version from the setting always wins over anything the conversion filled in.
-            MessageScan4_12Library.IF.AppReqExtConfirmNS.AppReqExtConfirm m_AppReqExtConfirm = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm m_AppReqExtConfirm = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
 
             m_AppReqExtConfirm.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            MessageScan4_12Library.IF.AppResExtConfirmNS.AppResExtConfirm m_AppResExtConfirm = new MessageScan4_12Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm m_AppResExtConfirm = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             IF.StatusInfoNS.StatusInfo m_StatusInfo = new IF.StatusInfoNS.StatusInfo() { TotalStatus = "1", };
 
             AddErrorInfo(m_Main.AppReqExtConfirm(m_AppReqExtConfirm, ref m_AppResExtConfirm), ref m_StatusInfo);
@@ -133,11 +132,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
         public override IF.StatusInfoNS.StatusInfo ChangeScreen(IF.ReqChangeScreenNS.ReqChangeScreen reqChangeScreen)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            MessageScan4_12Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen m_AppReqExtChangeScreen = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen m_AppReqExtChangeScreen = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
 
             m_AppReqExtChangeScreen.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan4_12Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen m_AppResExtChangeScreen = new MessageScan4_12Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen m_AppResExtChangeScreen = new MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             IF.StatusInfoNS.StatusInfo m_StatusInfo = new IF.StatusInfoNS.StatusInfo() { TotalStatus = "1", };
 
             AddErrorInfo(m_Main.AppReqExtChangeScreen(m_AppReqExtChangeScreen, ref m_AppResExtChangeScreen), ref m_StatusInfo);

@@ -1,33 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.SDKConst;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Message.Common;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Message.Common.AppConnection;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Message.Common.AppInput;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Message.Common.AppOutput;
 
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
 using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtJobControlCancelNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtJobControlCancelNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtJobControlEscapeNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtJobControlEscapeNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtJobControlResumeNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtJobControlResumeNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtNotificationReceiveNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtNotificationReceiveNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqJobControlCancelNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobControlCancelNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqJobControlEscapeNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobControlEscapeNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqJobControlResumeNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobControlResumeNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotificationReceiveNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotificationReceiveNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Convert
 {

@@ -39,13 +39,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Convert
             {
                 // SslProtocolType is assigned directly after the generic copy, and this value is
                 // the one the result keeps.
-                rtnValue.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                rtnValue.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // Same rule for ReceiveSetting: the field is only touched when the input has that
             // setting.
             if (input.ReceiveSetting != null)
             {
-                rtnValue.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                rtnValue.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return rtnValue;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.IF.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {
@@ -21,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
         /// </summary>
         /// <param name="input">SDK ChangeScreen Request parameter</param>
         /// <returns>V4.6 ChangeScreen Request parameter</returns>
-        public static MessageScan4_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
+        public static MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             // Each row pairs a destination path in the V4.6 message with its source path in the
             // SDK request. Only the parts listed here are copied.
@@ -31,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
                     {"AppReqExtChangeScreen.OptionalMessageInfo", "ReqChangeScreen.OptionalMessageInfo"},
             };
 
-            MessageScan4_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScan4_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
             CopyValue copy = new CopyValue();
             // The whole copy is performed by CopyValue, following the definition table above.
             copy.CopyTo(true, COPY_DEFINITION, input, output);

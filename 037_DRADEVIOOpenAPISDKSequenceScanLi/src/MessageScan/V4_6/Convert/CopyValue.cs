@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 		/// <summary>
 		/// Head string of message class name
 		/// </summary>
-		private const string MESSAGE_HEADER = "MessageScan4_6Library";
+		private const string MESSAGE_HEADER = "MessageScan4_5Library";
 		/// <summary>
 		/// Head string of sequence class name
 		/// </summary>
@@ -231,43 +231,43 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Selection":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Selection[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Selection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Selection)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.LinkButtonNS.LinkButton":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.LinkButtonNS.LinkButton[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.SelectionDataNS.Selection":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.SelectionDataNS.Selection[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.SelectionDataNS.Selection)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ValueListListNS.ValueList":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ValueListListNS.ValueList[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
 						}
 						return st;
 					}
@@ -331,13 +331,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.CategoryNS.Category":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.CategoryNS.Category[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.CategoryNS.Category[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.CategoryNS.Category)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
 						}
 						return st;
 					}
@@ -351,13 +351,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.JobTicketNS.JobTicket":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.JobTicketNS.JobTicket[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
 						}
 						return st;
 					}
@@ -371,23 +371,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Control":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Control[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Control[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.Control)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.StatusInfoNS.StatusErrorInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.StatusInfoNS.StatusErrorInfo[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						}
 						return st;
 					}
@@ -401,13 +401,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return st;
 					}
@@ -421,13 +421,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return st;
 					}
@@ -441,13 +441,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return st;
 					}
@@ -461,13 +461,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return st;
 					}
@@ -481,13 +481,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Queue[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return st;
 					}
@@ -501,13 +501,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return st;
 					}
@@ -521,23 +521,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Operation[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtGetDataNS.MessageButton":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtGetDataNS.MessageButton[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 						}
 						return st;
 					}
@@ -561,13 +561,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 						}
 						return st;
 					}
-				case "DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.DynamicSelection":
+				case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection":
 					{
-						DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.DynamicSelection[] st = 
-							new DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
+						DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[] st = 
+							new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.Common.ControlNS.DynamicSelection)ar[i];
+							st[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection)ar[i];
 						}
 						return st;
 					}
@@ -634,14 +634,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 				return new System.Net.NetworkCredential();
 			}
 			// Instance creation
-			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_6Library"))
+			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
 			{
 				Instance Instance = new Instance();
 				return Instance.Create(ConvertFullName(typeName));
 			}
 			else
 			{
-				return new DRADEVIO.OpenAPISDK.MessageScan4_6Library.Instance().Create(ConvertFullName(typeName));
+				return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
 			}
 		}
 
@@ -663,14 +663,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 				return (object[])obj;
 			}
 			// The instance of the Protocol library
-			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_6Library"))
+			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
 			{
 				Instance Instance = new Instance();
 				return Instance.Separate(obj);
 			}
 			else
 			{
-				return new DRADEVIO.OpenAPISDK.MessageScan4_6Library.Instance().Separate(obj);
+				return new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance().Separate(obj);
 			}
 		}
 

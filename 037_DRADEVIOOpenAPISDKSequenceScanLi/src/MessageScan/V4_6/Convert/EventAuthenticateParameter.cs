@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using ReqAuthenticate = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtAuthenticateNS;
-using DevReqExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DevReqExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 using ReqConfirmSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS.ReqConfirmSetting;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtConfirmSettingNS;
-using DevReqExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DevReqExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using ReqConnect = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtConnectNS;
-using DevReqExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtConnectNS.DevReqExtConnect;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DevReqExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS.DevReqExtConnect;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

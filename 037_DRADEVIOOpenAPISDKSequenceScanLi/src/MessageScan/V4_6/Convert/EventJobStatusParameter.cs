@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
 using RptJobStatus = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevRptExtJobStatusNS;
-using DevRptExtJobStatus = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
+using DevRptExtJobStatus = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS;
 using RptNotifyCloseScreen = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevRptExtNotifyCloseScreenNS;
-using DevRptExtNotifyCloseScreen = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS;
+using DevRptExtNotifyCloseScreen = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

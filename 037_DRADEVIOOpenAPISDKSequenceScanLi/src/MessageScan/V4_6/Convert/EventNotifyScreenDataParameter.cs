@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS;
 using ReqNotifyScreenData = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS.ReqNotifyScreenData;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtNotifyScreenDataNS;
-using DevReqExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS;
+using DevReqExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotifyScreenDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.DevResExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.Common.sequence;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
 {
@@ -19,13 +18,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <summary>
         /// Main Control Class.
         /// </summary>
-        private MessageScan4_6Library.MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// The main control instance is kept for the life of this object and is used both for
         /// subscribing to events and for reading the function version that is sent back.
         /// </summary>
-        public Receive(MessageScan4_6Library.MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -41,23 +40,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             m_Main.StartReceiveEventControl(isCreateCache);
 
             //Add EventHandler to MainControl
-            m_Main.EventAuthenticate += new MessageScan4_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Every handler attached here must also be detached in StopReceiveEventControl. Adding
             // one without removing it leaves a duplicate subscription after a restart, and the
             // application would be raised twice per request.
-            m_Main.EventGetControlData += new MessageScan4_6Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData += new MessageScan4_6Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScan4_6Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScan4_6Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScan4_6Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration += new MessageScan4_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus += new MessageScan4_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventGetControlData += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
 
             // These three handlers are attached like the others but are handled as a separate
             // group.
-            m_Main.EventConfirmSetting += new MessageScan4_6Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen += new MessageScan4_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData += new MessageScan4_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
         /// <override></override>
         public override void StartReceiveEventControl()
@@ -76,20 +75,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             m_Main.StopReceiveEventControl();
 
             //Remove EventHandler from MainControl
-            m_Main.EventAuthenticate -= new MessageScan4_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Removing works even though new delegate objects are created, because delegates
             // compare equal when they share the same target and method.
-            m_Main.EventGetControlData -= new MessageScan4_6Library.GetControlDataEventHandler(OnEventGetControlData);
-            m_Main.EventGetData -= new MessageScan4_6Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScan4_6Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScan4_6Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScan4_6Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventGetApplicationConfiguration -= new MessageScan4_6Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            m_Main.EventJobStatus -= new MessageScan4_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
 
-            m_Main.EventConfirmSetting -= new MessageScan4_6Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
-            m_Main.EventNotifyCloseScreen -= new MessageScan4_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            m_Main.EventNotifyScreenData -= new MessageScan4_6Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         //For specification issue
@@ -104,7 +103,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of Authentication Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventAuthenticate(object sender, MessageScan4_6Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScan4_5Library.DevExtAuthenticateEventArgs e)
         {
             // The function version is copied before the try block. If the request or its
             // FunctionVersion is null, the exception leaves this handler and no NACK reply is
@@ -137,7 +136,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             {
                 // A new, empty response is built so that no partly converted data from the try
                 // block is sent back to the device.
-                e.Response = new MessageScan4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -160,7 +159,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of GetControlData Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventGetControlData(object sender, MessageScan4_6Library.DevExtGetControlDataEventArgs e)
+        private void OnEventGetControlData(object sender, MessageScan4_5Library.DevExtGetControlDataEventArgs e)
         {
             // Follows the same pattern as OnEventAuthenticate: convert the request, raise the
             // event, convert the response, and fall back to a NACK on any exception.
@@ -188,7 +187,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_6Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetControlData Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -209,7 +208,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of GetData Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventGetData(object sender, MessageScan4_6Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScan4_5Library.DevExtGetDataEventArgs e)
         {
             // Follows the same convert, raise, and convert-back pattern as the other request
             // events.
@@ -236,7 +235,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -257,7 +256,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of GetScreen Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventGetScreen(object sender, MessageScan4_6Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScan4_5Library.DevExtGetScreenEventArgs e)
         {
             // Follows the same convert, raise, and convert-back pattern as the other request
             // events.
@@ -284,7 +283,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -305,7 +304,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of Connect Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventConnect(object sender, MessageScan4_6Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScan4_5Library.DevExtConnectEventArgs e)
         {
             // The Connect request is mapped field by field here instead of through a Convert
             // class.
@@ -347,17 +346,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
                     // A reply is built only when the application set a Response. Otherwise
                     // e.Response stays as it was before this handler ran, and the finally block
                     // depends on it not being null.
-                    e.Response = new MessageScan4_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                     //Result
                     if (args.Response.Result != null)
                     {
                         // ResultInfo and ErrorInfo are copied by value into new V4.6 objects, so
                         // the SDK and device objects share no instances.
-                        e.Response.Result = new MessageScan4_6Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_6Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
@@ -365,7 +364,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
                     //Session
                     if (args.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan4_6Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = args.Response.Session.ID;
                     }
                     // If the application gave a Response without a Result, this throws and the
@@ -377,7 +376,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             {
                 // A new, empty response is built so that no partly converted data from the try
                 // block is sent back to the device.
-                e.Response = new MessageScan4_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -399,7 +398,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of Disconnect Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventDisconnect(object sender, MessageScan4_6Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScan4_5Library.DevExtDisconnectEventArgs e)
         {
             // Disconnect is a report, so there is no response to fill in. An exception is only
             // logged.
@@ -454,7 +453,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of GetApplicationConfiguration Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_6Library.DevExtGetApplicationConfigurationEventArgs e)
+        private void OnEventGetApplicationConfiguration(object sender, MessageScan4_5Library.DevExtGetApplicationConfigurationEventArgs e)
         {
             // Follows the same convert, raise, and convert-back pattern as the other request
             // events.
@@ -480,7 +479,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
              }
              catch (Exception exp)
             {
-                e.Response = new MessageScan4_6Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
+                e.Response = new MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS.DevResExtGetApplicationConfiguration();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetApplicationConfiguration Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -501,7 +500,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of JobStatus Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventJobStatus(object sender, MessageScan4_6Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScan4_5Library.DevExtJobStatusEventArgs e)
         {
             // Job status is a report, so there is no response to fill in, and an exception is only
             // logged.
@@ -539,7 +538,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of ConfirmSetting Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventConfirmSetting(object sender, MessageScan4_6Library.DevExtConfirmSettingEventArgs e)
+        private void OnEventConfirmSetting(object sender, MessageScan4_5Library.DevExtConfirmSettingEventArgs e)
         {
             // Follows the same convert, raise, and convert-back pattern as the other request
             // events.
@@ -564,7 +563,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             }
             catch (Exception exp)
             {
-                e.Response = new MessageScan4_6Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
+                e.Response = new MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmSetting Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -585,7 +584,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of NotifyCloseScreen Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventNotifyCloseScreen(object sender, MessageScan4_6Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScan4_5Library.DevExtNotifyCloseScreenEventArgs e)
         {
             // Close screen is a report, so there is no response to fill in, and an exception is
             // only logged.
@@ -620,7 +619,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// <param name="sender">Sender object.</param>
         /// <param name="e">Information of NotifyScreenData Event.</param>
         /// <remarks>Raise event From Main Control class.</remarks>
-        private void OnEventNotifyScreenData(object sender, MessageScan4_6Library.DevExtNotifyScreenDataEventArgs e)
+        private void OnEventNotifyScreenData(object sender, MessageScan4_5Library.DevExtNotifyScreenDataEventArgs e)
         {
             // The request goes through the converter, but the response is mapped by hand here, in
             // the same way as Connect.
@@ -643,15 +642,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
                 {
                     // A reply is built only when the application set a Response. Otherwise the
                     // finally block depends on e.Response already being set.
-                    e.Response = new MessageScan4_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                     //Result
                     if (args.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScan4_6Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = args.Response.Result.ResultInfo;
                         if (args.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScan4_6Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = args.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = args.Response.Result.ErrorInfo.Description;
                         }
@@ -665,7 +664,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
             {
                 // A new, empty response is built so that no partly converted data from the try
                 // block is sent back to the device.
-                e.Response = new MessageScan4_6Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                e.Response = new MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:NotifyScreenData Event");
                 SDKTrace.Fatal(exp.Message, m_MFPLogInfo);
             }
@@ -687,14 +686,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// </summary>
         /// <param name="description">Type of Application Error.</param>
         /// <returns>Result of Response parameters.</returns>
-        private MessageScan4_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Builds a NACK with ResultInfo "2" and error code "1", the same pair that
             // CheckNackResultByApplication enforces.
-            MessageScan4_6Library.IF.Common.ResultNS.Result result = new MessageScan4_6Library.IF.Common.ResultNS.Result();
+            MessageScan4_5Library.IF.Common.ResultNS.Result result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
 
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScan4_6Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The backslashes are doubled because this is a regular string literal. The caller's
             // description is appended after the fixed text and the "[Detail]" marker.
@@ -710,7 +709,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Receive
         /// </summary>
         /// <param name="result">Response parameters.</param>
         /// <returns>Result of Response parameters.</returns>
-        protected MessageScan4_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_6Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // Only ResultInfo "2" is treated as a NACK. Any other value is passed through
             // unchanged. A null result, or a NACK with no ErrorInfo, throws here.

@@ -8,13 +8,13 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppResExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert;
 
@@ -25,13 +25,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Sequence
         /// <summary>
         /// 本クラスが使用するロジックマネージャ
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// クラスのコンストラクタ
         /// </summary>
         /// <param name="main">使用するMainControlManager クラスのインスタンス</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Sequence
         /// </summary>
         /// <param name="messageStatusInfo">ロジックから受け取ったステータス情報</param>
         /// <param name="sequenceStatusInfo">リターンするステータス情報</param>
-        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan4_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
+        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
                                     ref StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);

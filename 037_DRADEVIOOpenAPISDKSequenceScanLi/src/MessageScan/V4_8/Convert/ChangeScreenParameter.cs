@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 
-using IF = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF;
-using RI = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.AppReqExtChangeScreenNS;
+using IF = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using RI = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtChangeScreenNS;
 using SI = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 

@@ -8,19 +8,19 @@ using System.Text;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {
     /// <summary>
-    /// Copies field values between matching message classes of MessageScan4_8Library and
+    /// Copies field values between matching message classes of MessageScan4_5Library and
     /// SequenceScanLibrary. Type names are mapped by swapping the library segment and the namespace
     /// segment.
     /// </summary>
     internal class CopyValue
     {
         //項目
-        private const string MESSAGE_HEADER = "MessageScan4_8Library";
+        private const string MESSAGE_HEADER = "MessageScan4_5Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
         /// One namespace pair: Key1 is the SequenceScanLibrary name and Key2 the
-        /// MessageScan4_8Library name. The lookup works in both directions.
+        /// MessageScan4_5Library name. The lookup works in both directions.
         /// </summary>
         internal struct KeyPair {
             public string Key1;
@@ -95,7 +95,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 
         /// <summary>
         /// Maps a full type name between the two libraries. Example:
-        /// "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtStartJobNS.X" has six segments,
+        /// "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtStartJobNS.X" has six segments,
         /// so both swaps apply and it becomes
         /// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.X". Calling it again on the
         /// result gives back the first name.
@@ -188,29 +188,29 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                 }
 
                 // Every element type that can appear in a copied array must have a case here, for
-                // both the MessageScan4_8Library and the SequenceScanLibrary form. Otherwise the
+                // both the MessageScan4_5Library and the SequenceScanLibrary form. Otherwise the
                 // array property is left unset.
                 switch (o.GetType().FullName) {
                     case "System.String":
                         string[] s = new string[ar.Count];
                         for (i = 0; i < ar.Count; i++) s[i] = (string)ar[i];
                         return s;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.ControlNS.Selection":
-                        MessageScan4_8Library.IF.Common.ControlNS.Selection[] MessageScan4_8Library_IF_Common_Control_Selection = new MessageScan4_8Library.IF.Common.ControlNS.Selection[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_Control_Selection[i] = (MessageScan4_8Library.IF.Common.ControlNS.Selection)ar[i];
-                        return MessageScan4_8Library_IF_Common_Control_Selection;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.LinkButtonNS.LinkButton":
-                        MessageScan4_8Library.IF.Common.LinkButtonNS.LinkButton[] MessageScan4_8Library_IF_Common_LinkButton_LinkButton = new MessageScan4_8Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_LinkButton_LinkButton[i] = (MessageScan4_8Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
-                        return MessageScan4_8Library_IF_Common_LinkButton_LinkButton;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.SelectionDataNS.Selection":
-                        MessageScan4_8Library.IF.Common.SelectionDataNS.Selection[] MessageScan4_8Library_IF_Common_SelectionData_Selection = new MessageScan4_8Library.IF.Common.SelectionDataNS.Selection[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_SelectionData_Selection[i] = (MessageScan4_8Library.IF.Common.SelectionDataNS.Selection)ar[i];
-                        return MessageScan4_8Library_IF_Common_SelectionData_Selection;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScan4_8Library.IF.Common.ValueListListNS.ValueList[] MessageScan4_8Library_IF_Common_ValueListList_ValueList = new MessageScan4_8Library.IF.Common.ValueListListNS.ValueList[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_ValueListList_ValueList[i] = (MessageScan4_8Library.IF.Common.ValueListListNS.ValueList)ar[i];
-                        return MessageScan4_8Library_IF_Common_ValueListList_ValueList;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                        MessageScan4_5Library.IF.Common.ControlNS.Selection[] MessageScan4_5Library_IF_Common_Control_Selection = new MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_Control_Selection[i] = (MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
+                        return MessageScan4_5Library_IF_Common_Control_Selection;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                        MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] MessageScan4_5Library_IF_Common_LinkButton_LinkButton = new MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_LinkButton_LinkButton[i] = (MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                        return MessageScan4_5Library_IF_Common_LinkButton_LinkButton;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                        MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] MessageScan4_5Library_IF_Common_SelectionData_Selection = new MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_SelectionData_Selection[i] = (MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                        return MessageScan4_5Library_IF_Common_SelectionData_Selection;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] MessageScan4_5Library_IF_Common_ValueListList_ValueList = new MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_ValueListList_ValueList[i] = (MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                        return MessageScan4_5Library_IF_Common_ValueListList_ValueList;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
                         SequenceScanLibrary.IF.Common.ControlNS.Selection[] SequenceScanLibrary_IF_Common_Control_Selection = new SequenceScanLibrary.IF.Common.ControlNS.Selection[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_Control_Selection[i] = (SequenceScanLibrary.IF.Common.ControlNS.Selection)ar[i];
@@ -235,93 +235,93 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                         SequenceScanLibrary.IF.Common.CategoryNS.Category[] SequenceScanLibrary_IF_Common_Category_Category = new SequenceScanLibrary.IF.Common.CategoryNS.Category[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_Category_Category[i] = (SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
                         return SequenceScanLibrary_IF_Common_Category_Category;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.CategoryNS.Category":
-                        MessageScan4_8Library.IF.Common.CategoryNS.Category[] MessageScan4_8Library_IF_Common_Category_Category = new MessageScan4_8Library.IF.Common.CategoryNS.Category[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_Category_Category[i] = (MessageScan4_8Library.IF.Common.CategoryNS.Category)ar[i];
-                        return MessageScan4_8Library_IF_Common_Category_Category;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                        MessageScan4_5Library.IF.Common.CategoryNS.Category[] MessageScan4_5Library_IF_Common_Category_Category = new MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_Category_Category[i] = (MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
+                        return MessageScan4_5Library_IF_Common_Category_Category;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket":
                         SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[] SequenceScanLibrary_IF_Common_JobTicket_JobTicket = new SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_JobTicket_JobTicket[i] = (SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return SequenceScanLibrary_IF_Common_JobTicket_JobTicket;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScan4_8Library.IF.Common.JobTicketNS.JobTicket[] MessageScan4_8Library_IF_Common_JobTicket_JobTicket = new MessageScan4_8Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_JobTicket_JobTicket[i] = (MessageScan4_8Library.IF.Common.JobTicketNS.JobTicket)ar[i];
-                        return MessageScan4_8Library_IF_Common_JobTicket_JobTicket;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] MessageScan4_5Library_IF_Common_JobTicket_JobTicket = new MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_JobTicket_JobTicket[i] = (MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                        return MessageScan4_5Library_IF_Common_JobTicket_JobTicket;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
                         SequenceScanLibrary.IF.Common.ControlNS.Control[] SequenceScanLibrary_IF_Common_Control_Control = new SequenceScanLibrary.IF.Common.ControlNS.Control[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_Control_Control[i] = (SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                         return SequenceScanLibrary_IF_Common_Control_Control;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.ControlNS.Control":
-                        MessageScan4_8Library.IF.Common.ControlNS.Control[] MessageScan4_8Library_IF_Common_Control_Control = new MessageScan4_8Library.IF.Common.ControlNS.Control[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_Control_Control[i] = (MessageScan4_8Library.IF.Common.ControlNS.Control)ar[i];
-                        return MessageScan4_8Library_IF_Common_Control_Control;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScan4_8Library.IF.StatusInfoNS.StatusErrorInfo[] MessageScan4_8Library_IF_StatusInfo_StatusErrorInfo = new MessageScan4_8Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_StatusInfo_StatusErrorInfo[i] = (MessageScan4_8Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
-                        return MessageScan4_8Library_IF_StatusInfo_StatusErrorInfo;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                        MessageScan4_5Library.IF.Common.ControlNS.Control[] MessageScan4_5Library_IF_Common_Control_Control = new MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_Control_Control[i] = (MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
+                        return MessageScan4_5Library_IF_Common_Control_Control;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] MessageScan4_5Library_IF_StatusInfo_StatusErrorInfo = new MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_StatusInfo_StatusErrorInfo[i] = (MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                        return MessageScan4_5Library_IF_StatusInfo_StatusErrorInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] SequenceScanLibrary_IF_Common_AuthenticationDevice_AuthenticationDevice = new SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_AuthenticationDevice_AuthenticationDevice[i] = (SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return SequenceScanLibrary_IF_Common_AuthenticationDevice_AuthenticationDevice;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScan4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] MessageScan4_8Library_IF_Common_AuthenticationDevice_AuthenticationDevice = new MessageScan4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_AuthenticationDevice_AuthenticationDevice[i] = (MessageScan4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
-                        return MessageScan4_8Library_IF_Common_AuthenticationDevice_AuthenticationDevice;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] MessageScan4_5Library_IF_Common_AuthenticationDevice_AuthenticationDevice = new MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_AuthenticationDevice_AuthenticationDevice[i] = (MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                        return MessageScan4_5Library_IF_Common_AuthenticationDevice_AuthenticationDevice;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] SequenceScanLibrary_IF_Common_AuthenticationInformation_AuthenticationServerInformation = new SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_AuthenticationInformation_AuthenticationServerInformation[i] = (SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return SequenceScanLibrary_IF_Common_AuthenticationInformation_AuthenticationServerInformation;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScan4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] MessageScan4_8Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation = new MessageScan4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation[i] = (MessageScan4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
-                        return MessageScan4_8Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] MessageScan4_5Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation = new MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation[i] = (MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                        return MessageScan4_5Library_IF_Common_AuthenticationInformation_AuthenticationServerInformation;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] SequenceScanLibrary_IF_Common_PrintFunctionInformation_InterpreterInfo = new SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_PrintFunctionInformation_InterpreterInfo[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return SequenceScanLibrary_IF_Common_PrintFunctionInformation_InterpreterInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MessageScan4_8Library_IF_Common_PrintFunctionInformation_InterpreterInfo = new MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_PrintFunctionInformation_InterpreterInfo[i] = (MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
-                        return MessageScan4_8Library_IF_Common_PrintFunctionInformation_InterpreterInfo;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MessageScan4_5Library_IF_Common_PrintFunctionInformation_InterpreterInfo = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_PrintFunctionInformation_InterpreterInfo[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                        return MessageScan4_5Library_IF_Common_PrintFunctionInformation_InterpreterInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] SequenceScanLibrary_IF_Common_PrintFunctionInformation_RawPortInfo = new SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_PrintFunctionInformation_RawPortInfo[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return SequenceScanLibrary_IF_Common_PrintFunctionInformation_RawPortInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MessageScan4_8Library_IF_Common_PrintFunctionInformation_RawPortInfo = new MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_PrintFunctionInformation_RawPortInfo[i] = (MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
-                        return MessageScan4_8Library_IF_Common_PrintFunctionInformation_RawPortInfo;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MessageScan4_5Library_IF_Common_PrintFunctionInformation_RawPortInfo = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_PrintFunctionInformation_RawPortInfo[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                        return MessageScan4_5Library_IF_Common_PrintFunctionInformation_RawPortInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[] SequenceScanLibrary_IF_Common_PrintFunctionInformation_Queue = new SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_PrintFunctionInformation_Queue[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return SequenceScanLibrary_IF_Common_PrintFunctionInformation_Queue;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Queue[] MessageScan4_8Library_IF_Common_PrintFunctionInformation_Queue = new MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_PrintFunctionInformation_Queue[i] = (MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
-                        return MessageScan4_8Library_IF_Common_PrintFunctionInformation_Queue;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] MessageScan4_5Library_IF_Common_PrintFunctionInformation_Queue = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_PrintFunctionInformation_Queue[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                        return MessageScan4_5Library_IF_Common_PrintFunctionInformation_Queue;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] SequenceScanLibrary_IF_Common_PrintFunctionInformation_PrinterUri = new SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_PrintFunctionInformation_PrinterUri[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return SequenceScanLibrary_IF_Common_PrintFunctionInformation_PrinterUri;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MessageScan4_8Library_IF_Common_PrintFunctionInformation_PrinterUri = new MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_PrintFunctionInformation_PrinterUri[i] = (MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
-                        return MessageScan4_8Library_IF_Common_PrintFunctionInformation_PrinterUri;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MessageScan4_5Library_IF_Common_PrintFunctionInformation_PrinterUri = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_PrintFunctionInformation_PrinterUri[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                        return MessageScan4_5Library_IF_Common_PrintFunctionInformation_PrinterUri;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[] SequenceScanLibrary_IF_Common_PrintFunctionInformation_Operation = new SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_PrintFunctionInformation_Operation[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return SequenceScanLibrary_IF_Common_PrintFunctionInformation_Operation;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Operation[] MessageScan4_8Library_IF_Common_PrintFunctionInformation_Operation = new MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_PrintFunctionInformation_Operation[i] = (MessageScan4_8Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
-                        return MessageScan4_8Library_IF_Common_PrintFunctionInformation_Operation;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] MessageScan4_5Library_IF_Common_PrintFunctionInformation_Operation = new MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_PrintFunctionInformation_Operation[i] = (MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                        return MessageScan4_5Library_IF_Common_PrintFunctionInformation_Operation;
 
                     // The GetData message button lives in a different namespace in each library
                     // (DevResExtGetDataNS and ResGetDataNS), so both names are listed separately.
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScan4_8Library.IF.DevResExtGetDataNS.MessageButton[] MessageScan4_8Library_IF_DevResExtGetData_MessageButton = new MessageScan4_8Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_DevResExtGetData_MessageButton[i] = (MessageScan4_8Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
-                        return MessageScan4_8Library_IF_DevResExtGetData_MessageButton;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] MessageScan4_5Library_IF_DevResExtGetData_MessageButton = new MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_DevResExtGetData_MessageButton[i] = (MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                        return MessageScan4_5Library_IF_DevResExtGetData_MessageButton;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
                         SequenceScanLibrary.IF.ResGetDataNS.MessageButton[] SequenceScanLibrary_IF_ResGetData_MessageButton = new SequenceScanLibrary.IF.ResGetDataNS.MessageButton[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_ResGetData_MessageButton[i] = (SequenceScanLibrary.IF.ResGetDataNS.MessageButton)ar[i];
@@ -330,10 +330,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                         SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection[] SequenceScanLibrary_IF_Common_Control_DynamicSelection = new SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection[ar.Count];
                         for (i = 0; i < ar.Count; i++) SequenceScanLibrary_IF_Common_Control_DynamicSelection[i] = (SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection)ar[i];
                         return SequenceScanLibrary_IF_Common_Control_DynamicSelection;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.ControlNS.DynamicSelection":
-                        MessageScan4_8Library.IF.Common.ControlNS.DynamicSelection[] MessageScan4_8Library_IF_Common_Control_DynamicSelection = new MessageScan4_8Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
-                        for (i = 0; i < ar.Count; i++) MessageScan4_8Library_IF_Common_Control_DynamicSelection[i] = (MessageScan4_8Library.IF.Common.ControlNS.DynamicSelection)ar[i];
-                        return MessageScan4_8Library_IF_Common_Control_DynamicSelection;
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection":
+                        MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[] MessageScan4_5Library_IF_Common_Control_DynamicSelection = new MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
+                        for (i = 0; i < ar.Count; i++) MessageScan4_5Library_IF_Common_Control_DynamicSelection[i] = (MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection)ar[i];
+                        return MessageScan4_5Library_IF_Common_Control_DynamicSelection;
 
                 }
             }
@@ -375,8 +375,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
         /// <summary>
         /// Creates an empty counterpart of the other library for typeName. A string gets "" as a
         /// placeholder, because AToB then replaces any System value with the source itself. Types
-        /// from MessageScan4_8Library are created through this namespace's Instance, and all others
-        /// through MessageScan4_8Library.Instance. Each time the name first goes through
+        /// from MessageScan4_5Library are created through this namespace's Instance, and all others
+        /// through MessageScan4_5Library.Instance. Each time the name first goes through
         /// ConvertFullName.
         /// </summary>
         private object InstanceObject(string typeName) {
@@ -384,11 +384,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                 return "";
             } else if (typeName == "System.Net.NetworkCredential") {
                 return new System.Net.NetworkCredential();
-            } else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_8Library")) {
+            } else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library")) {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             } else {
-                return new MessageScan4_8Library.Instance().Create(ConvertFullName(typeName));
+                return new MessageScan4_5Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -408,11 +408,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                 }
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_8Library")) {
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library")) {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             } else {
-                return new MessageScan4_8Library.Instance().Separate(obj);
+                return new MessageScan4_5Library.Instance().Separate(obj);
             }
         }
 

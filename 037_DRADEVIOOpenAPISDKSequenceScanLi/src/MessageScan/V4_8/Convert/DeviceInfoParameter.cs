@@ -1,9 +1,8 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.AppResExtGetDeviceInfoNS;
-using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
+using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
 using DeviceInfo = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert

@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtAuthenticateNS;
-using DevReqExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate;
-using DevResExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DevReqExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate;
+using DevResExtAuthenticate = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConfirmSettingNS;
-using DevReqExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting;
-using DevResExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using DevReqExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConfirmSettingNS.DevReqExtConfirmSetting;
+using DevResExtConfirmSetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS.DevResExtConfirmSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConnectNS;
-using DevReqExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtConnectNS.DevReqExtConnect;
-using DevResExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConnectNS.DevResExtConnect;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DevReqExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtConnectNS.DevReqExtConnect;
+using DevResExtConnect = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS.DevResExtConnect;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

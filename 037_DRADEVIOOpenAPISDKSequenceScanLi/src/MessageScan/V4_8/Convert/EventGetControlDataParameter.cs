@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetControlDataNS;
-using DevReqExtGetControlData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData;
-using DevResExtGetControlData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DevReqExtGetControlData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetControlDataNS.DevReqExtGetControlData;
+using DevResExtGetControlData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS.DevResExtGetControlData;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetDataNS;
-using DevReqExtGetData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetDataNS.DevReqExtGetData;
-using DevResExtGetData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetDataNS.DevResExtGetData;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DevReqExtGetData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetDataNS.DevReqExtGetData;
+using DevResExtGetData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DevResExtGetData;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetScreenNS;
-using DevReqExtGetScreen = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen;
-using DevResExtGetScreen = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetScreenNS.DevResExtGetScreen;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DevReqExtGetScreen = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen;
+using DevResExtGetScreen = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

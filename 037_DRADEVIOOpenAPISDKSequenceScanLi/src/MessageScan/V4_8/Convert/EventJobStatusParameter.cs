@@ -1,9 +1,8 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevRptExtJobStatusNS;
-using DevRptExtJobStatus = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS;
+using DevRptExtJobStatus = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,9 +1,8 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevRptExtNotifyCloseScreenNS;
-using DevRptExtNotifyCloseScreen = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS;
+using DevRptExtNotifyCloseScreen = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

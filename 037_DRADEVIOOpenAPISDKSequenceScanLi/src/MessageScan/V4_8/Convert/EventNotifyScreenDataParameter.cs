@@ -1,12 +1,11 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotifyScreenDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtNotifyScreenDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtNotifyScreenDataNS;
-using DevReqExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData;
-using DevResExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
+using DevReqExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevReqExtNotifyScreenDataNS.DevReqExtNotifyScreenData;
+using DevResExtNotifyScreenData = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

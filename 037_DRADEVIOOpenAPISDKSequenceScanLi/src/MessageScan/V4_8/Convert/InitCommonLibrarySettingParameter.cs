@@ -1,9 +1,8 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.CommonLibrarySettingNS;
-using CommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS;
+using CommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {

@@ -1,9 +1,8 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DeviceCommunicationSettingNS;
-using MessageDeviceCommunicationSetting = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
+using MessageDeviceCommunicationSetting = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
 {
@@ -49,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
                 // SslProtocolType is assigned directly, outside the pair table. The check tests
                 // only the input side, so output.SendSetting must already be non-null after the
                 // copy above, or this line throws.
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // A null ReceiveSetting on input is skipped, which leaves the output's SslProtocolType
             // untouched.
@@ -57,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert
             {
                 // The same rule applies as for SendSetting: output.ReceiveSetting has to be
                 // non-null here, or this line throws.
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             // FunctionVersionSetting is set by the table copy alone, with no separate assignment.

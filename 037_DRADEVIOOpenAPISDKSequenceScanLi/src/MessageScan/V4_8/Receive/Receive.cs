@@ -2,20 +2,20 @@ using System;
 using System.Linq;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.SessionNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 
-using MsDevResExtAuthenticateNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtAuthenticateNS;
-using MsDevResExtGetControlDataNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetControlDataNS;
-using MsDevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetDataNS;
-using MsDevResExtGetScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetScreenNS;
-using MsDevResExtConnectNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConnectNS;
-using MsDevResExtGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtGetApplicationConfigurationNS;
-using MsDevResExtConfirmSettingNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtConfirmSettingNS;
-using MsDevResExtNotifyScreenDataNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.DevResExtNotifyScreenDataNS;
-using MsResultNS = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.Common.ResultNS;
+using MsDevResExtAuthenticateNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using MsDevResExtGetControlDataNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using MsDevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using MsDevResExtGetScreenNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using MsDevResExtConnectNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using MsDevResExtGetApplicationConfigurationNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
+using MsDevResExtConfirmSettingNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using MsDevResExtNotifyScreenDataNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
+using MsResultNS = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ResultNS;
 
 using SqSessionNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using SqReqConnectNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
@@ -34,10 +34,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Receive
         /// Set once by the constructor; every handler reads the device communication setting
         /// through it, so it must not be null when events arrive.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>Initializes a new instance of this class.</summary>
-        public Receive(MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }
@@ -57,17 +57,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Receive
             // Each subscription here must have a matching removal in StopReceiveEventControl;
             // calling this method twice without stopping attaches every handler twice, and each
             // device event is then converted and passed to the application twice.
-            this.m_Main.EventAuthenticate              += new AuthenticateEventHandler(OnEventAuthenticate);
-            this.m_Main.EventGetControlData           += new GetControlDataEventHandler(OnEventGetControlData);
-            this.m_Main.EventGetData                   += new GetDataEventHandler(OnEventGetData);
-            this.m_Main.EventGetScreen                 += new GetScreenEventHandler(OnEventGetScreen);
-            this.m_Main.EventConnect                   += new ConnectEventHandler(OnEventConnect);
-            this.m_Main.EventDisconnect                += new DisconnectEventHandler(OnEventDisconnect);
-            this.m_Main.EventGetApplicationConfiguration += new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            this.m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            this.m_Main.EventConfirmSetting += new ConfirmSettingEventHandler(OnEventConfirmSetting);
-            this.m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            this.m_Main.EventNotifyScreenData += new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            this.m_Main.EventAuthenticate              += new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            this.m_Main.EventGetControlData           += new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            this.m_Main.EventGetData                   += new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            this.m_Main.EventGetScreen                 += new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            this.m_Main.EventConnect                   += new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            this.m_Main.EventDisconnect                += new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            this.m_Main.EventGetApplicationConfiguration += new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            this.m_Main.EventJobStatus += new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            this.m_Main.EventConfirmSetting += new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            this.m_Main.EventNotifyCloseScreen += new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            this.m_Main.EventNotifyScreenData += new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>Starts processing to receive events.</summary>
@@ -91,17 +91,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Receive
             // detach the handlers attached at start even though they are different objects.
             this.m_Main.StopReceiveEventControl();
 
-            this.m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            this.m_Main.EventGetControlData -= new GetControlDataEventHandler(OnEventGetControlData);
-            this.m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            this.m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            this.m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            this.m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            this.m_Main.EventGetApplicationConfiguration -= new GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
-            this.m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            this.m_Main.EventConfirmSetting -= new ConfirmSettingEventHandler(OnEventConfirmSetting);
-            this.m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
-            this.m_Main.EventNotifyScreenData -= new NotifyScreenDataEventHandler(OnEventNotifyScreenData);
+            this.m_Main.EventAuthenticate -= new MessageScan4_5Library.AuthenticateEventHandler(OnEventAuthenticate);
+            this.m_Main.EventGetControlData -= new MessageScan4_5Library.GetControlDataEventHandler(OnEventGetControlData);
+            this.m_Main.EventGetData -= new MessageScan4_5Library.GetDataEventHandler(OnEventGetData);
+            this.m_Main.EventGetScreen -= new MessageScan4_5Library.GetScreenEventHandler(OnEventGetScreen);
+            this.m_Main.EventConnect -= new MessageScan4_5Library.ConnectEventHandler(OnEventConnect);
+            this.m_Main.EventDisconnect -= new MessageScan4_5Library.DisconnectEventHandler(OnEventDisconnect);
+            this.m_Main.EventGetApplicationConfiguration -= new MessageScan4_5Library.GetApplicationConfigurationEventHandler(OnEventGetApplicationConfiguration);
+            this.m_Main.EventJobStatus -= new MessageScan4_5Library.JobStatusEventHandler(OnEventJobStatus);
+            this.m_Main.EventConfirmSetting -= new MessageScan4_5Library.ConfirmSettingEventHandler(OnEventConfirmSetting);
+            this.m_Main.EventNotifyCloseScreen -= new MessageScan4_5Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            this.m_Main.EventNotifyScreenData -= new MessageScan4_5Library.NotifyScreenDataEventHandler(OnEventNotifyScreenData);
         }
 
         /// <summary>Performs the operation to authenticate the user.</summary>

@@ -1,29 +1,29 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Convert;
-using DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.AppResExtGetDeviceInfoNS;
-using ReqGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScan4_8Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtGetDeviceInfoNS;
+using ReqGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Sequence
 {
     /// <summary>
     /// Sequence
     /// </summary>
-    class Sequence : SequenceScanLibrary.Sequence.SequenceManager
+    class Sequence : SequenceScanLibrary.SequenceManager
     {
         /// <summary>
         /// MainControl
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScan4_5Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">メッセージスキャンMainControl取得処理</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScan4_5Library.MainControlManager main)
         {
             // The given MainControlManager is stored as is and sends every request in this class.
             m_Main = main;
@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Sequence
         /// <param name="messageStatusInfo">ステータス情報(MessageScan)</param>
         /// <param name="sequenceStatusInfo">ステータス情報(SequenceScan)</param>
         private void AddErrorInfo(
-            MessageScan4_8Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
+            MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
             ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
@@ -121,11 +121,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Sequence
             ref SequenceScanLibrary.IF.ResConfirmNS.ResConfirm resConfirm)
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-            MessageScan4_8Library.IF.AppReqExtConfirmNS.AppReqExtConfirm reqMessage = ConfirmParameter.ToReqMessage(reqConfirm);
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm reqMessage = ConfirmParameter.ToReqMessage(reqConfirm);
 
             reqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan4_8Library.IF.AppResExtConfirmNS.AppResExtConfirm res = new MessageScan4_8Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm res = new MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(m_Main.AppReqExtConfirm(reqMessage, ref res), ref statusInfo);
@@ -147,11 +147,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Sequence
             SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen reqChangeScreen)
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-            MessageScan4_8Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen reqMessage = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            MessageScan4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen reqMessage = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
 
             reqMessage.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScan4_8Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen res = new MessageScan4_8Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen res = new MessageScan4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             // This call returns no reply data, so the device's reply is not converted and only the

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
         /// Builds the device request from the application's request. Only the fields listed in the
         /// table are copied; every other field keeps the default of the new message.
         /// </summary>
-        static public DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        static public DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Each row pairs a device-message path with an application-message path. The device
             // side is always the first column, in both directions.
@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                 { "AppReqExtConfirm.Item", "ReqConfirmNS.Item" }
             };
 
-            MessageScan4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScan4_9Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScan4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, table, input, output);
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
         /// Reverse direction: turns the device reply into the application's reply, with the same
         /// column order.
         /// </summary>
-        static public DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        static public DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             string[,] table = {
                 { "AppResExtConfirm.Result", "ResConfirm.Result" },

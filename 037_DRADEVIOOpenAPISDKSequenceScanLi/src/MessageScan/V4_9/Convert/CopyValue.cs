@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
         /// <summary>
         /// パッケージの変更該当文字列（アセンブリが配置されているフォルダの文字列）
         /// </summary>
-        const string MESSAGE_HEADER = "MessageScan4_9Library";
+        const string MESSAGE_HEADER = "MessageScan4_5Library";
         const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
             }
 
             // Rejoins the segments with '.'. Example: the name above becomes
-            // "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.AppReqExtConfirmNS.X".
+            // "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.AppReqExtConfirmNS.X".
             StringBuilder StrBuilder = new StringBuilder();
             for (int i = 0; i < rs.Length; i++)
             {
@@ -256,28 +256,28 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             s[i] = (string)ar[i];
 
                         return s;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Selection[] le = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[] le = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            le[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Selection)ar[i];
+                            le[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Selection)ar[i];
 
                         return le;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.LinkButtonNS.LinkButton":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.LinkButtonNS.LinkButton[] le2 = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[] le2 = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            le2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
+                            le2[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.LinkButtonNS.LinkButton)ar[i];
 
                         return le2;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.SelectionDataNS.Selection":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.SelectionDataNS.Selection[] lSelection = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.SelectionDataNS.Selection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[] lSelection = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            lSelection[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.SelectionDataNS.Selection)ar[i];
+                            lSelection[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.SelectionDataNS.Selection)ar[i];
 
                         return lSelection;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ValueListListNS.ValueList":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ValueListListNS.ValueList[] lValueList = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[] lValueList = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            lValueList[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            lValueList[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
 
                         return lValueList;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -317,10 +317,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             eCategorySeq[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category)ar[i];
 
                         return eCategorySeq;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.CategoryNS.Category":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.CategoryNS.Category[] eCategory = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.CategoryNS.Category[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[] eCategory = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            eCategory[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.CategoryNS.Category)ar[i];
+                            eCategory[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.CategoryNS.Category)ar[i];
 
                         return eCategory;
                         
@@ -331,10 +331,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             lsJobTicket[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
 
                         return lsJobTicket;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.JobTicketNS.JobTicket":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.JobTicketNS.JobTicket[] lJobTicket = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[] lJobTicket = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            lJobTicket[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            lJobTicket[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
 
                         return lJobTicket;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -343,16 +343,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             cac[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
 
                         return cac;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Control":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Control[] c = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Control[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] c = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            c[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.Control)ar[i];
+                            c[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
 
                         return c;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.StatusInfoNS.StatusErrorInfo[] Sei = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] Sei = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            Sei[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            Sei[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 
                         return Sei;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -362,10 +362,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             als[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 
                         return als;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] al = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] al = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            al[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            al[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 
                         return al;
 
@@ -375,10 +375,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             aAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 
                         return aAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Auth = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Auth = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            Auth[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            Auth[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 
                         return Auth;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -387,10 +387,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             iiAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 
                         return iiAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ii = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] ii = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            ii[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            ii[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 
                         return ii;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -399,10 +399,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             rpiAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 
                         return rpiAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rpi = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rpi = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rpi[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            rpi[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 
                         return rpi;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -411,10 +411,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             qAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 
                         return qAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Queue[] q = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] q = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            q[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            q[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 
                         return q;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -423,10 +423,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             piAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 
                         return piAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pi = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pi = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            pi[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            pi[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 
                         return pi;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -435,16 +435,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             oAuth[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 
                         return oAuth;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Operation[] o = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] o = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            o[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            o[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 
                         return o;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MessageButton":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MessageButton[] am = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[] am = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            am[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            am[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 
                         return am;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -459,16 +459,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             an[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.DynamicSelection)ar[i];
 
                         return an;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.DynamicSelection":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.DynamicSelection[] ao = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[] ao = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            ao[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.Common.ControlNS.DynamicSelection)ar[i];
+                            ao[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.DynamicSelection)ar[i];
 
                         return ao;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.DisusedControl":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.DisusedControl[] ap = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[] ap = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            ap[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
+                            ap[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.DisusedControl)ar[i];
 
                         return ap;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.DisusedControl":
@@ -477,10 +477,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
                             ape[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.DisusedControl)ar[i];
 
                         return ape;
-                    case "DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MustUsedControl":
-                        DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MustUsedControl[] aq = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl":
+                        DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[] aq = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            aq[i] = (DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
+                            aq[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS.MustUsedControl)ar[i];
 
                         return aq;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MustUsedControl":
@@ -540,12 +540,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
             // A versioned-library type is created by the common library's factory under the
             // converted name, and any other type by the versioned factory, so the new object
             // always belongs to the opposite library.
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_9Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") >= 0)
             {
                 DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance objInstance = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance();
                 return objInstance.Create(ConvertFullName(typeName));
             }
-            return (new DRADEVIO.OpenAPISDK.MessageScan4_9Library.Instance()).Create(ConvertFullName(typeName));
+            return (new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance()).Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -567,12 +567,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
             }
             // Other arrays are handed to the factory of the opposite library to be split into
             // their elements.
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_9Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library") >= 0)
             {
                 DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance objInstance = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance();
                 return objInstance.Separate(obj);
             }
-            return (new DRADEVIO.OpenAPISDK.MessageScan4_9Library.Instance()).Separate(obj);
+            return (new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance()).Separate(obj);
         }
         /// <summary>
         /// 対象ノードに値を設定する関数

@@ -1,7 +1,7 @@
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
 {
@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
         /// </summary>
         /// <param name="input">Common DeviceCommunicationSetting</param>
         /// <returns>Message DeviceCommunicationSetting</returns>
-        static public DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        static public DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             // Both columns read DeviceCommunicationSetting because the two class names are the
             // same. Each row copies a property of the same name across namespaces.
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
             };
 
             //  Generate common interface layer information
-            DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             //  Copy information
             new DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert.CopyValue().CopyTo(true, attrCopyMap, input, output);
@@ -43,12 +43,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert
             {
             // This assumes CopyTo created output.SendSetting whenever input.SendSetting is
             // non-null. Otherwise the assignment throws.
-            output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+            output.SendSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // The same direct assignment as above, applied to ReceiveSetting.
             if (input.ReceiveSetting != null)
             {
-            output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+            output.ReceiveSetting.SslProtocolType = (MessageScan4_5Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             
             //  Return result

@@ -1,15 +1,15 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetApplicationConfigurationNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetControlDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF.DevResExtNotifyScreenDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConfirmSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetApplicationConfigurationNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetControlDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DevResExtNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptDisconnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert;
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
         /// Set once in the constructor and used by every handler, both start/stop methods and the
         /// FunctionVersion property, so a null main fails on first use rather than at construction.
         /// </summary>
-        private readonly MainControlManager m_Main;
+        private readonly MessageScan4_5Library.MainControlManager m_Main;
 
         #endregion
 
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
         ///     Constructor
         /// </summary>
         /// <param name="main">Main control class</param>
-        public Receive(MainControlManager main)
+        public Receive(MessageScan4_5Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -301,12 +301,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
                     if (sdkIfParam.Response.Result != null)
                     {
                         e.Response.Result =
-                            new MessageScan4_9Library.IF.Common.ResultNS.Result();
+                            new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = sdkIfParam.Response.Result.ResultInfo;
                         if (sdkIfParam.Response.Result.ErrorInfo != null)
                         {
                             e.Response.Result.ErrorInfo =
-                                new MessageScan4_9Library.IF.Common.ResultNS.ErrorInfo();
+                                new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = sdkIfParam.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description =
                                 sdkIfParam.Response.Result.ErrorInfo.Description;
@@ -314,7 +314,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
                     }
                     if (sdkIfParam.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScan4_9Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScan4_5Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = sdkIfParam.Response.Session.ID;
                     }
 
@@ -513,12 +513,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
                     if (sdkIfParam.Response.Result != null)
                     {
                         e.Response.Result =
-                            new MessageScan4_9Library.IF.Common.ResultNS.Result();
+                            new MessageScan4_5Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = sdkIfParam.Response.Result.ResultInfo;
                         if (sdkIfParam.Response.Result.ErrorInfo != null)
                         {
                             e.Response.Result.ErrorInfo =
-                                new MessageScan4_9Library.IF.Common.ResultNS.ErrorInfo();
+                                new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = sdkIfParam.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description =
                                 sdkIfParam.Response.Result.ErrorInfo.Description;
@@ -547,13 +547,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
         /// <param name="description">
         ///     <p>Setting the concrete error cause</p>
         /// </param>
-        private MessageScan4_9Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScan4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            var result = new MessageScan4_9Library.IF.Common.ResultNS.Result();
+            var result = new MessageScan4_5Library.IF.Common.ResultNS.Result();
             // ResultInfo "2" is the value that CheckNackResultByApplication treats as a NACK, so
             // this result passes through that check unchanged.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScan4_9Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScan4_5Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The description keeps the doubled backslashes as written, so the device receives the
             // literal separator text and then the detail passed by the caller.
@@ -572,8 +572,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Receive
         /// </remarks>
         /// <param name="result">DevResXxx.Result</param>
         /// <returns>DevResXxx.Result</returns>
-        protected MessageScan4_9Library.IF.Common.ResultNS.Result CheckNackResultByApplication(
-            MessageScan4_9Library.IF.Common.ResultNS.Result result)
+        protected MessageScan4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(
+            MessageScan4_5Library.IF.Common.ResultNS.Result result)
         {
             // The result must not be null here, and when ResultInfo is "2" ErrorInfo must also be
             // set, or this throws; callers inside a try turn that throw into the standard

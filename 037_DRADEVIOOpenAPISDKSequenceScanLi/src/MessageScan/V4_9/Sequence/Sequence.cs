@@ -1,7 +1,7 @@
 using System;
-using DRADEVIO.OpenAPISDK.MessageScan4_9Library;
+using DRADEVIO.OpenAPISDK.MessageScan4_5Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert;
-using SDK_IF_MSG       = DRADEVIO.OpenAPISDK.MessageScan4_9Library.IF;
+using SDK_IF_MSG       = DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF;
 using SDK_IF_SEQ       = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using CONV_HOME        = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Convert;
 
@@ -9,9 +9,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Sequence
 {
     class Sequence : SequenceManager
     {
-        DRADEVIO.OpenAPISDK.MessageScan4_9Library.MainControlManager m_Main = null;
+        DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager m_Main = null;
 
-        public Sequence(DRADEVIO.OpenAPISDK.MessageScan4_9Library.MainControlManager main)
+        public Sequence(DRADEVIO.OpenAPISDK.MessageScan4_5Library.MainControlManager main)
         {
             this.m_Main = main;
         }

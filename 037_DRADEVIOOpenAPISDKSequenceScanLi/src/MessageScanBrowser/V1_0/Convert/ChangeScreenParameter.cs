@@ -1,5 +1,5 @@
-using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtChangeScreenNS;
-using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtChangeScreenNS;
+using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
 using SDKSequenceIn = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 using SDKSequenceOut = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResChangeScreenNS;
 

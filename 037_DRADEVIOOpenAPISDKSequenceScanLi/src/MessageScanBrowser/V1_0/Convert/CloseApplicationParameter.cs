@@ -1,5 +1,5 @@
-using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtCloseApplicationNS;
-using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtCloseApplicationNS;
+using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
 using SDKSequenceIn = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseApplicationNS;
 using SDKSequenceOut = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseApplicationNS;
 

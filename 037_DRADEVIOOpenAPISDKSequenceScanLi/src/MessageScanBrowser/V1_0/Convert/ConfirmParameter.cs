@@ -1,7 +1,7 @@
-using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtConfirmNS;
+using SDKMessageIn = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
 using SDKSequenceOut = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 
-using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtConfirmNS;
+using SDKMessageOut = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
 using SDKSequenceIn = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Convert

@@ -1,4 +1,3 @@
-extern alias MessageScanBrowserv10;
 
 using System;
 using System.Collections;
@@ -13,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
     class CopyValue
     {
 		#region define
-		const string MESSAGE_HEADER = "MessageScanBrowser1_0Library";
+		const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         const string SEQUENCE_HEADER = "SequenceScanLibrary";
         #endregion
 
@@ -88,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
         private string ConvertFullName(string s)
         {
             // Worked example: "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.X" splits
-            // into six segments. Segment 2 becomes "MessageScanBrowser1_0Library" and segment 4
+            // into six segments. Segment 2 becomes "MessageScanBrowser3_6Library" and segment 4
             // becomes "DevReqExtGetDataNS", giving the counterpart type name in the other library.
             string[] keyArray = s.Split('.');
             
@@ -217,12 +216,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ValueListListNS.ValueList":
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
 						{
-							MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ValueListListNS.ValueList[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+							global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 							for (int i = 0; i < ar.Count; i++)
 							{
-								val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ValueListListNS.ValueList)ar[i];
+								val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
 							}
 							return val;
 						}
@@ -289,12 +288,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.JobTicketNS.JobTicket":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.JobTicketNS.JobTicket[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                             }
                             return val;
                         }
@@ -307,12 +306,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return val;
                         }
@@ -325,12 +324,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return val;
                         }
@@ -343,12 +342,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return val;
                         }
@@ -361,12 +360,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return val;
                         }
@@ -379,12 +378,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return val;
                         }
@@ -397,12 +396,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return val;
                         }
@@ -415,12 +414,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return val;
                         }
@@ -433,21 +432,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-							MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+							global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 							for (int i = 0; i < ar.Count; i++)
                             {
-								val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+								val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return val;
                         }
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton":
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
                         {
-							MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton[] val = new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+							global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] val = new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-								val[i] = (MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+								val[i] = (global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                             }
                             return val;
                         }
@@ -523,10 +522,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
             }
             else
             {
-                // A type from the MessageScanBrowser1_0Library is created through this side's
+                // A type from the MessageScanBrowser3_6Library is created through this side's
                 // Instance from the converted name, and any other type through the v1.0 library's
                 // Instance. Either way the new object is the counterpart in the opposite library.
-                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library"))
+                if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
                 {
                     Instance i = new Instance();
 
@@ -534,8 +533,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                 }
                 else
                 {
-                    MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.Instance i =
-                            new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.Instance();
+                    global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance i =
+                            new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
                             return i.Create(ConvertFullName(typeName));
                 }
             }
@@ -560,7 +559,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                 return (object[])obj;
             }
             // Arrays of library types are split by the Instance of the library they belong to.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance i = new Instance();
 
@@ -568,8 +567,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
             }
             else
             {
-                MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.Instance i =
-                        new MessageScanBrowserv10::DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.Instance();
+                global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance i =
+                        new global::DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
                 return i.Separate(obj);
             }
         }

@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS;
 using System;

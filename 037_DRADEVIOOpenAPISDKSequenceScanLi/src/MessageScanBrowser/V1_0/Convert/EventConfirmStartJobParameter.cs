@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS;
 using System;

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 using System;

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 using System;

@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevRptExtJobStatusNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtJobStatusNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptJobStatusNS;
 using System;
 using System.Collections.Generic;

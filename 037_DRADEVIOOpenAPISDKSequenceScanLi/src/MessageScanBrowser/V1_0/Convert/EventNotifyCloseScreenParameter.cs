@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevRptExtNotifyCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtNotifyCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptNotifyCloseScreenNS;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using MessageCommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using MessageCommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 using SdkCommonLibrarySetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 using System;
 using System.Collections.Generic;

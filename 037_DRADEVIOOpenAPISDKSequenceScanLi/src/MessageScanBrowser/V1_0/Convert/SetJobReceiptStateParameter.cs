@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS;
 using System;
 using System.Collections.Generic;

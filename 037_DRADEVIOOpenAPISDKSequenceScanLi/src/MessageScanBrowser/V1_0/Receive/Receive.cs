@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using Event = DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library;
+using Event = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Convert = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receive
@@ -13,13 +13,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
     /// </summary>
     internal class Receive : DevReqManager
     {
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.MainControlManager m_Main = null;
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager m_Main = null;
 
         /// <summary>
         /// The manager is kept for the object's lifetime; every handler and the FunctionVersion
         /// property read its DeviceCommunicationSetting.
         /// </summary>
-        public Receive(DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.MainControlManager main)
+        public Receive(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -35,17 +35,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
             m_Main.StartReceiveEventControl(isCreateCache);
 
             // The method(function) that assigns the method called with the occurrence of the its event(s) to the event.
-            m_Main.EventAuthenticate += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Each handler is added with +=, so calling this method twice without a stop in
             // between attaches it twice and the application sees each event twice.
-            m_Main.EventGetData += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventGetData += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -67,17 +67,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
             m_Main.StopReceiveEventControl();
 
             // The method(function) that removes the method called with the occurrence of the its event(s) from the event.
-            m_Main.EventAuthenticate -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
             // Removal works with a new delegate instance because delegates compare equal by target
             // and method.
-            m_Main.EventGetData -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventGetData -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
                 base.OnEventConnect(this, args);
                 if (args.Response != null)
                 {
-                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                     if (args.Response.Result != null)
                     {
                         // Result is copied only when the application set one; if it is null, the
@@ -261,7 +261,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -450,9 +450,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
         /// Builds the NACK used when processing throws: ResultInfo "2" with ErrorInfo code "1", and
         /// a user message followed by the given detail text.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ResultNS.Result errorMsg = new Event.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result errorMsg = new Event.IF.Common.ResultNS.Result();
             errorMsg.ResultInfo = "2";
             errorMsg.ErrorInfo = new Event.IF.Common.ResultNS.ErrorInfo();
             errorMsg.ErrorInfo.Code = "1";
@@ -466,7 +466,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Receiv
         /// </summary>
         /// <param name="result">Result</param>
         /// <returns></returns>
-        protected DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.Common.ResultNS.Result result)
+        protected DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // If Result is NACK, set the information meaning Application's error to Result Result.ErrorInfo.Code.
             if (result.ResultInfo == "2")

@@ -8,9 +8,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
     /// </summary>
     internal class Sequence : SequenceManager
     {
-        DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.MainControlManager m_Main;
+        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager m_Main;
 
-        public Sequence(DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.MainControlManager main)
+        public Sequence(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         /// ref. Errors are appended, so calling it more than once on the same status accumulates
         /// the entries from each call.
         /// </summary>
-        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
+        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
             ref DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
@@ -66,15 +66,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm =
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqExtConfirm =
                 SequenceScanLibrary.MessageScanBrowser.V1_0.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
             // FunctionVersion is taken from the device communication setting rather than the
             // caller's request, so every message sent by this class carries the configured
             // version.
             appReqExtConfirm.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm =
-                new MessageScanBrowser1_0Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm appResExtConfirm =
+                new MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts as success ("1") and is overwritten only by AddErrorInfo, so the
@@ -100,12 +100,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo =
-                new MessageScanBrowser1_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqExtGetDeviceInfo =
+                new MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             appReqExtGetDeviceInfo.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo =
-                new MessageScanBrowser1_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo =
+                new MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 
@@ -127,12 +127,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqExtChangeScreen =
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqExtChangeScreen =
                 SequenceScanLibrary.MessageScanBrowser.V1_0.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             appReqExtChangeScreen.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResExtChangeScreen =
-                new MessageScanBrowser1_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResExtChangeScreen =
+                new MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 
@@ -149,12 +149,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication appReqExtCloseApplication =
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication appReqExtCloseApplication =
                 SequenceScanLibrary.MessageScanBrowser.V1_0.Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
             appReqExtCloseApplication.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication appResExtCloseApplication =
-                new MessageScanBrowser1_0Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication appResExtCloseApplication =
+                new MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 
@@ -168,12 +168,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState appReqExtSetJobReceiptState =
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState appReqExtSetJobReceiptState =
                 SequenceScanLibrary.MessageScanBrowser.V1_0.Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
             appReqExtSetJobReceiptState.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState appResExtSetJobReceiptState =
-                new MessageScanBrowser1_0Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState appResExtSetJobReceiptState =
+                new MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 
@@ -187,12 +187,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
         {
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppReqExtStartJobNS.AppReqExtStartJob appReqExtStartJob =
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob appReqExtStartJob =
                 SequenceScanLibrary.MessageScanBrowser.V1_0.Convert.StartJobParameter.ToReqMessage(reqStartJob);
             appReqExtStartJob.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_0Library.IF.AppResExtStartJobNS.AppResExtStartJob appResExtStartJob =
-                new MessageScanBrowser1_0Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob appResExtStartJob =
+                new MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
 

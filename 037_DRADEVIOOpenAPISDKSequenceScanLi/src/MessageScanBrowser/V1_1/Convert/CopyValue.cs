@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Text;
 using System.Reflection;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
 {
@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 	/// 
 	/// </summary>
 	internal class CopyValue {
-		private const string MESSAGE_HEADER ="MessageScanBrowser1_1Library";
+		private const string MESSAGE_HEADER ="MessageScanBrowser3_6Library";
 		private const string SEQUENCE_HEADER ="SequenceScanLibrary";
 		/// <summary>
 		/// These are KeyPair entries of short namespace name and Ext namespace name.
@@ -239,11 +239,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return strArray;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ValueListListNS.ValueList":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ValueListListNS.ValueList[] Array = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] Array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii] = (DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ValueListListNS.ValueList)ar[ii] ;
+						Array[ii] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[ii] ;
 					}
 					return Array;
 				}
@@ -303,11 +303,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.JobTicketNS.JobTicket":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.JobTicketNS.JobTicket[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.JobTicketNS.JobTicket[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.JobTicketNS.JobTicket)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -319,11 +319,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.StatusInfoNS.StatusErrorInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.StatusInfoNS.StatusErrorInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -335,11 +335,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -351,11 +351,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -367,11 +367,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -383,11 +383,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -399,11 +399,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Queue":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Queue[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -415,11 +415,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -431,19 +431,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Operation":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Operation[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[ii] ;
 					}
 					return Array ;
 				}
-				case "DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.MessageButton":
+				case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
 				{
-					DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.MessageButton[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.MessageButton[ar.Count] ;
+					DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] Array=new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count] ;
 					for(int ii=0; ii<ar.Count; ii++) {
-						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.MessageButton)ar[ii] ;
+						Array[ii]=(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[ii] ;
 					}
 					return Array ;
 				}
@@ -518,14 +518,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 				return "" ;
 			} else if(typeName=="System.Net.NetworkCredential") {
 				return new System.Net.NetworkCredential();
-			} else if(typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library")>=0) {
-				DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance instance 
-					= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance() ;
+			} else if(typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library")>=0) {
+				DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance instance 
+					= new DRADEVIO.OpenAPISDK.SequenceScanLibrary.Instance() ;
 				// The type name is first mapped to the other library, so the created object
 				// belongs to the opposite side from typeName.
 				return instance.Create(ConvertFullName(typeName)) ;
 			} else {
-				return new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance().Create(ConvertFullName(typeName));
+				return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
 			}
 		}
 
@@ -550,12 +550,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 			// Separate.
 			if((7<obj.GetType().FullName.Length) && (obj.GetType().FullName.Substring(0, 7)=="System.")) {
 				return (object[])obj;
-			} else if(obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library")>=0) {
-				DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance instance 
-					= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance() ;
+			} else if(obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library")>=0) {
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance instance 
+					= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance() ;
 				return instance.Separate(obj);
 			} else {
-				return new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.Instance().Separate(obj);
+				return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Separate(obj);
 			}
 		}
 

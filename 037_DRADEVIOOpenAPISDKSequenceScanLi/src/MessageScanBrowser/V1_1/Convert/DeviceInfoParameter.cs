@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -22,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         /// over, so a new field on either side stays at its default until a row is added for it.
         /// </summary>
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo
-            ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+            ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Each row pairs a path on the AppResExtGetDeviceInfo input with a path on the
             // DeviceInfo output. The first column names the input here, and CopyTo is called with

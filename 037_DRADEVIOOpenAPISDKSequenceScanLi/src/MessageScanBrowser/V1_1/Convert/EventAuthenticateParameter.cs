@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -21,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate
-            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
 
             // The first column names the DevReqExtAuthenticate input and the second names the
@@ -47,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 
 
         // ResAuthenticateからDevResExtAuthenticateを取得
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The column order is reversed from ToReqSdkIF: the first column names the
@@ -64,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"DevResExtAuthenticate.UserInformation", "ResAuthenticate.UserInformation"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             CopyValue objCopyValue = new CopyValue();
             // Passing false with this table would read the columns the other way round, so change
             // the flag and the column order only together.

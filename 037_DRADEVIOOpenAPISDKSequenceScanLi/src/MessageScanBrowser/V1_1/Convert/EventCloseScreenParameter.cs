@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -21,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen
-            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
+            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
         {
 
             // The first column names the DevReqExtCloseScreen input and the second the
@@ -50,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 
 
         // ResCloseScreenからDevResExtCloseScreenを取得
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
         {
             // The first column names the DevResExtCloseScreen output, so the flag below is true.
@@ -60,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"DevResExtCloseScreen.DisplayError", "ResCloseScreen.DisplayError"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
             CopyValue objCopyValue = new CopyValue();
             objCopyValue.CopyTo(true, assignToSelf, input, output);
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -21,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob
-            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
+            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
         {
 
             // The first column names the DevReqExtConfirmStartJob input and the second the
@@ -47,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 
 
         // ResConfirmStartJobからDevResExtConfirmStartJobを取得
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // The first column names the DevResExtConfirmStartJob output and the second the
@@ -57,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"DevResExtConfirmStartJob.DisplayError", "ResConfirmStartJob.DisplayError"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
             CopyValue objCopyValue = new CopyValue();
             objCopyValue.CopyTo(true, assignToSelf, input, output);
 

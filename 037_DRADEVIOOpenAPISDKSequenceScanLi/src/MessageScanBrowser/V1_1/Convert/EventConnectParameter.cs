@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -20,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect
-            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
 
             // The first column names the DevReqExtConnect input. Only registration, device
@@ -43,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // ResConnectからDevResExtConnectを取得
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConnectNS.DevResExtConnect
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // Session is returned to the device here. The later request tables read Session from
@@ -53,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"DevResExtConnect.Session", "ResConnect.Session"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
             CopyValue objCopyValue = new CopyValue();
             // True matches the output-first column order of this table.
             objCopyValue.CopyTo(true, assignToSelf, input, output);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -20,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
         public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData
-            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+            ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
 
             // The first column names the DevReqExtGetData input and the second the ReqGetData
@@ -51,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         // ResGetDataからDevResExtGetDataを取得
         // 項目の中に親と同格の値はXML1.0の場合エラーになる
         // XML1.1では同格の値はすべて無視される
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.DevResExtGetData
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
         {
             // The first column names the DevResExtGetData output. OptionalMessageData sits
@@ -64,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"DevResExtGetData.OptionalMessageData", "ResGetData.OptionalMessageData"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.DevResExtGetData output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
             CopyValue objCopyValue = new CopyValue();
             // True matches the output-first column order of this table.
             objCopyValue.CopyTo(true, assignToSelf, input, output);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
 {
@@ -15,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
         {
         }
 
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
             ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
         {
             // The first column names the AppReqExtSetJobReceiptState output and the second the
@@ -27,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"AppReqExtSetJobReceiptState.StartKeyState", "ReqSetJobReceiptState.StartKeyState"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
             CopyValue objCopyValue = new CopyValue();
             // A new AppReqExtSetJobReceiptState is always returned. Fields not listed in the table
             // keep their defaults.

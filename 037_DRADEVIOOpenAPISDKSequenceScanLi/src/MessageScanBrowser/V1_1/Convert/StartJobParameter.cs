@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.IF;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Convert
@@ -19,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
 
 
         //ReqStartJob→AppReqExtStartJob
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtStartJobNS.AppReqExtStartJob
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob
             ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob input)
         {
 
@@ -37,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Conver
                 {"AppReqExtStartJob.BoxSetting", "ReqStartJob.BoxSetting"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
             CopyValue objCopyValue = new CopyValue();
             // True matches the output-first column order of this table.
             objCopyValue.CopyTo(true, assignToSelf, input, output);

@@ -9,8 +9,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
     /// </summary>
     class Receive : DevReqManager
     {
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.MainControlManager m_Main;
-        public Receive(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.MainControlManager main)
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager m_Main;
+        public Receive(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -28,15 +28,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
 
             // Each handler is added once per call, so calling this twice without a stop in between
             // would deliver every event twice.
-            m_Main.EventAuthenticate += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen += new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
         /// <summary>
         /// Starts receiving without creating a cache.
@@ -57,22 +57,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
 
             m_Main.StopReceiveEventControl();
 
-            m_Main.EventAuthenticate -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen -= new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
         /// Request/response handler: the application's answer is converted for the device, and any
         /// exception becomes a standard NACK result so the device always gets a response.
         /// </summary>
-        void OnEventAuthenticate(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtAuthenticateEventArgs e)
+        void OnEventAuthenticate(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtAuthenticateEventArgs e)
         {
             AuthenticateEventArgs eventArgs = new AuthenticateEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -100,7 +100,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             {
                 // A fresh response replaces whatever was partly built, so no half-converted data
                 // reaches the device.
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -116,7 +116,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Same request/response pattern as OnEventAuthenticate, for GetData.
         /// </summary>
-        void OnEventGetData(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtGetDataEventArgs e)
+        void OnEventGetData(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs eventArgs = new GetDataEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -137,7 +137,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             }
             catch (Exception ee)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -150,7 +150,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Same request/response pattern as OnEventAuthenticate, for GetScreen.
         /// </summary>
-        void OnEventGetScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtGetScreenEventArgs e)
+        void OnEventGetScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs eventArgs = new GetScreenEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -171,7 +171,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             }
             catch (Exception ee)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -185,7 +185,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// Copies the connect request field by field and leaves out any nested part that is null,
         /// instead of using a converter.
         /// </summary>
-        void OnEventConnect(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtConnectEventArgs e)
+        void OnEventConnect(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs eventArgs = new ConnectEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -222,17 +222,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
                 // finally block reads whatever the device arguments already hold.
                 if (eventArgs.Response != null)
                 {
-                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // A null Result from the application reaches CheckNackResultByApplication
                     // below, which reads ResultInfo and so throws, and the catch then sends the
                     // standard NACK.
                     if (eventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -242,7 +242,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
                     // later exchanges.
                     if (eventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
 
@@ -251,7 +251,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             }
             catch (Exception ee)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -264,7 +264,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Reports carry no response, so a failure is only logged and the device gets nothing back.
         /// </summary>
-        void OnEventDisconnect(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtDisconnectEventArgs e)
+        void OnEventDisconnect(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtDisconnectEventArgs e)
         {
             DisconnectEventArgs eventArgs = new DisconnectEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -316,7 +316,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// Report handler like OnEventDisconnect: converts the job status and logs any failure
         /// without answering.
         /// </summary>
-        void OnEventJobStatus(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtJobStatusEventArgs e)
+        void OnEventJobStatus(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtJobStatusEventArgs e)
         {
             JobStatusEventArgs eventArgs = new JobStatusEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -349,7 +349,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Report handler like OnEventDisconnect, for the close-screen notice.
         /// </summary>
-        void OnEventNotifyCloseScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtNotifyCloseScreenEventArgs e)
+        void OnEventNotifyCloseScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtNotifyCloseScreenEventArgs e)
         {
             NotifyCloseScreenEventArgs eventArgs = new NotifyCloseScreenEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -382,7 +382,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Same request/response pattern as OnEventAuthenticate, for CloseScreen.
         /// </summary>
-        void OnEventCloseScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtCloseScreenEventArgs e)
+        void OnEventCloseScreen(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtCloseScreenEventArgs e)
         {
             CloseScreenEventArgs eventArgs = new CloseScreenEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -402,7 +402,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             }
             catch (Exception ee)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -415,7 +415,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// <summary>
         /// Same request/response pattern as OnEventAuthenticate, for ConfirmStartJob.
         /// </summary>
-        void OnEventConfirmStartJob(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.DevExtConfirmStartJobEventArgs e)
+        void OnEventConfirmStartJob(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtConfirmStartJobEventArgs e)
         {
             ConfirmStartJobEventArgs eventArgs = new ConfirmStartJobEventArgs();
             eventArgs.IPAddress = e.IPAddress;
@@ -435,7 +435,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
             }
             catch (Exception ee)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ee.Message, this.m_MFPLogInfo);
             }
@@ -450,12 +450,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// Builds the NACK sent when this adapter or the application throws: result 2, error code
         /// 1, and a fixed message followed by the given detail.
         /// </summary>
-        DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result objResult = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result objResult = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
 
             objResult.ResultInfo = "2";
-            objResult.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.ErrorInfo();
+            objResult.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             objResult.ErrorInfo.Code = "1";
             objResult.ErrorInfo.Description = "Application Error\\\\" +
                                             "Please try again later,\\" +
@@ -470,7 +470,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Receiv
         /// Normalises an application NACK to error code 1. It expects a non-null result, and an
         /// ErrorInfo whenever ResultInfo is "2", or it throws.
         /// </summary>
-        protected DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.Common.ResultNS.Result result)
+        protected DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             if (result.ResultInfo == "2")
             {

@@ -1,19 +1,19 @@
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Sequence
 {
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtChangeScreenNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtCloseApplicationNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtConfirmNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtGetDeviceInfoNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtSetJobReceiptStateNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppReqExtStartJobNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtChangeScreenNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtCloseApplicationNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtConfirmNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtGetDeviceInfoNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtSetJobReceiptStateNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.AppResExtStartJobNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser1_1Library.IF.StatusInfoNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
@@ -31,9 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Sequen
     /// </summary>
     class Sequence : SequenceManager
     {
-        MainControlManager m_Main;
+        MessageScanBrowser3_6Library.MainControlManager m_Main;
 
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
         {
             this.m_Main = main;
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Convert
 {
@@ -14,8 +14,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         {
         }
 
-        public static AppReqExtChangeScreenNS.AppReqExtChangeScreen
-            ToReqMessage(ReqChangeScreenNS.ReqChangeScreen input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen
+            ToReqMessage(IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             // Each row pairs a destination path with a source path, and CopyValue copies along
             // them.
@@ -29,8 +29,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 ,{  "AppReqExtChangeScreen.OptionalMessageInfo" , "ReqChangeScreen.OptionalMessageInfo" }
             };
 
-            MessageScanBrowser3_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output
-                = new MessageScanBrowser3_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output
+                = new MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
 
             // Called with true, as for every request direction shown, while the reply conversion
             // passes false.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Convert
 {
@@ -11,8 +11,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         {
         }
 
-        public static AppReqExtCloseApplicationNS.AppReqExtCloseApplication
-            ToReqMessage(ReqCloseApplicationNS.ReqCloseApplication input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication
+            ToReqMessage(IF.ReqCloseApplicationNS.ReqCloseApplication input)
         {
             // Only the registration and the session are carried over to the close request.
             string[,] tableParam = new string[,] 
@@ -21,8 +21,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
 				,{  "AppReqExtCloseApplication.Session" , "ReqCloseApplication.Session" }
 			};
 
-            MessageScanBrowser3_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output
-                = new MessageScanBrowser3_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
+            MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output
+                = new MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
 
             // Same copy mode as the other request conversions.
             new CopyValue().CopyTo(true, tableParam, input, output);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Convert
 {
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         {
         }
 
-        public static AppReqExtConfirm ToReqMessage(ReqConfirmNS.ReqConfirm input)
+        public static AppReqExtConfirm ToReqMessage(IF.ReqConfirmNS.ReqConfirm input)
         {
             string[,] tableParam = new string[,] 
 			{  
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
             return output;
         }
 
-        public static ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser3_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             string[,] tableParam = new string[,] 
 			{ 
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
 				,{  "AppResExtConfirm.Item" , "ResConfirm.Item" }
 			};
 
-            ResConfirmNS.ResConfirm output = new ResConfirmNS.ResConfirm();
+            IF.ResConfirmNS.ResConfirm output = new IF.ResConfirmNS.ResConfirm();
 
             // Reply direction: false is passed, unlike the request conversion above.
             new CopyValue().CopyTo(false, tableParam, input, output);

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Reflection;//PropertyInfo
 using System.Text;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Convert
 {
@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
     internal class CopyValue
     {
         // ヘッダー情報（内部で定義した文字列を除く名前空間の先頭に入る文字）
-        private const string MESSAGE_HEADER = "MessageScanBrowser3_5Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         // 名前空間を変換するキーの一覧
@@ -109,7 +109,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 // The method namespace is keys[4], and it is rewritten only when there are at
                 // least six parts, that is, when a type name follows it. For example
                 // "...SequenceScanLibrary.IF.ReqGetDataNS.X" becomes
-                // "...MessageScanBrowser3_5Library.IF.DevReqExtGetDataNS.X". The list is searched
+                // "...MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.X". The list is searched
                 // in the order it was filled, and the first pair that matches on either side wins.
                 // For a name registered by both AddAppReqNameSpaceKey and AddDevReqNameSpaceKey
                 // (StartJob, GetAccountMap), "ReqStartJobNS" therefore always maps to the App
@@ -237,11 +237,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSS[i] = (String)ar[i];
                         }
                         return resSS;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScanBrowser3_5Library.IF.Common.ValueListListNS.ValueList[] resMsgValueList = new MessageScanBrowser3_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] resMsgValueList = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgValueList[i] = (MessageScanBrowser3_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            resMsgValueList[i] = (MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return resMsgValueList;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -293,11 +293,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqJobTicket[i] = (SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return resSeqJobTicket;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScanBrowser3_5Library.IF.Common.JobTicketNS.JobTicket[] resMsgJobTicket = new MessageScanBrowser3_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] resMsgJobTicket = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgJobTicket[i] = (MessageScanBrowser3_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            resMsgJobTicket[i] = (MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return resMsgJobTicket;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -307,11 +307,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqControl[i] = (SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                         }
                         return resSeqControl;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScanBrowser3_5Library.IF.StatusInfoNS.StatusErrorInfo[] resMsgStatusErrorInfo = new MessageScanBrowser3_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] resMsgStatusErrorInfo = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgStatusErrorInfo[i] = (MessageScanBrowser3_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            resMsgStatusErrorInfo[i] = (MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return resMsgStatusErrorInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -321,11 +321,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqAuthenticationDevice[i] = (SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return resSeqAuthenticationDevice;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScanBrowser3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] resMsgAuthenticationDevice = new MessageScanBrowser3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] resMsgAuthenticationDevice = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgAuthenticationDevice[i] = (MessageScanBrowser3_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            resMsgAuthenticationDevice[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return resMsgAuthenticationDevice;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -335,11 +335,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqAuthenticationServerInformation[i] = (SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return resSeqAuthenticationServerInformation;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScanBrowser3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] resMsgAuthenticationServerInformation = new MessageScanBrowser3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] resMsgAuthenticationServerInformation = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgAuthenticationServerInformation[i] = (MessageScanBrowser3_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            resMsgAuthenticationServerInformation[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return resMsgAuthenticationServerInformation;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -349,11 +349,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqInterpreterInfo[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return resSeqInterpreterInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] resMsgInterpreterInfo = new MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] resMsgInterpreterInfo = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgInterpreterInfo[i] = (MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            resMsgInterpreterInfo[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return resMsgInterpreterInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -363,11 +363,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqRawPortInfo[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return resSeqRawPortInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] resMsgRawPortInfo = new MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] resMsgRawPortInfo = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgRawPortInfo[i] = (MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            resMsgRawPortInfo[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return resMsgRawPortInfo;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -377,11 +377,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqQueue[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return resSeqQueue;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Queue[] resMsgQueue = new MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] resMsgQueue = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgQueue[i] = (MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            resMsgQueue[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return resMsgQueue;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -391,11 +391,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqPrinterUri[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return resSeqPrinterUri;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] resMsgPrinterUri = new MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] resMsgPrinterUri = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgPrinterUri[i] = (MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            resMsgPrinterUri[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return resMsgPrinterUri;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -405,18 +405,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                             resSeqOperation[i] = (SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return resSeqOperation;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Operation[] resMsgOperation = new MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] resMsgOperation = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgOperation[i] = (MessageScanBrowser3_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            resMsgOperation[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return resMsgOperation;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScanBrowser3_5Library.IF.DevResExtGetDataNS.MessageButton[] resMsgMessageButton = new MessageScanBrowser3_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] resMsgMessageButton = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            resMsgMessageButton[i] = (MessageScanBrowser3_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            resMsgMessageButton[i] = (MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return resMsgMessageButton;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -493,8 +493,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 return new System.Net.NetworkCredential();
             }
 
-            // MessageScanBrowser3_5Library → SequenceScanLibrary
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library"))
+            // MessageScanBrowser3_6Library → SequenceScanLibrary
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 // A type from the 3.5 library is created in the sequence library under its
                 // converted name. Any name without the 3.5 library prefix is treated as a sequence
@@ -503,8 +503,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 return instance.Create(ConvertFullName(typeName));
             }
 
-            // SequenceScanLibrary → MessageScanBrowser3_5Library
-            return new MessageScanBrowser3_5Library.Instance().Create(ConvertFullName(typeName));
+            // SequenceScanLibrary → MessageScanBrowser3_6Library
+            return new MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -529,15 +529,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 return (object[])obj;
             }
 
-            // MessageScanBrowser3_5Library
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library"))
+            // MessageScanBrowser3_6Library
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
 
             // SequenceScanLibrary
-            return new MessageScanBrowser3_5Library.Instance().Separate(obj);
+            return new MessageScanBrowser3_6Library.Instance().Separate(obj);
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // The device sends this authentication request. The table maps its session,
             // registration, device, user and login members onto the IF request by matching names.
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The left column names the output here, because the message type always sits on the
             // left, even when it is the target. Reversing the columns would break the pairing rule
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
             };
 
             // This is the response sent back to the device for an authentication request.
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 
             // 同名のパラメータのみコピー
             CopyValue copy = new CopyValue();

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
         {
             // The screen-close request carries the scan and box settings along with the screen.
             // All seven members are mapped by matching names.
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
         {
             // The close-screen response sends back only the result and the display error. Any
             // other IF member is not sent to the device.
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
             };
 
             // A new response object is built on each call.
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
 
             // 同名のパラメータのみコピー
             CopyValue copy = new CopyValue();

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
         {
             // The job-start check request maps Preview along with the usual registration, device,
             // user and session members.
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // Only the result and the display error go back to the device when it asks whether a
             // job may start.
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
             };
 
             // A new response object is built on each call.
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
 
             // 同名のパラメータのみコピー
             CopyValue copy = new CopyValue();

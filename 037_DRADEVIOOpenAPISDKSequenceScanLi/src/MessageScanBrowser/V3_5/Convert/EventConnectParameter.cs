@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // The connection check request carries no user or session members, only registration,
             // device and language code.
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
         /// </summary>
         /// <param name="input">変換前のデータ</param>
         /// <returns>変換後のデータ</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // The connect response returns a Session. Later requests in these files also carry a
             // Session member.
@@ -47,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
                 { "DevResExtConnect.Session", "ResConnect.Session" }
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
             // 同名のパラメータのみコピー
             CopyValue copy = new CopyValue();

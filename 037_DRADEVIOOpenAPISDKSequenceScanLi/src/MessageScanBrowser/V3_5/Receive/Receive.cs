@@ -14,13 +14,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// Set once in the constructor and never replaced; every handler reads the device
         /// communication setting through it, so it must not be null when events arrive.
         /// </summary>
-        private MessageScanBrowser3_5Library.MainControlManager m_Main; // instance of MainControlManager class
+        private MessageScanBrowser3_6Library.MainControlManager m_Main; // instance of MainControlManager class
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main">instance of MainControlManager class</param>
-        public Receive(MessageScanBrowser3_5Library.MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -41,18 +41,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             m_Main.StartReceiveEventControl(isCreateCache);
 
             // Application Event
-            m_Main.EventAuthenticate += new MessageScanBrowser3_5Library.AuthenticateEventHandler(this.OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
             // Each subscription adds a new delegate; calling this method twice without a stop in
             // between makes every handler run twice per message.
-            m_Main.EventGetData += new MessageScanBrowser3_5Library.GetDataEventHandler(this.OnEventGetData);
-            m_Main.EventGetScreen += new MessageScanBrowser3_5Library.GetScreenEventHandler(this.OnEventGetScreen);
-            m_Main.EventConnect += new MessageScanBrowser3_5Library.ConnectEventHandler(this.OnEventConnect);
-            m_Main.EventDisconnect += new MessageScanBrowser3_5Library.DisconnectEventHandler(this.OnEventDisconnect);
-            m_Main.EventJobStatus += new MessageScanBrowser3_5Library.JobStatusEventHandler(this.OnEventJobStatus);
-            m_Main.EventCloseScreen += new MessageScanBrowser3_5Library.CloseScreenEventHandler(this.OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new MessageScanBrowser3_5Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
+            m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(this.OnEventGetData);
+            m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(this.OnEventGetScreen);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(this.OnEventConnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(this.OnEventDisconnect);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(this.OnEventJobStatus);
+            m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
             // From system to application
-            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_5Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -75,24 +75,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             m_Main.StopReceiveEventControl();
 
             // Application Event
-            m_Main.EventAuthenticate -= new MessageScanBrowser3_5Library.AuthenticateEventHandler(this.OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
             // Removal works with a fresh delegate because delegates compare equal by target and
             // method; one call removes one earlier subscription.
-            m_Main.EventGetData -= new MessageScanBrowser3_5Library.GetDataEventHandler(this.OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScanBrowser3_5Library.GetScreenEventHandler(this.OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScanBrowser3_5Library.ConnectEventHandler(this.OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScanBrowser3_5Library.DisconnectEventHandler(this.OnEventDisconnect);
-            m_Main.EventJobStatus -= new MessageScanBrowser3_5Library.JobStatusEventHandler(this.OnEventJobStatus);
-            m_Main.EventCloseScreen -= new MessageScanBrowser3_5Library.CloseScreenEventHandler(this.OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_5Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
+            m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(this.OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(this.OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(this.OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(this.OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(this.OnEventJobStatus);
+            m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
             // From system to application
-            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_5Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
         }
 
         /// <summary>
         /// Event to receive device extension application authentication check information.
         /// </summary>
-        private void OnEventAuthenticate(Object sender, MessageScanBrowser3_5Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(Object sender, MessageScanBrowser3_6Library.DevExtAuthenticateEventArgs e)
         {
             // Each handler below follows the same order: copy the version, convert the request,
             // raise the SDK event, convert the reply back, then force the device's own function
@@ -128,7 +128,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             {
                 // A fresh response replaces any partial one, so the device never gets a
                 // half-converted reply.
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
                 // Only the message is logged here, unlike the report handlers, which also log the
                 // source and the throwing member.
@@ -146,7 +146,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application data acquisition request information.
         /// </summary>
-        private void OnEventGetData(Object sender, MessageScanBrowser3_5Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(Object sender, MessageScanBrowser3_6Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs eArgs = new GetDataEventArgs();
             eArgs.IPAddress = e.IPAddress;
@@ -172,7 +172,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             catch (Exception ex)
             {
                 // On any failure the device gets a Nack whose detail names this event.
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 SDKTrace.Fatal(ex.Message, this.m_MFPLogInfo);
             }
@@ -187,7 +187,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application screen acquisition request information.
         /// </summary>
-        private void OnEventGetScreen(Object sender, MessageScanBrowser3_5Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(Object sender, MessageScanBrowser3_6Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs eArgs = new GetScreenEventArgs();
             eArgs.IPAddress = e.IPAddress;
@@ -213,7 +213,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             catch (Exception ex)
             {
                 // A new empty reply is built so that nothing partial is sent with the Nack.
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 SDKTrace.Fatal(ex.Message, this.m_MFPLogInfo);
             }
@@ -227,7 +227,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application application information.
         /// </summary>
-        private void OnEventConnect(Object sender, MessageScanBrowser3_5Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(Object sender, MessageScanBrowser3_6Library.DevExtConnectEventArgs e)
         {
             // Connect is converted field by field here instead of through a parameter class;
             // sub-objects are created only when the request holds them.
@@ -272,19 +272,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
                 if (eArgs.Response != null)
                 {
                     // Creat response message to transmit
-                    e.Response = new MessageScanBrowser3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                     // Without a Result in the application reply, the reply keeps a null Result and
                     // CheckNackResultByApplication throws on it, so the catch sends a Nack
                     // instead.
                     if (eArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScanBrowser3_5Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eArgs.Response.Result.ResultInfo;
                         // ErrorInfo is optional; for a Nack without it, the code check throws and
                         // the catch turns the reply into an application-error Nack.
                         if (eArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_5Library.IF.Common.ResultNS.
+                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.
                                 ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eArgs.Response.Result.ErrorInfo.
@@ -294,7 +294,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
                     // The session ID is passed on only when the application sets a session.
                     if (eArgs.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScanBrowser3_5Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eArgs.Response.Session.ID;
                     }
                     // Runs after the Result is copied, so the application's Nack code is still
@@ -306,7 +306,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             {
                 // Any failure, including a null Result from the application, ends here with a
                 // Nack.
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 SDKTrace.Fatal(ex.Message, this.m_MFPLogInfo);
             }
@@ -320,7 +320,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application application information.
         /// </summary>
-        private void OnEventDisconnect(Object sender, MessageScanBrowser3_5Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(Object sender, MessageScanBrowser3_6Library.DevExtDisconnectEventArgs e)
         {
             // Disconnect is a report: nothing is sent back, so there is no response and no finally
             // block.
@@ -380,7 +380,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application job execution result information.
         /// </summary>
-        private void OnEventJobStatus(Object sender, MessageScanBrowser3_5Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(Object sender, MessageScanBrowser3_6Library.DevExtJobStatusEventArgs e)
         {
             // Job status is a report: the application gets it, and the device expects no reply.
             JobStatusEventArgs eArgs = new JobStatusEventArgs();
@@ -415,7 +415,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to transmit request parameter to close screen to the device.
         /// </summary>
-        private void OnEventNotifyCloseScreen(Object sender, MessageScanBrowser3_5Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(Object sender, MessageScanBrowser3_6Library.DevExtNotifyCloseScreenEventArgs e)
         {
             // Raised by the system toward the application, which is why it is subscribed apart
             // from the application events.
@@ -449,7 +449,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application close screen request information.
         /// </summary>
-        private void OnEventCloseScreen(Object sender, MessageScanBrowser3_5Library.DevExtCloseScreenEventArgs e)
+        private void OnEventCloseScreen(Object sender, MessageScanBrowser3_6Library.DevExtCloseScreenEventArgs e)
         {
             // Close screen is a request and gets a reply, unlike the notify handler above.
             CloseScreenEventArgs eArgs = new CloseScreenEventArgs();
@@ -474,7 +474,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
                 SDKTrace.Fatal(ex.Message, this.m_MFPLogInfo);
             }
@@ -488,7 +488,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// <summary>
         /// Event to receive device extension application start job confirmation request information.
         /// </summary>
-        private void OnEventConfirmStartJob(Object sender, MessageScanBrowser3_5Library.DevExtConfirmStartJobEventArgs e)
+        private void OnEventConfirmStartJob(Object sender, MessageScanBrowser3_6Library.DevExtConfirmStartJobEventArgs e)
         {
             // Start-job confirmation follows the same request, reply and Nack pattern as the other
             // request handlers.
@@ -517,7 +517,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
             catch (Exception ex)
             {
                 // Failure produces an empty confirmation reply with a Nack result.
-                e.Response = new MessageScanBrowser3_5Library.IF.DevResExtConfirmStartJobNS.
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.
                     DevResExtConfirmStartJob();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
                 SDKTrace.Fatal(ex.Message, this.m_MFPLogInfo);
@@ -535,16 +535,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         ///  Method to create a customized Nack, when error occured in Application process.
         /// </summary>
         /// <param name="description">Error description</param>
-        private MessageScanBrowser3_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Always builds a new Result, so the caller can assign it without sharing state.
-            MessageScanBrowser3_5Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_5Library.IF.
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_6Library.IF.
                 Common.ResultNS.Result();
 
             // "2" is the Nack value, matching the check in CheckNackResultByApplication.
             result.ResultInfo = "2";
 
-            result.ErrorInfo = new MessageScanBrowser3_5Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             // Code "1" is the same value that CheckNackResultByApplication forces for application
             // Nacks.
             result.ErrorInfo.Code = "1";
@@ -562,7 +562,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
         /// Method to customize the Nack information to be transmitted to Device Control Process.
         /// </summary>
         /// <param name="result">Instance of Result message to be transmitted to Device Control Process</param>
-        protected MessageScanBrowser3_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_5Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // Only Nack results are changed; other ResultInfo values pass through untouched. A
             // null result or a Nack without ErrorInfo throws here.

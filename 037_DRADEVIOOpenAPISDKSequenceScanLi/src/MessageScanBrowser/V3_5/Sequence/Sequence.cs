@@ -21,14 +21,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
         /// <summary>
         /// メイン機能クラスインスタンス
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager m_Main;
         
         /// <summary>
         /// コンストラクタ
         /// </summary>
         public Sequence
             (
-                DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.MainControlManager main
+                DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager main
             )
         {
             this.m_Main = main;
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
         /// <param name="messageStatusInfo">ステータス情報（メッセージI/F層）</param>
         /// <param name="sequenceStatusInfo">ステータス情報（シーケンスI/F層）</param>
         private void AddErrorInfo(
-                DRADEVIO.OpenAPISDK.MessageScanBrowser3_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
+                DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
                 ref StatusInfo sequenceStatusInfo)
         {
             // Every entry point logs its class and method name through the MFP log settings before
@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             // Every request carries the function version from the device communication settings;
             // this is set after conversion, so it overrides any value the converter gave.
             appReqConfirm.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var appResConfirm = new MessageScanBrowser3_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            var appResConfirm = new MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             var statusInfo = new IF.StatusInfoNS.StatusInfo();
             // The status starts as success and only AddErrorInfo can change it, so success means
             // no usable error information came back.
@@ -125,9 +125,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
             //パラメータ変換
-            var appReqGetDeviceInfo = new MessageScanBrowser3_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            var appReqGetDeviceInfo = new MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             appReqGetDeviceInfo.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var appResGetDeviceInfo = new MessageScanBrowser3_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            var appResGetDeviceInfo = new MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             var statusInfo = new StatusInfo();
             statusInfo.TotalStatus = "1";
             //サブクラスへ処理要求
@@ -153,7 +153,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             //パラメータ変換
             var appReqChangeScreen = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             appReqChangeScreen.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var appResChangeScreen = new MessageScanBrowser3_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            var appResChangeScreen = new MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             var statusInfo = new StatusInfo();
             statusInfo.TotalStatus = "1";
             //サブクラスへ処理要求
@@ -175,7 +175,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             //パラメータ変換
             var appReqCloseApplication = CloseApplicationParameter.ToReqMessage(reqCloseApplication);
             appReqCloseApplication.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
-            var appResCloseApplication = new MessageScanBrowser3_5Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+            var appResCloseApplication = new MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
             var statusInfo = new StatusInfo();
             statusInfo.TotalStatus = "1";
             //サブクラスへ処理要求
@@ -198,7 +198,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             var appReqSetJobReceiptState = SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
             appReqSetJobReceiptState.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var appResSetJobReceiptState = new MessageScanBrowser3_5Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+            var appResSetJobReceiptState = new MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
             var statusInfo = new StatusInfo();
             statusInfo.TotalStatus = "1";
             //サブクラスへ処理要求
@@ -222,7 +222,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             var appReqStartJob = StartJobParameter.ToReqMessage(reqStartJob);
             appReqStartJob.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var appResStartJob = new MessageScanBrowser3_5Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+            var appResStartJob = new MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
             var statusInfo = new StatusInfo();
             statusInfo.TotalStatus = "1";
             //サブクラスへ処理要求

@@ -5,23 +5,22 @@ using System.Linq;
 using System.Text;
 using System.Net;
 using System.Reflection;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.JobTicketNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.StatusInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Convert
 {
     /// <summary>
-    /// Converts request, response and status objects between the MessageScanBrowser3_7Library and
+    /// Converts request, response and status objects between the MessageScanBrowser3_6Library and
     /// SequenceScanLibrary forms by reflection. Type names are mapped through ConvertFullName, and
     /// property values are copied along the path pairs of a two-column table.
     /// </summary>
     class CopyValue
     {
         // メッセージスキャン用のNameSpaceKey
-        private const string MESSAGE_HEADER = "MessageScanBrowser3_7Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         // シーケンススキャン用のNameSpaceKey
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
@@ -96,7 +95,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         {
             // Maps a full type name to its counterpart in the other library. Segment 2 is the
             // library key and segment 4 is the namespace key. For example,
-            // "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.MessageButton"
+            // "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton"
             // becomes "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton".
             string[] str = s.Split('.');
             // Names with four segments or fewer keep segment 2 unchanged, because they cannot
@@ -225,11 +224,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return s;
                     // AppReqOutputPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScanBrowser3_7Library.IF.Common.ValueListListNS.ValueList[] v1 = new MessageScanBrowser3_7Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] v1 = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            v1[i] = (MessageScanBrowser3_7Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            v1[i] = (MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return v1;
                     // AppReqNotifyAuthenticateNS
@@ -289,11 +288,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return j8;
                     // DevReqGetControlDataNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScanBrowser3_7Library.IF.Common.JobTicketNS.JobTicket[] j9 = new MessageScanBrowser3_7Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] j9 = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            j9[i] = (MessageScanBrowser3_7Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            j9[i] = (MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return j9;
                     // DevReqSetPrintLimitationNS
@@ -305,11 +304,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return c10;
                     // DevCommonOutputNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScanBrowser3_7Library.IF.StatusInfoNS.StatusErrorInfo[] s11 = new MessageScanBrowser3_7Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] s11 = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            s11[i] = (MessageScanBrowser3_7Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            s11[i] = (MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return s11;
                     // DevResAuthenticateNS
@@ -321,11 +320,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return a12;
                     // DevResGetControlDataNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScanBrowser3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] a13 = new MessageScanBrowser3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] a13 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            a13[i] = (MessageScanBrowser3_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            a13[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return a13;
                     // DevResGetScreenNS
@@ -337,11 +336,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return a14;
                     // DevResGetScreenNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScanBrowser3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] a15 = new MessageScanBrowser3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] a15 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            a15[i] = (MessageScanBrowser3_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            a15[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return a15;
                     // DevResStartJobNS,DevResStartPrintJobNS
@@ -353,11 +352,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return i16;
                     // DevResStartJobNS,DevResStartPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] i17 = new MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] i17 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            i17[i] = (MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            i17[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return i17;
                     // DevResStartJobNS,DevResStartPrintJobNS
@@ -369,11 +368,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return r18;
                     // DevResStartJobNS,DevResStartPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] r19 = new MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] r19 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            r19[i] = (MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            r19[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return r19;
                     // DevResStartJobNS,DevResStartPrintJobNS
@@ -385,11 +384,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return q20;
                     // DevResStartJobNS,DevResStartPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Queue[] q21 = new MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] q21 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            q21[i] = (MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            q21[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return q21;
                     // DevResStartJobNS,DevResStartPrintJobNS
@@ -401,11 +400,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return p22;
                     // DevResStartJobNS,DevResStartPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] p23 = new MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] p23 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            p23[i] = (MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            p23[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return p23;
                     // DevResStartJobNS,DevResStartPrintJobNS
@@ -417,19 +416,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                         }
                         return o24;
                     // DevResStartJobNS,DevResStartPrintJobNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Operation[] o25 = new MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] o25 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            o25[i] = (MessageScanBrowser3_7Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            o25[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return o25;
                     // DevResGetDataNS
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.MessageButton[] m26 = new MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] m26 = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            m26[i] = (MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            m26[i] = (MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return m26;
                     // DevResGetDataNS
@@ -500,9 +499,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
             }
             // A type from the message library is passed, under its converted name, to the factory
             // named Instance without qualification. Any other type goes to the
-            // MessageScanBrowser3_7Library factory. The name passed is always the counterpart name
+            // MessageScanBrowser3_6Library factory. The name passed is always the counterpart name
             // from ConvertFullName.
-            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library") >= 0)
+            if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library") >= 0)
             {
                 // メッセージスキャン
                 Instance f = new Instance();
@@ -511,7 +510,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
             else
             {
                 // シーケンススキャン
-                var f = new MessageScanBrowser3_7Library.Instance();
+                var f = new MessageScanBrowser3_6Library.Instance();
                 return f.Create(ConvertFullName(typeName));
             }
         }
@@ -540,7 +539,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                 }
             }
             // Arrays of library types go to the factory of their own library.
-            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library") >= 0)
+            if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library") >= 0)
             {
                 // メッセージスキャン
                 Instance instance = new Instance();
@@ -549,7 +548,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
             else
             {
                 // シーケンススキャン
-                var instance = new MessageScanBrowser3_7Library.Instance();
+                var instance = new MessageScanBrowser3_6Library.Instance();
                 return instance.Separate(obj);
             }
         }

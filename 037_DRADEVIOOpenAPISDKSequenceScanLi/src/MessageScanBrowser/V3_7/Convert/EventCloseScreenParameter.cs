@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using System;
 using System.Collections.Generic;
 

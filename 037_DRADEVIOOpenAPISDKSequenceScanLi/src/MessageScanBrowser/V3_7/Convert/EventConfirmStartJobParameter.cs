@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
 using System;
 using System.Collections.Generic;
 
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         }
 
         //DevResExtConfirmStartJob(Message Lib 3.7) <= ResConfirmStartJob(SD Message用 SCAN/3.7 200)
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob
             ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // The reply carries only Result and DisplayError back to the message side.

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
 using System;
 using System.Collections.Generic;
 
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         /// </summary>
         /// <param name="input">SDから与えられた装置接続情報作成確立処理中断要求に関する情報を通知するメソッドに対しての引数に与える情報。</param>
         /// <returns>Messageを記述するメソッドに与える装置接続情報作成確立処理中断要求情報集約体</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // Session comes back from SD in the connect response. The later request tables read a
             // member of the same name.

@@ -1,7 +1,7 @@
-using DevReqExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevReqExtGetDataNS;  // from Message
+using DevReqExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;  // from Message
 using ReqGetDataNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;                       // to SD
 using ResGetDataNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;                       // from SD
-using DevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetDataNS; // to Message
+using DevResExtGetDataNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS; // to Message
 
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevReqExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS;
 using System;
 using System.Collections.Generic;
 
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         /// </summary>
         /// <param name="input">SDから与えられた画面情報取得要求に関する情報を通知するメソッドに対しての引数に与える情報。</param>
         /// <returns>Messageを記述するメソッドに与える画面情報取得要求情報集約体</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS.ResGetScreen input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS.ResGetScreen input)
         {
             // The response returns only Result and Screen. Screen is also a member name in the
             // close-screen and get-data requests.

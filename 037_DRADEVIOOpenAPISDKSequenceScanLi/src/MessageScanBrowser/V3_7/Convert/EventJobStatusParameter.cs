@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevRptExtJobStatusNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtJobStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Convert
 {

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         {
         }
 
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting
             ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // Both columns start with "CommonLibrarySetting" because the types share a name across
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                 {"CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
 
             CopyValue cp = new CopyValue();
             // Passes true because the target is the message object.

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
         {
         }
 
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting
             ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             // Both columns use the same type name across namespaces. Column 0 is the message type.
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                 {"DeviceCommunicationSetting.FunctionVersionSetting", "DeviceCommunicationSetting.FunctionVersionSetting"},
             };
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ret;
-            ret = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ret;
+            ret = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
 
             CopyValue cp = new CopyValue();
             // Passes true because the target is the message object.
@@ -37,14 +37,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Conver
                 // SslProtocolType is assigned separately after the table copy. This line
                 // dereferences ret.SendSetting, so that member must already be non-null once the
                 // copy has run, whenever input.SendSetting is set.
-                ret.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                ret.SendSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // The same rule applies to ReceiveSetting. When the input side is null, this
             // assignment is skipped.
             if (input.ReceiveSetting != null)
             {
-                ret.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                ret.ReceiveSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return ret;

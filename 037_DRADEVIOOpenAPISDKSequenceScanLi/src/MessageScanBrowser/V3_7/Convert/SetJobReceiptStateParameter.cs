@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ReqSetJobReceiptStateNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS;
-using AppReqExtSetJobReceiptStateNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.AppReqExtSetJobReceiptStateNS;
+using AppReqExtSetJobReceiptStateNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Convert
 {

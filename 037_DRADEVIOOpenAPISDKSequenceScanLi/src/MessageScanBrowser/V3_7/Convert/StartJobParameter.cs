@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ReqStartJobNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
-using AppReqExtStartJobNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.AppReqExtStartJobNS;
+using AppReqExtStartJobNS = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptDisconnectNS;
@@ -17,9 +17,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         /// <summary>
         /// Source of the device events and of the function version stamped on every response.
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
-        public Receive(MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -40,15 +40,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
 
              // Calling start twice without a stop attaches each handler twice, and each message is
              // then handled twice.
-             m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-             m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-             m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-             m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
-             m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-             m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+             m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+             m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+             m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+             m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+             m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+             m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -71,15 +71,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             // method on this instance, so removal matches the one added at start.
             m_Main.StopReceiveEventControl();
 
-             m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-             m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-             m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-             m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-             m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-             m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+             m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+             m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+             m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+             m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+             m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+             m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventAuthenticate(object sender, DevExtAuthenticateEventArgs e)
         {
             // The application sees its own form of the request; the device form is not passed on.
-            IF.EventAuthenticateNS.AuthenticateEventArgs authenticteEventArg = new IF.EventAuthenticateNS.AuthenticateEventArgs();
+            AuthenticateEventArgs authenticteEventArg = new AuthenticateEventArgs();
 
             //Copy common parameter.
             authenticteEventArg.IPAddress = e.IPAddress;
@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
                 // Any failure, in conversion, in the handler or in the result check, turns into a
                 // fresh response with the standard error result. Whatever response was partly
                 // built is dropped.
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -145,7 +145,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         {
             // Same shape as the authenticate handler: copy the version, convert, raise the event,
             // convert back, replace on failure.
-            IF.EventGetDataNS.GetDataEventArgs getDataEventArg = new IF.EventGetDataNS.GetDataEventArgs();
+            GetDataEventArgs getDataEventArg = new GetDataEventArgs();
 
             //Copy common parameter.
             getDataEventArg.IPAddress = e.IPAddress;
@@ -171,7 +171,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -192,7 +192,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventGetScreen(object sender, DevExtGetScreenEventArgs e)
         {
             // Same request, response and error-reply pattern as the other request handlers.
-            IF.EventGetScreenNS.GetScreenEventArgs getScreenEventArg = new IF.EventGetScreenNS.GetScreenEventArgs();
+            GetScreenEventArgs getScreenEventArg = new GetScreenEventArgs();
 
             //Copy common parameter.
             getScreenEventArg.IPAddress = e.IPAddress;
@@ -218,7 +218,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             {
                 // A new empty response is built so that the error reply holds nothing from the
                 // failed attempt.
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -239,7 +239,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventConnect(object sender, DevExtConnectEventArgs e)
         {
             // Connect is mapped by hand, field by field, not through a converter.
-            IF.EventConnectNS.ConnectEventArgs connectEventArg = new IF.EventConnectNS.ConnectEventArgs();
+            ConnectEventArgs connectEventArg = new ConnectEventArgs();
 
             //Copy common parameter.
             connectEventArg.IPAddress = e.IPAddress;
@@ -281,21 +281,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
                 // finally block then relies on any value it already had.
                 if (null != connectEventArg.Response)
                 {
-                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                     // The result is copied only when the application set one. If it did not,
                     // CheckNackResultByApplication below is given null and throws, which leads to
                     // the error reply.
                     if (null != connectEventArg.Response.Result)
                     {
-                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = connectEventArg.Response.Result.ResultInfo;
 
                         // ErrorInfo is optional in the copy. A result of "2" without ErrorInfo
                         // makes the check below throw, and that also becomes the error reply.
                         if (null != connectEventArg.Response.Result.ErrorInfo)
                         {
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = connectEventArg.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = connectEventArg.Response.Result.ErrorInfo.Description;
                         }
@@ -304,7 +304,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
                     // The session ID is passed back only when the application sets a session.
                     if (null != connectEventArg.Response.Session)
                     {
-                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = connectEventArg.Response.Session.ID;
                     }
 
@@ -315,7 +315,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             catch (Exception ex)
             {
                 // The error reply has no session, so the device is not given a session on failure.
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -334,7 +334,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventDisconnect(object sender, DevExtDisconnectEventArgs e)
         {
             // Reports are one-way: there is no response to fill, and failures are only logged.
-            IF.EventReportDisconnectNS.DisconnectEventArgs disconnectEventArg = new IF.EventReportDisconnectNS.DisconnectEventArgs();
+            DisconnectEventArgs disconnectEventArg = new DisconnectEventArgs();
 
             //Copy common parameter.
             disconnectEventArg.IPAddress = e.IPAddress;
@@ -397,7 +397,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         {
             // This one-way report follows the same pattern as disconnect, but the conversion is
             // done by the converter.
-            IF.EventReportJobStatusNS.JobStatusEventArgs jobStatusEventArg = new IF.EventReportJobStatusNS.JobStatusEventArgs();
+            JobStatusEventArgs jobStatusEventArg = new JobStatusEventArgs();
 
             //Copy common parameter.
             jobStatusEventArg.IPAddress = e.IPAddress;
@@ -434,7 +434,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         /// </summary>
         private void OnEventNotifyCloseScreen(object sender, DevExtNotifyCloseScreenEventArgs e)
         {
-            IF.EventReportNotifyCloseScreenNS.NotifyCloseScreenEventArgs notifyCloseScreenEventArg = new IF.EventReportNotifyCloseScreenNS.NotifyCloseScreenEventArgs();
+            NotifyCloseScreenEventArgs notifyCloseScreenEventArg = new NotifyCloseScreenEventArgs();
 
             //Copy common parameter.
             notifyCloseScreenEventArg.IPAddress = e.IPAddress;
@@ -473,7 +473,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventCloseScreen(object sender, DevExtCloseScreenEventArgs e)
         {
             // Same request, response and error-reply pattern as the other request handlers.
-            IF.EventCloseScreenNS.CloseScreenEventArgs closeScreenEventArg = new IF.EventCloseScreenNS.CloseScreenEventArgs();
+            CloseScreenEventArgs closeScreenEventArg = new CloseScreenEventArgs();
 
             //Copy common parameter.
             closeScreenEventArg.IPAddress = e.IPAddress;
@@ -498,7 +498,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -517,7 +517,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         private void OnEventConfirmStartJob(object sender, DevExtConfirmStartJobEventArgs e)
         {
             // Same request, response and error-reply pattern as the other request handlers.
-            IF.EventConfirmStartJobNS.ConfirmStartJobEventArgs confirmStartJobEventArg = new IF.EventConfirmStartJobNS.ConfirmStartJobEventArgs();
+            ConfirmStartJobEventArgs confirmStartJobEventArg = new ConfirmStartJobEventArgs();
 
             //Copy common parameter
             confirmStartJobEventArg.IPAddress = e.IPAddress;
@@ -543,7 +543,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -559,13 +559,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         /// </summary>
         /// <param name="description">Description.</param>
         /// <returns>Result</returns>
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Builds the standard NACK: ResultInfo "2" with error code "1", and the given detail
             // added after a fixed message.
-            DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // "\\" in the source is a literal backslash in the text sent to the device.
             result.ErrorInfo.Description = "Application Error\\\\Please try again later,\\or contact a system administrator.\\\\[Detail]\\" + description;
@@ -578,7 +578,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Receiv
         /// </summary>
         /// <param name="result">NACK result that should be checked.</param>
         /// <returns>Result that rewrote NACK result if necessary.</returns>
-        protected DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.IF.Common.ResultNS.Result result)
+        protected DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // A NACK from the application always leaves with code "1", whatever code it set; other
             // results pass through unchanged. Throws if result is null, or if it is a NACK and

@@ -11,13 +11,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
     /// </summary>
     class Sequence : DRADEVIO.OpenAPISDK.SequenceScanLibrary.SequenceManager
     {
-        private MessageScanBrowser3_7Library.MainControlManager m_Main = null;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main = null;
 
         /// <summary>
         /// constructor
         /// </summary>
         /// <param name="main"></param>
-        public Sequence(DRADEVIO.OpenAPISDK.MessageScanBrowser3_7Library.MainControlManager main)
+        public Sequence(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager main)
             : base()
         {
             // Every call below goes through this instance, so it must be non-null before any
@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         /// </summary>
         /// <param name="messageStatusInfo">MessageStatus</param>
         /// <param name="sequenceStatusInfo">SequenceStatusInfo</param>
-        private void AddErrorInfo(MessageScanBrowser3_7Library.IF.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
@@ -82,12 +82,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm messageReqApp = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm messageReqApp = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
             // Every request carries the function version from the device communication settings,
             // whatever the converter put there.
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtConfirmNS.AppResExtConfirm messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The result starts as success; AddErrorInfo overwrites it only when the device
             // reports a failure with error details.
@@ -115,10 +115,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
 
             // This request is built directly because the call takes no input beyond the function
             // version.
-            MessageScanBrowser3_7Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo messageReqApp = new MessageScanBrowser3_7Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo messageReqApp = new MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(messageReqApp, ref messageResApp), ref sequenceStatusInfo);
@@ -141,10 +141,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen messageReqApp = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+            MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen messageReqApp = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             // The device reply is not converted back to the caller; only the status is returned.
@@ -162,10 +162,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication messageReqApp = Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
+            MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication messageReqApp = Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+            MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             // As with ChangeScreen, only the status reaches the caller and the reply object is
@@ -184,10 +184,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState messageReqApp = Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
+            MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState messageReqApp = Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+            MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             // Only the status is returned; the reply contents are not passed back.
@@ -205,10 +205,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            MessageScanBrowser3_7Library.IF.AppReqExtStartJobNS.AppReqExtStartJob messageReqApp = Convert.StartJobParameter.ToReqMessage(reqStartJob);
+            MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob messageReqApp = Convert.StartJobParameter.ToReqMessage(reqStartJob);
             messageReqApp.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser3_7Library.IF.AppResExtStartJobNS.AppResExtStartJob messageResApp = new MessageScanBrowser3_7Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+            MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob messageResApp = new MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             sequenceStatusInfo.TotalStatus = "1";
             // Only the status is returned; the reply contents are not passed back.

@@ -2,7 +2,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
 {
     using System;
     using System.Collections.Generic;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtCloseApplicationNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseApplicationNS;
 
     /// <summary>

@@ -2,8 +2,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
 {
     using System;
     using System.Collections.Generic;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtConfirmNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 

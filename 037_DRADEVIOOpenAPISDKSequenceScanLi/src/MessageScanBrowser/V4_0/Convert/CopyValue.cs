@@ -8,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
 {
     class CopyValue
     {
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_0Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
         private ArrayList m_NameSpaceKeyList = new ArrayList();
 
@@ -75,7 +75,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
         /// 2 swaps between the two library headers, and segment 4 is looked up in the namespace key
         /// list in both directions. For example,
         /// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.X" becomes
-        /// "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtConfirmNS.X". Names with
+        /// "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.X". Names with
         /// too few segments come back unchanged apart from re-joining.
         /// </summary>
         private string ConvertFullName(string s)
@@ -189,11 +189,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rs[i] = (string)ar[i];
                         return rs;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScanBrowser4_0Library.IF.Common.ValueListListNS.ValueList[] rsR00;
-                        rsR00 = new MessageScanBrowser4_0Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] rsR00;
+                        rsR00 = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsR00[i] = (MessageScanBrowser4_0Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            rsR00[i] = (MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         return rsR00;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
                         IF.Common.ControlNS.Selection[] rs1;
@@ -237,11 +237,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rs19[i] = (IF.Common.JobTicketNS.JobTicket)ar[i];
                         return rs19;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScanBrowser4_0Library.IF.Common.JobTicketNS.JobTicket[] rsJobTicketNS1;
-                        rsJobTicketNS1 = new MessageScanBrowser4_0Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] rsJobTicketNS1;
+                        rsJobTicketNS1 = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsJobTicketNS1[i] = (MessageScanBrowser4_0Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            rsJobTicketNS1[i] = (MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return rsJobTicketNS1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
                         IF.Common.ControlNS.Control[] rs20;
@@ -250,11 +250,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                             rs20[i] = (IF.Common.ControlNS.Control)ar[i];
                         return rs20;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScanBrowser4_0Library.IF.StatusInfoNS.StatusErrorInfo[] rs21;
-                        rs21 = new MessageScanBrowser4_0Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] rs21;
+                        rs21 = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rs21[i] = (MessageScanBrowser4_0Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            rs21[i] = (MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         return rs21;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] rs25;
@@ -262,11 +262,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rs25[i] = (IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return rs25;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScanBrowser4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] rsAuthenticationDeviceNS1;
-                        rsAuthenticationDeviceNS1 = new MessageScanBrowser4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] rsAuthenticationDeviceNS1;
+                        rsAuthenticationDeviceNS1 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsAuthenticationDeviceNS1[i] = (MessageScanBrowser4_0Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            rsAuthenticationDeviceNS1[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return rsAuthenticationDeviceNS1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] rs26;
@@ -274,11 +274,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rs26[i] = (IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return rs26;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScanBrowser4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] rsAuthenticationInformationNS1;
-                        rsAuthenticationInformationNS1 = new MessageScanBrowser4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] rsAuthenticationInformationNS1;
+                        rsAuthenticationInformationNS1 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsAuthenticationInformationNS1[i] = (MessageScanBrowser4_0Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            rsAuthenticationInformationNS1[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return rsAuthenticationInformationNS1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         IF.Common.PrintFunctionInformationNS.InterpreterInfo[] rsInterpreterInfo;
@@ -286,11 +286,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rsInterpreterInfo[i] = (IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return rsInterpreterInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] rsPrintFunctionInformationNS1;
-                        rsPrintFunctionInformationNS1 = new MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] rsPrintFunctionInformationNS1;
+                        rsPrintFunctionInformationNS1 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsPrintFunctionInformationNS1[i] = (MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            rsPrintFunctionInformationNS1[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return rsPrintFunctionInformationNS1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         IF.Common.PrintFunctionInformationNS.RawPortInfo[] rsRawPortInfo;
@@ -298,11 +298,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rsRawPortInfo[i] = (IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return rsRawPortInfo;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rsPrintFunctionInformationNS2;
-                        rsPrintFunctionInformationNS2 = new MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rsPrintFunctionInformationNS2;
+                        rsPrintFunctionInformationNS2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsPrintFunctionInformationNS2[i] = (MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            rsPrintFunctionInformationNS2[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return rsPrintFunctionInformationNS2;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
                         IF.Common.PrintFunctionInformationNS.Queue[] rsQueue;
@@ -310,11 +310,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rsQueue[i] = (IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return rsQueue;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Queue[] rsPrintFunctionInformationNS3;
-                        rsPrintFunctionInformationNS3 = new MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] rsPrintFunctionInformationNS3;
+                        rsPrintFunctionInformationNS3 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsPrintFunctionInformationNS3[i] = (MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            rsPrintFunctionInformationNS3[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return rsPrintFunctionInformationNS3;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         IF.Common.PrintFunctionInformationNS.PrinterUri[] rsPrinterUri;
@@ -322,11 +322,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rsPrinterUri[i] = (IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return rsPrinterUri;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] rsPrintFunctionInformationNS4;
-                        rsPrintFunctionInformationNS4 = new MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] rsPrintFunctionInformationNS4;
+                        rsPrintFunctionInformationNS4 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsPrintFunctionInformationNS4[i] = (MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            rsPrintFunctionInformationNS4[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return rsPrintFunctionInformationNS4;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
                         IF.Common.PrintFunctionInformationNS.Operation[] rsOperation;
@@ -334,17 +334,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                         for (int i = 0; i < ar.Count; i++)
                             rsOperation[i] = (IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return rsOperation;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Operation[] rsPrintFunctionInformationNS5;
-                        rsPrintFunctionInformationNS5 = new MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] rsPrintFunctionInformationNS5;
+                        rsPrintFunctionInformationNS5 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsPrintFunctionInformationNS5[i] = (MessageScanBrowser4_0Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            rsPrintFunctionInformationNS5[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return rsPrintFunctionInformationNS5;
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScanBrowser4_0Library.IF.DevResExtGetDataNS.MessageButton[] rsMessageButtonNS1;
-                        rsMessageButtonNS1 = new MessageScanBrowser4_0Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] rsMessageButtonNS1;
+                        rsMessageButtonNS1 = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            rsMessageButtonNS1[i] = (MessageScanBrowser4_0Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            rsMessageButtonNS1[i] = (MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         return rsMessageButtonNS1;
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
                         IF.ResGetDataNS.MessageButton[] rsMessageButton;
@@ -392,12 +392,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                 return "";
             if (typeName == "System.Net.NetworkCredential")
                 return new System.Net.NetworkCredential();
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance _devInstance = new Instance();
                 return _devInstance.Create(ConvertFullName(typeName));
             }
-            return new MessageScanBrowser4_0Library.Instance().Create(ConvertFullName(typeName));
+            return new MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -412,12 +412,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
             // characters.
             if ((7 < obj.GetType().FullName.Length) && (obj.GetType().FullName.Substring(0, 7) == "System."))
                 return (object[])obj;
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance _devInstance = new Instance();
                 return _devInstance.Separate(obj);
             }
-            return new MessageScanBrowser4_0Library.Instance().Separate(obj);
+            return new MessageScanBrowser3_6Library.Instance().Separate(obj);
         }
 
         /// <summary>

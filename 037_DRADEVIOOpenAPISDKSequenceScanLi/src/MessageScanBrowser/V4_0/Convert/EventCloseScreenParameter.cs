@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Convert

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Convert
 {

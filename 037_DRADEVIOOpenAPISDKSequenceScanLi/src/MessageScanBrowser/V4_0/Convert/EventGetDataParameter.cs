@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Convert

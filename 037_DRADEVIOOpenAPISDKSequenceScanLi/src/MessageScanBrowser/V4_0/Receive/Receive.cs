@@ -1,26 +1,22 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library;
-using CoreLib = DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using CoreLib = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receive
 {
     using Convert;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.SessionNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.RptDisconnectNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.RptJobStatusNS;
-    using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.RptEvtNotifyCloseScreenNS;
+    using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS;
     using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
-    using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ConnectSettingNS;
 
     /// <summary>
     /// Bridges the device-side events raised by MainControlManager to the application-side events
@@ -28,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receiv
     /// </summary>
     internal class Receive : DevReqManager
     {
-        MainControlManager m_Main;
-        public Receive(MainControlManager main)
+        MessageScanBrowser3_6Library.MainControlManager m_Main;
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             this.m_Main = main;
         }
@@ -250,7 +246,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receiv
                         e.Response.Result.ResultInfo = connectEventArgs.Response.Result.ResultInfo;
                         if (connectEventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = connectEventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = connectEventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -465,7 +461,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receiv
         {
             Result result = new Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // The backslash sequences are literal text in the message, not escapes; the device
             // side splits lines at them.

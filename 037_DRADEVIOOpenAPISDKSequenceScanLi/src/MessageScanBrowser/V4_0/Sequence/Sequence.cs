@@ -3,21 +3,20 @@ using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Common;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequence {
 	/// <summary>
@@ -27,13 +26,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 	internal class Sequence : SequenceManager
 	{
 		/// <summary>コントロール管理クラスのインスタンス。</summary>
-		private MainControlManager m_Main;
+		private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
 		/// <summary>
 		/// シーケンスコンストラクタ。
 		/// </summary>
 		/// <param name="main">コントロール管理クラスのインスタンス。</param>
-		public Sequence(MainControlManager main)
+		public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
 		{
 			m_Main = main;
 		}
@@ -44,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		/// </summary>
 		/// <param name="messageStatusInfo">処理結果ステータス情報（メッセージIF用）。</param>
 		/// <param name="sequenceStatusInfo">処理結果ステータス情報（シーケンスIF用）。</param>
-		private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+		private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			// Errors are merged only when the device call returned a status whose TotalStatus is
@@ -90,13 +89,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			//シーケンスIFのパラメータをメッセージIFのパラメータに変換。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqConfirm = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm appReqConfirm = Convert.ConfirmParameter.ToReqMessage(reqConfirm);
 
 			// 機能バージョンを付与する。
 			appReqConfirm.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtConfirmNS.AppResExtConfirm appResConfirm = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm appResConfirm = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -130,13 +129,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
 			//変換後入力データの生成。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqGetDeviceInfo = new AppReqExtGetDeviceInfo();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo appReqGetDeviceInfo = new AppReqExtGetDeviceInfo();
 
 			// 機能バージョンを付与する。
 			appReqGetDeviceInfo.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResGetDeviceInfo = new AppResExtGetDeviceInfo();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResGetDeviceInfo = new AppResExtGetDeviceInfo();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -164,13 +163,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			//シーケンスIFのパラメータをメッセージIFのパラメータに変換。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqChangeScreen = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen appReqChangeScreen = Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
 
 			// 機能バージョンを付与する。
 			appReqChangeScreen.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResChangeScreen = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen appResChangeScreen = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -192,13 +191,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			//シーケンスIFのパラメータをメッセージIFのパラメータに変換。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication appReqCloseApplication = Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication appReqCloseApplication = Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
 
 			// 機能バージョンを付与する。
 			appReqCloseApplication.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication appResCloseApplication = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication appResCloseApplication = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -218,13 +217,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			//シーケンスIFのパラメータをメッセージIFのパラメータに変換。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState appReqSetJobReceiptState = Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState appReqSetJobReceiptState = Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
 
 			// 機能バージョンを付与する。
 			appReqSetJobReceiptState.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState appResSetJobReceiptState = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState appResSetJobReceiptState = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -246,13 +245,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 			//シーケンスIFのパラメータをメッセージIFのパラメータに変換。
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppReqExtStartJobNS.AppReqExtStartJob appReqStartJob = Convert.StartJobParameter.ToReqMessage(reqStartJob);
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob appReqStartJob = Convert.StartJobParameter.ToReqMessage(reqStartJob);
 
 			// 機能バージョンを付与する。
 			appReqStartJob.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
 			//メッセージIFの戻り値を代入する変数
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtStartJobNS.AppResExtStartJob appResStartJob = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_0Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob appResStartJob = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
 
 			//シーケンスIFの戻り値を代入する変数(デフォルトで1（処理中）をセット)
 			DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo ResultStatusInfo = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();

@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         /// <summary>
         /// The third segment of every type name on this side.
         /// </summary>
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_1Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         /// <summary>
         /// The third segment of every type name on the internal side; ConvertFullName swaps it with
         /// MESSAGE_HEADER.
@@ -104,7 +104,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         /// swaps between the two library headers, and segment 4 swaps between the paired namespace
         /// keys. For example, DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton
         /// becomes
-        /// DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.MessageButton.
+        /// DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton.
         /// </summary>
         private string ConvertFullName(string s)
         {
@@ -220,11 +220,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             str[i] = (string)ar[i];
                         return str;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.ValueListListNS.ValueList":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.ValueListListNS.ValueList[] MV = 
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] MV = 
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MV[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            MV[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         return MV;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -276,11 +276,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SJobTicket[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return SJobTicket;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.JobTicketNS.JobTicket":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.JobTicketNS.JobTicket[] MJobTicket =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] MJobTicket =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MJobTicket[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            MJobTicket[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         return MJobTicket;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -290,11 +290,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SControl[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                         return SControl;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusErrorInfo[] MStatusError = 
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] MStatusError = 
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MStatusError[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            MStatusError[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         return MStatusError;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -304,11 +304,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SAuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return SAuthenticationDevice;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] MAuthenticationDevice =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] MAuthenticationDevice =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MAuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            MAuthenticationDevice[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         return MAuthenticationDevice;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -318,11 +318,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SAuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return SAuthenticationServerInformation;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] MAuthenticationServerInformation =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] MAuthenticationServerInformation =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MAuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            MAuthenticationServerInformation[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         return MAuthenticationServerInformation;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -332,11 +332,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SInterpreterInfo[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return SInterpreterInfo;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MInterpreterInfo =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] MInterpreterInfo =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MInterpreterInfo[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            MInterpreterInfo[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         return MInterpreterInfo;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -346,11 +346,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SRawPortInfo[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return SRawPortInfo;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MRawPortInfo =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] MRawPortInfo =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MRawPortInfo[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            MRawPortInfo[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         return MRawPortInfo;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -360,11 +360,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SQueue[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return SQueue;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Queue[] MQueue =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] MQueue =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MQueue[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            MQueue[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         return MQueue;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -374,11 +374,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SPrinterUri[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return SPrinterUri;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MPrinterUri =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] MPrinterUri =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MPrinterUri[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            MPrinterUri[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         return MPrinterUri;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -388,18 +388,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
                             SOperation[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return SOperation;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Operation[] MOperation =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] MOperation =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MOperation[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            MOperation[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         return MOperation;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.MessageButton":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.MessageButton[] MMessageButton =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] MMessageButton =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
-                            MMessageButton[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            MMessageButton[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         return MMessageButton;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -462,14 +462,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library") >= 0)
+            else if (typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library") >= 0)
             {
                 Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.Instance().Create(ConvertFullName(typeName));
+                return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -487,14 +487,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {
                 return (object[])obj;
             }
-            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library") >= 0)
+            else if (obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library") >= 0)
             {
                 Instance instance = new Instance();
                 return instance.Separate(obj);
             }
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.Instance().Separate(obj);
+                return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Separate(obj);
             }
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtGetDeviceInfoNS;
-using In = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
+using In = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Out = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtAuthenticateNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
 
 
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtAuthenticate.</param>
 		/// <returns>ReqAuthenticate</returns>
-        public static Sequence.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(ReqParameter.DevReqExtAuthenticate input)
+        public static SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(ReqParameter.DevReqExtAuthenticate input)
         {
             // The rows list every authentication section the app side receives. If a row is
             // removed, that field keeps the default from the new output object.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtAuthenticate.User","ReqAuthenticate.User"},
             {"DevReqExtAuthenticate.LoginInfo","ReqAuthenticate.LoginInfo"}
             };
-            Sequence.IF.ReqAuthenticateNS.ReqAuthenticate output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate();
+            SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

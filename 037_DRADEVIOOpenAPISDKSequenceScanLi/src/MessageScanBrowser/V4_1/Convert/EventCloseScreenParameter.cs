@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtCloseScreenNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtCloseScreen.</param>
 		/// <returns>ReqCloseScreen</returns>
-        public static Sequence.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(ReqParameter.DevReqExtCloseScreen input)
+        public static SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(ReqParameter.DevReqExtCloseScreen input)
         {
             // The scan and box settings are copied here along with identity and session, so the
             // app side sees the settings that were in effect when the screen closed.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtCloseScreen.Screen","ReqCloseScreen.Screen"},
             {"DevReqExtCloseScreen.BoxSetting","ReqCloseScreen.BoxSetting"}
             };
-            Sequence.IF.ReqCloseScreenNS.ReqCloseScreen output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen();
+            SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtConfirmStartJobNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtConfirmStartJob.</param>
 		/// <returns>ReqConfirmStartJob.</returns>
-        public static Sequence.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(ReqParameter.DevReqExtConfirmStartJob input)
+        public static SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(ReqParameter.DevReqExtConfirmStartJob input)
         {
             // Preview is copied so that the app side can decide on the job before it starts.
             string[,] parameterTable = {
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtConfirmStartJob.Session","ReqConfirmStartJob.Session"},
             {"DevReqExtConfirmStartJob.Preview","ReqConfirmStartJob.Preview"}
             };
-            Sequence.IF.ReqConfirmStartJobNS.ReqConfirmStartJob output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob();
+            SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtConnectNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtConnect.</param>
 		/// <returns>ReqConnect</returns>
-        public static Sequence.IF.ReqConnectNS.ReqConnect ToReqSdkIF(ReqParameter.DevReqExtConnect input)
+        public static SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(ReqParameter.DevReqExtConnect input)
         {
             // Langcode is passed through unchanged from the device request.
             string[,] parameterTable = {
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtConnect.DeviceInformation","ReqConnect.DeviceInformation"},
             {"DevReqExtConnect.Langcode","ReqConnect.Langcode"}
             };
-            Sequence.IF.ReqConnectNS.ReqConnect output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect();
+            SequenceScanLibrary.IF.ReqConnectNS.ReqConnect output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtGetDataNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 
 
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtGetData.</param>
 		/// <returns>ReqGetData</returns>
-        public static Sequence.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(ReqParameter.DevReqExtGetData input)
+        public static SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(ReqParameter.DevReqExtGetData input)
         {
             // Screen and Langcode are copied along with identity, so the app side can build data
             // for the current screen and language.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtGetData.Screen", "ReqGetData.Screen"},
             {"DevReqExtGetData.Langcode","ReqGetData.Langcode"}
             };
-            Sequence.IF.ReqGetDataNS.ReqGetData output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData();
+            SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

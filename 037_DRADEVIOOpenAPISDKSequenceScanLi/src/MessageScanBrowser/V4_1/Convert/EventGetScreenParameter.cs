@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevReqExtGetScreenNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS;
 using ResParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS;
 
 
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevReqExtGetScreen.</param>
 		/// <returns>ReqGetScreen</returns>
-        public static Sequence.IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(ReqParameter.DevReqExtGetScreen input)
+        public static SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(ReqParameter.DevReqExtGetScreen input)
         {
             // The rows cover identity, session, the triggering event and the language code.
             string[,] parameterTable = {
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevReqExtGetScreen.EventInfo","ReqGetScreen.EventInfo"},
             {"DevReqExtGetScreen.Langcode","ReqGetScreen.Langcode"}
             };
-            Sequence.IF.ReqGetScreenNS.ReqGetScreen output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen();
+            SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen output = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

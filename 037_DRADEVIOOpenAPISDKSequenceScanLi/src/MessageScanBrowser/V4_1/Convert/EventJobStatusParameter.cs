@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevRptExtJobStatusNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtJobStatusNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
 {
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevRptExtJobStatus.</param>
 		/// <returns>RptJobStatus</returns>
-        public static Sequence.IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(ReqParameter.DevRptExtJobStatus input)
+        public static SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(ReqParameter.DevRptExtJobStatus input)
         {
             // JobInformation carries the status itself. The other rows identify the application,
             // device, user and session.
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevRptExtJobStatus.User", "RptJobStatus.User"},
             {"DevRptExtJobStatus.JobInformation", "RptJobStatus.JobInformation"}
             };
-            Sequence.IF.RptJobStatusNS.RptJobStatus output = new Sequence.IF.RptJobStatusNS.RptJobStatus();
+            SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus output = new SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

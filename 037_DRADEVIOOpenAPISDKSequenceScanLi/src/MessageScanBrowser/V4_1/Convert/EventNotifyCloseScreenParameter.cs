@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevRptExtNotifyCloseScreenNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtNotifyCloseScreenNS;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 
@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
 		/// </summary>
 		/// <param name="input">DevRptExtNotifyCloseScreen.</param>
 		/// <returns>RptNotifyCloseScreen</returns>
-        public static Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(ReqParameter.DevRptExtNotifyCloseScreen input)
+        public static SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(ReqParameter.DevRptExtNotifyCloseScreen input)
         {
             // CloseInfo carries the reason for the close. Session is not in this table.
             string[,] parameterTable = {
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
             {"DevRptExtNotifyCloseScreen.User", "RptNotifyCloseScreen.User"},
             {"DevRptExtNotifyCloseScreen.CloseInfo", "RptNotifyCloseScreen.CloseInfo"}
             };
-            Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen output = new Sequence.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen();
+            SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen output = new SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen();
             new CopyValue().CopyTo(false, parameterTable, input, output);
             return output;
         }

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using CommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.CommonLibrarySettingNS;
+using CommonLibrarySetting = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
 {
@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         /// <summary>
         /// ConverCommonLibrarySetting -> CommonLibrarySetting
         /// </summary>
-        public static CommonLibrarySetting.CommonLibrarySetting ToMessage(Sequence.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public static CommonLibrarySetting.CommonLibrarySetting ToMessage(SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             string[,] parameterTable = {
             {"CommonLibrarySetting.LogInfo", "CommonLibrarySetting.LogInfo"},

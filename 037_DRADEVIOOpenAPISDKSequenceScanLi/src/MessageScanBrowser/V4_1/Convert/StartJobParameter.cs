@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using Message = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using Sequence = DRADEVIO.OpenAPISDK.SequenceScanLibrary;
-using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtStartJobNS;
+using ReqParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert
@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         {
         }
 
-        public static ReqParameter.AppReqExtStartJob ToReqMessage(Sequence.IF.ReqStartJobNS.ReqStartJob input)
+        public static ReqParameter.AppReqExtStartJob ToReqMessage(SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob input)
         {
             // All scan, control file, transfer protocol and box settings are copied. If a row is
             // left out, that setting is not sent.

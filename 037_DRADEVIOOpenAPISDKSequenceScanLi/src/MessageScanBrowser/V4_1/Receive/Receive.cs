@@ -1,7 +1,7 @@
 using System;
 using System.Net;
 using DRADEVIO.OpenAPISDK;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receive
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
         /// <summary>
         /// 管理オブジェクト
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
         #endregion
 
         #region コンストラクタ
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
         /// The manager is held for the lifetime of this object and is the source of both the device
         /// events and the function version stamped on every response.
         /// </summary>
-        public Receive(MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -45,15 +45,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
 
             // Each handler is added once per call, so calling this twice without a stop in between
             // makes every event run its handler twice.
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
         /// <summary>
         /// イベント受信を開始する
@@ -74,15 +74,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
 
             // Removal works with a fresh delegate because delegates over the same method and
             // target compare equal; each removal undoes one earlier addition.
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         #region イベントを受信する
@@ -115,7 +115,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
                 // Any failure in conversion or in the application handler is answered with a fresh
                 // response carrying the generic application error, so the device always gets a
                 // reply.
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -151,7 +151,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -185,7 +185,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -233,24 +233,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
                 // held.
                 if (eargs.Response != null)
                 {
-                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                     if (eargs.Response.Result != null)
                     {
                         // The result is rebuilt field by field, and ErrorInfo is only copied when
                         // the application supplied one.
-                        e.Response.Result = new MessageScanBrowser4_1Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eargs.Response.Result.ResultInfo;
                         if (eargs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScanBrowser4_1Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eargs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eargs.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (eargs.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScanBrowser4_1Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eargs.Response.Session.ID;
                     }
                     // A null Result here would throw and is answered by the generic error response
@@ -260,7 +260,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -384,7 +384,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -417,7 +417,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_1Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
                 CommonLibrary.Logging.SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -431,14 +431,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
         /// <summary>
         /// GetNackResultByApplicationError
         /// </summary>
-        private MessageScanBrowser4_1Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
             // Builds a rejection result: ResultInfo "2" with error code "1" and a fixed message
             // ending in the given detail. For example, a detail of "Internal exception.\:GetData
             // Event" is appended after "[Detail]\".
-            MessageScanBrowser4_1Library.IF.Common.ResultNS.Result result = new MessageScanBrowser4_1Library.IF.Common.ResultNS.Result();
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScanBrowser4_1Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\\\Please try again later,\\or contact a system administrator.\\\\[Detail]\\" + description;
             return result;
@@ -446,7 +446,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Receiv
         /// <summary>
         /// CheckNackResultByApplication
         /// </summary>
-        protected MessageScanBrowser4_1Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_1Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // Only a result of "2" is changed; it assumes ErrorInfo is present in that case,
             // otherwise this line throws.

@@ -2,55 +2,27 @@ using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CapabilityNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCancelNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseApplicationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqJobNonExistenceQueryNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqLockDeviceScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqUnlockDeviceScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCancelNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResDeleteJobNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobAcceptedNotifyNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobCompletedNotifyNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobFaultedNotifyNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobStatusChangedNotifyNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResJobStoppedNotifyNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResLockDeviceScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResUnlockDeviceScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtCancelNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtJobNonExistenceQueryNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtLockDeviceScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppReqExtUnlockDeviceScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtCancelNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtDeleteJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobAcceptedNotifyNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobCompletedNotifyNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobFaultedNotifyNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobNonExistenceQueryNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobStatusChangedNotifyNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtJobStoppedNotifyNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtLockDeviceScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_1Library.IF.AppResExtUnlockDeviceScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequence
 {
@@ -65,13 +37,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
         /// <summary>
         /// Main制御クラス
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">Main制御クラス</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
         {
             // Every request is sent through this instance, so it must not be null. The function
             // version on each request is also read from its device communication settings at call
@@ -84,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
         /// </summary>
         /// <param name="messageStatusInfo">引渡情報クラス</param>
         /// <param name="sequenceStatusInfo">SDK共通ステータス決定パラメータ</param>
-        private void AddErrorInfo(MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             // Traces the class and method name on entry. The same line opens each public method,
             // so the trace shows which sequence step ran.
@@ -146,7 +118,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtConfirm res = new AppResExtConfirm();
             // The request's function version is overwritten with the configured value just before
             // sending, so any version the converter set is replaced.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtConfirm(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtConfirm(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -184,7 +156,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtGetDeviceInfo res = new AppResExtGetDeviceInfo();
             // The device-info request takes no SDK input. Its only content is the function version
             // set above.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtGetDeviceInfo(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtGetDeviceInfo(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -219,7 +191,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtChangeScreen res = new AppResExtChangeScreen();
             // Screen change returns no reply data. The response object is filled by the call but
             // only its status is passed back.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtChangeScreen(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtChangeScreen(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -248,7 +220,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtCloseApplication res = new AppResExtCloseApplication();
             // Close application discards the reply body the same way. Only the status is mapped
             // back.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtCloseApplication(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtCloseApplication(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -278,7 +250,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtSetJobReceiptState res = new AppResExtSetJobReceiptState();
             // Receipt state covers both server accept and cancel, and the converter decides which
             // one is sent. Here only the status is mapped back.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtSetJobReceiptState(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtSetJobReceiptState(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -308,7 +280,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AppResExtStartJob res = new AppResExtStartJob();
             // Starting a job returns only a status here. Job progress and results would have to
             // arrive through other channels, since this method returns no job data.
-            MessageScanBrowser4_1Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtStartJob(req, ref res);
+            MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo info = m_Main.AppReqExtStartJob(req, ref res);
 
             // ステータス情報
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
         /// </summary>
         /// <param name="input">input</param>
         /// <returns>data</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(IF.ReqChangeScreenNS.ReqChangeScreen input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             // Each row pairs a target path on the device message with a source path on the library
             // request; the leading class names must match the types passed to CopyTo.
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                             };
 
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
             // The true flag is used for request-direction copies; ToResSdkIF passes false for the
             // response direction.
             new CopyValue().CopyTo(true, keyPairs, input, output);

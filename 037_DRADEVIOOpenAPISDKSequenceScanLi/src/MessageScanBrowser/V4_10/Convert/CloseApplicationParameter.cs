@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
         /// </summary>
         /// <param name="input">input</param>
         /// <returns>data</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(IF.ReqCloseApplicationNS.ReqCloseApplication input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(IF.ReqCloseApplicationNS.ReqCloseApplication input)
         {
             // Only the registration and session are copied; nothing else on the request reaches
             // the device message.
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                             };
 
 
-            DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
             new CopyValue().CopyTo(true, keyPairs, input, output);
 
             return output;

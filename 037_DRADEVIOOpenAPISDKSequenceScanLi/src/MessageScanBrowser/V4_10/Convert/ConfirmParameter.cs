@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
         /// </summary>
         /// <param name="input">input</param>
         /// <returns>data</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Unlike the other rows, the Item source path starts with "ReqConfirmNS" rather than
             // the class name "ReqConfirm".
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                                      , "ReqConfirmNS.Item"}
                        };
 
-            MessageScanBrowser4_10Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser4_10Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             // Request direction, so true, as in the other ToReqMessage methods.
             new CopyValue().CopyTo(true, keyPairs, input, output);
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
         /// </summary>
         /// <param name="input">input</param>
         /// <returns>data</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // Maps the device reply back to the library response; Result and Item are the only
             // fields carried.

@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
     /// </summary>
     class CopyValue
     {
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_10Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         //メッセージとシーケンで定義名の違うもの情報を記憶するリスト
@@ -284,11 +284,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         return bufString;
 
                     //Common.ValueListListNS
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ValueListListNS.ValueList"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ValueListListNS.ValueList[] valuelists = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] valuelists = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            valuelists[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            valuelists[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return valuelists;
                     case ("DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection"):
@@ -350,12 +350,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return jobTicket2;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.JobTicketNS.JobTicket"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.JobTicketNS.JobTicket[] jobTicket1 =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] jobTicket1 =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            jobTicket1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            jobTicket1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return jobTicket1;
                         
@@ -370,12 +370,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         return controls2;
 
                     //StatusInfoNS
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.StatusInfoNS.StatusErrorInfo"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.StatusInfoNS.StatusErrorInfo[] statusError1 =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] statusError1 =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            statusError1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            statusError1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return statusError1;
 
@@ -389,12 +389,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return authenticatioDevices2;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticatioDevices1 =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticatioDevices1 =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            authenticatioDevices1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            authenticatioDevices1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return authenticatioDevices1;
 
@@ -409,13 +409,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return authenticationInformationss2;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[]
                             authenticationInformations1 =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            authenticationInformations1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            authenticationInformations1[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return authenticationInformations1;
 
@@ -429,12 +429,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return interpreterInfos;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreters =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreters =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            interpreters[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            interpreters[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return interpreters;
 
@@ -448,12 +448,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         return rawPort;
 
                     //印刷機能情報DR拡張
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPorts =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPorts =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rawPorts[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            rawPorts[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return rawPorts;
 
@@ -466,12 +466,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return queue;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Queue"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Queue[] queues =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] queues =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            queues[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            queues[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return queues;
 
@@ -484,12 +484,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return printerUri;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUris =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUris =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            printerUris[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            printerUris[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return printerUris;
 
@@ -502,21 +502,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                         }
                         return operation;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Operation"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Operation[] operations =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] operations =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            operations[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            operations[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return operations;
 
-                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS.MessageButton"):
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS.MessageButton[] messageButtons =
-                            new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case ("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton"):
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] messageButtons =
+                            new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            messageButtons[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            messageButtons[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return messageButtons;
 
@@ -592,14 +592,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
             {
                 return new System.Net.NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 // シーケンのライブラリを使用する
                 Instance insObj =  new Instance();
                 return insObj.Create(ConvertFullName(typeName));
             }
             // メッセージのライブラリを使用する
-             return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.Instance().Create(ConvertFullName(typeName));
+             return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -624,7 +624,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                 {
                     return (object[])obj;
                 }
-                else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library"))
+                else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
                 {
                     // シーケンのライブラリを使用する
                     Instance insObj = new Instance();
@@ -632,7 +632,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Conve
                 }
             }
 
-            return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.Instance().Separate(obj);
+            return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Separate(obj);
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS;
 using IFSDKRes = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS;
 

@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using IFSDKRes = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 

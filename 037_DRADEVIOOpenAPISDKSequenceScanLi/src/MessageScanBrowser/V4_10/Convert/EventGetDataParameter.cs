@@ -1,5 +1,5 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS;
 using IFSDKRes = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 

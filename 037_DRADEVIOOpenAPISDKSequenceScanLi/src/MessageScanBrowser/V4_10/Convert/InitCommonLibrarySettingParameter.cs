@@ -1,4 +1,4 @@
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.CommonLibrarySettingNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS;
 using System.Collections.Generic;
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 

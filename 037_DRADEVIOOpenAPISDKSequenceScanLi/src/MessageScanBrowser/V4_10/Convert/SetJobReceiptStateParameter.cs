@@ -1,5 +1,5 @@
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS;
-using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtSetJobReceiptStateNS;
+using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Convert
 {

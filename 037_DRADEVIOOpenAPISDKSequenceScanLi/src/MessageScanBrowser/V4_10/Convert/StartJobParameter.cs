@@ -1,5 +1,5 @@
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
-using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtStartJobNS;
+using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Convert
 {

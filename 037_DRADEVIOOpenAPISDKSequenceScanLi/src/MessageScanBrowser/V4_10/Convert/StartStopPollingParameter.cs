@@ -1,5 +1,5 @@
 using IFSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartStopPollingNS;
-using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.AppReqExtStartStopPollingNS;
+using MESSAGE = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Convert
 {

@@ -1,6 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Convert;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Receive
@@ -15,13 +15,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// Set once in the constructor; every handler reads the reply FunctionVersion from it, so
         /// it must not be null when an event fires.
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.MainControlManager m_Main;
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// Initialize
         /// </summary>
         /// <param name="main">MainControlManager</param>
-        public Receive(MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -36,15 +36,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             //Start MainControlManager
             m_Main.StartReceiveEventControl(isCreateCache);
             //start to event a entrust request occurs
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
         /// <summary>
         /// Start to receive event
@@ -65,22 +65,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             //Stop MainControlManager
             m_Main.StopReceiveEventControl();
             //end to event a entrust request occurs
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
         /// <summary>
         /// OnEventAuthenticate
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventAuthenticate(object sender, MessageScanBrowser4_10Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScanBrowser3_6Library.DevExtAuthenticateEventArgs e)
         {
             //Eventhandler container
             AuthenticateEventArgs eventArgs = new AuthenticateEventArgs();
@@ -111,7 +111,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 // The backslash in the detail text is a literal character, matching the separator
                 // used in GetNackResultByApplicationError.
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":Authenticate Event"));
@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventGetData(object sender, MessageScanBrowser4_10Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScanBrowser3_6Library.DevExtGetDataEventArgs e)
         {
             //Eventhandler container
             GetDataEventArgs eventArgs = new GetDataEventArgs();
@@ -153,7 +153,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":GetData Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -167,7 +167,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventGetScreen(object sender, MessageScanBrowser4_10Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScanBrowser3_6Library.DevExtGetScreenEventArgs e)
         {
             //Eventhandler container
             GetScreenEventArgs eventArgs = new GetScreenEventArgs();
@@ -191,7 +191,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":GetScreen Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -205,7 +205,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventConnect(object sender, MessageScanBrowser4_10Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScanBrowser3_6Library.DevExtConnectEventArgs e)
         {
             //Eventhandler container
             ConnectEventArgs eventArgs = new ConnectEventArgs();
@@ -242,21 +242,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
                 if (eventArgs.Response != null)
                 {
                     // convert type
-                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                     if (eventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
                     }
                     if (eventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
                     // Called even when the application set no Result, so a null Result reaches
@@ -266,7 +266,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":Connect Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -282,7 +282,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventDisconnect(object sender, MessageScanBrowser4_10Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScanBrowser3_6Library.DevExtDisconnectEventArgs e)
         {
             //Eventhandler container
             DisconnectEventArgs eventArgs = new DisconnectEventArgs();
@@ -328,7 +328,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventJobStatus(object sender, MessageScanBrowser4_10Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScanBrowser3_6Library.DevExtJobStatusEventArgs e)
         {
             //Eventhandler container
             JobStatusEventArgs eventArgs = new JobStatusEventArgs();
@@ -358,7 +358,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventNotifyCloseScreen(object sender, MessageScanBrowser4_10Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScanBrowser3_6Library.DevExtNotifyCloseScreenEventArgs e)
         {
             //Eventhandler container
             NotifyCloseScreenEventArgs eventArgs = new NotifyCloseScreenEventArgs();
@@ -387,7 +387,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventCloseScreen(object sender, MessageScanBrowser4_10Library.DevExtCloseScreenEventArgs e)
+        private void OnEventCloseScreen(object sender, MessageScanBrowser3_6Library.DevExtCloseScreenEventArgs e)
         {
             //Eventhandler container
             CloseScreenEventArgs eventArgs = new CloseScreenEventArgs();
@@ -411,7 +411,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":CloseScreen Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -425,7 +425,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
-        private void OnEventConfirmStartJob(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.DevExtConfirmStartJobEventArgs e)
+        private void OnEventConfirmStartJob(object sender, DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.DevExtConfirmStartJobEventArgs e)
         {
             //Eventhandler container
             ConfirmStartJobEventArgs eventArgs = new ConfirmStartJobEventArgs();
@@ -449,7 +449,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
             }
             catch (Exception ex)
             {
-                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_10Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\" + string.Format(":ConfirmStartJob Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -465,11 +465,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="description">description</param>
         /// <returns>result</returns>
-        private MessageScanBrowser4_10Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageScanBrowser4_10Library.IF.Common.ResultNS.Result result = new MessageScanBrowser4_10Library.IF.Common.ResultNS.Result();
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScanBrowser4_10Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             // Segments are joined with literal backslashes, e.g. "Application Error\\Please try
             // again later,\or contact ...\\[Detail]\Internal exception.\:Connect Event".
@@ -482,7 +482,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Recei
         /// </summary>
         /// <param name="result">result</param>
         /// <returns>result</returns>
-        protected MessageScanBrowser4_10Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_10Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // result must not be null; a null here throws and the caller's catch sends the
             // internal error reply instead.

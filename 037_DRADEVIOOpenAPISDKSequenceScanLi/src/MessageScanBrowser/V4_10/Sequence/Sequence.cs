@@ -12,12 +12,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
         /// <summary>
         /// Sends every request message; all operations of this sequence go through this instance.
         /// </summary>
-        MessageScanBrowser4_10Library.MainControlManager m_Main;
+        MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// コンストラクタです。
         /// </summary>
-        public Sequence(MessageScanBrowser4_10Library.MainControlManager main) : base()
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main) : base()
         {
             m_Main = main;
         }
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
         /// <summary>
         /// エラー情報加算処理 
         /// </summary>
-        private void AddErrorInfo(MessageScanBrowser4_10Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             // version.
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts as success ("1") and only AddErrorInfo can lower it; without this
             // seed the Equals check below would throw on a null TotalStatus.
@@ -101,10 +101,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            var reqMessage = new MessageScanBrowser4_10Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            var reqMessage = new MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(this.m_Main.AppReqExtGetDeviceInfo(reqMessage, ref resMessage), ref statusInfo);
@@ -128,7 +128,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             var reqMessage = ChangeScreenParameter.ToReqMessage(reqChangeScreen);
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             // No response data is returned to the caller; only the merged status reports the
@@ -148,7 +148,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             var reqMessage = CloseApplicationParameter.ToReqMessage(reqCloseApplication);
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(this.m_Main.AppReqExtCloseApplication(reqMessage, ref resMessage), ref statusInfo);
@@ -169,7 +169,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             var reqMessage = SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(this.m_Main.AppReqExtSetJobReceiptState(reqMessage, ref resMessage), ref statusInfo);
@@ -188,7 +188,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             var reqMessage = StartJobParameter.ToReqMessage(reqStartJob);
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(this.m_Main.AppReqExtStartJob(reqMessage, ref resMessage), ref statusInfo);
@@ -207,7 +207,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             var reqMessage = StartStopPollingParameter.ToReqMessage(reqStartStopPolling);
             reqMessage.FunctionVersion = this.m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            var resMessage = new MessageScanBrowser4_10Library.IF.AppResExtStartStopPollingNS.AppResExtStartStopPolling();
+            var resMessage = new MessageScanBrowser3_6Library.IF.AppResExtStartStopPollingNS.AppResExtStartStopPolling();
             var statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             statusInfo.TotalStatus = "1";
             AddErrorInfo(this.m_Main.AppReqExtStartStopPolling(reqMessage, ref resMessage), ref statusInfo);

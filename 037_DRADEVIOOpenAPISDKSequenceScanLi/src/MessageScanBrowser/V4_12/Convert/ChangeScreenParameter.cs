@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using IFCommon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common;
 using IFReqSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
-using IFReqMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.AppReqExtChangeScreenNS;
+using IFReqMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Convert
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using IFReqMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.AppReqExtConfirmNS;
+using IFReqMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
 using IFReqSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
-using IFResMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.AppResExtConfirmNS;
+using IFResMsg = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
 using IFResSDK = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Convert

@@ -8,6 +8,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformatio
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.LinkButtonNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SelectionDataNS;
+using ValueList = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ValueListListNS.ValueList;
 using System;
 using System.Collections;
 using System.Net;
@@ -22,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
     internal class CopyValue
     {
         /// <summary>MessageScanBrowser名前空間ヘッダ</summary>
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_12Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         /// <summary>SequenceScanLibrary名前空間ヘッダ</summary>
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
         /// <summary>名前空間名を合わせる為の参照値</summary>
@@ -100,7 +101,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
             string[] splits = s.Split('.');
             // Only names with at least four dot-separated parts are touched; part 2 is the library
             // segment, so "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.X" becomes
-            // "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.X" and the reverse.
+            // "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.X" and the reverse.
             if (3 < splits.Length)
             {
                 if (splits[2].Equals(MESSAGE_HEADER))
@@ -238,11 +239,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return sr;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScanBrowser4_12Library.IF.Common.ValueListListNS.ValueList[] vla = new MessageScanBrowser4_12Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] vla = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            vla[i] = (MessageScanBrowser4_12Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            vla[i] = (MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return vla;
 
@@ -302,11 +303,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return jta;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.JobTicketNS.JobTicket":
-                        MessageScanBrowser4_12Library.IF.Common.JobTicketNS.JobTicket[] jtmba = new MessageScanBrowser4_12Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] jtmba = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            jtmba[i] = (MessageScanBrowser4_12Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            jtmba[i] = (MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return jtmba;
 
@@ -318,11 +319,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return cnas;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.StatusInfoNS.StatusErrorInfo":
-                        MessageScanBrowser4_12Library.IF.StatusInfoNS.StatusErrorInfo[] eis = new MessageScanBrowser4_12Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] eis = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            eis[i] = (MessageScanBrowser4_12Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            eis[i] = (MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return eis;
 
@@ -334,11 +335,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return ada;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        MessageScanBrowser4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ads = new MessageScanBrowser4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] ads = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ads[i] = (MessageScanBrowser4_12Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            ads[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return ads;
 
@@ -350,11 +351,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return asa;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        MessageScanBrowser4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ass = new MessageScanBrowser4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] ass = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            ass[i] = (MessageScanBrowser4_12Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            ass[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return ass;
 
@@ -366,11 +367,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return iia;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] iis = new MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] iis = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            iis[i] = (MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            iis[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return iis;
 
@@ -382,11 +383,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return rpa;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rps = new MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rps = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            rps[i] = (MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            rps[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return rps;
 
@@ -398,11 +399,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return qa;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Queue[] qs = new MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] qs = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            qs[i] = (MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            qs[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return qs;
 
@@ -414,11 +415,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return pua;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pus = new MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] pus = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            pus[i] = (MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            pus[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return pus;
 
@@ -430,19 +431,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                         }
                         return oa;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Operation[] os = new MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] os = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            os[i] = (MessageScanBrowser4_12Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            os[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return os;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.MessageButton[] msba = new MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] msba = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            msba[i] = (MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            msba[i] = (MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return msba;
 
@@ -515,14 +516,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
             {
                 obj2 = new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance obj = new Instance();
                 obj2 = obj.Create(ConvertFullName(typeName));
             }
             else
             {
-                MessageScanBrowser4_12Library.Instance obj = new MessageScanBrowser4_12Library.Instance();
+                MessageScanBrowser3_6Library.Instance obj = new MessageScanBrowser3_6Library.Instance();
                 obj2 = obj.Create(ConvertFullName(typeName));
             }
             return obj2;
@@ -548,14 +549,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
 
             // The library that owns the array's element type is the one asked to split it into
             // elements.
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance obj2 = new Instance();
                 return obj2.Separate(obj);
             }
             else
             {
-                MessageScanBrowser4_12Library.Instance obj2 = new MessageScanBrowser4_12Library.Instance();
+                MessageScanBrowser3_6Library.Instance obj2 = new MessageScanBrowser3_6Library.Instance();
                 return obj2.Separate(obj);
             }
         }

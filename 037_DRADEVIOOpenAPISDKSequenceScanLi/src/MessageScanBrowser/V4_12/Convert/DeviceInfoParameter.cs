@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">デバイス情報取得APIの応答</param>
         /// <returns>本ライブラリの応答内容</returns>
-        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageScanBrowser4_12Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+        public static IF.DeviceInfoNS.DeviceInfo ToResSdkIF(MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Each row pairs a device-message member path with the SDK member path it fills. The
             // left column is qualified by the message type name and the right column by the SDK

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">認証操作イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // Rows pair members of the received request with members of the SDK request. Members
             // not listed here are not carried across by this table.
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>認証操作イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(IF.ResAuthenticateNS.ResAuthenticate input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The columns run message first, SDK second, as in the inbound tables, even though
             // data here flows from the SDK response into the message.
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "DevResExtAuthenticate.GUID", "ResAuthenticate.GUID" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new MessageScanBrowser4_12Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             // Called with true, the same as every conversion from an SDK object into a device
             // message.
             cpy.CopyTo(true, classList, input, output);

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">画面終了イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
+        public static IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
         {
             // Only the members listed are carried from the close-screen request into the SDK
             // request.
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>画面終了イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(IF.ResCloseScreenNS.ResCloseScreen input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(IF.ResCloseScreenNS.ResCloseScreen input)
         {
             // Only Result and DisplayError are carried into the reply message. Other SDK response
             // members need a row added here.
@@ -46,7 +46,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "DevResExtCloseScreen.DisplayError", "ResCloseScreen.DisplayError" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new MessageScanBrowser4_12Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
             // Called with true, because the direction is from an SDK object into a device message.
             cpy.CopyTo(true, classList, input, output);
             return output;

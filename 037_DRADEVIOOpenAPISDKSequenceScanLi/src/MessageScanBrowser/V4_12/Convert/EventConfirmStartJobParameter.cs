@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">ジョブ開始前確認イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
+        public static IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
         {
             // Only the members listed are carried from the confirm-start-job request into the SDK
             // request.
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>ジョブ開始前確認イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(IF.ResConfirmStartJobNS.ResConfirmStartJob input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // Only Result and DisplayError reach the reply. Any new SDK response member must be
             // added as a row here.
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "DevResExtConfirmStartJob.DisplayError", "ResConfirmStartJob.DisplayError" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new MessageScanBrowser4_12Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+            MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
             // Called with true, because the direction is from an SDK object into a device message.
             cpy.CopyTo(true, classList, input, output);
             return output;

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">通信開始イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // Only application, device and language code members are carried from the connect
             // request.
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>通信開始イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(IF.ResConnectNS.ResConnect input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(IF.ResConnectNS.ResConnect input)
         {
             // Session is returned alongside Result, so a session set in the SDK response reaches
             // the device through this row.
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "DevResExtConnect.Session", "ResConnect.Session" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtConnectNS.DevResExtConnect output = new MessageScanBrowser4_12Library.IF.DevResExtConnectNS.DevResExtConnect();
+            MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect output = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
             // Called with true, because the direction is from an SDK object into a device message.
             cpy.CopyTo(true, classList, input, output);
             return output;

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">画面操作時のデータ取得イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+        public static IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             // Only the members listed are carried from the get-data request into the SDK request.
             string[,] classList = { { "DevReqExtGetData.ApplicationRegistration", "ReqGetData.ApplicationRegistration" },
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>画面操作時のデータ取得イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(IF.ResGetDataNS.ResGetData input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(IF.ResGetDataNS.ResGetData input)
         {
             // Result, Type and OptionalMessageData are the only members carried into the reply.
             string[,] classList = { { "DevResExtGetData.Result", "ResGetData.Result" },
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "DevResExtGetData.OptionalMessageData", "ResGetData.OptionalMessageData" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.DevResExtGetData output = new MessageScanBrowser4_12Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData output = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
             // Called with true, because the direction is from an SDK object into a device message.
             cpy.CopyTo(true, classList, input, output);
             return output;

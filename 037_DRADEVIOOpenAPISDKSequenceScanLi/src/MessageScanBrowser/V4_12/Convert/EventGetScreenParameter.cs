@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">画面表示イベント通知_応答受信</param>
         /// <returns>本ライブラリの要求内容</returns>
-        public static IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScanBrowser4_12Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
+        public static IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
         {
             // Only the members listed are carried from the get-screen request into the SDK
             // request.
@@ -36,14 +36,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの応答内容</param>
         /// <returns>画面表示イベント通知_応答送信の応答内容</returns>
-        public static MessageScanBrowser4_12Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(IF.ResGetScreenNS.ResGetScreen input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(IF.ResGetScreenNS.ResGetScreen input)
         {
             // Only Result and Screen are carried into the reply message.
             string[,] classList = { { "DevResExtGetScreen.Result", "ResGetScreen.Result" },
                                     { "DevResExtGetScreen.Screen", "ResGetScreen.Screen" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output = new MessageScanBrowser4_12Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
             // Called with true, because the direction is from an SDK object into a device message.
             cpy.CopyTo(true, classList, input, output);
             return output;

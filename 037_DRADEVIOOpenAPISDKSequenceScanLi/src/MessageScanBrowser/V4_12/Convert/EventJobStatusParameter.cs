@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">ジョブ状態変更イベント／ライブプレビューデータ付きジョブ状態変更イベント通知</param>
         /// <returns>本ライブラリの通知内容</returns>
-        public static IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(MessageScanBrowser4_12Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
+        public static IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(MessageScanBrowser3_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
         {
             // The same table serves both the plain job-status event and the live-preview
             // job-status event, since both arrive as DevRptExtJobStatus.

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの設定内容</param>
         /// <returns>共通ライブラリ環境設定初期化APIの設定内容</returns>
-        public static MessageScanBrowser4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public static MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // Both sides use the type name CommonLibrarySetting. The namespaces in the signature
             // tell the SDK type apart from the message type.
@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo" } };
             
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageScanBrowser4_12Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output = new MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             // Called with true, because the direction is from an SDK setting into a message
             // setting.
             cpy.CopyTo(true, classList, input, output);

@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの要求内容</param>
         /// <returns>動作制御指示の要求内容</returns>
-        public static MessageScanBrowser4_12Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState ToReqMessage(IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState ToReqMessage(IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
         {
             // Only application, session and start-key state are carried into the outbound request.
             string[,] classList = { { "AppReqExtSetJobReceiptState.ApplicationRegistration", "ReqSetJobReceiptState.ApplicationRegistration" },
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "AppReqExtSetJobReceiptState.StartKeyState", "ReqSetJobReceiptState.StartKeyState" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output = new MessageScanBrowser4_12Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
+            MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output = new MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
             // Called with true, because the direction is from an SDK request into a device
             // message.
             cpy.CopyTo(true, classList, input, output);

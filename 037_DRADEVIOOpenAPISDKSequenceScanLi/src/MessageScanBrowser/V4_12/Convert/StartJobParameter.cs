@@ -20,7 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの要求内容</param>
         /// <returns>ジョブ開始指示の要求内容</returns>
-        public static MessageScanBrowser4_12Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(IF.ReqStartJobNS.ReqStartJob input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(IF.ReqStartJobNS.ReqStartJob input)
         {
             // Any member of ReqStartJob without a row here is not sent in the job-start message.
             string[,] classList = { { "AppReqExtStartJob.ApplicationRegistration", "ReqStartJob.ApplicationRegistration" },
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "AppReqExtStartJob.BoxSetting", "ReqStartJob.BoxSetting" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output = new MessageScanBrowser4_12Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
+            MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output = new MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
             // Called with true, because the direction is from an SDK request into a device
             // message.
             cpy.CopyTo(true, classList, input, output);

@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
         /// </summary>
         /// <param name="input">本ライブラリの要求内容</param>
         /// <returns>ポーリング指示の要求内容</returns>
-        public static MessageScanBrowser4_12Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling ToReqMessage(ReqStartStopPolling input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling ToReqMessage(ReqStartStopPolling input)
         {
             // Only these four members are carried into the polling message.
             string[,] classList = { { "AppReqExtStartStopPolling.Session", "ReqStartStopPolling.Session" },
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Conve
                                     { "AppReqExtStartStopPolling.UserDataScanInfo", "ReqStartStopPolling.UserDataScanInfo" } };
 
             CopyValue cpy = new CopyValue();
-            MessageScanBrowser4_12Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling output = new MessageScanBrowser4_12Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling();
+            MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling output = new MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling();
             // Called with true, because the direction is from an SDK request into a device
             // message.
             cpy.CopyTo(true, classList, input, output);

@@ -1,10 +1,10 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Convert;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
-using Library = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library;
+using Library = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Receive
 {
@@ -14,14 +14,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Recei
     internal class Receive : DevReqManager
     {
         /// <summary>
-        /// MessageScanBrowser4_12Library MainControlManager object.
+        /// MessageScanBrowser3_6Library MainControlManager object.
         /// </summary>
         private Library.MainControlManager m_Main;
 
         /// <summary>
         /// Receive コンストラクタ
         /// </summary>
-        /// <param name="main">MessageScanBrowser4_12Library MainControlManager object.</param>
+        /// <param name="main">MessageScanBrowser3_6Library MainControlManager object.</param>
         public Receive(Library.MainControlManager main)
         {
             // The main object is kept for the life of this instance; every handler and the
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Recei
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method",
                                 m_MFPLogInfo);
 
-            // Call MessageScanBrowser4_12Library  StartReceiveEventControl.
+            // Call MessageScanBrowser3_6Library  StartReceiveEventControl.
             m_Main.StartReceiveEventControl(isCreateCache);
 
             // Create event handler.
@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Recei
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method",
                                 m_MFPLogInfo);
 
-            // Call MessageScanBrowser4_12Library  StopReceiveEventControl.
+            // Call MessageScanBrowser3_6Library  StopReceiveEventControl.
             m_Main.StopReceiveEventControl();
 
             // Delete event handler.

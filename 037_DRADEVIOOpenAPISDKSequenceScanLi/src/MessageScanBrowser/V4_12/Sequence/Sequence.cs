@@ -1,10 +1,10 @@
 using System;
 using System.Reflection;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using MSCBIf = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library.IF;
+using MSCBIf = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
 using IFCfm = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using VerChg = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Convert;
-using MSCBLibrary = DRADEVIO.OpenAPISDK.MessageScanBrowser4_12Library;
+using MSCBLibrary = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Sequence
 {

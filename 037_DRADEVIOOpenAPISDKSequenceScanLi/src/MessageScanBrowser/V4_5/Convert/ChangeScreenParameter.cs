@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
         /// Each assoc row pairs a destination path on the device message with its source path on
         /// the SDK request; CopyValue copies the values named by each pair.
         /// </summary>
-        public static MessageScanBrowser4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(IF.ReqChangeScreenNS.ReqChangeScreen input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             string[,] assoc = new string[,] {
                 { "AppReqExtChangeScreen.ApplicationRegistration",              "ReqChangeScreen.ApplicationRegistration" },
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
                 { "AppReqExtChangeScreen.URL",                                  "ReqChangeScreen.URL" },
                 { "AppReqExtChangeScreen.OptionalMessageInfo",                  "ReqChangeScreen.OptionalMessageInfo" } };
 
-            MessageScanBrowser4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScanBrowser4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
 
             CopyValue convert = new CopyValue();
             // The first argument is true for request conversion and false for response conversion

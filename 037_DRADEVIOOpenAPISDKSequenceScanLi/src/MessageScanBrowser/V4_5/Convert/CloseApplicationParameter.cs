@@ -19,13 +19,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
         /// Only registration and session are mapped, so any other member of the input is not copied
         /// into the close request.
         /// </summary>
-        public static MessageScanBrowser4_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(IF.ReqCloseApplicationNS.ReqCloseApplication input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(IF.ReqCloseApplicationNS.ReqCloseApplication input)
         {
             string[,] assoc = new string[,] {
                 { "AppReqExtCloseApplication.ApplicationRegistration",          "ReqCloseApplication.ApplicationRegistration" },
                 { "AppReqExtCloseApplication.Session",                          "ReqCloseApplication.Session" } };
 
-            MessageScanBrowser4_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new MessageScanBrowser4_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
+            MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
 
             CopyValue convert = new CopyValue();
             convert.CopyTo(true, assoc, input, output); 

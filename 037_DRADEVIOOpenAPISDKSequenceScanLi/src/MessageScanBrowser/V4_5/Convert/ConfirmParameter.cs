@@ -18,14 +18,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
         /// written as "ReqConfirmNS.Item", not with the "ReqConfirm." prefix used by the other
         /// rows.
         /// </summary>
-        public static MessageScanBrowser4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(IF.ReqConfirmNS.ReqConfirm input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(IF.ReqConfirmNS.ReqConfirm input)
         {
             string[,] assoc = new string[,] {
                 { "AppReqExtConfirm.Session",                  "ReqConfirm.Session" },
                 { "AppReqExtConfirm.ApplicationRegistration",  "ReqConfirm.ApplicationRegistration" },
                 { "AppReqExtConfirm.Item",                     "ReqConfirmNS.Item"} };
 
-            MessageScanBrowser4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
             CopyValue convert = new CopyValue();
             convert.CopyTo(true, assoc, input, output);
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
         /// Response direction: copies result and items from the device reply into the SDK response,
         /// with false selecting this direction.
         /// </summary>
-        public static IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             string[,] assoc = new string[,] {
                 { "AppResExtConfirm.Result",                "ResConfirm.Result" },

@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 	internal class CopyValue
 	{
 		/// <summary>Message library class name header</summary>
-		private const string MESSAGE_HEADER = "MessageScanBrowser4_5Library";
+		private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
 		/// <summary>Sequence library class name header</summary>
 		private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 		{
 			// The name is split on dots and rebuilt in the same order, so only segment 2 (library
 			// name) and segment 4 (namespace) can change. For example,
-			// "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.DevReqExtGetDataNS.X" becomes
+			// "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.X" becomes
 			// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.X", and the same call maps
 			// it back.
 			string[] sa = s.Split('.');
@@ -217,7 +217,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 				}
 
 				string[] stringArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.ValueListListNS.ValueList[] valueListListNSValueListArray;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] valueListListNSValueListArray;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection[] controlNSSelectionArray;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.LinkButtonNS.LinkButton[] linkButtonNSLinkButtonArray;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SelectionDataNS.Selection[] selectionDataNSSelectionArray;
@@ -225,24 +225,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ValueListListNS.ValueList[] valueListListNSValueListArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category[] categoryNSCategoryArray;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket[] jobTicketNSJobTicketArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.JobTicketNS.JobTicket[] jobTicketNSJobTicketArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] jobTicketNSJobTicketArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[] controlNSControlArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.StatusInfoNS.StatusErrorInfo[] statusInfoNSStatusErrorInfoArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] statusInfoNSStatusErrorInfoArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDeviceNSAuthenticationDeviceArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDeviceNSAuthenticationDeviceArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] authenticationDeviceNSAuthenticationDeviceArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] authenticationInformationNSAuthenticationServerInformationArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] authenticationInformationNSAuthenticationServerInformationArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] authenticationInformationNSAuthenticationServerInformationArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] printFunctionInformationNSInterpreterInfoArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] printFunctionInformationNSInterpreterInfoArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] printFunctionInformationNSInterpreterInfoArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo[] printFunctionInformationNSRawPortInfoArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] printFunctionInformationNSRawPortInfoArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] printFunctionInformationNSRawPortInfoArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue[] printFunctionInformationNSQueueArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Queue[] printFunctionInformationNSQueueArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] printFunctionInformationNSQueueArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri[] printFunctionInformationNSPrinterUriArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printFunctionInformationNSPrinterUriArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printFunctionInformationNSPrinterUriArray_;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation[] printFunctionInformationNSOperationArray;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Operation[] printFunctionInformationNSOperationArray_;
-				DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.DevResExtGetDataNS.MessageButton[] devResExtGetDataNSMessageButtonArray;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] printFunctionInformationNSOperationArray_;
+				DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] devResExtGetDataNSMessageButtonArray;
 				DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton[] resGetDataNSMessageButtonArray;
 
                 // The switch matches on the exact runtime full name. An element type that is not
@@ -257,11 +257,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							stringArray[i] = (string)ar[i];
 						}
 						return stringArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.ValueListListNS.ValueList":
-						valueListListNSValueListArray = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+						valueListListNSValueListArray = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							valueListListNSValueListArray[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.ValueListListNS.ValueList)ar[i];
+							valueListListNSValueListArray[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
 						}
 						return valueListListNSValueListArray;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -313,11 +313,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							jobTicketNSJobTicketArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i];
 						}
 						return jobTicketNSJobTicketArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.JobTicketNS.JobTicket":
-						jobTicketNSJobTicketArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+						jobTicketNSJobTicketArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							jobTicketNSJobTicketArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+							jobTicketNSJobTicketArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
 						}
 						return jobTicketNSJobTicketArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -327,11 +327,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							controlNSControlArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
 						}
 						return controlNSControlArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.StatusInfoNS.StatusErrorInfo":
-						statusInfoNSStatusErrorInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+						statusInfoNSStatusErrorInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							statusInfoNSStatusErrorInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							statusInfoNSStatusErrorInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						}
 						return statusInfoNSStatusErrorInfoArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -341,11 +341,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							authenticationDeviceNSAuthenticationDeviceArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return authenticationDeviceNSAuthenticationDeviceArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-						authenticationDeviceNSAuthenticationDeviceArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+						authenticationDeviceNSAuthenticationDeviceArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							authenticationDeviceNSAuthenticationDeviceArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							authenticationDeviceNSAuthenticationDeviceArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return authenticationDeviceNSAuthenticationDeviceArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -355,11 +355,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							authenticationInformationNSAuthenticationServerInformationArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return authenticationInformationNSAuthenticationServerInformationArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-						authenticationInformationNSAuthenticationServerInformationArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+						authenticationInformationNSAuthenticationServerInformationArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							authenticationInformationNSAuthenticationServerInformationArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+							authenticationInformationNSAuthenticationServerInformationArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return authenticationInformationNSAuthenticationServerInformationArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -369,11 +369,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							printFunctionInformationNSInterpreterInfoArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return printFunctionInformationNSInterpreterInfoArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-						printFunctionInformationNSInterpreterInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+						printFunctionInformationNSInterpreterInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							printFunctionInformationNSInterpreterInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+							printFunctionInformationNSInterpreterInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return printFunctionInformationNSInterpreterInfoArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -383,11 +383,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							printFunctionInformationNSRawPortInfoArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return printFunctionInformationNSRawPortInfoArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-						printFunctionInformationNSRawPortInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+						printFunctionInformationNSRawPortInfoArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							printFunctionInformationNSRawPortInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+							printFunctionInformationNSRawPortInfoArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return printFunctionInformationNSRawPortInfoArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -397,11 +397,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							printFunctionInformationNSQueueArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return printFunctionInformationNSQueueArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Queue":
-						printFunctionInformationNSQueueArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+						printFunctionInformationNSQueueArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							printFunctionInformationNSQueueArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+							printFunctionInformationNSQueueArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return printFunctionInformationNSQueueArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -411,11 +411,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							printFunctionInformationNSPrinterUriArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return printFunctionInformationNSPrinterUriArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-						printFunctionInformationNSPrinterUriArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+						printFunctionInformationNSPrinterUriArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							printFunctionInformationNSPrinterUriArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+							printFunctionInformationNSPrinterUriArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return printFunctionInformationNSPrinterUriArray_;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -425,18 +425,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 							printFunctionInformationNSOperationArray[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return printFunctionInformationNSOperationArray;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Operation":
-						printFunctionInformationNSOperationArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+						printFunctionInformationNSOperationArray_ = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							printFunctionInformationNSOperationArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+							printFunctionInformationNSOperationArray_[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return printFunctionInformationNSOperationArray_;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.DevResExtGetDataNS.MessageButton":
-						devResExtGetDataNSMessageButtonArray = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+						devResExtGetDataNSMessageButtonArray = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
 						for (i = 0; i < ar.Count; i++)
 						{
-							devResExtGetDataNSMessageButtonArray[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+							devResExtGetDataNSMessageButtonArray[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 						}
 						return devResExtGetDataNSMessageButtonArray;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -502,14 +502,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 			{
 				return new System.Net.NetworkCredential();
 			}
-			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library"))
+			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
 			{
 				Instance sequenceInstnce = new Instance();
 
 				return sequenceInstnce.Create(ConvertFullName(typeName));
 			}
 
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Instance();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
 			return messageInstance.Create(ConvertFullName(typeName));
 		}
 
@@ -528,14 +528,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 			{
 				return (object[])obj;
 			}
-			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library"))
+			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
 			{
 				Instance sequenceInstnce = new Instance();
 
 				return sequenceInstnce.Separate(obj);
 			}
 
-			DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_5Library.Instance();
+			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
 			return messageInstance.Separate(obj);
 		}
 

@@ -10,14 +10,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
     internal class Receive : DevReqManager
     {
         #region member
-        private MessageScanBrowser4_5Library.MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
         #endregion
 
         #region constant
         #endregion
 
         #region constructor
-        public Receive(MessageScanBrowser4_5Library.MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -76,7 +76,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// application, convert back, and on any exception reply with a generic application-error
         /// NACK.
         /// </summary>
-        private void OnEventAuthenticate(object sender, MessageScanBrowser4_5Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(object sender, MessageScanBrowser3_6Library.DevExtAuthenticateEventArgs e)
         {
             AuthenticateEventArgs eventArgs = new AuthenticateEventArgs();
 
@@ -104,7 +104,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             {
                 // A fresh response replaces whatever was partly built, so the device never
                 // receives a half-converted reply.
-                e.Response  = new MessageScanBrowser4_5Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response  = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
 
@@ -118,7 +118,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
         }
 
-        private void OnEventGetData(object sender, MessageScanBrowser4_5Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(object sender, MessageScanBrowser3_6Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs eventArgs = new GetDataEventArgs();
 
@@ -140,7 +140,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response  = new MessageScanBrowser4_5Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response  = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
 
@@ -152,7 +152,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
         }
 
-        private void OnEventGetScreen(object sender, MessageScanBrowser4_5Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(object sender, MessageScanBrowser3_6Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs eventArgs = new GetScreenEventArgs();
 
@@ -174,7 +174,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response  = new MessageScanBrowser4_5Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response  = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
 
@@ -186,7 +186,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
         }
 
-        private void OnEventConnect(object sender, MessageScanBrowser4_5Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(object sender, MessageScanBrowser3_6Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs eventArgs = new ConnectEventArgs();
 
@@ -226,16 +226,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
                 // holds.
                 if (eventArgs.Response != null)
                 {
-                    e.Response = new MessageScanBrowser4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                     if (eventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScanBrowser4_5Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = eventArgs.Response.Result.ResultInfo;
 
                         if (eventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScanBrowser4_5Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = eventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = eventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -243,7 +243,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
 
                     if (eventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScanBrowser4_5Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = eventArgs.Response.Session.ID;
                     }
 
@@ -254,7 +254,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response  = new MessageScanBrowser4_5Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response  = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
 
@@ -269,7 +269,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// <summary>
         /// Disconnect is a report with no reply, so a failure is only logged and no NACK is built.
         /// </summary>
-        private void OnEventDisconnect(object sender, MessageScanBrowser4_5Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(object sender, MessageScanBrowser3_6Library.DevExtDisconnectEventArgs e)
         {
             DisconnectEventArgs eventArgs = new DisconnectEventArgs();
 
@@ -317,7 +317,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// Job-status reports expect no reply; exceptions are logged and swallowed so the device
         /// side is not disturbed.
         /// </summary>
-        private void OnEventJobStatus(object sender, MessageScanBrowser4_5Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(object sender, MessageScanBrowser3_6Library.DevExtJobStatusEventArgs e)
         {
             JobStatusEventArgs eventArgs = new JobStatusEventArgs();
 
@@ -345,7 +345,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// Same report-only handling as job status: convert, notify the application, log any
         /// failure.
         /// </summary>
-        private void OnEventNotifyCloseScreen(object sender, MessageScanBrowser4_5Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(object sender, MessageScanBrowser3_6Library.DevExtNotifyCloseScreenEventArgs e)
         {
             NotifyCloseScreenEventArgs eventArgs = new NotifyCloseScreenEventArgs();
 
@@ -369,7 +369,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
         }
 
-        private void OnEventCloseScreen(object sender, MessageScanBrowser4_5Library.DevExtCloseScreenEventArgs e)
+        private void OnEventCloseScreen(object sender, MessageScanBrowser3_6Library.DevExtCloseScreenEventArgs e)
         {
             CloseScreenEventArgs eventArgs = new CloseScreenEventArgs();
 
@@ -391,7 +391,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_5Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
 
@@ -403,7 +403,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
         }
 
-        private void OnEventConfirmStartJob(object sender, MessageScanBrowser4_5Library.DevExtConfirmStartJobEventArgs e)
+        private void OnEventConfirmStartJob(object sender, MessageScanBrowser3_6Library.DevExtConfirmStartJobEventArgs e)
         {
             ConfirmStartJobEventArgs eventArgs = new ConfirmStartJobEventArgs();
 
@@ -425,7 +425,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
             }
             catch (Exception ex)
             {
-                e.Response  = new MessageScanBrowser4_5Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response  = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
 
@@ -442,13 +442,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// "1". The description joins its parts with backslashes, e.g. the Authenticate failure
         /// ends in "[Detail]\Internal exception.\:Authenticate Event".
         /// </summary>
-        private MessageScanBrowser4_5Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            MessageScanBrowser4_5Library.IF.Common.ResultNS.Result result = new MessageScanBrowser4_5Library.IF.Common.ResultNS.Result();
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
 
             result.ResultInfo = "2";
 
-            result.ErrorInfo = new MessageScanBrowser4_5Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error" + @"\" + @"\" + "Please try again later," + @"\" + "or contact a system administrator." + @"\" + @"\" + "[Detail]" + @"\" + description;
 
@@ -459,7 +459,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Receiv
         /// Forces code "1" on any NACK from the application, leaving its description. A NACK with
         /// no ErrorInfo, or a null result, throws here and so falls into the caller's catch.
         /// </summary>
-        protected MessageScanBrowser4_5Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_5Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             if (result.ResultInfo == "2")
             {

@@ -12,12 +12,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         /// Every request goes through this MainControlManager, which also supplies the function
         /// version; it is set once in the constructor.
         /// </summary>
-        private MessageScanBrowser4_5Library.MainControlManager m_Main = null;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main = null;
         /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="main">MainControlManagerクラス</param>
-        public Sequence(MessageScanBrowser4_5Library.MainControlManager main)
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
             : base()
         {
             // The constructor does not check for null; a null value here surfaces only when the
@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         /// </summary>
         /// <param name="messageStatusInfo">DeviceControlのステータス情報</param>
         /// <param name="sequenceStatusInfo">Sequenceのステータス情報</param>
-        private void AddErrorInfo(MessageScanBrowser4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             // The trace line records the runtime type name, so calls through a subclass are logged
             // under the subclass name.
@@ -85,7 +85,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
             ref SequenceScanLibrary.IF.ResConfirmNS.ResConfirm resConfirm)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-            MessageScanBrowser4_5Library.IF.AppReqExtConfirmNS.AppReqExtConfirm messageReq =
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm messageReq =
                 MessageScanBrowser.V4_5.Convert.ConfirmParameter.ToReqMessage(reqConfirm);
 
             // Every request carries the function version from the shared communication settings,
@@ -93,8 +93,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
             // rebuilding this object.
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtConfirmNS.AppResExtConfirm();
+            MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -130,13 +130,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScanBrowser4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo messageReq =
-                new MessageScanBrowser4_5Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
+            MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo messageReq =
+                new MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo();
 
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
+            MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -167,13 +167,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScanBrowser4_5Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen messageReq =
+            MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen messageReq =
                 MessageScanBrowser.V4_5.Convert.ChangeScreenParameter.ToReqMessage(reqChangeScreen);
 
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
+            MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -199,13 +199,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScanBrowser4_5Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication messageReq =
+            MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication messageReq =
                 MessageScanBrowser.V4_5.Convert.CloseApplicationParameter.ToReqMessage(reqCloseApplication);
 
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
+            MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -231,13 +231,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScanBrowser4_5Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState messageReq =
+            MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState messageReq =
                 MessageScanBrowser.V4_5.Convert.SetJobReceiptStateParameter.ToReqMessage(reqSetJobReceiptState);
 
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
+            MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
@@ -263,13 +263,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            MessageScanBrowser4_5Library.IF.AppReqExtStartJobNS.AppReqExtStartJob messageReq =
+            MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob messageReq =
                 MessageScanBrowser.V4_5.Convert.StartJobParameter.ToReqMessage(reqStartJob);
 
             messageReq.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
 
-            MessageScanBrowser4_5Library.IF.AppResExtStartJobNS.AppResExtStartJob messageRes =
-                new MessageScanBrowser4_5Library.IF.AppResExtStartJobNS.AppResExtStartJob();
+            MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob messageRes =
+                new MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob();
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo =
                 new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();

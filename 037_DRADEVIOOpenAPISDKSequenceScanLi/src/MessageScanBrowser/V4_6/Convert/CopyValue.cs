@@ -8,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 {
     internal class CopyValue
     {
-        const string MESSAGE_HEADER = "MessageScanBrowser4_6Library";
+        const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         const string SEQUENCE_HEADER = "SequenceScanLibrary";
         const string SYSTEM_CLASS = "System.";
         // Property
@@ -175,7 +175,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
             AddDevRptNameSpaceKey("JobStatus");
             AddDevRptNameSpaceKey("NotifyCloseScreen");
 
-            // MessageScanBrowser4_6Libraryで定義しているクラスの名前空間に対して
+            // MessageScanBrowser3_6Libraryで定義しているクラスの名前空間に対して
             // AppResExtGetDeviceInfo.DeviceInfoNSのみ逆転している
             m_NameSpaceKeyList.Add(new KeyPair("DeviceInfoNS", "AppResExtGetDeviceInfoNS"));
         }
@@ -196,7 +196,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         {
             // Names are split on every dot, so segment 2 is the library header and segment 4 is
             // the sub-namespace. For example,
-            // "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.MessageButton"
+            // "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton"
             // becomes "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton".
             string[] list = s.Split('.');
 
@@ -317,7 +317,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
          *
          * @param    [in]ArrayList:下記の型でcastする
          *     System.String
-         * @param    [in]ArrayList (MessageScanBrowser4_6Library)
+         * @param    [in]ArrayList (MessageScanBrowser3_6Library)
          *     IF.Common.ValueListListNS.ValueList
          *     IF.Common.JobTicketNS.JobTicket
          *     IF.StatusInfoNS.StatusErrorInfo
@@ -386,14 +386,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                         }
                         return dest;
                     }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.ValueListListNS.ValueList":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.ValueListListNS.ValueList[] dest;
-                        dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] dest;
+                        dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return dest;
                     }
@@ -468,14 +468,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.JobTicketNS.JobTicket":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.JobTicketNS.JobTicket[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                             }
                             return dest;
                         }
@@ -490,14 +490,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.StatusInfoNS.StatusErrorInfo[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                             }
                             return dest;
                         }
@@ -512,14 +512,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                             }
                             return dest;
                         }
@@ -534,14 +534,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                             }
                             return dest;
                         }
@@ -556,14 +556,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                             }
                             return dest;
                         }
@@ -578,14 +578,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                             }
                             return dest;
                         }
@@ -600,14 +600,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Queue[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                             }
                             return dest;
                         }
@@ -622,14 +622,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                             }
                             return dest;
                         }
@@ -644,25 +644,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Operation[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                             }
                             return dest;
                         }
-                    /* MessageScanBrowser4_6Library */
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.MessageButton":
+                    /* MessageScanBrowser3_6Library */
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
                         {
-                            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.MessageButton[] dest;
-                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] dest;
+                            dest = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                             for (int i = 0; i < ar.Count; i++)
                             {
-                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                                dest[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                             }
                             return dest;
                         }
@@ -751,14 +751,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                 // with the source object itself.
                 return new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance i = new Instance();
                 // A null result from Create makes AToB return false, leaving the destination
                 // unassigned.
                 return i.Create(ConvertFullName(typeName));
             }
-            return new MessageScanBrowser4_6Library.Instance().Create(ConvertFullName(typeName));
+            return new MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /********************************************************************
@@ -783,12 +783,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance i = new Instance();
                 return i.Separate(obj);
             }
-            return new MessageScanBrowser4_6Library.Instance().Separate(obj);
+            return new MessageScanBrowser3_6Library.Instance().Separate(obj);
         }
 
         /********************************************************************

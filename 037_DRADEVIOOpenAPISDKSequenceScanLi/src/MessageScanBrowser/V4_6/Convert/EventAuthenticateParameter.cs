@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtAuthenticateオブジェクト</param>
         /// <returns>ReqSdkIF.ReqAuthenticateオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // Each row maps a path on the incoming authentication request to a path on the SDK
             // request; a property that has no row is not copied.
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResAuthenticateオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtAuthenticateオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // In this table the first column names the message type being filled and the second
             // names the SDK response being read, the reverse of the request table above.
@@ -59,7 +59,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
             };
             // A new response message is built on every call, so nothing carries over from an
             // earlier response.
-            MessageScanBrowser4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate result = new MessageScanBrowser4_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate result = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

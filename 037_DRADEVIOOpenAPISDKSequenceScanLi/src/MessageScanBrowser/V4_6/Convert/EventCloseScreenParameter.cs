@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtCloseScreenオブジェクト</param>
         /// <returns>ReqSdkIF.ReqCloseScreenオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
         {
             // Each row maps a section of the close-screen request to the SDK request section of
             // the same name.
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResCloseScreenオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtCloseScreenオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
         {
             // Only the result and the display error are returned to the device for a close-screen
             // request.
@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // This object is newly created, so any member not listed in the table keeps its
             // default value.
-            MessageScanBrowser4_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen result = new MessageScanBrowser4_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen result = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

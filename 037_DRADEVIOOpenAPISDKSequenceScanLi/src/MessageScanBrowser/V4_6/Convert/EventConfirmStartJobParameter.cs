@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtConfirmStartJobオブジェクト</param>
         /// <returns>ReqSdkIF.ReqConfirmStartJobオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
         {
             // The preview section is passed through alongside the common application, device, user
             // and session sections.
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResConfirmStartJobオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtConfirmStartJobオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // The confirmation reply carries only the result and the display error.
             string[,] list = new string[,]{
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // This object is newly created, so any member not listed in the table keeps its
             // default value.
-            MessageScanBrowser4_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob result = new MessageScanBrowser4_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+            MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob result = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtConnectオブジェクト</param>
         /// <returns>ReqSdkIF.ReqConnectオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // A connect request has no session section yet; the session arrives in the response.
             string[,] list = new string[,]{
@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResConnectオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtConnectオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // The session from the SDK response is copied back to the device in the connect reply.
             string[,] list = new string[,]{
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // This object is newly created, so any member not listed in the table keeps its
             // default value.
-            MessageScanBrowser4_6Library.IF.DevResExtConnectNS.DevResExtConnect result = new MessageScanBrowser4_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+            MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect result = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtGetDataオブジェクト</param>
         /// <returns>ReqSdkIF.ReqGetDataオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             // Both the screen and the language code sections are carried into the SDK data
             // request.
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResGetDataオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtGetDataオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
         {
             // The type and the optional message data are sent back to the device together with the
             // result.
@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // This object is newly created, so any member not listed in the table keeps its
             // default value.
-            MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.DevResExtGetData result = new MessageScanBrowser4_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData result = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

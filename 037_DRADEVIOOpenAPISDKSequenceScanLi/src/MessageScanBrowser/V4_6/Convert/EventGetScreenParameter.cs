@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">MessageScanBrowser4.6.1.DevReqExtGetScreenオブジェクト</param>
         /// <returns>ReqSdkIF.ReqGetScreenオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScanBrowser4_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
+        public static DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
         {
             // This request carries event information in place of the screen section that the data
             // request uses.
@@ -44,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">ResSdkIF.ResGetScreenオブジェクト</param>
         /// <returns>MessageScanBrowser4.6.1.DevResExtGetScreenオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS.ResGetScreen input)
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS.ResGetScreen input)
         {
             // The screen section from the SDK response is copied back to the device in the reply.
             string[,] list = new string[,]{
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // This object is newly created, so any member not listed in the table keeps its
             // default value.
-            MessageScanBrowser4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen result = new MessageScanBrowser4_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen result = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
             CopyValue copyVal = new CopyValue();
             // True is passed because this converts from the SDK response to the device message.
             copyVal.CopyTo(true, list, input, result);

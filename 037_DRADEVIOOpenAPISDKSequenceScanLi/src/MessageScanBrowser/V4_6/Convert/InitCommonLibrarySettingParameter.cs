@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySettingオブジェクト</param>
         /// <returns>MessageXXXLibrary.IF.CommonLibrarySettingNS.CommonLibrarySettingオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
+        public static MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // CopyValue処理
             string[,] list = new string[,]{
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // The source and target types share the name CommonLibrarySetting but live in
             // different namespaces, which is why the path pairs look identical.
-            MessageScanBrowser4_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting result = new MessageScanBrowser4_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting result = new MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             CopyValue copyVal = new CopyValue();
             // True is passed because the conversion runs from the SDK setting into the message
             // library setting.

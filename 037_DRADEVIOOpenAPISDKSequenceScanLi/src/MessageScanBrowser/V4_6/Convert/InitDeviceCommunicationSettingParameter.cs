@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSettingオブジェクト</param>
         /// <returns>MessageXXXLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSettingオブジェクト</returns>
-        public static MessageScanBrowser4_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
+        public static MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             // CopyValue処理
             string[,] list = new string[,]{
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // The source and target types share a name but come from different libraries, so each
             // path pair repeats the same text.
-            MessageScanBrowser4_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting result = new MessageScanBrowser4_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting result = new MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             CopyValue copyVal = new CopyValue();
             // The table copy fills the send and receive sections before the SSL protocol types are
             // set directly below.
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
             {
                 // This assignment relies on the copy above having created result.SendSetting
                 // whenever input.SendSetting is not null.
-                result.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                result.SendSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
 
             // This branch is skipped when the receive section was left unset.
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
             {
                 // This line depends on the copy above in the same way, here for the receive
                 // section.
-                result.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                result.ReceiveSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return result;

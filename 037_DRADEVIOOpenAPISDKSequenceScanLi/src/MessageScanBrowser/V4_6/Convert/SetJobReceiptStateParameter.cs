@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                 /// </summary>
                 /// <param name="input">SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptStateオブジェクト</param>
                 /// <returns>MessageXXXLibrary.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptStateオブジェクト</returns>
-         public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
+         public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
         {
             // CopyValue処理
             string[,] list = new string[,]{
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
              // Only the application registration, the session and the start key state are sent;
              // any other member keeps its default value.
-             DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState result = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
+             DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
              CopyValue copyVal = new CopyValue();
              // True is passed because the conversion runs from the SDK request into the device
              // message.

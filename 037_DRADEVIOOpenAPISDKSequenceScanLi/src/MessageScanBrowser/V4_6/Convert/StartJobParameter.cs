@@ -21,7 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
         /// </summary>
         /// <param name="input">SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJobオブジェクト</param>
         /// <returns>MessageXXXLibrary.IF.AppReqExtStartJobNS.AppReqExtStartJobオブジェクト</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob input)
         {
             // CopyValue処理
             string[,] list = new string[,]{
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
 
             // The nine sections in the table above are copied into a new message, and any member
             // not listed keeps its default value.
-            DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob result = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
+            DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
             CopyValue copyVal = new CopyValue();
             // True is passed because the conversion runs from the SDK request into the device
             // message.

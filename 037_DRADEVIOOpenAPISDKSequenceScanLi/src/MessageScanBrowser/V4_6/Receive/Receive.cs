@@ -1,26 +1,22 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.Common.ResultNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtDisconnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevReqExtJobStatusNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetDataNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtGetScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtJobStatusNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.DevResExtNotifyCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.RptDisconnectNS;
@@ -38,13 +34,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
         /// <summary>
         /// Main control manager
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// Initialize instance
         /// </summary>
         /// <param name="main">Main control manager</param>
-        public Receive(MainControlManager main) : base()
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main) : base()
         {
             this.m_Main = main;
         }
@@ -65,15 +61,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
             // Each handler converts the device-side event arguments into SDK event arguments,
             // raises the SDK event through the base class, and for request events writes the
             // converted response back into e.Response.
-            this.m_Main.EventAuthenticate += new MessageScanBrowser4_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
-            this.m_Main.EventGetData += new MessageScanBrowser4_6Library.GetDataEventHandler(this.OnEventGetData);
-            this.m_Main.EventGetScreen += new MessageScanBrowser4_6Library.GetScreenEventHandler(this.OnEventGetScreen);
-            this.m_Main.EventConnect += new MessageScanBrowser4_6Library.ConnectEventHandler(this.OnEventConnect);
-            this.m_Main.EventDisconnect += new MessageScanBrowser4_6Library.DisconnectEventHandler(this.OnEventDisconnect);
-            this.m_Main.EventJobStatus += new MessageScanBrowser4_6Library.JobStatusEventHandler(this.OnEventJobStatus);
-            this.m_Main.EventCloseScreen += new MessageScanBrowser4_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
-            this.m_Main.EventConfirmStartJob += new MessageScanBrowser4_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
-            this.m_Main.EventNotifyCloseScreen += new MessageScanBrowser4_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            this.m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
+            this.m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(this.OnEventGetData);
+            this.m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(this.OnEventGetScreen);
+            this.m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(this.OnEventConnect);
+            this.m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(this.OnEventDisconnect);
+            this.m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(this.OnEventJobStatus);
+            this.m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
+            this.m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
+            this.m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -96,15 +92,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
             // equality compares target and method, so the original subscriptions are removed.
             this.m_Main.StopReceiveEventControl();
 
-            this.m_Main.EventAuthenticate -= new MessageScanBrowser4_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
-            this.m_Main.EventGetData -= new MessageScanBrowser4_6Library.GetDataEventHandler(this.OnEventGetData);
-            this.m_Main.EventGetScreen -= new MessageScanBrowser4_6Library.GetScreenEventHandler(this.OnEventGetScreen);
-            this.m_Main.EventConnect -= new MessageScanBrowser4_6Library.ConnectEventHandler(this.OnEventConnect);
-            this.m_Main.EventDisconnect -= new MessageScanBrowser4_6Library.DisconnectEventHandler(this.OnEventDisconnect);
-            this.m_Main.EventJobStatus -= new MessageScanBrowser4_6Library.JobStatusEventHandler(this.OnEventJobStatus);
-            this.m_Main.EventCloseScreen -= new MessageScanBrowser4_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
-            this.m_Main.EventConfirmStartJob -= new MessageScanBrowser4_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
-            this.m_Main.EventNotifyCloseScreen -= new MessageScanBrowser4_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
+            this.m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(this.OnEventAuthenticate);
+            this.m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(this.OnEventGetData);
+            this.m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(this.OnEventGetScreen);
+            this.m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(this.OnEventConnect);
+            this.m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(this.OnEventDisconnect);
+            this.m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(this.OnEventJobStatus);
+            this.m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(this.OnEventCloseScreen);
+            this.m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
+            this.m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(this.OnEventNotifyCloseScreen);
         }
 
         /// <summary>
@@ -281,12 +277,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
 
                     if (connectEventArgs.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScanBrowser4_6Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = connectEventArgs.Response.Result.ResultInfo;
 
                         if (connectEventArgs.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScanBrowser4_6Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = connectEventArgs.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = connectEventArgs.Response.Result.ErrorInfo.Description;
                         }
@@ -294,7 +290,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
 
                     if (connectEventArgs.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScanBrowser4_6Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = connectEventArgs.Response.Session.ID;
                     }
 
@@ -506,14 +502,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
         /// </summary>
         /// <param name="description">Error description</param>
         /// <returns>Result class</returns>
-        private MessageScanBrowser4_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(String description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(String description)
         {
-            MessageScanBrowser4_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser4_6Library.IF.Common.ResultNS.Result();
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
             // Result "2" with error code "1" is the NAK form that CheckNackResultByApplication
             // also enforces; the description is the fixed user message followed by the detail
             // text.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScanBrowser4_6Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = "Application Error\\\\Please try again later,\\or contact a system administrator.\\\\[Detail]\\" + description;
             return result;
@@ -524,7 +520,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
         /// </summary>
         /// <param name="result">Result class</param>
         /// <returns>Result class</returns>
-        protected MessageScanBrowser4_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_6Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // Assumes ErrorInfo is set whenever ResultInfo is "2"; a NAK without ErrorInfo throws
             // here, and callers inside a try then fall back to the generic error response.

@@ -12,20 +12,20 @@ using ReqCloseApplication = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseA
 using ReqSetJobReceiptState = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState;
 using ReqStartJob = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob;
 
-using MainControlManager = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.MainControlManager;
+using MainControlManager = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.MainControlManager;
 
-using AppReqExtConfirm = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
-using AppResExtConfirm = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtConfirmNS.AppResExtConfirm;
-using AppReqExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
-using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
-using AppReqExtChangeScreen = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen;
-using AppResExtChangeScreen = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen;
-using AppReqExtCloseApplication = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication;
-using AppResExtCloseApplication = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication;
-using AppReqExtSetJobReceiptState = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
-using AppResExtSetJobReceiptState = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState;
-using AppReqExtStartJob = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
-using AppResExtStartJob = DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.AppResExtStartJobNS.AppResExtStartJob;
+using AppReqExtConfirm = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
+using AppResExtConfirm = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm;
+using AppReqExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
+using AppResExtGetDeviceInfo = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
+using AppReqExtChangeScreen = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen;
+using AppResExtChangeScreen = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen;
+using AppReqExtCloseApplication = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication;
+using AppResExtCloseApplication = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication;
+using AppReqExtSetJobReceiptState = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
+using AppResExtSetJobReceiptState = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState;
+using AppReqExtStartJob = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
+using AppResExtStartJob = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob;
 
 using ConfirmParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Convert.ConfirmParameter;
 using DeviceInfoParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Convert.DeviceInfoParameter;
@@ -39,14 +39,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Sequen
 {
 	internal class Sequence : SequenceManager
 	{
-		private MainControlManager m_Main;
+		private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
-		public Sequence(MainControlManager main)
+		public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
 		{
 			m_Main = main;
 		}
 
-		private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser4_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
+		private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
 		{
 			SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 			//ステータス情報取得

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
 
 
 
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
         /// </summary>
 
-        static public MessageScanBrowser4_7Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
+        static public MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
 
         {
 
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
 
 
-            AppReqExtChangeScreen dist = new MessageScanBrowser4_7Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            AppReqExtChangeScreen dist = new MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
 
             // The first argument is true for SDK-to-device conversions here and false in the
             // device-to-SDK direction.

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseApplicationNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
 
 
 
@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
         /// </summary>
 
-        static public MessageScanBrowser4_7Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(SequenceScanLibrary.IF.ReqCloseApplicationNS.ReqCloseApplication input)
+        static public MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(SequenceScanLibrary.IF.ReqCloseApplicationNS.ReqCloseApplication input)
 
         {
 
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
 
 
-            AppReqExtCloseApplication dist = new MessageScanBrowser4_7Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
+            AppReqExtCloseApplication dist = new MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
 
             new CopyValue().CopyTo(true, Key, input, dist);
 

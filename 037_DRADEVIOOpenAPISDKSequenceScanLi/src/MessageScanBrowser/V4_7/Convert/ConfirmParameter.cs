@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
         /// </summary>
 
-        static public MessageScanBrowser4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(
+        static public MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(
 
              DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
 
@@ -61,9 +61,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
 
 
-            MessageScanBrowser4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm dist =
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm dist =
 
-             new MessageScanBrowser4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+             new MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
 
 
 
@@ -86,7 +86,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
         static public DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(
 
-             MessageScanBrowser4_7Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+             MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
 
         {
 

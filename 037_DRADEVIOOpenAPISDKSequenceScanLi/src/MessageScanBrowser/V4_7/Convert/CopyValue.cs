@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Collections;
 using System.Text;
 using System.Net;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Convert
@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 	/// </summary>
 	internal class CopyValue
 	{
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_7Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         private ArrayList m_NameSpaceKeyList = new ArrayList();
@@ -214,11 +214,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                             sarry[i] = (string)ar[i];
                         }
                         return sarry;	
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.ValueListListNS.ValueList":
-                        MessageScanBrowser4_7Library.IF.Common.ValueListListNS.ValueList[] Ar0 = new MessageScanBrowser4_7Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] Ar0 = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            Ar0[i] = (MessageScanBrowser4_7Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            Ar0[i] = (MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return Ar0;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -275,11 +275,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							jobTicketAr[i] = (IF.Common.JobTicketNS.JobTicket)ar[i];
 						}
 						return jobTicketAr;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.JobTicketNS.JobTicket":
-						MessageScanBrowser4_7Library.IF.Common.JobTicketNS.JobTicket[] jos = new MessageScanBrowser4_7Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+						MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] jos = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							jos[i] = (MessageScanBrowser4_7Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+							jos[i] = (MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
 						}
 						return jos;
 
@@ -290,11 +290,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							controlList[i] = (IF.Common.ControlNS.Control)ar[i];
 						}
 						return controlList;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.StatusInfoNS.StatusErrorInfo":
-						MessageScanBrowser4_7Library.IF.StatusInfoNS.StatusErrorInfo[] sei2 = new MessageScanBrowser4_7Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+						MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] sei2 = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							sei2[i] = (MessageScanBrowser4_7Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+							sei2[i] = (MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
 						}
 						return sei2;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -304,11 +304,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							aDevice[i] = (IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return aDevice;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-						MessageScanBrowser4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] aDevice2 = new MessageScanBrowser4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+						MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] aDevice2 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							aDevice2[i] = (MessageScanBrowser4_7Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+							aDevice2[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
 						}
 						return aDevice2;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -318,11 +318,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							aSaver[i] = (IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return aSaver;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-						MessageScanBrowser4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] aSaver2 = new MessageScanBrowser4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+						MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] aSaver2 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							aSaver2[i] = (MessageScanBrowser4_7Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+							aSaver2[i] = (MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
 						}
 						return aSaver2;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -333,11 +333,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 						}
 						return interpreterInfoList;
 
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-						MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfoL = new MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+						MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] interpreterInfoL = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							interpreterInfoL[i] = (MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+							interpreterInfoL[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
 						}
 						return interpreterInfoL;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -348,11 +348,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 						}
 						return rawPortInfo;
 
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-						MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortI = new MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+						MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] rawPortI = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							rawPortI[i] = (MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+							rawPortI[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
 						}
 						return rawPortI;
 
@@ -363,11 +363,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							queueList[i] = (IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return queueList;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Queue":
-						MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Queue[] queueList2 = new MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+						MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] queueList2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							queueList2[i] = (MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+							queueList2[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
 						}
 						return queueList2;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -377,11 +377,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 							printerUriList[i] = (IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return printerUriList;
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-						MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUriList2 = new MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+						MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] printerUriList2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							printerUriList2[i] = (MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+							printerUriList2[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
 						}
 						return printerUriList2;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -392,19 +392,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 						}
 						return operationList;
 
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Operation":
-						MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Operation[] operationList2 = new MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+						MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] operationList2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							operationList2[i] = (MessageScanBrowser4_7Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+							operationList2[i] = (MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
 						}
 						return operationList2;
 
-					case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevResExtGetDataNS.MessageButton":
-                        MessageScanBrowser4_7Library.IF.DevResExtGetDataNS.MessageButton[] mMessageButtonList = new MessageScanBrowser4_7Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+					case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] mMessageButtonList = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							mMessageButtonList[i] = (MessageScanBrowser4_7Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+							mMessageButtonList[i] = (MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
 						}
 						return mMessageButtonList;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -472,13 +472,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
             // A message-library type is created with the unqualified Instance, using its converted
             // name. Any other type is created by the message library's Instance.
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library"))
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance seqInstance = new Instance();
                 return seqInstance.Create(this.ConvertFullName(typeName));
             }
 
-            return new MessageScanBrowser4_7Library.Instance().Create(this.ConvertFullName(typeName));
+            return new MessageScanBrowser3_6Library.Instance().Create(this.ConvertFullName(typeName));
         }
         /// <summary>
         /// Splits an array into its elements. Framework arrays such as string[] report a "System."
@@ -496,7 +496,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                 return (object[])obj;
             }
 
-            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library"))
+            if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance seqInstance = new Instance();
 
@@ -504,7 +504,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             }
             else
             {
-                return new MessageScanBrowser4_7Library.Instance().Separate(obj);
+                return new MessageScanBrowser3_6Library.Instance().Separate(obj);
             }
         }
         /// <summary>

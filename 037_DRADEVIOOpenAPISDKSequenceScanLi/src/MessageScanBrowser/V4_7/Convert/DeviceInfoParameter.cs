@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
 
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             DeviceInfo output = new DeviceInfo();
             // false goes with the message-to-SDK direction. In every table here the left column
             // names the message type and the right the SDK type, whichever one is the source.
-            new SDKCommonLibrary.CopyValue().CopyTo(false, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(false, baseAssemblyArray, input, output);
             return output;
         }
     }

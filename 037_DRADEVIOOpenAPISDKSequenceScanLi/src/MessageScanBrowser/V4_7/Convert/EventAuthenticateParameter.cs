@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevReqExtAuthenticateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevResExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResAuthenticateNS;
 
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             };
 
             ReqAuthenticate output = new ReqAuthenticate();
-            new SDKCommonLibrary.CopyValue().CopyTo(false, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(false, baseAssemblyArray, input, output);
             return output;
         }
 
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             DevResExtAuthenticate output = new DevResExtAuthenticate();
             // true goes with the SDK-to-message direction, so the right column names the source
             // type.
-            new SDKCommonLibrary.CopyValue().CopyTo(true, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(true, baseAssemblyArray, input, output);
             return output;
         }
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevReqExtCloseScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevResExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResCloseScreenNS;
 
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             };
 
             ReqCloseScreen output = new ReqCloseScreen();
-            new SDKCommonLibrary.CopyValue().CopyTo(false, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(false, baseAssemblyArray, input, output);
             return output;
         }
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
             DevResExtCloseScreen output = new DevResExtCloseScreen();
             // true because the copy runs from the SDK response to the device message.
-            new SDKCommonLibrary.CopyValue().CopyTo(true, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(true, baseAssemblyArray, input, output);
             return output;
         }
     }

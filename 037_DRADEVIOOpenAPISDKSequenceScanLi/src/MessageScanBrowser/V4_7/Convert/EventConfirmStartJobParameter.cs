@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevReqExtConfirmStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevResExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmStartJobNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmStartJobNS;
 
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             };
 
             ReqConfirmStartJob output = new ReqConfirmStartJob();
-            new SDKCommonLibrary.CopyValue().CopyTo(false, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(false, baseAssemblyArray, input, output);
             return output;
         }
 
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
 
             DevResExtConfirmStartJob output = new DevResExtConfirmStartJob();
             // true because the copy runs from the SDK response to the device message.
-            new SDKCommonLibrary.CopyValue().CopyTo(true, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(true, baseAssemblyArray, input, output);
             return output;
         }
     }

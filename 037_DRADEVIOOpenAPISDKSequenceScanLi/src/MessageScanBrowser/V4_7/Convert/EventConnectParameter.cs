@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevReqExtConnectNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DevResExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 
@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             };
 
             ReqConnect output = new ReqConnect();
-            new SDKCommonLibrary.CopyValue().CopyTo(false, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(false, baseAssemblyArray, input, output);
             return output;
         }
 
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
             };
 
             DevResExtConnect output = new DevResExtConnect();
-            new SDKCommonLibrary.CopyValue().CopyTo(true, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(true, baseAssemblyArray, input, output);
             return output;
         }
     }

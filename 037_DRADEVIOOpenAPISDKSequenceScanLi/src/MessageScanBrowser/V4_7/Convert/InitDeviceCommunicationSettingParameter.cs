@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DeviceCommunicationSettingNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Convert
 {
@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                 {"DeviceCommunicationSetting.FunctionVersionSetting","DeviceCommunicationSetting.FunctionVersionSetting"},
             }; ;
             DeviceCommunicationSetting output = new DeviceCommunicationSetting();
-            new SDKCommonLibrary.CopyValue().CopyTo(true, baseAssemblyArray, input, output);
+            new CopyValue().CopyTo(true, baseAssemblyArray, input, output);
             // This must follow CopyTo because it reads output.SendSetting. It is skipped when the
             // input side is null, and the output then keeps whatever the copy left.
             if (input.SendSetting != null)
@@ -26,11 +26,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                 // The two SslProtocolType enums are distinct types, so the explicit cast maps them
                 // by underlying number, not by member name. A number with no matching member still
                 // passes through.
-                output.SendSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DeviceCommunicationSettingNS.SendSetting.SslProtocolTypeEnum)input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             if (input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.DeviceCommunicationSettingNS.ReceiveSetting.SslProtocolTypeEnum)input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
             return output;
         }

@@ -2,7 +2,7 @@ using System;
 
 
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
         /// </summary>
 
-        MainControlManager m_Main;
+        MessageScanBrowser3_6Library.MainControlManager m_Main;
 
 
 
@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
         /// The manager is required: every subscribe, unsubscribe and reply version read goes
         /// through it, so a null main fails on first use rather than here.
         /// </summary>
-        public Receive(MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
 
         {
 
@@ -59,25 +59,25 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             // Each call adds another subscription; calling this twice without a stop makes every
             // device event reach the application twice.
-            m_Main.EventAuthenticate += new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
 
-            m_Main.EventGetData += new GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
 
-            m_Main.EventGetScreen += new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
 
-            m_Main.EventConnect += new ConnectEventHandler(OnEventConnect);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
 
-            m_Main.EventDisconnect += new DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
 
-            m_Main.EventJobStatus += new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
 
-            m_Main.EventCloseScreen += new CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
 
-            m_Main.EventConfirmStartJob += new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
 
 
 
-            m_Main.EventNotifyCloseScreen += new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
 
         }
 
@@ -108,23 +108,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
             // compare equal; the manager is stopped before the handlers are detached.
             m_Main.StopReceiveEventControl();
 
-            m_Main.EventAuthenticate -= new AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
 
-            m_Main.EventGetData -= new GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
 
-            m_Main.EventGetScreen -= new GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
 
-            m_Main.EventConnect -= new ConnectEventHandler(OnEventConnect);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
 
-            m_Main.EventDisconnect -= new DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
 
-            m_Main.EventJobStatus -= new JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
 
-            m_Main.EventCloseScreen -= new CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
 
-            m_Main.EventConfirmStartJob -= new ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
 
-            m_Main.EventNotifyCloseScreen -= new NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
 
         }
 
@@ -188,7 +188,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
                 // A fresh reply replaces whatever was partly built, so the device never receives a
                 // half-converted message.
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Authenticate Event");
 
@@ -260,7 +260,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             {
 
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetData Event");
 
@@ -330,7 +330,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             {
 
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:GetScreen Event");
 
@@ -423,13 +423,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
                 {
 
-                    e.Response = new MessageScanBrowser4_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                     if (!(ConnectEventArgs.Response.Result == null))
 
                     {
 
-                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
 
                         e.Response.Result.ResultInfo = ConnectEventArgs.Response.Result.ResultInfo;
 
@@ -437,7 +437,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
                         {
 
-                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
 
                             e.Response.Result.ErrorInfo.Code = ConnectEventArgs.Response.Result.ErrorInfo.Code;
 
@@ -451,7 +451,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
                     {
 
-                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
 
                         e.Response.Session.ID = ConnectEventArgs.Response.Session.ID;
 
@@ -469,7 +469,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             {
 
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
 
@@ -750,7 +750,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             {
 
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:CloseScreen Event");
 
@@ -820,7 +820,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
             {
 
-                e.Response = new MessageScanBrowser4_7Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
 
                 e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:ConfirmStartJob Event");
 
@@ -848,17 +848,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
         /// <param name="description">Error content</param>
 
-        private MessageScanBrowser4_7Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
 
         {
 
-            MessageScanBrowser4_7Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.ResultNS.Result();
+            MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
 
             // Result "2" with error code "1" is the NACK this library uses for application errors;
             // CheckNackResultByApplication sets the same code.
             result.ResultInfo = "2";
 
-            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_7Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
 
             result.ErrorInfo.Code = "1";
 
@@ -880,7 +880,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
         /// </summary>
 
-        protected MessageScanBrowser4_7Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_7Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
 
         {
 

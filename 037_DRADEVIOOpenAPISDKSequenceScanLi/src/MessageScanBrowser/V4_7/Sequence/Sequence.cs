@@ -8,36 +8,34 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Sequen
     using ResCloseApplication = IF.ResCloseApplicationNS.ResCloseApplication;
     using ReqConfirm = IF.ReqConfirmNS.ReqConfirm;
     using ResConfirm = IF.ResConfirmNS.ResConfirm;
-    using ReqGetDeviceInfo = IF.ReqGetDeviceInfoNS.ReqGetDeviceInfo;
-    using ResGetDeviceInfo = IF.ResGetDeviceInfoNS.ResGetDeviceInfo;
     using ReqSetJobReceiptState = IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState;
     using ResSetJobReceiptState = IF.ResSetJobReceiptStateNS.ResSetJobReceiptState;
     using ReqStartJob = IF.ReqStartJobNS.ReqStartJob;
     using ResStartJob = IF.ResStartJobNS.ResStartJob;
 
-    using AppReqExtConfirm = MessageScanBrowser4_7Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
-    using AppResExtConfirm = MessageScanBrowser4_7Library.IF.AppResExtConfirmNS.AppResExtConfirm;
-    using AppReqExtGetDeviceInfo = MessageScanBrowser4_7Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
-    using AppResExtGetDeviceInfo = MessageScanBrowser4_7Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
-    using AppReqExtChangeScreen = MessageScanBrowser4_7Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen;
-    using AppResExtChangeScreen = MessageScanBrowser4_7Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen;
-    using AppReqExtCloseApplication = MessageScanBrowser4_7Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication;
-    using AppResExtCloseApplication = MessageScanBrowser4_7Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication;
-    using AppReqExtSetJobReceiptState = MessageScanBrowser4_7Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
-    using AppResExtSetJobReceiptState = MessageScanBrowser4_7Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState;
-    using AppReqExtStartJob = MessageScanBrowser4_7Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
-    using AppResExtStartJob = MessageScanBrowser4_7Library.IF.AppResExtStartJobNS.AppResExtStartJob;
+    using AppReqExtConfirm = MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm;
+    using AppResExtConfirm = MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm;
+    using AppReqExtGetDeviceInfo = MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS.AppReqExtGetDeviceInfo;
+    using AppResExtGetDeviceInfo = MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
+    using AppReqExtChangeScreen = MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen;
+    using AppResExtChangeScreen = MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS.AppResExtChangeScreen;
+    using AppReqExtCloseApplication = MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication;
+    using AppResExtCloseApplication = MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS.AppResExtCloseApplication;
+    using AppReqExtSetJobReceiptState = MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
+    using AppResExtSetJobReceiptState = MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS.AppResExtSetJobReceiptState;
+    using AppReqExtStartJob = MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
+    using AppResExtStartJob = MessageScanBrowser3_6Library.IF.AppResExtStartJobNS.AppResExtStartJob;
 
     using StatusErrorInfo = IF.StatusInfoNS.StatusErrorInfo;
     using StatusInfo = IF.StatusInfoNS.StatusInfo;
     using ErrorInfoList = IF.StatusInfoNS.ErrorInfoList;
-    using MessageStatusInfo = MessageScanBrowser4_7Library.IF.StatusInfoNS.StatusInfo;
+    using MessageStatusInfo = MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo;
 
     using DeviceInfo = IF.DeviceInfoNS.DeviceInfo;
         
     using CopyValue = MessageScanBrowser.V4_7.Convert.CopyValue;
 
-    using MainControlManager = MessageScanBrowser4_7Library.MainControlManager;
+    using MainControlManager = MessageScanBrowser3_6Library.MainControlManager;
     
     using SDKTrace = CommonLibrary.Logging.SDKTrace;
     using System.Reflection;

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
         /// </summary>
         /// <param name="input">ReqChangeScreen object of SDK-IF form</param>
         /// <returns>Converted AppReqExtChangeScreen object of Messagescan form</returns>
-        public static DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
+        public static DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen ToReqMessage(SequenceScanLibrary.IF.ReqChangeScreenNS.ReqChangeScreen input)
         {
             // Each row pairs a member path on the output type with the matching path on the input
             // type. The rows are given to CopyValue.CopyTo along with the objects to copy.
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
             {"AppReqExtChangeScreen.OptionalMessageInfo", "ReqChangeScreen.OptionalMessageInfo"}
             };
 
-            MessageScanBrowser4_8Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScanBrowser4_8Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
+            MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen output = new MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS.AppReqExtChangeScreen();
             CopyValue copy = new CopyValue();
             // CopyTo fills the newly created output from input. The first argument is true for the
             // SDK-to-device direction here.

@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
         /// </summary>
         /// <param name="input">ReqCloseApplication object of SDK-IF form</param>
         /// <returns>Converted AppReqExtCloseApplication object of Messagescan form</returns>
-        public static MessageScanBrowser4_8Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(SequenceScanLibrary.IF.ReqCloseApplicationNS.ReqCloseApplication input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication ToReqMessage(SequenceScanLibrary.IF.ReqCloseApplicationNS.ReqCloseApplication input)
         {
             // Each row pairs an output member path with an input member path. The rows are passed
             // to CopyValue.CopyTo.
@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
             {"AppReqExtCloseApplication.Session", "ReqCloseApplication.Session"}
             };
 
-            MessageScanBrowser4_8Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new MessageScanBrowser4_8Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
+            MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication output = new MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS.AppReqExtCloseApplication();
             CopyValue copy = new CopyValue();
             // This is the same call pattern as ChangeScreenParameter: the first argument is true
             // when copying from the SDK request into the device message.

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
         /// </summary>
         /// <param name="input">ReqConfirm object.</param>
         /// <returns>Converted AppReqExtConfirm object.</returns>
-        public static MessageScanBrowser4_8Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
+        public static MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm ToReqMessage(SequenceScanLibrary.IF.ReqConfirmNS.ReqConfirm input)
         {
             // Each row pairs an AppReqExtConfirm member path with the matching ReqConfirm path.
             // The rows are passed to CopyTo.
@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
             {"AppReqExtConfirm.Item", "ReqConfirmNS.Item"},
             };
 
-            MessageScanBrowser4_8Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser4_8Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
+            MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm output = new MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.AppReqExtConfirm();
             CopyValue copy = new CopyValue();
             copy.CopyTo(true, ignoreKey, input, output);
 
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
         /// </summary>
         /// <param name="input">AppResExtConfirm object.</param>
         /// <returns> Converted ResConfirm object.</returns>
-        public static SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser4_8Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
+        public static SequenceScanLibrary.IF.ResConfirmNS.ResConfirm ToResSdkIF(MessageScanBrowser3_6Library.IF.AppResExtConfirmNS.AppResExtConfirm input)
         {
             // The response rows pair device-side paths with SDK-side paths for Result and Item.
             string[,] ignoreKey = new string[,]{

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
 {
     class CopyValue
     {
-        private const string MESSAGE_HEADER = "MessageScanBrowser4_8Library";
+        private const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         private ArrayList m_NameSpaceKeyList = new ArrayList();
@@ -76,7 +76,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
         /// Maps a type's full name to its counterpart on the other side. Segment 2 swaps between
         /// the two library headers, and segment 4 is looked up in the namespace key table in both
         /// directions. For example, "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.X"
-        /// becomes "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtConfirmNS.X", and
+        /// becomes "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.X", and
         /// the reverse also holds. Any other segment passes through unchanged.
         /// </summary>
         private string ConvertFullName(string s)
@@ -196,10 +196,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (string)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.ValueListListNS.ValueList":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.ValueListListNS.ValueList[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.ValueListListNS.ValueList[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.ValueListListNS.ValueList)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
@@ -244,10 +244,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.JobTicketNS.JobTicket":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.JobTicketNS.JobTicket[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.JobTicketNS.JobTicket)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
@@ -256,10 +256,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.StatusInfoNS.StatusErrorInfo":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.StatusInfoNS.StatusErrorInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.StatusInfoNS.StatusErrorInfo)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
@@ -268,10 +268,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
@@ -280,10 +280,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
@@ -292,10 +292,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo":
@@ -304,10 +304,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue":
@@ -316,10 +316,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Queue)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Queue":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Queue[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri":
@@ -328,10 +328,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation":
@@ -340,16 +340,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                         for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PrintFunctionInformationNS.Operation)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Operation":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Operation[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i]; }
                         return array;
                     }
-                case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.DevResExtGetDataNS.MessageButton":
+                case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
                     {
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.DevResExtGetDataNS.MessageButton[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
-                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.DevResExtGetDataNS.MessageButton)ar[i]; }
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] array = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                        for (int i = 0; i < ar.Count; i++) { array[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i]; }
                         return array;
                     }
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS.MessageButton":
@@ -401,12 +401,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
             // before the source value replaces it.
             if ("System.String" == typeName) { return ""; }
             if ("System.Net.NetworkCredential" == typeName) { return new System.Net.NetworkCredential(); }
-            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library")) {
+            if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library")) {
                 Instance ins = new Instance();
                 return ins.Create(ConvertFullName(typeName));
             }
             else {
-                return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.Instance().Create(ConvertFullName(typeName));
+                return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
             }
         }
 
@@ -423,14 +423,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance ins = new Instance();
                 return ins.Separate(obj);
             }
             else
             {
-                return new DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.Instance().Separate(obj);
+                return new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance().Separate(obj);
             }
         }
 

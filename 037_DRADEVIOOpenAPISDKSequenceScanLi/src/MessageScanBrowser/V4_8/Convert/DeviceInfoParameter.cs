@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ApiDeviceInfoParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
+using ApiDeviceInfoParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo;
 using ResSdkIFParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Convert

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
-using MessageSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
+using MessageSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Convert
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
-using MessagelSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
+using MessagelSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Convert
 {
@@ -44,12 +44,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
       {
         // SslProtocolType is set separately because the comment above says CopyValue cannot copy
         // it. This must come after CopyTo.
-        output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+        output.SendSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
       }
       // The check is made on the input side, so a missing ReceiveSetting skips the copy.
       if (input.ReceiveSetting != null)
       {
-        output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+        output.ReceiveSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
       }
 
       return output;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqScanBrowserIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
+using ReqScanBrowserIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState;
 using ReqSdkIFParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Convert

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using ReqScanBrowserIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
+using ReqScanBrowserIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob;
 using ReqSdkIFParameter = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob;
 
 

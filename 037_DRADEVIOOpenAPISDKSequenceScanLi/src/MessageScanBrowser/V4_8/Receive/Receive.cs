@@ -14,13 +14,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Main ControlManager.
         /// </summary>
-        private MessageScanBrowser4_8Library.MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// Initializing.
         /// </summary>
         /// <param name="main">Main ControlManager.</param>
-        public Receive(MessageScanBrowser4_8Library.MainControlManager main)
+        public Receive(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -42,15 +42,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             // Each subscription here has a matching removal in StopReceiveEventControl. Calling
             // this method twice without a Stop in between subscribes every handler twice, so each
             // device event would reach the application twice.
-            m_Main.EventAuthenticate += new MessageScanBrowser4_8Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData += new MessageScanBrowser4_8Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen += new MessageScanBrowser4_8Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect += new MessageScanBrowser4_8Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect += new MessageScanBrowser4_8Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus += new MessageScanBrowser4_8Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen += new MessageScanBrowser4_8Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob += new MessageScanBrowser4_8Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen += new MessageScanBrowser4_8Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate += new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData += new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen += new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect += new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect += new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus += new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen += new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob += new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen += new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
 
         }
 
@@ -75,21 +75,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
 
             // Removing a newly created delegate works because delegates compare equal when their
             // target and method match, so this removes the one added at start.
-            m_Main.EventAuthenticate -= new MessageScanBrowser4_8Library.AuthenticateEventHandler(OnEventAuthenticate);
-            m_Main.EventGetData -= new MessageScanBrowser4_8Library.GetDataEventHandler(OnEventGetData);
-            m_Main.EventGetScreen -= new MessageScanBrowser4_8Library.GetScreenEventHandler(OnEventGetScreen);
-            m_Main.EventConnect -= new MessageScanBrowser4_8Library.ConnectEventHandler(OnEventConnect);
-            m_Main.EventDisconnect -= new MessageScanBrowser4_8Library.DisconnectEventHandler(OnEventDisconnect);
-            m_Main.EventJobStatus -= new MessageScanBrowser4_8Library.JobStatusEventHandler(OnEventJobStatus);
-            m_Main.EventCloseScreen -= new MessageScanBrowser4_8Library.CloseScreenEventHandler(OnEventCloseScreen);
-            m_Main.EventConfirmStartJob -= new MessageScanBrowser4_8Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
-            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser4_8Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
+            m_Main.EventAuthenticate -= new MessageScanBrowser3_6Library.AuthenticateEventHandler(OnEventAuthenticate);
+            m_Main.EventGetData -= new MessageScanBrowser3_6Library.GetDataEventHandler(OnEventGetData);
+            m_Main.EventGetScreen -= new MessageScanBrowser3_6Library.GetScreenEventHandler(OnEventGetScreen);
+            m_Main.EventConnect -= new MessageScanBrowser3_6Library.ConnectEventHandler(OnEventConnect);
+            m_Main.EventDisconnect -= new MessageScanBrowser3_6Library.DisconnectEventHandler(OnEventDisconnect);
+            m_Main.EventJobStatus -= new MessageScanBrowser3_6Library.JobStatusEventHandler(OnEventJobStatus);
+            m_Main.EventCloseScreen -= new MessageScanBrowser3_6Library.CloseScreenEventHandler(OnEventCloseScreen);
+            m_Main.EventConfirmStartJob -= new MessageScanBrowser3_6Library.ConfirmStartJobEventHandler(OnEventConfirmStartJob);
+            m_Main.EventNotifyCloseScreen -= new MessageScanBrowser3_6Library.NotifyCloseScreenEventHandler(OnEventNotifyCloseScreen);
         }
 
         /// <summary>
         /// Event to execute Authentication.
         /// </summary>
-        private void OnEventAuthenticate(Object sender, MessageScanBrowser4_8Library.DevExtAuthenticateEventArgs e)
+        private void OnEventAuthenticate(Object sender, MessageScanBrowser3_6Library.DevExtAuthenticateEventArgs e)
         {
             // The function version is copied from the request before the try block, so a failure
             // while copying it is not turned into a NACK response.
@@ -115,7 +115,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             {
                 // A fresh response is built here, so whatever the application or converter
                 // produced before the exception is discarded.
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
                 // The detail names the event, so the device error text shows which handler failed.
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:Authenticate Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
@@ -131,7 +131,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute GetData.
         /// </summary>
-        private void OnEventGetData(Object sender, MessageScanBrowser4_8Library.DevExtGetDataEventArgs e)
+        private void OnEventGetData(Object sender, MessageScanBrowser3_6Library.DevExtGetDataEventArgs e)
         {
             GetDataEventArgs sdkEvtArg = new GetDataEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -151,7 +151,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtGetDataNS.DevResExtGetData();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:GetData Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -164,7 +164,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute GetScreen.
         /// </summary>
-        private void OnEventGetScreen(Object sender, MessageScanBrowser4_8Library.DevExtGetScreenEventArgs e)
+        private void OnEventGetScreen(Object sender, MessageScanBrowser3_6Library.DevExtGetScreenEventArgs e)
         {
             GetScreenEventArgs sdkEvtArg = new GetScreenEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -184,7 +184,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:GetScreen Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -197,7 +197,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute Connect.
         /// </summary>
-        private void OnEventConnect(Object sender, MessageScanBrowser4_8Library.DevExtConnectEventArgs e)
+        private void OnEventConnect(Object sender, MessageScanBrowser3_6Library.DevExtConnectEventArgs e)
         {
             ConnectEventArgs sdkEvtArg = new ConnectEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -235,14 +235,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
                 {
                     // Connect maps its response field by field instead of through a converter
                     // class. Only Result, ErrorInfo and Session are carried back.
-                    e.Response = new MessageScanBrowser4_8Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                     if (sdkEvtArg.Response.Result != null)
                     {
-                        e.Response.Result = new MessageScanBrowser4_8Library.IF.Common.ResultNS.Result();
+                        e.Response.Result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
                         e.Response.Result.ResultInfo = sdkEvtArg.Response.Result.ResultInfo;
                         if (sdkEvtArg.Response.Result.ErrorInfo != null)
                         {
-                            e.Response.Result.ErrorInfo = new MessageScanBrowser4_8Library.IF.Common.ResultNS.ErrorInfo();
+                            e.Response.Result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
                             e.Response.Result.ErrorInfo.Code = sdkEvtArg.Response.Result.ErrorInfo.Code;
                             e.Response.Result.ErrorInfo.Description = sdkEvtArg.Response.Result.ErrorInfo.Description;
                         }
@@ -251,7 +251,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
                     // identifies later messages in this session with it.
                     if (sdkEvtArg.Response.Session != null)
                     {
-                        e.Response.Session = new MessageScanBrowser4_8Library.IF.Common.SessionNS.Session();
+                        e.Response.Session = new MessageScanBrowser3_6Library.IF.Common.SessionNS.Session();
                         e.Response.Session.ID = sdkEvtArg.Response.Session.ID;
                     }
 
@@ -264,7 +264,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             {
                 // The catch discards any partly built response and sends a generic application
                 // error instead.
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtConnectNS.DevResExtConnect();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:Connect Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -277,7 +277,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute Disconnect.
         /// </summary>
-        private void OnEventDisconnect(Object sender, MessageScanBrowser4_8Library.DevExtDisconnectEventArgs e)
+        private void OnEventDisconnect(Object sender, MessageScanBrowser3_6Library.DevExtDisconnectEventArgs e)
         {
             DisconnectEventArgs sdkEvtArg = new DisconnectEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -323,7 +323,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute JobStatus.
         /// </summary>
-        private void OnEventJobStatus(Object sender, MessageScanBrowser4_8Library.DevExtJobStatusEventArgs e)
+        private void OnEventJobStatus(Object sender, MessageScanBrowser3_6Library.DevExtJobStatusEventArgs e)
         {
             JobStatusEventArgs sdkEvtArg = new JobStatusEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -349,7 +349,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute NotifyCloseScreen.
         /// </summary>
-        private void OnEventNotifyCloseScreen(Object sender, MessageScanBrowser4_8Library.DevExtNotifyCloseScreenEventArgs e)
+        private void OnEventNotifyCloseScreen(Object sender, MessageScanBrowser3_6Library.DevExtNotifyCloseScreenEventArgs e)
         {
             NotifyCloseScreenEventArgs sdkEvtArg = new NotifyCloseScreenEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -375,7 +375,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute CloseScreen.
         /// </summary>
-        private void OnEventCloseScreen(Object sender, MessageScanBrowser4_8Library.DevExtCloseScreenEventArgs e)
+        private void OnEventCloseScreen(Object sender, MessageScanBrowser3_6Library.DevExtCloseScreenEventArgs e)
         {
             CloseScreenEventArgs sdkEvtArg = new CloseScreenEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -395,7 +395,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:CloseScreen Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -408,7 +408,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// <summary>
         /// Event to execute ConfirmStartJob.
         /// </summary>
-        private void OnEventConfirmStartJob(Object sender, MessageScanBrowser4_8Library.DevExtConfirmStartJobEventArgs e)
+        private void OnEventConfirmStartJob(Object sender, MessageScanBrowser3_6Library.DevExtConfirmStartJobEventArgs e)
         {
             ConfirmStartJobEventArgs sdkEvtArg = new ConfirmStartJobEventArgs();
             sdkEvtArg.IPAddress = e.IPAddress;
@@ -428,7 +428,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
             }
             catch (Exception ex)
             {
-                e.Response = new MessageScanBrowser4_8Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+                e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
                 e.Response.Result = GetNackResultByApplicationError(("Internal exception." + @"\:ConfirmStartJob Event"));
                 SDKTrace.Fatal(ex.Message, m_MFPLogInfo);
             }
@@ -444,14 +444,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// again later,\or contact a system administrator.\\[Detail]\Internal exception.\:Connect
         /// Event
         /// </summary>
-        private DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
+        private DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS.Result GetNackResultByApplicationError(string description)
         {
-            var result = new MessageScanBrowser4_8Library.IF.Common.ResultNS.Result();
+            var result = new MessageScanBrowser3_6Library.IF.Common.ResultNS.Result();
 
             // "2" is the same result value that CheckNackResultByApplication treats as an
             // application NACK.
             result.ResultInfo = "2";
-            result.ErrorInfo = new MessageScanBrowser4_8Library.IF.Common.ResultNS.ErrorInfo();
+            result.ErrorInfo = new MessageScanBrowser3_6Library.IF.Common.ResultNS.ErrorInfo();
             result.ErrorInfo.Code = "1";
             result.ErrorInfo.Description = (("Application Error" + @"\\" + "Please try again later,") 
                         + (@"\" + ("or contact a system administrator." + (@"\\" + ("[Detail]" + (@"\" + description))))));
@@ -463,7 +463,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Receiv
         /// Application level NACK Result get.
         /// </summary>
         /// <returns>Result</returns>
-        protected MessageScanBrowser4_8Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser4_8Library.IF.Common.ResultNS.Result result)
+        protected MessageScanBrowser3_6Library.IF.Common.ResultNS.Result CheckNackResultByApplication(MessageScanBrowser3_6Library.IF.Common.ResultNS.Result result)
         {
             // Only result "2" is touched, and then only its error code. The application's
             // description is kept.

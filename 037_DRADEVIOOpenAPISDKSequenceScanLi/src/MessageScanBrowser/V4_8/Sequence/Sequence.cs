@@ -1,20 +1,20 @@
 using System;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.AppResExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
@@ -35,13 +35,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Sequen
         /// <summary>
         /// MainControlManager
         /// </summary>
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
 
         /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="main">MainControlManager</param>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
         {
             m_Main = main;
         }
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Sequen
         /// </summary>
         /// <param name="messageStatusInfo">StatusInfo</param>
         /// <param name="sequenceStatusInfo">StatusInfo</param>
-        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser4_8Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
 
-using CopyValue = DRADEVIO.OpenAPISDK.Ducument.CopyValue;
-using EnvironmentSetting = DRADEVIO.OpenAPISDK.Ducument.EnvironmentSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Convert
 {
@@ -18,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">AppResExtGetDeviceInfo message class.</param>
         /// <returns>DeviceInfo class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.DeviceInfoNS.DeviceInfo ToResSdkIF(
-            MessageScanBrowser4_9Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
+            MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo input)
         {
             // Each row pairs a message-side name (first column) with an SDK-side name (second
             // column), qualified by class name. The copy matches members by these strings, so
@@ -64,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtAuthenticate message class.</param>
         /// <returns>ReqAuthenticate class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
+            MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS.DevReqExtAuthenticate input)
         {
             // The pair order stays message name first, SDK name second, even though this is a
             // request coming in from the device. Swapping the columns would mismatch the class
@@ -94,7 +92,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResAuthenticate class of the SDK interface.</param>
         /// <returns>DevResExtAuthenticate message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate ToResMessage(
             SequenceScanLibrary.IF.ResAuthenticateNS.ResAuthenticate input)
         {
             // The message class is still named in the first column even though it is now the
@@ -111,8 +109,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
             };
             // Members of DevResExtAuthenticate not listed in the table are left as the constructor
             // set them.
-            MessageScanBrowser4_9Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output =
-                new MessageScanBrowser4_9Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
+            MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate output =
+                new MessageScanBrowser3_6Library.IF.DevResExtAuthenticateNS.DevResExtAuthenticate();
             // true marks the SDK-to-message direction, which is used for every response sent back
             // to the device.
             new CopyValue().CopyTo(true, copyParameter, input, output);
@@ -131,7 +129,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtCloseScreen message class.</param>
         /// <returns>ReqCloseScreen class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqCloseScreenNS.ReqCloseScreen ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
+            MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS.DevReqExtCloseScreen input)
         {
             // BoxSetting and ScanSetting are part of this request, so a screen-close event carries
             // the current scan and box settings to the SDK.
@@ -157,7 +155,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResCloseScreen class of the SDK interface.</param>
         /// <returns>DevResExtCloseScreen message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen ToResMessage(
             SequenceScanLibrary.IF.ResCloseScreenNS.ResCloseScreen input)
         {
             // Only Result and DisplayError go back to the device. Any other data on ResCloseScreen
@@ -167,8 +165,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DevResExtCloseScreen.Result", "ResCloseScreen.Result" },
                 { "DevResExtCloseScreen.DisplayError", "ResCloseScreen.DisplayError" }
             };
-            MessageScanBrowser4_9Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output =
-                new MessageScanBrowser4_9Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen output =
+                new MessageScanBrowser3_6Library.IF.DevResExtCloseScreenNS.DevResExtCloseScreen();
             // This is the outbound direction, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -185,7 +183,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtConfirmStartJob message class.</param>
         /// <returns>ReqConfirmStartJob class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqConfirmStartJobNS.ReqConfirmStartJob ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
+            MessageScanBrowser3_6Library.IF.DevReqExtConfirmStartJobNS.DevReqExtConfirmStartJob input)
         {
             // Each row's two strings are split over two lines only for width. Each pair is still
             // one row of two names.
@@ -210,7 +208,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResConfirmStartJob class of the SDK interface.</param>
         /// <returns>DevResExtConfirmStartJob message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob ToResMessage(
             SequenceScanLibrary.IF.ResConfirmStartJobNS.ResConfirmStartJob input)
         {
             // This table has the same two-member shape as the close-screen response: Result and
@@ -220,8 +218,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DevResExtConfirmStartJob.Result", "ResConfirmStartJob.Result" },
                 { "DevResExtConfirmStartJob.DisplayError", "ResConfirmStartJob.DisplayError" }
             };
-            MessageScanBrowser4_9Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output =
-                new MessageScanBrowser4_9Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
+            MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob output =
+                new MessageScanBrowser3_6Library.IF.DevResExtConfirmStartJobNS.DevResExtConfirmStartJob();
             // This is the outbound direction, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -238,7 +236,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtConnect message class.</param>
         /// <returns>ReqConnect class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqConnectNS.ReqConnect ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
+            MessageScanBrowser3_6Library.IF.DevReqExtConnectNS.DevReqExtConnect input)
         {
             // Only these three members are taken from the connect request. Nothing from a user or
             // session is mapped, since none is listed.
@@ -259,7 +257,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResConnect class of the SDK interface.</param>
         /// <returns>DevResExtConnect message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect ToResMessage(
             SequenceScanLibrary.IF.ResConnectNS.ResConnect input)
         {
             // Session is copied from the SDK response into the message, so the device gets the
@@ -269,8 +267,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DevResExtConnect.Result", "ResConnect.Result" },
                 { "DevResExtConnect.Session", "ResConnect.Session" }
             };
-            MessageScanBrowser4_9Library.IF.DevResExtConnectNS.DevResExtConnect output =
-                new MessageScanBrowser4_9Library.IF.DevResExtConnectNS.DevResExtConnect();
+            MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect output =
+                new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
             // This is the outbound direction, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -287,7 +285,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtGetData message class.</param>
         /// <returns>ReqGetData class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqGetDataNS.ReqGetData ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
+            MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS.DevReqExtGetData input)
         {
             // This table lists six members for the data request, including Screen and Langcode.
             string[,] copyParameter = new string[,]
@@ -310,7 +308,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResGetData class of the SDK interface.</param>
         /// <returns>DevResExtGetData message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData ToResMessage(
             SequenceScanLibrary.IF.ResGetDataNS.ResGetData input)
         {
             // Only Result, Type and OptionalMessageData are returned to the device.
@@ -320,8 +318,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DevResExtGetData.Type", "ResGetData.Type" },
                 { "DevResExtGetData.OptionalMessageData", "ResGetData.OptionalMessageData" }
             };
-            MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.DevResExtGetData output =
-                new MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.DevResExtGetData();
+            MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData output =
+                new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.DevResExtGetData();
             // This is the outbound direction, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -339,7 +337,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevReqExtGetScreen message class.</param>
         /// <returns>ReqGetScreen class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.ReqGetScreenNS.ReqGetScreen ToReqSdkIF(
-            MessageScanBrowser4_9Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
+            MessageScanBrowser3_6Library.IF.DevReqExtGetScreenNS.DevReqExtGetScreen input)
         {
             // EventInfo is taken from the request alongside the common registration, device,
             // session and user members.
@@ -363,7 +361,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ResGetScreen class of the SDK interface.</param>
         /// <returns>DevResExtGetScreen message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(
+        public static MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen ToResMessage(
             SequenceScanLibrary.IF.ResGetScreenNS.ResGetScreen input)
         {
             // Result and Screen are the only members returned for a screen request.
@@ -372,8 +370,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DevResExtGetScreen.Result", "ResGetScreen.Result" },
                 { "DevResExtGetScreen.Screen", "ResGetScreen.Screen" }
             };
-            MessageScanBrowser4_9Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output =
-                new MessageScanBrowser4_9Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
+            MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen output =
+                new MessageScanBrowser3_6Library.IF.DevResExtGetScreenNS.DevResExtGetScreen();
             // This is the outbound direction, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -390,7 +388,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevRptExtJobStatus message class.</param>
         /// <returns>RptJobStatus class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.RptJobStatusNS.RptJobStatus ToRptSdkIF(
-            MessageScanBrowser4_9Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
+            MessageScanBrowser3_6Library.IF.DevRptExtJobStatusNS.DevRptExtJobStatus input)
         {
             // This is a report, not a request, so the method is named ToRptSdkIF. The table has
             // the same message-first column order.
@@ -420,7 +418,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// <param name="input">DevRptExtNotifyCloseScreen message class.</param>
         /// <returns>RptNotifyCloseScreen class of the SDK interface.</returns>
         public static SequenceScanLibrary.IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen ToRptSdkIF(
-            MessageScanBrowser4_9Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
+            MessageScanBrowser3_6Library.IF.DevRptExtNotifyCloseScreenNS.DevRptExtNotifyCloseScreen input)
         {
             // CloseInfo is the member specific to this report. The rest are the common identity
             // members.
@@ -448,7 +446,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">CommonLibrarySetting class of the SDK interface.</param>
         /// <returns>CommonLibrarySetting message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage
+        public static MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting ToMessage
             (SequenceScanLibrary.IF.CommonLibrarySettingNS.CommonLibrarySetting input)
         {
             // The class names are the same on both sides here. Only the namespace tells the SDK
@@ -458,8 +456,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "CommonLibrarySetting.LogInfo", "CommonLibrarySetting.LogInfo" },
                 { "CommonLibrarySetting.CheckDataInfo", "CommonLibrarySetting.CheckDataInfo" }
             };
-            MessageScanBrowser4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output =
-                new MessageScanBrowser4_9Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
+            MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting output =
+                new MessageScanBrowser3_6Library.IF.CommonLibrarySettingNS.CommonLibrarySetting();
             // This is SDK-to-message, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
             return output;
@@ -476,7 +474,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">DeviceCommunicationSetting class of the SDK interface.</param>
         /// <returns>DeviceCommunicationSetting message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage
+        public static MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting ToMessage
             (SequenceScanLibrary.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting input)
         {
             // The source and target class names are identical, as in the common library setting.
@@ -487,8 +485,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "DeviceCommunicationSetting.FunctionVersionSetting",
                     "DeviceCommunicationSetting.FunctionVersionSetting" }
             };
-            MessageScanBrowser4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output =
-                new MessageScanBrowser4_9Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
+            MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting output =
+                new MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting();
             // The mapping pairs SendSetting, ReceiveSetting and FunctionVersionSetting. The
             // explicit SslProtocolType assignments below run afterwards, so they win over anything
             // the copy wrote to that member.
@@ -501,14 +499,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
             // NullReferenceException.
             if (input.SendSetting != null)
             {
-                output.SendSetting.SslProtocolType = input.SendSetting.SslProtocolType;
+                output.SendSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.SendSetting.SslProtocolType;
             }
             // This has the same precondition as the send side. output.ReceiveSetting must exist
             // once input.ReceiveSetting is non-null, or the assignment below throws. A null
             // input.ReceiveSetting skips the assignment.
             if (input.ReceiveSetting != null)
             {
-                output.ReceiveSetting.SslProtocolType = input.ReceiveSetting.SslProtocolType;
+                output.ReceiveSetting.SslProtocolType = (MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.SslProtocolType)input.ReceiveSetting.SslProtocolType;
             }
 
             return output;

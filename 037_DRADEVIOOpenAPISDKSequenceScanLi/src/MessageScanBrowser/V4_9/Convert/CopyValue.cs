@@ -4,19 +4,19 @@ using System.Reflection;
 using System.Text;
 using System.Net;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Convert
 {
     /// <summary>
-    /// Copies message objects between the MessageScanBrowser4_9Library and SequenceScanLibrary type
+    /// Copies message objects between the MessageScanBrowser3_6Library and SequenceScanLibrary type
     /// families. It matches types by their dotted full names and copies properties by reflection,
     /// recursing into nested objects and arrays.
     /// </summary>
     class CopyValue
     {
-        const string MESSAGE_HEADER = "MessageScanBrowser4_9Library";
+        const string MESSAGE_HEADER = "MessageScanBrowser3_6Library";
         const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// Maps a full type name to its counterpart in the other family. Segment 2 is the library
         /// name and segment 4 is the message namespace. For example,
         /// "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS.X" becomes
-        /// "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtConfirmNS.X". A name with
+        /// "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS.X". A name with
         /// four or five segments gets only the library swapped. A name with three or fewer segments
         /// is returned unchanged.
         /// </summary>
@@ -203,11 +203,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return strings;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.ValueListListNS.ValueList":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.ValueListListNS.ValueList[] OAValueLists = new MessageScanBrowser4_9Library.IF.Common.ValueListListNS.ValueList[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] OAValueLists = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAValueLists[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.ValueListListNS.ValueList)ar[i];
+                            OAValueLists[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList)ar[i];
                         }
                         return OAValueLists;
 
@@ -267,11 +267,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAJobTickets;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.JobTicketNS.JobTicket":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.JobTicketNS.JobTicket[] OAJobTickets2 = new MessageScanBrowser4_9Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[] OAJobTickets2 = new MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAJobTickets2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.JobTicketNS.JobTicket)ar[i];
+                            OAJobTickets2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS.JobTicket)ar[i];
                         }
                         return OAJobTickets2;
 
@@ -283,11 +283,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAControls;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.StatusInfoNS.StatusErrorInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.StatusInfoNS.StatusErrorInfo[] OAStatusErrorInfos = new MessageScanBrowser4_9Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[] OAStatusErrorInfos = new MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAStatusErrorInfos[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
+                            OAStatusErrorInfos[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusErrorInfo)ar[i];
                         }
                         return OAStatusErrorInfos;
 
@@ -299,11 +299,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAAuthenticationDevices;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] OAAuthenticationDevices2 = new MessageScanBrowser4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[] OAAuthenticationDevices2 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAAuthenticationDevices2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
+                            OAAuthenticationDevices2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationDeviceNS.AuthenticationDevice)ar[i];
                         }
                         return OAAuthenticationDevices2;
 
@@ -315,11 +315,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAAuthenticationServerInformations;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] OAAuthenticationServerInformations2 = new MessageScanBrowser4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[] OAAuthenticationServerInformations2 = new MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAAuthenticationServerInformations2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
+                            OAAuthenticationServerInformations2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation)ar[i];
                         }
                         return OAAuthenticationServerInformations2;
 
@@ -331,11 +331,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAInterpreterInfos;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] OAInterpreterInfos2 = new MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[] OAInterpreterInfos2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAInterpreterInfos2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
+                            OAInterpreterInfos2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.InterpreterInfo)ar[i];
                         }
                         return OAInterpreterInfos2;
 
@@ -347,11 +347,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OARawPortInfos;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] OARawPortInfos2 = new MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[] OARawPortInfos2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OARawPortInfos2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
+                            OARawPortInfos2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.RawPortInfo)ar[i];
                         }
                         return OARawPortInfos2;
 
@@ -363,11 +363,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAQueues;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Queue":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Queue[] OAQueues2 = new MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[] OAQueues2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAQueues2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
+                            OAQueues2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Queue)ar[i];
                         }
                         return OAQueues2;
 
@@ -379,11 +379,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAPrinterUris;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] OAPrinterUris2 = new MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[] OAPrinterUris2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAPrinterUris2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
+                            OAPrinterUris2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.PrinterUri)ar[i];
                         }
                         return OAPrinterUris2;
 
@@ -395,19 +395,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                         }
                         return OAOperations;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Operation":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Operation[] OAOperations2 = new MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[] OAOperations2 = new MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAOperations2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
+                            OAOperations2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFunctionInformationNS.Operation)ar[i];
                         }
                         return OAOperations2;
 
-                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.MessageButton":
-                        DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.MessageButton[] OAMessageButtons2 = new MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
+                    case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton":
+                        DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[] OAMessageButtons2 = new MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            OAMessageButtons2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
+                            OAMessageButtons2[i] = (DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS.MessageButton)ar[i];
                         }
                         return OAMessageButtons2;
 
@@ -467,12 +467,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
             {
                 return new NetworkCredential();
             }
-            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library"))
+            else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance ins = new Instance();
                 return ins.Create(ConvertFullName(typeName));
             }
-            return new MessageScanBrowser4_9Library.Instance().Create(ConvertFullName(typeName));
+            return new MessageScanBrowser3_6Library.Instance().Create(ConvertFullName(typeName));
         }
 
         /// <summary>
@@ -491,12 +491,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
             {
                 return (object[])obj;
             }
-            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library"))
+            else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
             {
                 Instance ins = new Instance();
                 return ins.Separate(obj);
             }
-            return new MessageScanBrowser4_9Library.Instance().Separate(obj);
+            return new MessageScanBrowser3_6Library.Instance().Separate(obj);
         }
 
         /// <summary>

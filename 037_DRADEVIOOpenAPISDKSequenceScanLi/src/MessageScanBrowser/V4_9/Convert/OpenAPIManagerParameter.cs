@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF;
 
-using CopyValue = DRADEVIO.OpenAPISDK.Ducument.CopyValue;
-using EnvironmentSetting = DRADEVIO.OpenAPISDK.Ducument.EnvironmentSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Convert
 {
@@ -25,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ReqSetJobReceiptState class of the SDK interface.</param>
         /// <returns>AppReqExtSetJobReceiptState message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
+        public static MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState
             ToReqMessage(
             SequenceScanLibrary.IF.ReqSetJobReceiptStateNS.ReqSetJobReceiptState input)
         {
@@ -39,8 +37,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "AppReqExtSetJobReceiptState.StartKeyState", "ReqSetJobReceiptState.StartKeyState" }
             };
 
-            MessageScanBrowser4_9Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output =
-                new MessageScanBrowser4_9Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
+            MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState output =
+                new MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS.AppReqExtSetJobReceiptState();
             // The request goes from the SDK to the device, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
 
@@ -65,7 +63,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ReqStartJob class of the SDK interface.</param>
         /// <returns>AppReqExtStartJob message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(
+        public static MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob ToReqMessage(
             SequenceScanLibrary.IF.ReqStartJobNS.ReqStartJob input)
         {
             // All nine listed members are copied by name. A member of ReqStartJob that is absent
@@ -84,8 +82,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "AppReqExtStartJob.BoxSetting", "ReqStartJob.BoxSetting" }
             };
 
-            MessageScanBrowser4_9Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output =
-                new MessageScanBrowser4_9Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
+            MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob output =
+                new MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS.AppReqExtStartJob();
             // The request goes from the SDK to the device, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
 
@@ -110,7 +108,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
         /// </summary>
         /// <param name="input">ReqStartStopPolling class of the SDK interface.</param>
         /// <returns>AppReqExtStartStopPolling message class.</returns>
-        public static MessageScanBrowser4_9Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling ToReqMessage(
+        public static MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling ToReqMessage(
             SequenceScanLibrary.IF.ReqStartStopPollingNS.ReqStartStopPolling input)
         {
             // Session is listed first here, but rows are matched by name, so their order in the
@@ -125,8 +123,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Conver
                 { "AppReqExtStartStopPolling.UserDataScanInfo", "ReqStartStopPolling.UserDataScanInfo" }
             };
 
-            MessageScanBrowser4_9Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling output =
-                new MessageScanBrowser4_9Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling();
+            MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling output =
+                new MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS.AppReqExtStartStopPolling();
             // The request goes from the SDK to the device, so it passes true.
             new CopyValue().CopyTo(true, copyParameter, input, output);
 

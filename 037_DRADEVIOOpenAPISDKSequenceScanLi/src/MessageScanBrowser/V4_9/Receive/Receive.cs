@@ -1,8 +1,7 @@
 using System;
 
-using msgLib = DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library;
+using msgLib = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 using cmnSdk=DRADEVIO.OpenAPISDK.CommonLibrary;
-using Com;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Receive

@@ -16,28 +16,28 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartStopPollingNS;
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtConfirmNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtConfirmNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtConfirmNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtGetDeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtGetDeviceInfoNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtGetDeviceInfoNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtChangeScreenNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScreenNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtChangeScreenNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtCloseApplicationNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtCloseApplicationNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtCloseApplicationNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtSetJobReceiptStateNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtSetJobReceiptStateNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtSetJobReceiptStateNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtStartJobNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartJobNS;
 
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppReqExtStartStopPollingNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library.IF.AppResExtStartStopPollingNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartStopPollingNS;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppResExtStartStopPollingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceInfoNS;
-using DRADEVIO.OpenAPISDK.MessageScanBrowser4_9Library;
+using DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Sequence
 {
@@ -49,13 +49,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Sequen
     class Sequence : SequenceManager
     {
         #region Member
-        private MainControlManager m_Main;
+        private MessageScanBrowser3_6Library.MainControlManager m_Main;
         #endregion
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public Sequence(MainControlManager main)
+        public Sequence(MessageScanBrowser3_6Library.MainControlManager main)
         {            
             m_Main = main;
         }
@@ -65,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Sequen
         /// Copies the failure status and its error entries from a message-level StatusInfo into the
         /// SDK-level StatusInfo. A null message status is ignored.
         /// </summary>
-        private void AddErrorInfo(MessageScanBrowser4_9Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
+        private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             // Errors are merged only when the device reports a status other than "1" and actually

@@ -1,0 +1,51 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetLanguageDataNS.ReqGetLanguageData).
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetLanguageDataNS
+{
+    /// <summary>
+    /// OpenAPI AppReqExtGetLanguageData: get language data request message sent to the device.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AppReqExtGetLanguageData : DataModelsBase
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+
+        /// <summary>
+        /// Operator logged in with AppReqExtLogin (AuthKey), when the device is locked
+        /// </summary>
+        public AppResExtLoginNS.OperatorInfo OperatorInfo { get; set; }
+
+        public string SpecifiedLanguage { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AppReqExtGetLanguageData Clone()
+        {
+            AppReqExtGetLanguageData value = (AppReqExtGetLanguageData)MemberwiseClone();
+            if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
+            if (OperatorInfo != null) value.OperatorInfo = OperatorInfo.Clone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object: the OpenAPI message sent, and the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// Reads the object from the XML text of the OpenAPI message.
+        /// </summary>
+        public new AppReqExtGetLanguageData XmlDeserialize(string s)
+        {
+            return (AppReqExtGetLanguageData)base.XmlDeserialize(s);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapNS.ReqSetAccountMap).
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetAccountMapNS
+{
+    /// <summary>
+    /// OpenAPI AppReqExtSetAccountMap: set account map request message sent to the device.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AppReqExtSetAccountMap : DataModelsBase
+    {
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+
+        /// <summary>
+        /// Operator logged in with AppReqExtLogin (AuthKey), when the device is locked
+        /// </summary>
+        public AppResExtLoginNS.OperatorInfo OperatorInfo { get; set; }
+
+        public Common.AccountMapNS.AccountMap AccountMap { get; set; }
+
+        public ApplicationRegistration ApplicationRegistration { get; set; }
+
+        public string SpecialUserType { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AppReqExtSetAccountMap Clone()
+        {
+            AppReqExtSetAccountMap value = (AppReqExtSetAccountMap)MemberwiseClone();
+            if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
+            if (OperatorInfo != null) value.OperatorInfo = OperatorInfo.Clone();
+            if (AccountMap != null) value.AccountMap = AccountMap.Clone();
+            if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object: the OpenAPI message sent, and the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+
+        /// <summary>
+        /// Reads the object from the XML text of the OpenAPI message.
+        /// </summary>
+        public new AppReqExtSetAccountMap XmlDeserialize(string s)
+        {
+            return (AppReqExtSetAccountMap)base.XmlDeserialize(s);
+        }
+    }
+}

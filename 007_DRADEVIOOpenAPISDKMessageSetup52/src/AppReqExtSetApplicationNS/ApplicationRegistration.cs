@@ -1,0 +1,34 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ApplicationRegistration).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetApplicationNS
+{
+    /// <summary>
+    /// ApplicationRegistration part of the AppReqExtSetApplication message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ApplicationRegistration
+    {
+        public string No { get; set; }
+
+        public string ID { get; set; }
+
+        public string Name { get; set; }
+
+        public string Node { get; set; }
+
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ApplicationRegistration Clone()
+        {
+            ApplicationRegistration value = (ApplicationRegistration)MemberwiseClone();
+            if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
+            return value;
+        }
+    }
+}

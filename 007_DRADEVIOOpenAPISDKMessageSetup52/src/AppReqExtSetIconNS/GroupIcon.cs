@@ -1,0 +1,26 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.GroupIcon).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS
+{
+    /// <summary>
+    /// GroupIcon part of the AppReqExtSetIcon message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class GroupIcon
+    {
+        public Common.IconNS.Icon Icon { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public GroupIcon Clone()
+        {
+            GroupIcon value = (GroupIcon)MemberwiseClone();
+            if (Icon != null) value.Icon = Icon.Clone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS.CacheMessageSetting).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageDataNS
+{
+    /// <summary>
+    /// CacheMessageSetting part of the AppReqExtSetLanguageData message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class CacheMessageSetting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public CacheMessageSetting Clone()
+        {
+            CacheMessageSetting value = (CacheMessageSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

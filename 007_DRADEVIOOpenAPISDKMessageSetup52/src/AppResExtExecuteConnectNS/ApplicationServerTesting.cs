@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS.ApplicationServerTesting).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectNS
+{
+    /// <summary>
+    /// ApplicationServerTesting part of the AppResExtExecuteConnect message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ApplicationServerTesting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ApplicationServerTesting Clone()
+        {
+            ApplicationServerTesting value = (ApplicationServerTesting)MemberwiseClone();
+            return value;
+        }
+    }
+}

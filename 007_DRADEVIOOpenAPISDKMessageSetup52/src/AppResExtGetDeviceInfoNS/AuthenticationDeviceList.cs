@@ -1,0 +1,41 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.AuthenticationDeviceList).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS
+{
+    /// <summary>
+    /// List of AuthenticationDevice; ArraySize is the number of entries.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AuthenticationDeviceList
+    {
+        /// <summary>
+        /// Number of entries, taken from the array; the setter is there for XML serialization only.
+        /// </summary>
+        public string ArraySize
+        {
+            get { return AuthenticationDevice == null ? "0" : AuthenticationDevice.Length.ToString(); }
+            set { }
+        }
+
+        [XmlElement("AuthenticationDevice")]
+        public Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AuthenticationDeviceList Clone()
+        {
+            AuthenticationDeviceList value = (AuthenticationDeviceList)MemberwiseClone();
+            if (AuthenticationDevice != null)
+            {
+                value.AuthenticationDevice = new Common.AuthenticationDeviceNS.AuthenticationDevice[AuthenticationDevice.Length];
+                for (int i = 0; i < AuthenticationDevice.Length; i++)
+                    value.AuthenticationDevice[i] = AuthenticationDevice[i] == null ? null : AuthenticationDevice[i].Clone();
+            }
+            return value;
+        }
+    }
+}

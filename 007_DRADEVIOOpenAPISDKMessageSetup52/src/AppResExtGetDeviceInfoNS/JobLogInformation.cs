@@ -1,0 +1,26 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.JobLogInformation).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS
+{
+    /// <summary>
+    /// JobLogInformation part of the AppResExtGetDeviceInfo message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class JobLogInformation
+    {
+        public LogVersion LogVersion { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public JobLogInformation Clone()
+        {
+            JobLogInformation value = (JobLogInformation)MemberwiseClone();
+            if (LogVersion != null) value.LogVersion = LogVersion.Clone();
+            return value;
+        }
+    }
+}

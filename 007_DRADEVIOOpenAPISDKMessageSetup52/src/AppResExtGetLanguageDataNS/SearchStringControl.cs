@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.SearchStringControl).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS
+{
+    /// <summary>
+    /// SearchStringControl part of the AppResExtGetLanguageData message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class SearchStringControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public SearchStringControl Clone()
+        {
+            SearchStringControl value = (SearchStringControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

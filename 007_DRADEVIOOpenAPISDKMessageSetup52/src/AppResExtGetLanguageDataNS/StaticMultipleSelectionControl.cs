@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.StaticMultipleSelectionControl).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS
+{
+    /// <summary>
+    /// StaticMultipleSelectionControl part of the AppResExtGetLanguageData message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class StaticMultipleSelectionControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public StaticMultipleSelectionControl Clone()
+        {
+            StaticMultipleSelectionControl value = (StaticMultipleSelectionControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

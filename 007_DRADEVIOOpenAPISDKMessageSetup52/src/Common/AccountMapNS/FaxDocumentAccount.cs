@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS.FaxDocumentAccount).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
+{
+    /// <summary>
+    /// Fax document account (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class FaxDocumentAccount
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public FaxDocumentAccount Clone()
+        {
+            FaxDocumentAccount value = (FaxDocumentAccount)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CacheFunctionSettingNS.CacheFunctionSetting).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CacheFunctionSettingNS
+{
+    /// <summary>
+    /// Cache function setting (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class CacheFunctionSetting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public CacheFunctionSetting Clone()
+        {
+            CacheFunctionSetting value = (CacheFunctionSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

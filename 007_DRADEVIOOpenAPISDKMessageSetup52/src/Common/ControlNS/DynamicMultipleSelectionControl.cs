@@ -1,0 +1,28 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.DynamicMultipleSelectionControl).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
+{
+    /// <summary>
+    /// Dynamic multiple selection control (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class DynamicMultipleSelectionControl
+    {
+        public DynamicValueList ValueList { get; set; }
+
+        public string ListType { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public DynamicMultipleSelectionControl Clone()
+        {
+            DynamicMultipleSelectionControl value = (DynamicMultipleSelectionControl)MemberwiseClone();
+            if (ValueList != null) value.ValueList = ValueList.Clone();
+            return value;
+        }
+    }
+}

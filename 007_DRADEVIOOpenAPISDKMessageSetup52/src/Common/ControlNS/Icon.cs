@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.Icon).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
+{
+    /// <summary>
+    /// Icon (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class Icon
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public Icon Clone()
+        {
+            Icon value = (Icon)MemberwiseClone();
+            return value;
+        }
+    }
+}

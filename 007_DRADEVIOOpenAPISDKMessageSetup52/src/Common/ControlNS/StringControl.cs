@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS.StringControl).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
+{
+    /// <summary>
+    /// String control (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class StringControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public StringControl Clone()
+        {
+            StringControl value = (StringControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

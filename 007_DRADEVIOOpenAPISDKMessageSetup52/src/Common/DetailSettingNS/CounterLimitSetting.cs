@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CounterLimitSetting).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// Counter limit setting (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class CounterLimitSetting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public CounterLimitSetting Clone()
+        {
+            CounterLimitSetting value = (CounterLimitSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

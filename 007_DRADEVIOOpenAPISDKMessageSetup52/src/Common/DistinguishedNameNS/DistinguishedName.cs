@@ -1,0 +1,24 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DistinguishedNameNS.DistinguishedName).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DistinguishedNameNS
+{
+    /// <summary>
+    /// Distinguished name (message data shared by several messages).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class DistinguishedName
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public DistinguishedName Clone()
+        {
+            DistinguishedName value = (DistinguishedName)MemberwiseClone();
+            return value;
+        }
+    }
+}

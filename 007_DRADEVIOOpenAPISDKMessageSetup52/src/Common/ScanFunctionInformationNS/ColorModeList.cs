@@ -1,0 +1,36 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS.ColorModeList).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// List of string; ArraySize is the number of entries.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ColorModeList
+    {
+        /// <summary>
+        /// Number of entries, taken from the array; the setter is there for XML serialization only.
+        /// </summary>
+        public string ArraySize
+        {
+            get { return ColorMode == null ? "0" : ColorMode.Length.ToString(); }
+            set { }
+        }
+
+        [XmlElement("ColorMode")]
+        public string[] ColorMode { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ColorModeList Clone()
+        {
+            ColorModeList value = (ColorModeList)MemberwiseClone();
+            if (ColorMode != null) value.ColorMode = (string[])ColorMode.Clone();
+            return value;
+        }
+    }
+}

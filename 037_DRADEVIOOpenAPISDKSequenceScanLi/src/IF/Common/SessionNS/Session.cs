@@ -1,0 +1,75 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS
+{
+    /// <summary>
+    /// Session of the panel operation; the device gives its ID on Connect.
+    /// </summary>
+    public class Session
+    {
+        // ---------------------------------------------------------
+        // Attributes definition
+        // ---------------------------------------------------------
+        private string m_ID;
+
+        // ---------------------------------------------------------
+        // Method definition
+        // ---------------------------------------------------------
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public Session()
+        {
+        }
+
+        /// <summary>
+        /// This method gets self instance copied.
+        /// </summary>
+        /// <returns>Object clone</returns>
+        public Session Clone()
+        {
+            Session copied = new Session();
+            copied.ID = m_ID;
+            return copied;
+        }
+
+        /// <summary>
+        /// This method verifies self instance equals parameter obj or not.
+        /// </summary>
+        /// <param name="obj">Object to be verified</param>
+        /// <returns>True: equal, False: unequal</returns>
+        public bool Equals(Session obj)
+        {
+            if (obj != null)
+            {
+                if ((m_ID == null && obj.ID != null) || (m_ID != null && obj.ID == null))
+                {
+                    return false;
+                }
+                else if (m_ID != null && obj.ID != null)
+                {
+                    if (!obj.ID.Equals(m_ID))
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+            return false;
+        }
+
+        // ---------------------------------------------------------
+        // Properties
+        // ---------------------------------------------------------
+        /// <summary>
+        /// ID
+        /// </summary>
+        public string ID
+        {
+            get { return m_ID; }
+            set { m_ID = value; }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
+{
+    /// <summary>
+    /// Fax Document Account (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class FaxDocumentAccount
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public FaxDocumentAccount Clone()
+        {
+            FaxDocumentAccount value = (FaxDocumentAccount)MemberwiseClone();
+            return value;
+        }
+    }
+}

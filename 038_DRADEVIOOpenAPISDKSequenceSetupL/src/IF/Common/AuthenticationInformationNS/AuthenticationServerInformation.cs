@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS
+{
+    /// <summary>
+    /// Authentication Server Information (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AuthenticationServerInformation
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AuthenticationServerInformation Clone()
+        {
+            AuthenticationServerInformation value = (AuthenticationServerInformation)MemberwiseClone();
+            return value;
+        }
+    }
+}

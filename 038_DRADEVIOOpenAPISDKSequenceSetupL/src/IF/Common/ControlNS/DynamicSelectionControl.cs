@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
+{
+    /// <summary>
+    /// Dynamic Selection Control (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class DynamicSelectionControl
+    {
+        public string Value { get; set; }
+
+        public string Name { get; set; }
+
+        public string ListType { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public DynamicSelectionControl Clone()
+        {
+            DynamicSelectionControl value = (DynamicSelectionControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

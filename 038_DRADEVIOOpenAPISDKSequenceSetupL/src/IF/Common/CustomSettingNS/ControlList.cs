@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS
+{
+    /// <summary>
+    /// List of Control; ArraySize is the number of entries.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ControlList
+    {
+        /// <summary>
+        /// Number of entries, taken from the array; the setter is there for XML serialization only.
+        /// </summary>
+        public string ArraySize
+        {
+            get { return Control == null ? "0" : Control.Length.ToString(); }
+            set { }
+        }
+
+        [XmlElement("Control")]
+        public Control[] Control { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ControlList Clone()
+        {
+            ControlList value = (ControlList)MemberwiseClone();
+            if (Control != null)
+            {
+                value.Control = new Control[Control.Length];
+                for (int i = 0; i < Control.Length; i++)
+                    value.Control[i] = Control[i] == null ? null : Control[i].Clone();
+            }
+            return value;
+        }
+    }
+}

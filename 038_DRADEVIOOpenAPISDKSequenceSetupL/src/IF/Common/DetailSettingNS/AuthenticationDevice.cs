@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// Authentication Device (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AuthenticationDevice
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AuthenticationDevice Clone()
+        {
+            AuthenticationDevice value = (AuthenticationDevice)MemberwiseClone();
+            return value;
+        }
+    }
+}

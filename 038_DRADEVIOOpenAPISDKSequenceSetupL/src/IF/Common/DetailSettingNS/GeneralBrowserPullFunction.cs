@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// General Browser Pull Function (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class GeneralBrowserPullFunction
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public GeneralBrowserPullFunction Clone()
+        {
+            GeneralBrowserPullFunction value = (GeneralBrowserPullFunction)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// List of string; ArraySize is the number of entries.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class TransferProtocolList
+    {
+        /// <summary>
+        /// Number of entries, taken from the array; the setter is there for XML serialization only.
+        /// </summary>
+        public string ArraySize
+        {
+            get { return TransferProtocol == null ? "0" : TransferProtocol.Length.ToString(); }
+            set { }
+        }
+
+        [XmlElement("TransferProtocol")]
+        public string[] TransferProtocol { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public TransferProtocolList Clone()
+        {
+            TransferProtocolList value = (TransferProtocolList)MemberwiseClone();
+            if (TransferProtocol != null) value.TransferProtocol = (string[])TransferProtocol.Clone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanTypeAccountNS
+{
+    /// <summary>
+    /// Scan Type Account (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ScanTypeAccount
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ScanTypeAccount Clone()
+        {
+            ScanTypeAccount value = (ScanTypeAccount)MemberwiseClone();
+            return value;
+        }
+    }
+}

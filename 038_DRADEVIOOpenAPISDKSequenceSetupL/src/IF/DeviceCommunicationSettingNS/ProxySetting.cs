@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS
+{
+    /// <summary>
+    /// Proxy used for the requests.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ProxySetting
+    {
+        public bool Enable { get; set; }
+
+        public string ProxyAddress { get; set; }
+
+        [XmlIgnore]
+        public System.Net.NetworkCredential Credentials { get; set; }
+
+        public string UseSetting { get; set; }
+
+        public string UseAuthentication { get; set; }
+
+        public string IpAddress { get; set; }
+
+        public string PortNumber { get; set; }
+
+        public string UserName { get; set; }
+
+        public string Password { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ProxySetting Clone()
+        {
+            ProxySetting value = (ProxySetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

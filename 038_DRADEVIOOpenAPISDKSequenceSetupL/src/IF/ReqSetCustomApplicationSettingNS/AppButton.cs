@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSettingNS
+{
+    /// <summary>
+    /// App Button part of the set custom application setting request.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AppButton
+    {
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AppButton Clone()
+        {
+            AppButton value = (AppButton)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
+{
+    /// <summary>
+    /// Cache Message Setting part of the set language data request.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class CacheMessageSetting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public CacheMessageSetting Clone()
+        {
+            CacheMessageSetting value = (CacheMessageSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

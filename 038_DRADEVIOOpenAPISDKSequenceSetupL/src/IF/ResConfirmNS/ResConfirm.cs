@@ -1,0 +1,37 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResConfirmNS
+{
+    /// <summary>
+    /// Response of the confirm job, copied from the message library by property name.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ResConfirm : DataModelsBase
+    {
+        public string Item { get; set; }
+
+        public Result Result { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ResConfirm Clone()
+        {
+            ResConfirm value = (ResConfirm)MemberwiseClone();
+            if (Result != null) value.Result = Result.Clone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object, for the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS
+{
+    /// <summary>
+    /// Application Server Testing part of the execute connect response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ApplicationServerTesting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ApplicationServerTesting Clone()
+        {
+            ApplicationServerTesting value = (ApplicationServerTesting)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapConfigurationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CurrencyUnitNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanAccountFormListNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UnitSizeListNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS
+{
+    /// <summary>
+    /// Response of the get account map configuration job, copied from the message library by property name.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ResGetAccountMapConfiguration : DataModelsBase
+    {
+        public AccountMapConfiguration Configuration { get; set; }
+
+        public CurrencyUnit CurrencyUnit { get; set; }
+
+        public DocumentSizeList DocumentSizeList { get; set; }
+
+        public ScanAccountFormList ScanAccountForm { get; set; }
+
+        public UnitSizeList UnitSize { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ResGetAccountMapConfiguration Clone()
+        {
+            ResGetAccountMapConfiguration value = (ResGetAccountMapConfiguration)MemberwiseClone();
+            if (Configuration != null) value.Configuration = Configuration.Clone();
+            if (CurrencyUnit != null) value.CurrencyUnit = CurrencyUnit.Clone();
+            if (DocumentSizeList != null) value.DocumentSizeList = DocumentSizeList.Clone();
+            if (ScanAccountForm != null) value.ScanAccountForm = ScanAccountForm.Clone();
+            if (UnitSize != null) value.UnitSize = UnitSize.Clone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object, for the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+    }
+}

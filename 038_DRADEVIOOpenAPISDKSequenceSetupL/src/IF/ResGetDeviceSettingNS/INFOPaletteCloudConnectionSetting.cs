@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
+{
+    /// <summary>
+    /// I N F O Palette Cloud Connection Setting part of the get device setting response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class INFOPaletteCloudConnectionSetting
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public INFOPaletteCloudConnectionSetting Clone()
+        {
+            INFOPaletteCloudConnectionSetting value = (INFOPaletteCloudConnectionSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AdminPrivilegeLoginSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CacheFunctionSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FaxSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FreeJobSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionLimitationNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.JobLogSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogoutSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PreviewSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintWithoutAuthSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ResultNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanToHomeSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenSaverSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ServerDownCounterLimitSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SimpleAuthenticationSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UbiquitousPrintSettingNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
+{
+    /// <summary>
+    /// Response of the get device setting job, copied from the message library by property name.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ResGetDeviceSetting : DataModelsBase
+    {
+        public AdminPrivilegeLoginSetting AdminPrivilegeLoginSetting { get; set; }
+
+        public BrowserSetting BrowserSetting { get; set; }
+
+        public CacheFunctionSetting CacheFunctionSetting { get; set; }
+
+        public DefaultPanelSetting DefaultPanelSetting { get; set; }
+
+        public FaxSetting FaxSetting { get; set; }
+
+        public FreeJobSetting FreeJobSetting { get; set; }
+
+        public FunctionLimitation FunctionLimitation { get; set; }
+
+        public INFOPaletteCloudConnectionSetting INFOPaletteCloudConnectionSetting { get; set; }
+
+        public JobLogSetting JobLog { get; set; }
+
+        public LogoutSetting LogoutSetting { get; set; }
+
+        public PreviewSetting PreviewSetting { get; set; }
+
+        public PrintWithoutAuthSetting PrintWithoutAuthSetting { get; set; }
+
+        public Result Result { get; set; }
+
+        public ScanToHomeSetting ScanToHomeSetting { get; set; }
+
+        public ScreenSaverSetting ScreenSaverSetting { get; set; }
+
+        public ServerDownCounterLimitSetting ServerDownCounterLimitSetting { get; set; }
+
+        public string SettingType { get; set; }
+
+        public SimpleAuthenticationSetting SimpleAuthenticationSetting { get; set; }
+
+        public SingleSignOnSettingList SingleSignOnSettingList { get; set; }
+
+        public UbiquitousPrintSetting UbiquitousPrintSetting { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ResGetDeviceSetting Clone()
+        {
+            ResGetDeviceSetting value = (ResGetDeviceSetting)MemberwiseClone();
+            if (AdminPrivilegeLoginSetting != null) value.AdminPrivilegeLoginSetting = AdminPrivilegeLoginSetting.Clone();
+            if (BrowserSetting != null) value.BrowserSetting = BrowserSetting.Clone();
+            if (CacheFunctionSetting != null) value.CacheFunctionSetting = CacheFunctionSetting.Clone();
+            if (DefaultPanelSetting != null) value.DefaultPanelSetting = DefaultPanelSetting.Clone();
+            if (FaxSetting != null) value.FaxSetting = FaxSetting.Clone();
+            if (FreeJobSetting != null) value.FreeJobSetting = FreeJobSetting.Clone();
+            if (FunctionLimitation != null) value.FunctionLimitation = FunctionLimitation.Clone();
+            if (INFOPaletteCloudConnectionSetting != null) value.INFOPaletteCloudConnectionSetting = INFOPaletteCloudConnectionSetting.Clone();
+            if (JobLog != null) value.JobLog = JobLog.Clone();
+            if (LogoutSetting != null) value.LogoutSetting = LogoutSetting.Clone();
+            if (PreviewSetting != null) value.PreviewSetting = PreviewSetting.Clone();
+            if (PrintWithoutAuthSetting != null) value.PrintWithoutAuthSetting = PrintWithoutAuthSetting.Clone();
+            if (Result != null) value.Result = Result.Clone();
+            if (ScanToHomeSetting != null) value.ScanToHomeSetting = ScanToHomeSetting.Clone();
+            if (ScreenSaverSetting != null) value.ScreenSaverSetting = ScreenSaverSetting.Clone();
+            if (ServerDownCounterLimitSetting != null) value.ServerDownCounterLimitSetting = ServerDownCounterLimitSetting.Clone();
+            if (SimpleAuthenticationSetting != null) value.SimpleAuthenticationSetting = SimpleAuthenticationSetting.Clone();
+            if (SingleSignOnSettingList != null) value.SingleSignOnSettingList = SingleSignOnSettingList.Clone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object, for the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+    }
+}

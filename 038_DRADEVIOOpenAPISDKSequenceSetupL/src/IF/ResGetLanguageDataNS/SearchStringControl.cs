@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
+{
+    /// <summary>
+    /// Search String Control part of the get language data response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class SearchStringControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public SearchStringControl Clone()
+        {
+            SearchStringControl value = (SearchStringControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

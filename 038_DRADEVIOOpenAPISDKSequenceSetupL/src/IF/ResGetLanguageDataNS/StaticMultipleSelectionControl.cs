@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
+{
+    /// <summary>
+    /// Static Multiple Selection Control part of the get language data response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class StaticMultipleSelectionControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public StaticMultipleSelectionControl Clone()
+        {
+            StaticMultipleSelectionControl value = (StaticMultipleSelectionControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
+{
+    /// <summary>
+    /// Text Control part of the get language data response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class TextControl
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public TextControl Clone()
+        {
+            TextControl value = (TextControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

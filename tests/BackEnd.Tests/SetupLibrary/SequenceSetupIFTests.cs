@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using System.Linq;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// 038 SequenceSetupLibrary IF: MainControlManager writes every request, response and setting to the trace
+    /// through XmlSerialize before it talks to the device, so a type the XmlSerializer refuses stops the job.
+    /// </summary>
+    public class SequenceSetupIFTests
+    {
+        [Fact]
+        public void EveryRequestResponseAndSettingSerialisesForTheTrace()
+        {
+            var roots = typeof(ReqSetIcon).Assembly.GetTypes()
+                .Where(t => t.Namespace != null && t.Namespace.StartsWith("DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.")
+                    && typeof(DataModelsBase).IsAssignableFrom(t) && !t.IsAbstract)
+                .ToList();
+            var failed = roots.Where(t =>
+            {
+                try { t.GetMethod("XmlSerialize", Type.EmptyTypes).Invoke(Activator.CreateInstance(t), null); return false; }
+                catch (Exception) { return true; }
+            }).Select(t => t.FullName).ToList();
+
+            Assert.True(roots.Count > 40);
+            Assert.Empty(failed);
+
+            // The icon request carries the icon file as a stream: it is handed on, not written to the trace.
+            var req = new ReqSetIcon
+            {
+                ApplicationRegistration = new ApplicationRegistration { No = "3", ID = "app" },
+                ApplicationLogoIcon = new ApplicationLogoIcon { Icon = new Icon { No = "1", Width = "48" } },
+                FileStream = new MemoryStream(new byte[] { 1, 2, 3 }),
+            };
+            string xml = req.XmlSerialize();
+            Assert.Contains("<No>3</No>", xml);
+            Assert.Contains("<Width>48</Width>", xml);
+            Assert.DoesNotContain("FileStream", xml);
+        }
+    }
+}
