@@ -20,6 +20,8 @@ namespace Mfp
             "  mono Mfp.exe [--ip 127.0.0.1] [--http 8080] [--openapi-port <http>] [--snmp 16100] [--ssdp 19000]\n" +
             "               [--mac 0011223344AA] [--dav DIR] [--name \"MFP stand-in\"] [--openapi-version 3.0]\n" +
             "               [--functions 1:4.5,6:5.2] [--box-tcp 59158 [--box-dir DIR] [--box-pass PASS]]\n" +
+            "               [--group on]  (also hear SSDP multicast and SNMP broadcast on the loopback interface;\n" +
+            "                              for a network namespace made for a search test)\n" +
             "Send a device request/report to an application's listener and print the reply:\n" +
             "  mono Mfp.exe send --to http://127.0.0.1:PORT/ --action DevReqExtXxx [--function-version 4.5]\n" +
             "               [--app-type 1] [--app-id 0] [--body file.xml] [--mac ...] [--openapi-version 3.0]";
@@ -68,12 +70,32 @@ namespace Mfp
                 return;
             }
             var udp = new UdpClient(new IPEndPoint(settings.Address, settings.Port(service)));
+            if (settings["group"] == "on")
+            {
+                // The search's multicast group (SSDP) or the loopback broadcast address (SNMP), heard on the loopback
+                // interface only; the answer goes out of the unicast socket above.
+                var group = new UdpClient();
+                group.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                group.Client.Bind(new IPEndPoint(IPAddress.Parse(service == "ssdp" ? "239.255.255.250" : "127.255.255.255"), settings.Port(service)));
+                if (service == "ssdp")
+                {
+                    group.JoinMulticastGroup(IPAddress.Parse("239.255.255.250"), settings.Address);
+                }
+                ServeSocket(service, group, udp, answer);
+            }
+            ServeSocket(service, udp, udp, answer);
+            Console.WriteLine("{0} on udp port {1}", service.ToUpperInvariant(), settings.Port(service));
+        }
+
+        /// <summary>Answers each datagram that reaches the socket, through the unicast socket.</summary>
+        private static void ServeSocket(string service, UdpClient listen, UdpClient udp, Func<byte[], byte[]> answer)
+        {
             new Thread(() =>
             {
                 while (true)
                 {
                     var sender = new IPEndPoint(IPAddress.Any, 0);
-                    byte[] packet = udp.Receive(ref sender);
+                    byte[] packet = listen.Receive(ref sender);
                     try
                     {
                         byte[] reply = answer(packet);
@@ -88,7 +110,6 @@ namespace Mfp
                     }
                 }
             }) { IsBackground = true }.Start();
-            Console.WriteLine("{0} on udp port {1}", service.ToUpperInvariant(), settings.Port(service));
         }
 
         /// <summary>
