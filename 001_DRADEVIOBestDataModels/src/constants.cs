@@ -20,7 +20,35 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>Debug(event)</summary>
 		DebugEvent = 5,
 		/// <summary>Debug Trace</summary>
-		DebugTrace = 6
+		DebugTrace = 6,
+
+		// Names used by BestControls (012) for the same levels
+		/// <summary>Error</summary>
+		C_LOGFORM_ERROR = Error,
+		/// <summary>Warn</summary>
+		C_LOGFORM_WARNING = Warn,
+		/// <summary>Info</summary>
+		C_LOGFORM_INFO = Info,
+		/// <summary>Debug(event)</summary>
+		Debug = DebugEvent,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>出力しない</summary>
+		NONE = NoOutput,
+		/// <summary>Fatal</summary>
+		Exception = Fatal,
+		/// <summary>Error</summary>
+		ERROR = Error,
+		/// <summary>Warn</summary>
+		WARN = Warn,
+		/// <summary>Info</summary>
+		NOTICE = Info,
+		/// <summary>Debug(event)</summary>
+		DEBUG = DebugEvent,
+		/// <summary>Debug Trace</summary>
+		Trace = DebugTrace,
+		/// <summary>全て出力（024の既定・上限）</summary>
+		INFORMATION = 7
 	}
 
 	/// <summary>結果エラーコード</summary>
@@ -52,7 +80,13 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>○　○　○　○　○ −5</summary>
 		MsgFatalErrWarInfoDbg = 7,
 		/// <summary>○　○　○　○　○＋6</summary>
-		All = 8
+		All = 8,
+
+		// Names used by ScanMfpPanelManager (024) EnumLogOutputType (alias of this enum)
+		/// <summary>エラーログまで</summary>
+		ERROR = MsgFatalErr,
+		/// <summary>全て</summary>
+		ALL = All
 	}
 
 	/// <summary>画面表示内容種別</summary>
@@ -74,7 +108,11 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>サーバ名</summary>
 		ServerName = 6,
 		/// <summary>グループ番号</summary>
-		GroupNo = 7
+		GroupNo = 7,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>その他</summary>
+		NONE = Other
 	}
 
 	/// <summary>画面の表示の有無を示す列挙体</summary>
@@ -93,7 +131,16 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>時刻</summary>
 		Time = 3,
 		/// <summary>日付・時刻・タイムゾーン</summary>
-		DayTimeZone = 4
+		DayTimeZone = 4,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>表示</summary>
+		NUMBER = Visible,
+		// ScanSortSetting.ScanSortDisplay values read by SortManager (042); 0 is the category/directory display
+		/// <summary>仕分先を表示しない（スキャン仕分設定の仕分先）</summary>
+		NonDisplay = 1,
+		/// <summary>使用用途ボタンで選択</summary>
+		PerformUserSelect = 2
 	}
 
 	/// <summary>編集可能種別</summary>
@@ -113,7 +160,11 @@ namespace DRADEVIO.BestDataModels
 		Mandatory = 3,
 
 		/// <summary>保護</summary>
-		Protect = 4
+		Protect = 4,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>表示</summary>
+		STATIC = Show
 	}
 
 	/// <summary>コントロール種別</summary>
@@ -173,8 +224,11 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>
 		///	ASCIIの英字限定キーボード
 		///	</summary>
-		English = 3
+		English = 3,
 
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>ASCII</summary>
+		ALPHANUMERIC = ASCII
 	}
 
 	/// <summary>ジョブ結果種別</summary>
@@ -230,7 +284,10 @@ namespace DRADEVIO.BestDataModels
 		AppFatalError = 11,
 
 		/// <summary>定義の境界＊リソースで使用しません。</summary>
-		ErrorCodeMax = 12
+		ErrorCodeMax = 12,
+
+		/// <summary>その他（BestControls(012)の既定の認証結果）</summary>
+		Other = Undefine
 	}
 
 	/// <summary>アプリケーション種別</summary>
@@ -256,7 +313,13 @@ namespace DRADEVIO.BestDataModels
 		Authentication = 5,
 
 		/// <summary>設定</summary>
-		Setup = 6
+		Setup = 6,
+
+		// Names used by ScanMfpPanelManager (024) for its screen flow
+		/// <summary>ジョブチケットのみ</summary>
+		ALONE = 7,
+		/// <summary>カテゴリとジョブチケット</summary>
+		CATEGORY_JOBTICKET = 8
 	}
 
 	 /// <summary>カスタム設定種別</summary>
@@ -285,7 +348,11 @@ namespace DRADEVIO.BestDataModels
 		None = 2,
 
 		/// <summary>本体認証と合わせた認証画面で登録の認証画面を表示する。</summary>
-		Custom = 3
+		Custom = 3,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>ユーザ認証モード共通</summary>
+		DEVPARAM = Silent
 	}
 
 	/// <summary>画面データ種別</summary>
@@ -304,7 +371,15 @@ namespace DRADEVIO.BestDataModels
 		Message = 3,
 
 		/// <summary>コントロール</summary>
-		Control = 4
+		Control = 4,
+
+		// Names used by ScanMfpPanelManager (024) EnumGetScreenType (alias of this enum)
+		/// <summary>ジョブチケット</summary>
+		JOB_TICKET = JobTicket,
+		/// <summary>カテゴリ</summary>
+		CATEGORY = Category,
+		/// <summary>カスタム設定（コントロール）</summary>
+		CUSTOM_SETTING = Control
 	}
 
 	/// <summary>待受画面</summary>
@@ -342,6 +417,26 @@ namespace DRADEVIO.BestDataModels
 
 		/// <summary>動的画面イベント</summary>
 		DynamicLink	 =	10,
+
+		// Names used by BestControls (012) for the same screens
+		/// <summary>ジョブチケット</summary>
+		Job			 =	JobTicket,
+		/// <summary>認証処理</summary>
+		Auth		 =	Authentication,
+		/// <summary>メッセージ</summary>
+		SendMessage	 =	Message,
+		/// <summary>カスタム設定</summary>
+		Custom		 =	CustomSetting,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>ジョブチケット</summary>
+		JOB_TICKET = JobTicket,
+		/// <summary>カテゴリ</summary>
+		CATEGORY = Category,
+		/// <summary>カスタム設定</summary>
+		CUSTOM_SETTING = CustomSetting,
+		/// <summary>印刷</summary>
+		PRINT = 11
 	}
 
 	/// <summary>リスト種別</summary>
@@ -785,7 +880,13 @@ namespace DRADEVIO.BestDataModels
 		za			=	139,
 
 		/// <summary>Zulu</summary>
-		zu			=	140
+		zu			=	140,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>English</summary>
+		en = En,
+		/// <summary>Chinese (traditional)</summary>
+		ct = Zh_Tw
 	}
 
 	/// <summary>コントロールの状態</summary>
@@ -805,7 +906,13 @@ namespace DRADEVIO.BestDataModels
 		Grayout = 3,
 
 		/// <summary>保護できない</summary>
-		NoProtect = 4
+		NoProtect = 4,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>保護する</summary>
+		ON = Grayout,
+		/// <summary>保護しない</summary>
+		OFF = NoProtect
 	}
 
 	/// <summary>スキャンセッティング有効設定</summary>
@@ -818,7 +925,11 @@ namespace DRADEVIO.BestDataModels
 		Enable = 1,
 
 		/// <summary>無効</summary>
-		Disable = 2
+		Disable = 2,
+
+		// Name used by ScanMfpPanelManager (024) EnumEntry (alias of this enum)
+		/// <summary>有効</summary>
+		ALLOW = Enable
 	}
 
 	/// <summary>ファイル種別</summary>
@@ -846,7 +957,15 @@ namespace DRADEVIO.BestDataModels
 		TiffF = 6,
 
 		/// <summary>TiffJ</summary>
-		TiffJ = 7
+		TiffJ = 7,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>Tiff</summary>
+		TIFF = Tiff,
+		/// <summary>CompactPDF</summary>
+		COMPACT_PDF = CompactPDF,
+		/// <summary>PDF/A</summary>
+		PDF_A = 8
 	}
 
 	/// <summary>プロトコル</summary>
@@ -959,7 +1078,17 @@ namespace DRADEVIO.BestDataModels
 		dpi400x400 = 4,
 
 		/// <summary>600Ｘ600dpi</summary>
-		dpi600x600 = 5
+		dpi600x600 = 5,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>150×150dpi</summary>
+		DPI150X150 = 6,
+		/// <summary>200×200dpi</summary>
+		DPI200X200 = dpi200x200,
+		/// <summary>300×300dpi</summary>
+		DPI300X300 = dpi300x300,
+		/// <summary>600×600dpi</summary>
+		DPI600X600 = dpi600x600
 	}
 
 	/// <summary>カラーモード</summary>
@@ -981,7 +1110,19 @@ namespace DRADEVIO.BestDataModels
 		Grayscale = 4,
 
 		/// <summary>モノカラー</summary>
-		MonoColor = 5
+		MonoColor = 5,
+
+		// Names used by ScanMfpPanelManager (024) (SortDataModels EnumColor: 1 FullColor, 2 WhiteBlack, 3 AutoColor, 4 GrayScale)
+		/// <summary>白黒</summary>
+		MONO = Black,
+		/// <summary>フルカラー</summary>
+		FULLCOLOR = FullColor,
+		/// <summary>自動カラー</summary>
+		AUTO = BiColor,
+		/// <summary>グレースケール</summary>
+		GRAYSCALE = Grayscale,
+		/// <summary>モノカラー</summary>
+		MONO2 = MonoColor
 	}
 
 	/// <summary>アイコン種別</summary>
@@ -1031,7 +1172,15 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>FW初期化時</summary>
 		Init,
 		/// <summary>認証開始時</summary>
-		Auth
+		Auth,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>開始</summary>
+		STARTED = Init,
+		/// <summary>画面遷移（リンクボタン）</summary>
+		JUMPED = 3,
+		/// <summary>変更</summary>
+		CHANGED = 4
 	}
 
 	/// <summary>使用機能種別情報</summary>
@@ -1045,6 +1194,10 @@ namespace DRADEVIO.BestDataModels
 		Mfp =	2,
 		/// <summary>Host</summary>
 		Host =	3,
+
+		// Names used by ScanMfpPanelManager (024)
+		/// <summary>All</summary>
+		REQUIRED = All
 	}
 
 	/// <summary>インタロック状態</summary>
@@ -1110,7 +1263,21 @@ namespace DRADEVIO.BestDataModels
 		/// <summary>ack</summary>
 		Ack = 1,
 		/// <summary>nack</summary>
-		Nack = 2
+		Nack = 2,
+
+		// Names used by ScanMfpPanelManager (024) for Result.ResultInfo (1: ACK, 2: NACK)
+		/// <summary>ack</summary>
+		OK = Ack,
+		/// <summary>nack</summary>
+		NNG = Nack,
+
+		// Names used by ScanMfpPanelManager (024) EnumApiResult / EnumResult (aliases of this enum)
+		/// <summary>ack</summary>
+		SUCCESS = Ack,
+		/// <summary>nack</summary>
+		ERROR = Nack,
+		/// <summary>nack</summary>
+		error = Nack
 	}
 
 	/// <summary>エラークラス種別</summary>
@@ -1134,7 +1301,32 @@ namespace DRADEVIO.BestDataModels
 		End = 2,
 
 		/// <summary>エラー</summary>
-		Error = 3
+		Error = 3,
+
+		// Names used by BestControls (012) JobManager for the same statuses
+		/// <summary>開始</summary>
+		C_JOB_STARTED = Start,
+		/// <summary>終了</summary>
+		C_JOB_COMPLETED = End,
+		/// <summary>中断（エラー）</summary>
+		C_JOB_INTERRUPTED = Error
+	}
+
+	/// <summary>アプリケーション処理結果（Result.ResultInfo）</summary>
+	public enum EnumApplicationResult
+	{
+		/// <summary>ACK 成功</summary>
+		C_RESULT_SUCCESS = 1,
+
+		/// <summary>NACK</summary>
+		C_RESULT_FAILURE = 2
+	}
+
+	/// <summary>エラー詳細（Result.ErrorInfo.Code）</summary>
+	public enum EnumErrorDetail
+	{
+		/// <summary>パラメータ不正（アプリケーションエラー）</summary>
+		C_ERROR_DETAIL_INCORRECT_PARAMETR = 1
 	}
 
 	/// <summary>データ暗号化</summary>

@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SelectionDataNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FileNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 
 namespace DRADEVIO.BestDataModels.PanelScreen

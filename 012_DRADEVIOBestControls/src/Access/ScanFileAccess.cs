@@ -181,7 +181,7 @@ namespace DRADEVIO.BestControls.Access
                 {
                     if (strFile.IndexOf("1.kmcf") >= 0)
                     {
-                        ControlFile1 jobTicketFile = ControlFile1Load(ftpPath + "\\" + strFile);
+                        ControlFile1 jobTicketFile = ControlFile1Load(Path.Combine(ftpPath, strFile));
 
                         if (!bRemove && jobTicketFile != null && jobTicketFile.JobInformation.BasicInformation.JobID == jobID)
                         {
@@ -192,13 +192,13 @@ namespace DRADEVIO.BestControls.Access
                                 {
                                     if (strFile2.IndexOf(jobTicketFile.JobInformation.BasicInformation.JcfJobID) >= 0)
                                     {
-                                        File.Delete(ftpPath + "\\" + strFile2);
+                                        File.Delete(Path.Combine(ftpPath, strFile2));
                                     }
                                 }
                             }
                             else
                             {
-                                File.Delete(ftpPath + "\\" + strFile);
+                                File.Delete(Path.Combine(ftpPath, strFile));
                             }
 
                             bRemove = true;
