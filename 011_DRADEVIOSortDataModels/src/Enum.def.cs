@@ -97,7 +97,19 @@ namespace DRADEVIO.SortDataModels
         Fax,      //FAXTSI受信定義
         Box,      //Box操作定義
         TSI,      //TSI情報定義
-        FAXTrans  //Fax受信転送定義
+        FAXTrans, //Fax受信転送定義
+
+        // Names used by SortManager (042) for the same kinds. They share the values above, so
+        // ToString() of such a value may give either name.
+        BOX = Box,
+        BoxPublic = Box,
+        FaxTSI = TSI,
+        FAX_TSI = TSI,
+        FAXTSI = TSI,
+        FaxRxTSI = TSI,
+        FaxTrans = FAXTrans,
+        FAX_TRANSFER = FAXTrans,
+        Client = Scan
     }
 
     /// <summary>
@@ -123,6 +135,10 @@ namespace DRADEVIO.SortDataModels
     {
         MonoColor = 0,
         FullColor = 1,
+        /// <summary>
+        /// SC2800 series (no e-mail or USB transfer buttons)
+        /// </summary>
+        SC2 = 2,
     }
 
     /// <summary>
@@ -139,7 +155,9 @@ namespace DRADEVIO.SortDataModels
         Space = 2,
         Hyphen = 3,
         AtMark = 4,
-        Dollar = 5
+        Dollar = 5,
+        // Name used by SortManager (042)
+        DollarMark = Dollar
 
     }
 
@@ -152,7 +170,9 @@ namespace DRADEVIO.SortDataModels
         /// SequentialNumber is 0 and is also the default.
         /// </summary>
         SequentialNumber = 0,
-        Time = 1
+        Time = 1,
+        // Name used by SortManager (042)
+        Number = SequentialNumber
     }
 
     /// <summary>
@@ -316,7 +336,10 @@ namespace DRADEVIO.SortDataModels
         /// <summary>
         /// BOXに強制転送
         /// </summary>
-        ForceBoxTransfer = 1
+        ForceBoxTransfer = 1,
+        // Names used by SortManager (042)
+        Folder = PCFolderTransfer,
+        Box = ForceBoxTransfer
     }
 
     /// <summary>
@@ -379,7 +402,19 @@ namespace DRADEVIO.SortDataModels
         ErrorLog,
         CategoryInfo,
         SortLog,
-        Message
+        Message,
+        // Folders of the setting files (041), the category files and the icons (043).
+        // Each name is the folder name, so none of them is an alias.
+        Setting,
+        Temporary,
+        TemporaryFolder,
+        SettingFolder,
+        PANEL,
+        UPDATEPANEL,
+        CategoryPath,
+        Study,
+        Conf,
+        Icon
     }
 
     /// <summary>
@@ -457,6 +492,11 @@ namespace DRADEVIO.SortDataModels
         LocalFolder,
         SMB,
         FTP,
+        // Names used by SortManager (042) and ScanMfpPanelManager (024)
+        Local = LocalFolder,
+        Smb = SMB,
+        Ftp = FTP,
+        FILE = LocalFolder,
     }
 
     public enum EnumRenameTarget
@@ -563,6 +603,11 @@ namespace DRADEVIO.SortDataModels
         Dir,
         Layer,
         None,
+        // Names used by ScanMfpPanelManager (024): category selection, sort target per
+        // device, sort target per use button.
+        CATEGORY = Dir,
+        DEVICE = Layer,
+        MFP = None,
     }
 
     public enum EnumSortTree

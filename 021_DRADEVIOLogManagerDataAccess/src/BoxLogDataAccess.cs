@@ -4,7 +4,9 @@ using System.Linq;
 using System.IO;
 using System.Diagnostics;
 using System.Runtime.Remoting;
+#if SQLCE_TABLEADAPTERS // the legacy classes read SQL Server Compact through TableAdapters, which are not built (no SQL CE here)
 using DRADEVIO.LogManager.DataAccess.BoxLogDataSetTableAdapters;
+#endif
 using System.Transactions;
 using System.Data.SQLite;
 using System.Data.Common;
@@ -13,6 +15,7 @@ using DRADEVIO.SortDataModels;
 
 namespace DRADEVIO.LogManager.DataAccess
 {
+#if SQLCE_TABLEADAPTERS // the legacy classes read SQL Server Compact through TableAdapters, which are not built (no SQL CE here)
     [Log]
     public class BoxLogDataAccess_OLD : ContextBoundObject, IBoxLogDataAccess
     {
@@ -151,10 +154,10 @@ namespace DRADEVIO.LogManager.DataAccess
                     case EnumSortType.Local:
                         result = GetStatusByLocal(row);
                         break;
-                    case EnumSortType.SMB:
+                    case EnumSortType.Smb:
                         result = GetStatusBySMB(row);
                         break;
-                    case EnumSortType.FTP:
+                    case EnumSortType.Ftp:
                         result = GetStatusByFTP(row);
                         break;
                     default: 
@@ -214,6 +217,8 @@ namespace DRADEVIO.LogManager.DataAccess
         }
     }
 
+#endif
+
     [Log]
     public class BoxLogDataAccess : ContextBoundObject, IBoxLogDataAccess
     {
@@ -233,11 +238,13 @@ namespace DRADEVIO.LogManager.DataAccess
         private const string SQL_DELETE_BY_LOG_NO = "DELETE FROM BoxLog WHERE LogNo = @LogNo";
         private const string SQL_DELETE_BY_REGIST_DATE = "DELETE FROM BoxLog where datetime(RegistDate) <= datetime('now', 'localtime', '-{0} days')";
         private const string SQL_INSERT = @"INSERT INTO BoxLog (MfpIPAddress, BoxNo, FileName, Result, SaveFilename, FileDate, FileSize, ProtocolType, HostName, [User], Password, FtpPassive, Port, RegistDate) VALUES (@MfpIPAddress,@BoxNo,@FileName,@Result,@SaveFilename,@FileDate,@FileSize,@ProtocolType,@HostName,@User,@Password,@FtpPassive,@Port,@RegistDate)";
+        private const string SQL_UPDATE = @"UPDATE BoxLog SET MfpIPAddress=@MfpIPAddress, BoxNo=@BoxNo, FileName=@FileName, Result=@Result, SaveFilename=@SaveFilename, FileDate=@FileDate, FileSize=@FileSize, ProtocolType=@ProtocolType, HostName=@HostName, [User]=@User, Password=@Password, FtpPassive=@FtpPassive, Port=@Port, RegistDate=@RegistDate WHERE LogNo=@LogNo";
         #endregion
 
         public BoxLogDataAccess()
         {
             m_connectionString = Properties.Settings.Default.smcConnectionString;
+            LogDatabase.CreateTables(m_connectionString);
         }
 
         /// <summary>
@@ -415,11 +422,14 @@ namespace DRADEVIO.LogManager.DataAccess
                 con.Open();
 
                 var cmd = new SQLiteCommand(con);
-                cmd.CommandText = SQL_INSERT;
 
                 foreach (BoxLogDataSet.BoxLogRow row in logDataSet.BoxLog)
                 {
+                    // A row read by Find and handed back is written over the stored one, as the
+                    // TableAdapter's Update did; a new row is added.
+                    cmd.CommandText = (row.RowState == System.Data.DataRowState.Added) ? SQL_INSERT : SQL_UPDATE;
                     cmd.Parameters.Clear();
+                    cmd.Parameters.AddWithValue("@LogNo", row.LogNo);
                     cmd.Parameters.AddWithValue("@MfpIPAddress", row.MfpIPAddress);
                     cmd.Parameters.AddWithValue("@BoxNo", row.BoxNo);
                     cmd.Parameters.AddWithValue("@FileName", !row.IsFileNameNull() ? (object)row.FileName : DBNull.Value);
@@ -462,10 +472,10 @@ namespace DRADEVIO.LogManager.DataAccess
                     case EnumSortType.Local:
                         result = GetStatusByLocal(row);
                         break;
-                    case EnumSortType.SMB:
+                    case EnumSortType.Smb:
                         result = GetStatusBySMB(row);
                         break;
-                    case EnumSortType.FTP:
+                    case EnumSortType.Ftp:
                         result = GetStatusByFTP(row);
                         break;
                     default: 

@@ -1,7 +1,5 @@
 using System.Security;
 using System.Security.Principal;
-using DRADEVIO.SortData.DataModels;
-using DRADEVIO.LogManager.Utility;
 
 namespace DRADEVIO.LogManager.DataAccess
 {

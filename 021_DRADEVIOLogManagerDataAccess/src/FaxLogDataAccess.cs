@@ -51,11 +51,11 @@ namespace DRADEVIO.LogManager.DataAccess
         {
             // 接続文字列取得
             this.m_connectionString = Properties.Settings.Default.smcConnectionString;
-            // The notice group list is read once, from NoticeSetting.xml in the application
-            // folder, when this object is created.
+            LogDatabase.CreateTables(this.m_connectionString);
+            // The notice group list is read once, from SettingFolder/NoticeSetting.xml in the
+            // application folder (where the notice settings are saved), when this object is created.
             this.m_noticeDataAccess = new NoticeDataAccess();
-            this.m_noticeDataAccess.Initialize(
-                    System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\NoticeSetting.xml"));
+            this.m_noticeDataAccess.Initialize();
         }
         #region IFaxLogDataAccess
         /// <summary>

@@ -4,12 +4,15 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Activation;
 using System.Transactions;
 
+#if SQLCE_TABLEADAPTERS // the legacy classes read SQL Server Compact through TableAdapters, which are not built (no SQL CE here)
 using DRADEVIO.LogManager.DataAccess.FaxLogDataSetTableAdapters;
+#endif
 using DRADEVIO.SortDataControls.DataAccess;
 using System.Data;
 
 namespace DRADEVIO.LogManager.DataAccess
 {
+#if SQLCE_TABLEADAPTERS // the legacy classes read SQL Server Compact through TableAdapters, which are not built (no SQL CE here)
     [Log]
     public class FaxLogDataAccess_OLD : ContextBoundObject, IFaxLogDataAccess
     {
@@ -283,6 +286,8 @@ namespace DRADEVIO.LogManager.DataAccess
             #endregion
         }
     }
+
+#endif
 
     [Serializable]
     public class PageResult

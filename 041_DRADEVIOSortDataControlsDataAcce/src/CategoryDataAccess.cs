@@ -4,6 +4,8 @@ using System.Linq;
 using System.IO;
 using System.Xml.Serialization;
 using DRADEVIO.SortDataModels;
+using DRADEVIO.BestControls;
+using DRADEVIO.BestDataModels;
 
 namespace DRADEVIO.SortDataControls.DataAccess
 {
@@ -223,6 +225,39 @@ namespace DRADEVIO.SortDataControls.DataAccess
             {
                 // A null categoryPath makes Split throw, and the method returns null in that case.
                 result = null;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Categoryパスを取得する。選択されたCategoryのフォルダ名を順に繋げる
+        /// </summary>
+        /// <param name="categoryNode">選択されたCategoryのIDリスト（カンマ区切り）</param>
+        /// <param name="session">Categoryデータを持つセッション情報</param>
+        /// <returns>Categoryパス（例 "A\B\"、選択がない場合は空文字）</returns>
+        public string GetCategoryPath(string categoryNode, SessionInfo session)
+        {
+            string result = "";
+
+            char[] delimiterChars = {','};
+
+            if (string.IsNullOrEmpty(categoryNode))
+            {
+                return result;
+            }
+
+            foreach (string word in categoryNode.Split(delimiterChars))
+            {
+                //頭文字　CATFIN を除き、CAT_ のフォルダ名だけを繋げる
+                if (!word.Contains("CATFIN") && word != "" && word.Contains("CAT_"))
+                {
+                    CategoryData data = session.GetCategoryData(word);
+                    if (data != null)
+                    {
+                        result += data.Category.Name + "\\";
+                    }
+                }
             }
 
             return result;

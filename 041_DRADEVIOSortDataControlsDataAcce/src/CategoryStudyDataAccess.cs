@@ -147,8 +147,8 @@ namespace DRADEVIO.SortDataControls.DataAccess
 					}
 					else
 					{
-						cat.FolderName = strDir.Substring(strDir.LastIndexOf("\\") + 1);
-						folderparent = strDir.Substring(0, strDir.LastIndexOf("\\") + 1);
+						cat.FolderName = strDir.Substring(strDir.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+						folderparent = strDir.Substring(0, strDir.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
 					}
 					cat.Parent = folderparent;
 					//カウント情報取得

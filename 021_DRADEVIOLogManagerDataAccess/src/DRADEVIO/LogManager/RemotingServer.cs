@@ -19,7 +19,7 @@ namespace DRADEVIO.LogManager
             if (m_channel != null)
                 return;
 
-            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"DB\smc.db");
+            string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DB", "smc.db");
             string connectionString = $"Data Source = {dbPath}";
             Properties.Settings.Default["smcConnectionString"] = connectionString;
 
