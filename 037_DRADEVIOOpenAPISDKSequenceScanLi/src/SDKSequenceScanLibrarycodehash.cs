@@ -25,8 +25,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
     /// </summary>
     internal delegate bool SessionConfirmEventHandler(object sender, SessionConrirmEventArgs e);
 }
-// FACADE is defined once src/Facade/** is part of the build (see the csproj).
-#if FACADE
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 {
     /// <summary>
@@ -61,7 +59,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
     public delegate void WebServiceAccessInfoWithOptionalScreenEventHandler(object sender, WebServiceAccessInfoWithOptionalScreenEventArgs e);
     public delegate void WebServicesAccessInfoScreenItemsEventHandler(object sender, WebServicesAccessInfoScreenItemsEventArgs e);
 }
-#endif
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
     /// <summary>

@@ -26,7 +26,29 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens {
     PrintSetting,
     JobList,
     UserRegistration,
-    OpenAPIApplication = 157
+    OpenAPIApplication = 157,
+    /// <summary>
+    /// Other names the scan library's facade (037) uses for the types above.
+    /// </summary>
+    Scan = ScanSetting,
+    SCAN_SETTING = ScanSetting,
+    Storage = BoxSetting,
+    BOX_SETTING = BoxSetting,
+    Dialog = PanelDialog,
+    MessageDialog = PanelDialog,
+    Job = JobList,
+    ScanBrowser = BrowserReload,
+    Custom = CustomSetting,
+    LoginDialog = Authentication,
+    /// <summary>
+    /// Types the facade only compares with; no screen class here carries them and the device
+    /// sends no negative code, so they never match a received screen.
+    /// </summary>
+    ApplicationAuthentication = -2,
+    MaintenanceDialog = -3,
+    NormalScreen = -4,
+    ScanWithoutsend = -5,
+    SendScreen = -6
     
   }
 }

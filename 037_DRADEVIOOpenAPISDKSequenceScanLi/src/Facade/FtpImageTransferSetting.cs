@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         /// Constructors.
         /// </summary>
         public FtpImageTransferSetting()
-            : base(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanTransferProtocolType.FTP)
+            : base(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanTransferProtocolType.Ftp)
         {
             // Defaults describe an anonymous login on port 21 into the root folder, with proxy and
             // passive mode off.

@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferProtocolSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.ExtendedInformationNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 {
@@ -148,7 +147,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         /// インスタンスを初期化します。
         /// </summary>
         public WebDavImageTransferSetting()
-            : base(ScanTransferProtocolType.SCAN_WEBDavH)
+            : base(ScanTransferProtocolType.WebDav)
         {
             m_Address = string.Empty;
             // Port 21 is the default until Parse or the PortNo setter replaces it; a caller using

@@ -14,6 +14,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.LinkButtonNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SelectionDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ValueListListNS;
+using Icon = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.IconNS.Icon;
 
 using CategoryClass = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CategoryNS.Category;
 using SearchStringControlIN = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.SearchStringControl;
@@ -1072,12 +1073,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
             output.DateAndTimeControl = new IF.Common.ControlNS.DateAndTimeControl();
             output.DateAndTimeControl.Value = new Value();
             // DisplayType carries the format, and only the fields that format uses are filled.
-            // Unused parts, for example Hour and Minute under YYYYMMDD, stay null.
+            // Unused parts, for example Hour and Minute under Date, stay null.
             output.DateAndTimeControl.DisplayType = ((int)source.DateTimeFormat).ToString();
 
             switch (source.DateTimeFormat)
             {
-                case DateTimeFormat.YYYYMMDDHHMM:
+                case DateTimeFormat.DateTime:
                     output.DateAndTimeControl.Value.Year = source.Year.ToString();
                     output.DateAndTimeControl.Value.Month = source.Month.ToString();
                     output.DateAndTimeControl.Value.Day = source.Day.ToString();
@@ -1086,20 +1087,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
                     break;
 
 
-                case DateTimeFormat.YYYYMMDD:
+                case DateTimeFormat.Date:
                     output.DateAndTimeControl.Value.Year = source.Year.ToString();
                     output.DateAndTimeControl.Value.Month = source.Month.ToString();
                     output.DateAndTimeControl.Value.Day = source.Day.ToString();
                     break;
 
 
-                case DateTimeFormat.HHMM:
+                case DateTimeFormat.Time:
                     output.DateAndTimeControl.Value.Hour = source.Hour.ToString();
                     output.DateAndTimeControl.Value.Minute = source.Minute.ToString();
                     break;
 
 
-                case DateTimeFormat.YYYYMMDDHHMMUTCOffset:
+                case DateTimeFormat.DateTime_TimeZone:
                     output.DateAndTimeControl.Value.Year = source.Year.ToString();
                     output.DateAndTimeControl.Value.Month = source.Month.ToString();
                     output.DateAndTimeControl.Value.Day = source.Day.ToString();
@@ -1314,8 +1315,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 
             // KeyBoardType is sent with a text mask, or with no mask unless the keyboard is
             // AddressPath. In every other combination the element is omitted.
-            if (source.AsteriskDisplayType == AsteriskDisplayType.TextMask ||
-                (source.AsteriskDisplayType == AsteriskDisplayType.NoMask && source.KeyBoardType != KeyBoardType.AddressPath))
+            if (source.AsteriskDisplayType == AsteriskDisplayType.Asterisk ||
+                (source.AsteriskDisplayType == AsteriskDisplayType.InputValue && source.KeyBoardType != KeyBoardType.AddressPath))
             {
                 output.StringControl.KeyBoardType = ((int)source.KeyBoardType).ToString();
             }

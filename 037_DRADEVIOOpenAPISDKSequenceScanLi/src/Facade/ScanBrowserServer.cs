@@ -2,23 +2,15 @@ using System;
 using System.Collections;
 
 using DRADEVIO.OpenAPISDK.Common;
-using DRADEVIO.OpenAPISDK.Common.Serializer;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Images;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Events;
 
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ExtendedInformationNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SendFileNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 
-using DRADEVIO.OpenAPISDK.CommonLibrary.IF.Events;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.ScreenObjects;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.PanelControls;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 {
@@ -43,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         /// </summary>
         public event BoxSettingScreenCloseEventHandler BoxSettingScreenClose;
 
-        private static readonly ApplicationType s_ApplicationType = ApplicationType.SCAN_BROWSER;
+        private static readonly ApplicationType s_ApplicationType = ApplicationType.ScanBrowser;
 
         /// <summary>
         /// These are keys into the per-session Hashtable; each Get and Set pair must use the same
@@ -74,7 +66,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         {
             // The handlers are wired once here, so every request from m_MainControlManager reaches
             // this instance whether or not the public events have subscribers.
-            this.m_MainControlManager.EventGetScreen += new GetScreenEventHandler(this.OnEventGetScreen);
             this.m_MainControlManager.EventAuthenticate += new AuthenticateEventHandler(this.OnEventAuthenticate);
             this.m_MainControlManager.EventConfirmStartJob += new ConfirmStartJobEventHandler(this.OnEventConfirmStartJob);
             this.m_MainControlManager.EventCloseScreen += new CloseScreenEventHandler(this.OnEventCloseScreen);
@@ -142,7 +133,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        private void OnEventConfirmStartJob(object sender, OpenAPISDK.SequenceScanLibrary.Facade.DevRequests.ConfirmStartJobEventArgs e)
+        private void OnEventConfirmStartJob(object sender, OpenAPISDK.SequenceScanLibrary.ConfirmStartJobEventArgs e)
         {
             // With no subscriber, the device gets a NACK carrying application error code "130",
             // the same as for the screen-close events.

@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Setting;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Uis;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Device;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade.Device.DeviceResponse;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS;
@@ -14,9 +10,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResNotifyScreenDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Common.Reserves;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.ControlData;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.ScanData;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests;
 
 
@@ -30,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 		/// <summary>
 		/// Sets the type of the application.
 		/// </summary>
-		private static readonly DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType s_ApplicationType = ApplicationType.ScanToOwnApplication;
+		private static readonly DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType s_ApplicationType = ApplicationType.ScanTypeD;
 
 		/// <summary>
 		/// <para>Instantiates the server.</para>

@@ -571,7 +571,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 			m_ListenSetting.ReceiveSetting.KeepAliveTimeout = SDKServicePointManager.Server.KeepAliveTimeout;
 			m_ListenSetting.ReceiveSetting.CertificateFilePath = SDKServicePointManager.Server.CertificateFilePath;
 			m_ListenSetting.ReceiveSetting.ClientCertificateRequired = SDKServicePointManager.Server.ClientCertificateRequired;
-			m_ListenSetting.ReceiveSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+			m_ListenSetting.ReceiveSetting.SslProtocolType = (IF.DeviceCommunicationSettingNS.SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
             m_ListenSetting.ReceiveSetting.UseProxy = SDKServicePointManager.Server.UseProxy;
 
 			//機能バージョン設定
@@ -611,12 +611,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 
 			//待ち受けるバージョン情報
 			m_ListenFunctionVersions = new SequenceScanLibrary.IF.DeviceCommunicationSettingNS.ReceiveFunctionVersionList();
-			// Every enum version except None is checked. Each one whose application type matches
+			// Every enum version except Undefine is checked. Each one whose application type matches
 			// is added to the listen list. FunctionVersionSetting keeps the last match in enum
 			// order.
 			foreach (FunctionVersionManager.EnumVersion version in Enum.GetValues(typeof(FunctionVersionManager.EnumVersion)))
 			{
-				if (version == FunctionVersionManager.EnumVersion.None)
+				if (version == FunctionVersionManager.EnumVersion.Undefine)
 				{
 					continue;
 				}

@@ -143,23 +143,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
                 result.FileTypeSelectionItem.FileTypeList = new FileTypeList();
                 if (source.Selectable.CompactPdf)
                 {
-                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.CompactPDF).ToString());
+                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.CompactPdf).ToString());
                 }
                 if (source.Selectable.Jpeg)
                 {
-                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.JPEG).ToString());
+                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.Jpeg).ToString());
                 }
                 if (source.Selectable.Pdf)
                 {
-                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.PDF).ToString());
+                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.Pdf).ToString());
                 }
                 if (source.Selectable.Tiff)
                 {
-                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.TIFF).ToString());
+                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.Tiff).ToString());
                 }
                 if (source.Selectable.PPTX)
                 {
-                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.Pptx).ToString());
+                    result.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.PPTX).ToString());
                 }
                 if (source.Selectable.Docx)
                 {
@@ -190,7 +190,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
             // carry one.
             result.PageSetting.Value = ((int)source.PageSetting.Default).ToString();
 
-            if (source.PageSetting.Default == ScanPageSettingType.CombinationNumber)
+            if (source.PageSetting.Default == ScanPageSettingType.PageDivision)
             {
                 result.PageSetting.SeparationNumber = source.PageSetting.SeparationNumber.ToString();
             }
@@ -610,27 +610,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
                     // same flag again.
                     switch (int.Parse(type))
                     {
-                        case (int)ScanFileType.CompactPDF:
+                        case (int)ScanFileType.CompactPdf:
                             {
                                 result.Selectable.CompactPdf = true;
                             }
                             break;
-                        case (int)ScanFileType.JPEG:
+                        case (int)ScanFileType.Jpeg:
                             {
                                 result.Selectable.Jpeg = true;
                             }
                             break;
-                        case (int)ScanFileType.PDF:
+                        case (int)ScanFileType.Pdf:
                             {
                                 result.Selectable.Pdf = true;
                             }
                             break;
-                        case (int)ScanFileType.TIFF:
+                        case (int)ScanFileType.Tiff:
                             {
                                 result.Selectable.Tiff = true;
                             }
                             break;
-                        case (int)ScanFileType.Pptx:
+                        case (int)ScanFileType.PPTX:
                             {
                                 result.Selectable.PPTX = true;
                             }
@@ -684,7 +684,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 
                 // The SeparationNumber is read whenever present, regardless of page-setting type,
                 // and int.Parse throws if it is not numeric; the forward direction only writes it
-                // for CombinationNumber.
+                // for PageDivision.
                 if (source.PageSetting != null && source.PageSetting.SeparationNumber != null)
                 {
                     result.PageSetting.SeparationNumber = int.Parse(source.PageSetting.SeparationNumber);

@@ -5,6 +5,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
   public enum KeyBoardType {
     MFPLocation   = 1,
     ASCII,
-    AlphaNumeric
+    AlphaNumeric,
+    /// <summary>
+    /// Keyboard for an address or path; the scan library's facade (037) leaves the element out for it.
+    /// </summary>
+    AddressPath
   }
 }

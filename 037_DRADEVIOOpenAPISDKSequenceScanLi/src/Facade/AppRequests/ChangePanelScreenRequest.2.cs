@@ -38,6 +38,9 @@ using FacadeOcrList = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreen
 using FacadeOcrSettingDetails = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.OcrSettingDetails;
 using FacadeLanguageSelectionList = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.LanguageSelectionList;
 using FacadeOutputMethodList = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.OutputMethodList;
+using LanguageSelection = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanLanguageSelectionType;
+using OutputMethod = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOcrOutputMethodType;
+using Signature = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanSignatureType;
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
     public abstract partial class ChangePanelScreenRequest : ScanAppRequest
@@ -116,11 +119,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 if (source.Selectable.Xps == true)
                 {
-                    destination.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.Xps).ToString());
+                    destination.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.XPS).ToString());
                 }
                 if (source.Selectable.CompactXps == true)
                 {
-                    destination.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.CompactXps).ToString());
+                    destination.FileTypeSelectionItem.FileTypeList.Add(((int)ScanFileType.CompactXPS).ToString());
                 }
             }
             else
@@ -137,9 +140,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             // regardless of its visibility.
             destination.PageSetting = new FacadePageSetting();
             destination.PageSetting.Value = ((int)source.PageSetting.Default).ToString();
-            // SeparationNumber is sent only with BookPageSeparation. For any other page setting it
+            // SeparationNumber is sent only with PageDivision. For any other page setting it
             // stays unset, even if the source holds a number.
-            if (source.PageSetting.Default == ScanPageSettingType.BookPageSeparation)
+            if (source.PageSetting.Default == ScanPageSettingType.PageDivision)
             {
                 destination.PageSetting.SeparationNumber = source.PageSetting.SeparationNumber.ToString();
             }

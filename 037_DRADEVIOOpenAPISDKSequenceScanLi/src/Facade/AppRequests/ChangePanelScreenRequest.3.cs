@@ -7,8 +7,12 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 
 
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.ScanNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
+using ColorModeKind = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType;
+using ResolutionKind = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanResolutionType;
+using DirectionKind = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanOriginalDirectionType;
+using BindingPositionKind = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanBindingPositionType;
+using BookOriginalKind = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanBookOriginalOutputMethodType;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests {
 	/// <summary>
@@ -417,7 +421,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests {
 			result.Value = ((int)source.Default).ToString();
 			// Photo type only applies when the default original type contains a photo. For other
 			// defaults it stays null and is left out of the request.
-			if (source.Default == ScanOriginalType.TextPhoto || source.Default == ScanOriginalType.Photo) {
+			if (source.Default == ScanOriginalType.TextAndPhoto || source.Default == ScanOriginalType.Photo) {
 				result.PhotoType = ((int)source.PhotoType).ToString();
 			}
 			if (source.Visible) {
@@ -436,7 +440,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests {
 					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.CopiedPaper).ToString());
 				}
 				if (source.OriginalTypeSelectable.DotMatrixOriginal) {
-					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.DotMatrix).ToString());
+					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.DotMatrixOriginal).ToString());
 				}
 				if (source.OriginalTypeSelectable.Photo) {
 					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.Photo).ToString());
@@ -445,10 +449,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests {
 					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.Text).ToString());
 				}
 				if (source.OriginalTypeSelectable.TextAndPhoto) {
-					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.TextPhoto).ToString());
+					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.TextAndPhoto).ToString());
 				}
 				if (source.OriginalTypeSelectable.TextCompressionPriority) {
-					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.TextPriorityCompression).ToString());
+					result.OriginalTypeSelectionItem.OriginalTypeList.OriginalTypeSettingDetails.OriginalTypeValueList.Add(((int)ScanOriginalType.TextCompressionPriority).ToString());
 				}
 				// The photo type list is built alongside the original types. If no photo flag is
 				// set, it is sent empty.
@@ -505,12 +509,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests {
 				result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem = new BackgroundRemovalTypeSelectionItem();
 				result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem.BackgroundRemovalTypeList = new BackgroundRemovalTypeList();
 				if (source.BackgroundRemovalType.Selectable.BleedRemoval) {
-					// The BleedRemoval selection flag maps to the AutomaticBleedRemoval code, so
-					// the flag name and the enum member differ.
-					result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem.BackgroundRemovalTypeList.Add(((int)ScanBackgroundRemovalType.AutomaticBleedRemoval).ToString());
+					result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem.BackgroundRemovalTypeList.Add(((int)ScanBackgroundRemovalTypeListType.BleedRemoval).ToString());
 				}
 				if (source.BackgroundRemovalType.Selectable.DiscolorationAdjustment) {
-					result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem.BackgroundRemovalTypeList.Add(((int)ScanBackgroundRemovalType.DiscolorationAdjustment).ToString());
+					result.BackgroundRemovalType.BackgroundRemovalTypeSelectionItem.BackgroundRemovalTypeList.Add(((int)ScanBackgroundRemovalTypeListType.DiscolorationAdjustment).ToString());
 				}
 			} else {
 				result.BackgroundRemovalType.Protect = ((int)ProtectKind.NotShow).ToString();

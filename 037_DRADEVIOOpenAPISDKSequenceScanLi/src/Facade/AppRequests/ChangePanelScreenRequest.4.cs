@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade.AppRequests;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;

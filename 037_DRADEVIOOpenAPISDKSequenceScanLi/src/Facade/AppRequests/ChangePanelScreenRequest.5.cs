@@ -1,18 +1,10 @@
 using System;
 using System.Globalization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Common.Codeset;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.RequestMonitor;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Common;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Exceptions;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Exceptions.Dialogs;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Status;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Interaction;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.TabSwitching;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 

@@ -5,6 +5,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using ScanSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS.ScanSetting;
+using DuplexMode = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanDuplexType;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -48,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 			// client.
 			switch (ClientProtocol.FunctionVersion.ApplicationType)
 			{
-				case (ApplicationType.Scan):
+				case (ApplicationType.ScanTypeD):
 					adapter = ScanClientManager.GetScanClient(address);
 					break;
 				case (ApplicationType.ScanBrowser):
@@ -394,11 +396,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
 			// These three tests cannot overlap, because each compares the same Default against a
 			// different type.
-			if (source.Default == ScanSizeType.Whichara)
+			if (source.Default == ScanSizeType.StandardSize)
 			{
 				dst.FixedFormSize = ((int)source.StandardSize).ToString();
 			}
-			if (source.Default == ScanSizeType.Photo)
+			if (source.Default == ScanSizeType.PhotoSize)
 			{
 				dst.PhotoSize = ((int)source.PhotoSize).ToString();
 			}
@@ -439,7 +441,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 				dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails = new ScanSizeSettingDetails();
 				dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.ScanSizeVaueList = new ScanSizeVaueList();
 
-				// Entries are added in a fixed order (Auto, CustomSize, Photo, Whichara), not in
+				// Entries are added in a fixed order (Auto, CustomSize, PhotoSize, StandardSize), not in
 				// enum order. ScanSizeValueSelectable must not be null here.
 				if (source.ScanSizeValueSelectable.Auto == true)
 				{
@@ -451,16 +453,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 				}
 				if (source.ScanSizeValueSelectable.PhotoSize == true)
 				{
-					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.ScanSizeVaueList.Add(((int)ScanSizeType.Photo).ToString());
+					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.ScanSizeVaueList.Add(((int)ScanSizeType.PhotoSize).ToString());
 				}
 				if (source.ScanSizeValueSelectable.StandardSize == true)
 				{
-					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.ScanSizeVaueList.Add(((int)ScanSizeType.Whichara).ToString());
+					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.ScanSizeVaueList.Add(((int)ScanSizeType.StandardSize).ToString());
 				}
 
-				// The standard-size list is sent only when the default is Whichara. With any other
+				// The standard-size list is sent only when the default is StandardSize. With any other
 				// default it is left out, even if some sizes are marked selectable.
-				if (source.Default == ScanSizeType.Whichara)
+				if (source.Default == ScanSizeType.StandardSize)
 				{
 					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.FixedFormSizeList = new FixedFormSizeList();
 
@@ -676,7 +678,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
 				// Likewise, the photo-size list is sent only when the default is Photo.
 				// PhotoSizeSelectable must not be null in that case.
-				if (source.Default == ScanSizeType.Photo)
+				if (source.Default == ScanSizeType.PhotoSize)
 				{
 					dst.ScanSizeSelectionItem.ScanSizeList.ScanSizeSettingDetails.PhotoSizeList = new PhotoSizeList();
 

@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using SequenceCommonLibrary.AppPortal.Models;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;

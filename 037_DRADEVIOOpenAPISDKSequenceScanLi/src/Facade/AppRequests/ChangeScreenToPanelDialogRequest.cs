@@ -1,6 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
-using SequenceCommonLibrary.AppPortal.Models;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
@@ -46,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             ScanClientBase client = null;
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.Scan:
+                case ApplicationType.ScanTypeD:
                     client = ScanClientManager.GetScanClient(address);
                     break;
 

@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
-using SequenceCommonLibrary.AppPortal.Models;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {

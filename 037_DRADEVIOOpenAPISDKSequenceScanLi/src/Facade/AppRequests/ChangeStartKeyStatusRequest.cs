@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqSetJobReceiptStateNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using SequenceCommonLibrary.AppPortal.Models;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {

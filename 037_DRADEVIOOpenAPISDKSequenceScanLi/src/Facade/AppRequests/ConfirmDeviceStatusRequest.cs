@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
         #region constructors
 
         public ConfirmDeviceStatusRequest()
-            : base(ConfirmType.Device)
+            : base(ConfirmType.Starting)
         {
         }
 

@@ -1,7 +1,5 @@
 using System;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqConfirmNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ColorSelectionNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.PaperNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests

@@ -48,7 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             ScanClientBase client = null;
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.Scan:
+                case ApplicationType.ScanTypeD:
                     client = ScanClientManager.GetScanClient(address);
                     break;
 

@@ -3,7 +3,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartStopPollingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using SequenceCommonLibrary.AppPortal.Models;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -29,9 +28,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
         public ICCardStartStopPollingRequest()
         {
-            // Defaults to JavaAppli, which Send rejects; callers must set ApplicationType to Scan
+            // Defaults to Undefined, which Send rejects; callers must set ApplicationType to Scan
             // or ScanBrowser before sending.
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.JavaAppli;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Undefined;
             m_MessageName = "AppReqExtStartStopPolling";
             m_ApplicationID = String.Empty;
             m_SessionID = String.Empty;
@@ -59,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             ScanClientBase client = null;
             switch (ClientProtocol.FunctionVersion.ApplicationType)
             {
-                case ApplicationType.Scan:
+                case ApplicationType.ScanTypeD:
                     client = ScanClientManager.GetScanClient(address);
                     break;
 

@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.Responses;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -39,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             m_ClientProtocol = new OpenAPIClientProtocol();
             // The protocol is tagged as a Scan application here, so every derived request inherits
             // that type unless it overrides it.
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Scan;
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.ScanTypeD;
             // Starts false and is only meaningful after a send; readers should check this before
             // trusting NackError.
             m_HasNackError = false;

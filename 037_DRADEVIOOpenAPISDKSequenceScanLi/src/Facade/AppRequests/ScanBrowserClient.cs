@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.Responses;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 using System.Collections.Generic;
 using System.Threading;

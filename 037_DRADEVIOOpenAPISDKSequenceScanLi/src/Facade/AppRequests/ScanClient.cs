@@ -1,5 +1,4 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.Responses;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -9,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
         /// Handed to the base constructor so this client targets the plain Scan application, not
         /// ScanBrowser.
         /// </summary>
-        public static readonly ApplicationType ApplicationType = ApplicationType.Scan;
+        public static readonly ApplicationType ApplicationType = ApplicationType.ScanTypeD;
 
         /// <summary>
         /// IPアドレスを指定して、ScanClientのインスタンスを初期化します

@@ -1,13 +1,13 @@
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceCommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppResponses;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS;
 using System;
 using System.Net;
+using SslProtocolType = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS.SslProtocolType;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -324,7 +324,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 // returns null after a protocol has been applied.
                 this.CertificateFile = string.Empty;
             }
-            this.SslProtocolType = protocol.SslProtocolType;
+            this.SslProtocolType = (SslProtocolType)protocol.SslProtocolType;
 
         }
 
@@ -342,7 +342,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             m_RequestSetting.ReceiveSetting.Port = SDKServicePointManager.Server.Port;
             m_RequestSetting.ReceiveSetting.Ssl = SDKServicePointManager.Server.Ssl;
             //ssl security level
-            m_RequestSetting.ReceiveSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+            m_RequestSetting.ReceiveSetting.SslProtocolType = (SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
             //受信タイムアウト
             m_RequestSetting.ReceiveSetting.Timeout = SDKServicePointManager.Server.ReceiveTimeout;
             //キープアライブタイムアウト
@@ -359,7 +359,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             m_RequestSetting.SendSetting.Ssl = SDKServicePointManager.Client.Ssl;
             // The client-side TLS type is taken from the Server section of the shared settings,
             // not from the Client section.
-            m_RequestSetting.SendSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+            m_RequestSetting.SendSetting.SslProtocolType = (SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
             m_RequestSetting.SendSetting.CertificateFile = SDKServicePointManager.Client.CertificateFile;
             m_RequestSetting.SendSetting.Timeout = SDKServicePointManager.Client.RequestTimeout;
 

@@ -1,4 +1,3 @@
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppResponses;
 using System;
 using System.Collections.Generic;
 

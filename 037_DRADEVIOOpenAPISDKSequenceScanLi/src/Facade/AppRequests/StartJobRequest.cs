@@ -6,6 +6,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using ReqStartJobNS = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
+using ScanSizeSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.ScanSizeSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 {
@@ -35,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             this.m_UserID = string.Empty;
             this.m_UserName = string.Empty;
 
-            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.GroupBox;
+            this.m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.ScanBrowser;
 
             this.m_MessageName = "AppReqExtStartJob";
 
@@ -59,9 +60,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             m_NackError = null;
             m_HasNackError = false;
 
-            // The constructor sets GroupBox. This check rejects a ClientProtocol that was replaced
+            // The constructor sets ScanBrowser. This check rejects a ClientProtocol that was replaced
             // or altered afterwards, before any client is fetched or called.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.GroupBox)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ScanBrowser)
             {
                 throw new InvalidOperationException("s_ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
             }
@@ -96,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
         /// <exception cref="System.InvalidOperationException">ClientProtocolのアプリケーション種別が不正です。</exception>
         public void Send(string address, int delayTime, StartJobResponseEventHandler callback)
         {
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.GroupBox)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ScanBrowser)
             {
                 throw new InvalidOperationException("s_ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
             }
@@ -265,9 +266,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 {
                     result.FileTypeSetting.PageSetting = new ReqStartJobNS.PageSetting();
                     result.FileTypeSetting.PageSetting.Value = ((int)source.FileType.PageSetting.Value).ToString();
-                    if (ScanPageSettingType.BookOriginal == source.FileType.PageSetting.Value)
+                    if (ScanPageSettingType.PageDivision == source.FileType.PageSetting.Value)
                     {
-                        // A separation number is sent only for book originals. Parse still reads
+                        // A separation number is sent only for page division. Parse still reads
                         // any SeparationNumber it finds, regardless of the page setting.
                         result.FileTypeSetting.PageSetting.SeparationNumber = source.FileType.PageSetting.SeparationNumber.ToString();
                     }
@@ -463,7 +464,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 result.OriginalTypeSetting = new ReqStartJobNS.OriginalTypeSetting();
                 result.OriginalTypeSetting.Value = ((int)source.OriginalType.Value).ToString();
                 // PhotoType is sent only for the mixed and photo original types.
-                if ((ScanOriginalType.MixedOriginal == source.OriginalType.Value) ||
+                if ((ScanOriginalType.TextAndPhoto == source.OriginalType.Value) ||
                     (ScanOriginalType.Photo == source.OriginalType.Value))
                 {
                     result.OriginalTypeSetting.PhotoType = ((int)source.OriginalType.PhotoType).ToString();
@@ -476,7 +477,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 result.BackgroundRemovalSetting.Value = ((int)source.BackgroundRemoval.Value).ToString();
                 // The manual level is sent only in manual mode. The background-removal type node,
                 // however, is written in every mode.
-                if (source.BackgroundRemoval.Value == ScanBackgroundRemovalType.Maunal)
+                if (source.BackgroundRemoval.Value == ScanBackgroundRemovalType.Manual)
                 {
                     result.BackgroundRemovalSetting.RemovalLevel = source.BackgroundRemoval.ManaulLevel.ToString();
                 }
@@ -488,7 +489,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             {
                 result.DensitySetting = new DensitySetting();
                 result.DensitySetting.Value = ((int)source.Density.Value).ToString();
-                if (source.Density.Value == ScanDensityType.Maunal)
+                if (source.Density.Value == ScanDensityType.Manual)
                 {
                     result.DensitySetting.DensityLevel = source.Density.DensityLevel.ToString();
                 }
@@ -718,12 +719,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanFileType.Invalid;
+                    result.Value = ScanFileType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanFileType.Invalid;
+                result.Value = ScanFileType.Undefined;
             }
 
             if (null != source.PageSetting)
@@ -738,12 +739,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.PageSetting.Value = ScanPageSettingType.Invalid;
+                            result.PageSetting.Value = ScanPageSettingType.Undefined;
                         }
                     }
                     else
                     {
-                        result.PageSetting.Value = ScanPageSettingType.Invalid;
+                        result.PageSetting.Value = ScanPageSettingType.Undefined;
                     }
                 }
                 // The repeated null check on PageSetting is always true here, because the
@@ -775,12 +776,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.ScanPdfEncryption.EncryptionLevelSetting.Value = ScanEncryptionLevelType.Invalid;
+                            result.ScanPdfEncryption.EncryptionLevelSetting.Value = ScanEncryptionLevelType.Undefined;
                         }
                     }
                     else
                     {
-                        result.ScanPdfEncryption.EncryptionLevelSetting.Value = ScanEncryptionLevelType.Invalid;
+                        result.ScanPdfEncryption.EncryptionLevelSetting.Value = ScanEncryptionLevelType.Undefined;
                     }
                 }
                 if ((null != source.PdfEncryption.PrintingAllowedLevelSetting) &&
@@ -794,12 +795,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.ScanPdfEncryption.PrintingAllowedLevelSetting.Value = ScanPrintingAllowedLevelType.Invalid;
+                            result.ScanPdfEncryption.PrintingAllowedLevelSetting.Value = ScanPrintingAllowedLevelType.Undefined;
                         }
                     }
                     else
                     {
-                        result.ScanPdfEncryption.PrintingAllowedLevelSetting.Value = ScanPrintingAllowedLevelType.Invalid;
+                        result.ScanPdfEncryption.PrintingAllowedLevelSetting.Value = ScanPrintingAllowedLevelType.Undefined;
                     }
                 }
                 if ((null != source.PdfEncryption.Extraction) && (null != source.PdfEncryption.Extraction.Value))
@@ -812,12 +813,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.ScanPdfEncryption.Extraction.Value = ScanExtractionType.Invalid;
+                            result.ScanPdfEncryption.Extraction.Value = ScanExtractionType.Undefined;
                         }
                     }
                     else
                     {
-                        result.ScanPdfEncryption.Extraction.Value = ScanExtractionType.Invalid;
+                        result.ScanPdfEncryption.Extraction.Value = ScanExtractionType.Undefined;
                     }
                 }
                 if ((null != source.PdfEncryption.EncryptionTarget) &&
@@ -831,12 +832,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.ScanPdfEncryption.EncryptionTarget.Value = ScanEncryptionTargetType.Invalid;
+                            result.ScanPdfEncryption.EncryptionTarget.Value = ScanEncryptionTargetType.Undefined;
                         }
                     }
                     else
                     {
-                        result.ScanPdfEncryption.EncryptionTarget.Value = ScanEncryptionTargetType.Invalid;
+                        result.ScanPdfEncryption.EncryptionTarget.Value = ScanEncryptionTargetType.Undefined;
                     }
                 }
                 if ((null != source.PdfEncryption.ChangePermissionLevelSetting) &&
@@ -850,12 +851,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.ScanPdfEncryption.ChangePermissionLevel.Value = ScanChangePermissionLevelType.Invalid;
+                            result.ScanPdfEncryption.ChangePermissionLevel.Value = ScanChangePermissionLevelType.Undefined;
                         }
                     }
                     else
                     {
-                        result.ScanPdfEncryption.ChangePermissionLevel.Value = ScanChangePermissionLevelType.Invalid;
+                        result.ScanPdfEncryption.ChangePermissionLevel.Value = ScanChangePermissionLevelType.Undefined;
                     }
                 }
                 if ((null != source.PdfEncryption.EncryptionType) && (null != source.PdfEncryption.EncryptionType.Password))
@@ -887,12 +888,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.Signature.Type = ScanSignatureType.Invalid;
+                            result.Signature.Type = ScanSignatureType.Undefined;
                         }
                     }
                     else
                     {
-                        result.Signature.Type = ScanSignatureType.Invalid;
+                        result.Signature.Type = ScanSignatureType.Undefined;
                     }
                 }
             }
@@ -918,12 +919,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.PdfViewMode.ViewMode = ScanPdfViewModeType.Invalid;
+                            result.PdfViewMode.ViewMode = ScanPdfViewModeType.Undefined;
                         }
                     }
                     else
                     {
-                        result.PdfViewMode.ViewMode = ScanPdfViewModeType.Invalid;
+                        result.PdfViewMode.ViewMode = ScanPdfViewModeType.Undefined;
                     }
                 }
             }
@@ -1000,12 +1001,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.Ocr.OutputMethod = ScanOcrOutputMethodType.Invalid;
+                            result.Ocr.OutputMethod = ScanOcrOutputMethodType.Undefined;
                         }
                     }
                     else
                     {
-                        result.Ocr.OutputMethod = ScanOcrOutputMethodType.Invalid;
+                        result.Ocr.OutputMethod = ScanOcrOutputMethodType.Undefined;
                     }
                 }
                 if (null != source.OcrSetting.LanguageSelection)
@@ -1018,12 +1019,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.Ocr.LanguageSelection = ScanLanguageSelectionType.Invalid;
+                            result.Ocr.LanguageSelection = ScanLanguageSelectionType.Undefined;
                         }
                     }
                     else
                     {
-                        result.Ocr.LanguageSelection = ScanLanguageSelectionType.Invalid;
+                        result.Ocr.LanguageSelection = ScanLanguageSelectionType.Undefined;
                     }
                 }
             }
@@ -1049,12 +1050,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanSharpnessType.Invalid;
+                    result.Value = ScanSharpnessType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanSharpnessType.Invalid;
+                result.Value = ScanSharpnessType.Undefined;
             }
 
             return result;
@@ -1078,12 +1079,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanResolutionType.Invalid;
+                    result.Value = ScanResolutionType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanResolutionType.Invalid;
+                result.Value = ScanResolutionType.Undefined;
             }
 
             return result;
@@ -1107,12 +1108,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanColorType.Invalid;
+                    result.Value = ScanColorType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanColorType.Invalid;
+                result.Value = ScanColorType.Undefined;
             }
 
             return result;
@@ -1136,12 +1137,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanSizeType.Invalid;
+                    result.Value = ScanSizeType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanSizeType.Invalid;
+                result.Value = ScanSizeType.Undefined;
             }
 
             if (null != source.FixedFormSize)
@@ -1154,12 +1155,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.StandardSize = ScanStandardSizeType.Invalid;
+                        result.StandardSize = ScanStandardSizeType.Undefined;
                     }
                 }
                 else
                 {
-                    result.StandardSize = ScanStandardSizeType.Invalid;
+                    result.StandardSize = ScanStandardSizeType.Undefined;
                 }
             }
 
@@ -1173,12 +1174,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.PhotoSize = ScanPhotoSizeType.Invalid;
+                        result.PhotoSize = ScanPhotoSizeType.Undefined;
                     }
                 }
                 else
                 {
-                    result.PhotoSize = ScanPhotoSizeType.Invalid;
+                    result.PhotoSize = ScanPhotoSizeType.Undefined;
                 }
             }
 
@@ -1217,12 +1218,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanOriginalDirectionType.Invalid;
+                    result.Value = ScanOriginalDirectionType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanOriginalDirectionType.Invalid;
+                result.Value = ScanOriginalDirectionType.Undefined;
             }
 
             return result;
@@ -1246,12 +1247,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanDuplexType.Invalid;
+                    result.Value = ScanDuplexType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanDuplexType.Invalid;
+                result.Value = ScanDuplexType.Undefined;
             }
 
             return result;
@@ -1275,12 +1276,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanBindingPositionType.Invalid;
+                    result.Value = ScanBindingPositionType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanBindingPositionType.Invalid;
+                result.Value = ScanBindingPositionType.Undefined;
             }
 
             return result;
@@ -1313,12 +1314,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.SettingDetails.MixedOriginal = ScanMixedOriginalType.Invalid;
+                        result.SettingDetails.MixedOriginal = ScanMixedOriginalType.Undefined;
                     }
                 }
                 else
                 {
-                    result.SettingDetails.MixedOriginal = ScanMixedOriginalType.Invalid;
+                    result.SettingDetails.MixedOriginal = ScanMixedOriginalType.Undefined;
                 }
 
                 if (null != source.SettingDetails.ThinPaperOriginal)
@@ -1394,12 +1395,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.OpeningMethod = ScanOpeningMethodType.Invalid;
+                        result.OpeningMethod = ScanOpeningMethodType.Undefined;
                     }
                 }
                 else
                 {
-                    result.OpeningMethod = ScanOpeningMethodType.Invalid;
+                    result.OpeningMethod = ScanOpeningMethodType.Undefined;
                 }
             }
 
@@ -1413,12 +1414,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.OutputMethod = ScanBookOriginalOutputMethodType.Invalid;
+                        result.OutputMethod = ScanBookOriginalOutputMethodType.Undefined;
                     }
                 }
                 else
                 {
-                    result.OutputMethod = ScanBookOriginalOutputMethodType.Invalid;
+                    result.OutputMethod = ScanBookOriginalOutputMethodType.Undefined;
                 }
             }
 
@@ -1517,12 +1518,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                         }
                         else
                         {
-                            result.FrameErase.Type = ScanEraseType.Invalid;
+                            result.FrameErase.Type = ScanEraseType.Undefined;
                         }
                     }
                     else
                     {
-                        result.FrameErase.Type = ScanEraseType.Invalid;
+                        result.FrameErase.Type = ScanEraseType.Undefined;
                     }
                 }
             }
@@ -1548,12 +1549,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanOriginalType.Invalid;
+                    result.Value = ScanOriginalType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanOriginalType.Invalid;
+                result.Value = ScanOriginalType.Undefined;
             }
 
             if (null != source.PhotoType)
@@ -1566,12 +1567,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.PhotoType = ScanPhotoType.Invalid;
+                        result.PhotoType = ScanPhotoType.Undefined;
                     }
                 }
                 else
                 {
-                    result.PhotoType = ScanPhotoType.Invalid;
+                    result.PhotoType = ScanPhotoType.Undefined;
                 }
             }
 
@@ -1596,12 +1597,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanBackgroundRemovalType.Invalid;
+                    result.Value = ScanBackgroundRemovalType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanBackgroundRemovalType.Invalid;
+                result.Value = ScanBackgroundRemovalType.Undefined;
             }
 
             if (null != source.RemovalLevel)
@@ -1621,12 +1622,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.Invalid;
+                        result.BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.Undefined;
                     }
                 }
                 else
                 {
-                    result.BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.Invalid;
+                    result.BackgroundRemovalTypeListValue = ScanBackgroundRemovalTypeListType.Undefined;
                 }
             }
 
@@ -1655,12 +1656,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                     else
                     {
-                        result.Value = ScanDensityType.Invalid;
+                        result.Value = ScanDensityType.Undefined;
                     }
                 }
                 else
                 {
-                    result.Value = ScanDensityType.Invalid;
+                    result.Value = ScanDensityType.Undefined;
                 }
             }
 
@@ -1690,12 +1691,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 }
                 else
                 {
-                    result.Value = ScanSeparateType.Invalid;
+                    result.Value = ScanSeparateType.Undefined;
                 }
             }
             else
             {
-                result.Value = ScanSeparateType.Invalid;
+                result.Value = ScanSeparateType.Undefined;
             }
 
             return result;

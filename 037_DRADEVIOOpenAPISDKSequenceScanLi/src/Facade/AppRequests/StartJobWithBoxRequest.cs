@@ -3,22 +3,6 @@ using System;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.BoxSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CustomSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CustomSettingValueNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.DestinationNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferSettingNS.PdfSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferSettingNS.ScanSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferSettingNS.ScanSettingNS.PreviewInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.NotifySettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.NotifySettingNS.NotifyEventNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.NotifySettingNS.NotifyMethodNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.NotifySettingNS.NotifyMethodNS.NotifyMethodDetailNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ProcessingSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ProcessingSettingNS.ICCardNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ProcessingSettingNS.JobTicketNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ProcessingSettingNS.JobTicketNS.GPCGroupGetNS;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ProcessingSettingNS.JobTicketNS.JobInfoGetNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS;
 
@@ -56,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
             // A new BoxSetting is always created, so any box setting from the base request is
             // replaced rather than merged.
-            retVal.BoxSetting = new BoxSetting();
+            retVal.BoxSetting = new IF.Common.BoxSettingNS.BoxSetting();
 
             // The numbers go out as decimal text with the current culture, so a box number of 12
             // is sent as "12".

@@ -4,7 +4,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.EventInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.Conversion;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.Facade.Conversion;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests

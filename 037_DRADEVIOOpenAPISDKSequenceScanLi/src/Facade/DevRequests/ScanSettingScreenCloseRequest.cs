@@ -4,6 +4,8 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS;
 using System;
 using System.Globalization;
+using ScanSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ScanSetting;
+using ScanSizeSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ScanSizeSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
 {

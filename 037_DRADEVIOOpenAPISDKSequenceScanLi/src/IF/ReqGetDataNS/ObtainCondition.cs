@@ -12,6 +12,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS
         // Attributes definition
         // ---------------------------------------------------------
         private string m_Keyword;
+        private string m_Start;
+        private string m_Length;
 
         // ---------------------------------------------------------
         // Method definition
@@ -32,6 +34,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS
         {
             ObtainCondition copied = new ObtainCondition();
             copied.Keyword = m_Keyword;
+            copied.Start = m_Start;
+            copied.Length = m_Length;
             return copied;
         }
 
@@ -70,6 +74,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetDataNS
         {
             get { return m_Keyword; }
             set { m_Keyword = value; }
+        }
+
+        /// <summary>
+        /// Start: 1-based position of the first item to return
+        /// </summary>
+        public string Start
+        {
+            get { return m_Start; }
+            set { m_Start = value; }
+        }
+
+        /// <summary>
+        /// Length: number of items to return
+        /// </summary>
+        public string Length
+        {
+            get { return m_Length; }
+            set { m_Length = value; }
         }
     }
 }

@@ -13,6 +13,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS
         // ---------------------------------------------------------
         private string m_ID;
         private string m_Name;
+        private string m_ServerName;
+        private string m_ServerInfo;
 
         // ---------------------------------------------------------
         // Method definition
@@ -34,6 +36,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS
             User copied = new User();
             copied.ID = m_ID;
             copied.Name = m_Name;
+            copied.ServerName = m_ServerName;
+            copied.ServerInfo = m_ServerInfo;
             return copied;
         }
 
@@ -92,6 +96,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS
         {
             get { return m_Name; }
             set { m_Name = value; }
+        }
+
+        /// <summary>
+        /// ServerName (authentication server the user logged in with)
+        /// </summary>
+        public string ServerName
+        {
+            get { return m_ServerName; }
+            set { m_ServerName = value; }
+        }
+
+        /// <summary>
+        /// ServerInfo (authentication server information)
+        /// </summary>
+        public string ServerInfo
+        {
+            get { return m_ServerInfo; }
+            set { m_ServerInfo = value; }
         }
     }
 }

@@ -65,6 +65,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS
         private string m_Code;
         /// <summary> m_Description ( type: string ) </summary>
         private string m_Description;
+        /// <summary> m_InvalidCombination ( type: InvalidCombination ) </summary>
+        private InvalidCombination m_InvalidCombination;
         #endregion
 
         #region Property
@@ -79,6 +81,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS
         {
             get { return this.m_Description; }
             set { this.m_Description = value; }
+        }
+        /// <summary> InvalidCombination (get/set): the two settings a refused combination names </summary>
+        public InvalidCombination InvalidCombination
+        {
+            get { return this.m_InvalidCombination; }
+            set { this.m_InvalidCombination = value; }
         }
         #endregion
     }

@@ -1,0 +1,106 @@
+using System;
+using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+
+namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
+{
+    /// <summary>
+    /// A facade class of the dev report sent when a panel dialog is closed (DevRptExtNotifyCloseScreen).
+    /// </summary>
+    public class PanelDialogCloseReport : ScanDevReport
+    {
+        private string m_UserID;
+        private string m_UserName;
+        private string m_Reason;
+        private IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen m_BaseObject;
+
+        /// <summary>
+        /// A constructor of this class.
+        /// </summary>
+        /// <param name="request">An original message of this dev report. The instance holds a reference
+        /// to it as BaseObject.</param>
+        public PanelDialogCloseReport(IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen request)
+        {
+            m_MessageName = "DevRptExtNotifyCloseScreen";
+
+            // Parse throws ArgumentNullException when the report is null, so this constructor
+            // does too.
+            Parse(request);
+        }
+
+        /// <summary>
+        /// Converts an IF class object to this class object.
+        /// </summary>
+        /// <param name="source">The IF class object to be converted.</param>
+        public void Parse(IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen source)
+        {
+            if (source == null)
+            {
+                throw new ArgumentNullException("source");
+            }
+
+            m_BaseObject = source;
+
+            if (source.ApplicationRegistration != null)
+            {
+                m_MfpNode = source.ApplicationRegistration.Node;
+            }
+            if (source.DeviceInformation != null)
+            {
+                m_MacAddress = source.DeviceInformation.DeviceID;
+            }
+            if (source.User != null)
+            {
+                m_UserID = source.User.ID;
+                m_UserName = source.User.Name;
+            }
+            if (source.CloseInfo != null)
+            {
+                m_Reason = source.CloseInfo.Reason;
+            }
+        }
+
+        /// <summary>
+        /// Obtains the ID of the user logged in at the device.
+        /// </summary>
+        public string UserID
+        {
+            get
+            {
+                return m_UserID;
+            }
+        }
+
+        /// <summary>
+        /// Obtains the name of the user logged in at the device.
+        /// </summary>
+        public string UserName
+        {
+            get
+            {
+                return m_UserName;
+            }
+        }
+
+        /// <summary>
+        /// Obtains the reason code the dialog was closed for.
+        /// </summary>
+        public string Reason
+        {
+            get
+            {
+                return m_Reason;
+            }
+        }
+
+        /// <summary>
+        /// Obtains an original message of this dev report.
+        /// </summary>
+        public IF.RptNotifyCloseScreenNS.RptNotifyCloseScreen BaseObject
+        {
+            get
+            {
+                return m_BaseObject;
+            }
+        }
+    }
+}
