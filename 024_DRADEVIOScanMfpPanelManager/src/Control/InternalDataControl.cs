@@ -26,6 +26,16 @@ using DRADEVIO.SortDataModels.Professional;
 using System.Net;
 using System.Diagnostics;
 using DRADEVIO.SortManagerApSetup.DataModels;
+using CustomSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.CustomSetting;
+using ScanSetting = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS.ScanSetting;
+using StringControl = DRADEVIO.BestDataModels.PanelScreen.StringControl;
+using StaticMultipleSelectionControl = DRADEVIO.BestDataModels.PanelScreen.StaticMultipleSelectionControl;
+using Selection = DRADEVIO.BestDataModels.PanelScreen.Selection;
+using TextControl = DRADEVIO.BestDataModels.PanelScreen.TextControl;
+using APMessage = DRADEVIO.SortDataModels.Message.APMessage;
+using EnumLogOutputType = DRADEVIO.BestDataModels.EnumOpenAPILogOutputType;
+using EnumEntry = DRADEVIO.BestDataModels.EnumScanSettingEntry;
+using System.Net.NetworkInformation;
 
 namespace DRADEVIO.ScanMfpPanelManager.Control
 {
@@ -36,8 +46,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         private const string OPENAPISETTING_FILEPATH = "MfpPanelManagerOpenApiSetting.xml";
         private const string DEFAULT_OPENAPILOGFOLDER = "MfpPanelManagerOpenAPILog";
 
-        private const string MSG_JP_FOLDER = @"Message\Jp\";
-        private const string MSG_EN_FOLDER = @"Message\En\";
+        private const string MSG_JP_FOLDER = "Message/Jp/";
+        private const string MSG_EN_FOLDER = "Message/En/";
         private const string MSG_FILENAME = "PanelManagerMessage.xml";
 
         private const string m_FTPServiceName = "DradeVioFTP";
@@ -472,6 +482,19 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             }
         }
 
+        /// <summary>
+        /// デバイスマネージャー停止
+        /// </summary>
+        public void StopDeviceManager()
+        {
+            foreach (SortDeviceManager manager in m_DeviceManager)
+            {
+                manager.StopReceiveEventControl();
+                manager.MainControlManager.Dispose();
+            }
+            m_DeviceManager.Clear();
+        }
+
         #endregion
 
         #region Private Function
@@ -559,11 +582,11 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             {
                 this.m_OpenAPISetting.OpenAPILogFilePath = AppDomain.CurrentDomain.BaseDirectory + DEFAULT_OPENAPILOGFOLDER;
             }
-            // Makes sure the log path ends in a backslash, e.g. "C:\Log" becomes "C:\Log\". The
+            // Makes sure the log path ends in a separator, e.g. "C:\Log" becomes "C:\Log\". The
             // check reads the last character, so the path must not be empty.
-            if (m_OpenAPISetting.OpenAPILogFilePath.Substring(m_OpenAPISetting.OpenAPILogFilePath.Length - 1) != @"\")
+            if (m_OpenAPISetting.OpenAPILogFilePath.Substring(m_OpenAPISetting.OpenAPILogFilePath.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                m_OpenAPISetting.OpenAPILogFilePath += @"\";
+                m_OpenAPISetting.OpenAPILogFilePath += Path.DirectorySeparatorChar.ToString();
             }
             // A relative log path is resolved against the application base directory.
             if (!Path.IsPathRooted(m_OpenAPISetting.OpenAPILogFilePath))
@@ -571,13 +594,13 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 m_OpenAPISetting.OpenAPILogFilePath =
                     AppDomain.CurrentDomain.BaseDirectory + m_OpenAPISetting.OpenAPILogFilePath;
             }
-            // Because the path now ends in a backslash, GetDirectoryName gives back the log folder
+            // Because the path now ends in a separator, GetDirectoryName gives back the log folder
             // itself. The trailing separator is then added again before the folder is created if
             // it is missing.
             string tempDir = Path.GetDirectoryName(this.m_OpenAPISetting.OpenAPILogFilePath);
-            if (tempDir.Substring(tempDir.Length - 1) != @"\")
+            if (tempDir.Substring(tempDir.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                tempDir += @"\";
+                tempDir += Path.DirectorySeparatorChar.ToString();
             }
             if (!Directory.Exists(tempDir))
             {
@@ -625,7 +648,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             }
             // Runs last, after all other checks, so a port clash is reported only once the
             // settings themselves are valid.
-            CheckPortUsing(m_OpenAPISetting.ListtenPort);
+            CheckPortUsing(m_SetupApplicationSetting.SetupScanDSetting.ServerPortNo);
         }
 
         /// <summary>
@@ -645,9 +668,9 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             string apLogPath = Path.Combine(
                 @AppDomain.CurrentDomain.BaseDirectory,
                 m_SetupApplicationSetting.SetupCommonSetting.ApLogFilePath);
-            if (apLogPath.Substring(apLogPath.Length - 1) != @"\")
+            if (apLogPath.Substring(apLogPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                apLogPath = apLogPath + @"\";
+                apLogPath = apLogPath + Path.DirectorySeparatorChar.ToString();
             }
             if (!Directory.Exists(apLogPath))
             {
@@ -695,9 +718,9 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     m_ApplicationSetting.LogFilePath =
                         AppDomain.CurrentDomain.BaseDirectory + m_ApplicationSetting.LogFilePath;
                 }
-                if (m_ApplicationSetting.LogFilePath.Substring(m_ApplicationSetting.LogFilePath.Length - 1) != @"\")
+                if (m_ApplicationSetting.LogFilePath.Substring(m_ApplicationSetting.LogFilePath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                 {
-                    m_ApplicationSetting.LogFilePath += @"\";
+                    m_ApplicationSetting.LogFilePath += Path.DirectorySeparatorChar.ToString();
                 }
                 if (!Directory.Exists(m_ApplicationSetting.LogFilePath))
                 {
@@ -752,8 +775,9 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         /// <returns>アプリケーションタイプ情報</returns>
         public EnumApplicationType GetApplicationType(ApplicationRegistration apInfo)
         {
-            // Always returns ALONE. The registration argument is not read.
-            EnumApplicationType applicationType = EnumApplicationType.ALONE;
+            // Always returns CATEGORY_JOBTICKET, the type SearchScreen builds screens for. The
+            // registration argument is not read.
+            EnumApplicationType applicationType = EnumApplicationType.CATEGORY_JOBTICKET;
             return applicationType;
         }
 
@@ -1097,7 +1121,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         m_SortDataAccess.SelectSortedFileRenameElement(clst);
                     setting.FileRenameData =
                         m_SortDataAccess.GetRenameData(btnData.ReNameIDFile,
-                        EnumCheckFolderType.FILE);
+                        EnumCheckFolderType.Scan);
                 }
                 else
                 {
@@ -1168,7 +1192,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
                             //リネーム状態保存情報からフォルダ名入力情報を取得する
                             ReNameList readList = m_SortDataAccess.GetRenameData(renameID,
-                                EnumCheckFolderType.FILE);
+                                EnumCheckFolderType.Scan);
                             setting.FolderRenameDataList.Add(readList);
                         }
                     }
@@ -1306,7 +1330,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //ファイル名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable = null;
             staticFilenameMultipleSelectionReNameEnable = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable.ID = EnumSortCustomControlID.STATIC_FILENAME.ToString();
+            staticFilenameMultipleSelectionReNameEnable.ID = EnumSortCustomControlID.CTL_RENFILE.ToString();
             staticFilenameMultipleSelectionReNameEnable.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable.CustomName =
@@ -1355,7 +1379,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //コメント１
             StringControl comment1 = null;
             comment1 = new StringControl();
-            comment1.ID = EnumSortCustomControlID.COMMENT1_ANSTRING_FILENAME.ToString();
+            comment1.ID = EnumSortCustomControlID.CTL_RENFILE_ANY1.ToString();
             comment1.NameID = 0;
 
             comment1.CustomName =
@@ -1390,7 +1414,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //コメント２
             comment1 = null;
             comment1 = new StringControl();
-            comment1.ID = EnumSortCustomControlID.COMMENT2_ANSTRING_FILENAME.ToString();
+            comment1.ID = EnumSortCustomControlID.CTL_RENFILE_ANY2.ToString();
             comment1.NameID = 0;
 
             comment1.CustomName =
@@ -1421,7 +1445,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //コメント３
             comment1 = null;
             comment1 = new StringControl();
-            comment1.ID = EnumSortCustomControlID.COMMENT3_ANSTRING_FILENAME.ToString();
+            comment1.ID = EnumSortCustomControlID.CTL_RENFILE_ANY3.ToString();
             comment1.NameID = 0;
 
             comment1.CustomName =
@@ -1459,7 +1483,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //フォルダ名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable1 = null;
             staticFilenameMultipleSelectionReNameEnable1 = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable1.ID = EnumSortCustomControlID.STATIC_FILENAME_2.ToString();
+            staticFilenameMultipleSelectionReNameEnable1.ID = EnumSortCustomControlID.CTL_RENFLD1.ToString();
             staticFilenameMultipleSelectionReNameEnable1.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable1.CustomName =
@@ -1510,7 +1534,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
             //２つめのフォルダ名
             StringControl folderfilenameRenameStatic1 = new StringControl();
-            folderfilenameRenameStatic1.ID = EnumSortCustomControlID.STRING_ANSTRING_FILENAME_2.ToString();
+            folderfilenameRenameStatic1.ID = EnumSortCustomControlID.CTL_RENFLD1_ANY1.ToString();
             folderfilenameRenameStatic1.NameID = 0;
 
             folderfilenameRenameStatic1.CustomName = GetMessage(
@@ -1544,7 +1568,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //３つめのフォルダ名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable2 = null;
             staticFilenameMultipleSelectionReNameEnable2 = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable2.ID = EnumSortCustomControlID.STATIC_FILENAME_3.ToString();
+            staticFilenameMultipleSelectionReNameEnable2.ID = EnumSortCustomControlID.CTL_RENFLD2.ToString();
             staticFilenameMultipleSelectionReNameEnable2.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable2.CustomName =
@@ -1598,7 +1622,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
             //４つめのフォルダ名
             StringControl folderfilenameRenameStatic2 = new StringControl();
-            folderfilenameRenameStatic2.ID = EnumSortCustomControlID.STRING_ANSTRING_FILENAME_3.ToString();
+            folderfilenameRenameStatic2.ID = EnumSortCustomControlID.CTL_RENFLD2_ANY1.ToString();
             folderfilenameRenameStatic2.NameID = 0;
 
             folderfilenameRenameStatic2.CustomName = GetMessage(
@@ -1632,7 +1656,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //５つめのフォルダ名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable3 = null;
             staticFilenameMultipleSelectionReNameEnable3 = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable3.ID = EnumSortCustomControlID.STATIC_FILENAME_4.ToString();
+            staticFilenameMultipleSelectionReNameEnable3.ID = EnumSortCustomControlID.CTL_RENFLD3.ToString();
             staticFilenameMultipleSelectionReNameEnable3.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable3.CustomName =
@@ -1683,7 +1707,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
             //6つめのフォルダ名
             StringControl folderfilenameRenameStatic3 = new StringControl();
-            folderfilenameRenameStatic3.ID = EnumSortCustomControlID.STRING_ANSTRING_FILENAME_4.ToString();
+            folderfilenameRenameStatic3.ID = EnumSortCustomControlID.CTL_RENFLD3_ANY1.ToString();
             folderfilenameRenameStatic3.NameID = 0;
 
             folderfilenameRenameStatic3.CustomName = GetMessage(
@@ -1717,7 +1741,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //7つめのフォルダ名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable4 = null;
             staticFilenameMultipleSelectionReNameEnable4 = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable4.ID = EnumSortCustomControlID.STATIC_FILENAME_5.ToString();
+            staticFilenameMultipleSelectionReNameEnable4.ID = EnumSortCustomControlID.CTL_RENFLD4.ToString();
             staticFilenameMultipleSelectionReNameEnable4.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable4.CustomName =
@@ -1768,7 +1792,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
             //8つめのフォルダ名
             StringControl folderfilenameRenameStatic4 = new StringControl();
-            folderfilenameRenameStatic4.ID = EnumSortCustomControlID.STRING_ANSTRING_FILENAME_5.ToString();
+            folderfilenameRenameStatic4.ID = EnumSortCustomControlID.CTL_RENFLD4_ANY1.ToString();
             folderfilenameRenameStatic4.NameID = 0;
 
             folderfilenameRenameStatic4.CustomName = GetMessage(
@@ -1802,7 +1826,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             //9つめのフォルダ名
             StaticMultipleSelectionControl staticFilenameMultipleSelectionReNameEnable5 = null;
             staticFilenameMultipleSelectionReNameEnable5 = new StaticMultipleSelectionControl();
-            staticFilenameMultipleSelectionReNameEnable5.ID = EnumSortCustomControlID.STATIC_FILENAME_6.ToString();
+            staticFilenameMultipleSelectionReNameEnable5.ID = EnumSortCustomControlID.CTL_RENFLD5.ToString();
             staticFilenameMultipleSelectionReNameEnable5.NameID = 0;
 
             staticFilenameMultipleSelectionReNameEnable5.CustomName =
@@ -1855,7 +1879,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
             //10個目のフォルダ名
             StringControl folderfilenameRenameStatic5 = new StringControl();
-            folderfilenameRenameStatic5.ID = EnumSortCustomControlID.STRING_ANSTRING_FILENAME_6.ToString();
+            folderfilenameRenameStatic5.ID = EnumSortCustomControlID.CTL_RENFLD5_ANY1.ToString();
             folderfilenameRenameStatic5.NameID = 0;
 
             folderfilenameRenameStatic5.CustomName = GetMessage(
@@ -1979,7 +2003,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 //セッション情報がnullならスプール監視だ！
                 if (session == null)
                 {
-                    return GetMessage(ScreenID, No, Type, ((int)EnumLangCode.EN).ToString());
+                    return GetMessage(ScreenID, No, Type, ((int)EnumLangcode.En).ToString());
                 }
 
                 int langCode = session.LangCode;
@@ -1989,7 +2013,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 switch (langCode)
                 {
                     //日本語メッセージの時
-                    case (int)EnumLangCode.JP:
+                    case (int)EnumLangcode.Ja:
                         foreach (APMessage apMsg in m_MessageJp.APMessageList.APMsgList)
                         {
                             if (apMsg.ScreenID == ScreenID.ToString()
@@ -2003,7 +2027,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         }
                         break;
                     //英語メッセージの時
-                    case (int)EnumLangCode.EN:
+                    case (int)EnumLangcode.En:
                         foreach (APMessage apMsg in m_MessageEn.APMessageList.APMsgList)
                         {
                             if (apMsg.ScreenID == ScreenID.ToString()
@@ -2043,7 +2067,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 switch (code)
                 {
                     //日本語メッセージの時
-                    case (int)EnumLangCode.JP:
+                    case (int)EnumLangcode.Ja:
                         foreach (APMessage apMsg in m_MessageJp.APMessageList.APMsgList)
                         {
                             if (apMsg.ScreenID == ScreenID.ToString()
@@ -2057,7 +2081,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         }
                         break;
                     //英語メッセージの時
-                    case (int)EnumLangCode.EN:
+                    case (int)EnumLangcode.En:
                         foreach (APMessage apMsg in m_MessageEn.APMessageList.APMsgList)
                         {
                             if (apMsg.ScreenID == ScreenID.ToString()
@@ -2109,7 +2133,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             if (isScan)
             {
                 // Scan sorting needs a root watch folder that is set and exists. The trailing
-                // backslash is added before the existence check.
+                // separator is added before the existence check.
                 rootFolder = m_regAccess.GetRootFolder();
                 if (rootFolder == "")
                 {
@@ -2117,9 +2141,9 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         "SCAN監視フォルダが設定されていません");
                     return EnumServiceLoadType.Nothing;
                 }
-                if (rootFolder.Substring(rootFolder.Length - 1) != @"\")
+                if (rootFolder.Substring(rootFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                 {
-                    rootFolder += @"\";
+                    rootFolder += Path.DirectorySeparatorChar.ToString();
                 }
                 if (!Directory.Exists(rootFolder))
                 {
@@ -2202,43 +2226,17 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             // Resets the stored server error before the check. If no clash is found, no earlier
             // error is left recorded.
             m_regAccess.SetErrorInfo(
-                RegCommon.EnumServiceType.SERVER,
+                RegCommon.EnumServiceType.PANEL,
                 0,
                 "");
 
-            Process process = new Process();
-            process.EnableRaisingEvents = false;
-            process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            process.StartInfo.CreateNoWindow = true;
-            process.StartInfo.UseShellExecute = false;
-
-            process.StartInfo.FileName =
-                Environment.GetEnvironmentVariable("ComSpec");
-            process.StartInfo.Arguments = "/c netstat -an -p TCP";
-            process.StartInfo.RedirectStandardError = true;
-            process.StartInfo.RedirectStandardOutput = true;
-            process.StartInfo.LoadUserProfile = true;
-
-            process.Start();
-
-            // Skips the header lines of the netstat output, so that parsing starts at the first
-            // connection row.
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-
-            char[] splitChar = { ' ' };
-
-            while (!process.StandardOutput.EndOfStream)
+            //TCPの接続一覧（netstat -an -p TCP 相当）
+            foreach (TcpConnectionInformation tcp in IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections())
             {
-                string recordStr = process.StandardOutput.ReadLine().Replace("\r\r\n", "\n");
-
-                if (recordStr.Substring(recordStr.IndexOf(":") + 1).Split(splitChar)[0]
-                    == chkPort.ToString())
+                if (tcp.LocalEndPoint.Port == chkPort)
                 {
-                    if (recordStr.Contains("LISTENING")
-                        || recordStr.Contains("ESTABLISHED"))
+                    if (tcp.State == TcpState.Listen
+                        || tcp.State == TcpState.Established)
                     {
                         string strErrmsg = "";
                         strErrmsg = string.Format("DradeVioScanMfpPanelManagerで" +
@@ -2248,7 +2246,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         // Records the port clash through RegCommon before throwing. The exception
                         // stops Initialize, so the panel manager does not start on that port.
                         m_regAccess.SetErrorInfo(
-                            RegCommon.EnumServiceType.SERVER,
+                            RegCommon.EnumServiceType.PANEL,
                             10048,
                             strErrmsg
                             );

@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
 using DRADEVIO.BestControls;
-using DRADEVIO.BestControls.Control;
 using DRADEVIO.BestControls.Manager;
 using DRADEVIO.ScanMfpPanelManager.DataModels;
 using System.IO;
@@ -24,7 +23,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         /// language.
         /// </summary>
         private const string MSG_FILENAME = "PanelManagerMessage.xml";
-        private const string MSG_EN_FOLDER = @"Message\En\";
+        private const string MSG_EN_FOLDER = "Message/En/";
         /// <summary>
         /// Wait in milliseconds between retries of XML reload and save.
         /// </summary>
@@ -98,7 +97,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 if (int.Parse(e.Request.Langcode) != (int)EnumLangcode.en && int.Parse(e.Request.Langcode) != (int)EnumLangcode.ct)
                 {
                     EnumLangcode langcode = (EnumLangcode)Enum.Parse(typeof(EnumLangcode), e.Request.Langcode);
-                    string filepath = AppDomain.CurrentDomain.BaseDirectory + @"Message\" + langcode.ToString() + "/" + MSG_FILENAME;
+                    string filepath = AppDomain.CurrentDomain.BaseDirectory + "Message/" + langcode.ToString() + "/" + MSG_FILENAME;
                     if (File.Exists(filepath))
                     {
                         session.MessageList = internalData.MessageOther.MessageDataLoadToSession(filepath);
@@ -163,7 +162,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 if(internalData.IsCategory() && (internalData.SortDataAccess.GetIsStudyFunction()) )
                 {
                     //カテゴリセットの取得
-                    path = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.CategoryData.ToString()
+                    path = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.Study.ToString()
                         + "/" + internalData.SortDataAccess.GetScanSortInfoId(internalData.PanelControlDataAccess.GetDeviceID(session.DeviceID))
                         + "_CategoryStudy.xml";
 
@@ -180,7 +179,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 //データ機能パネル有無をチェック
                 if (internalData.PanelControlDataAccess.GetMFPInfo(no, ipAddr).IsStudyFunction)
                 {
-                    path = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.Setting.ToString() + "/PanelSetting.xml";
+                    path = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.PANEL.ToString() + "/PanelSetting.xml";
 
                     // Saved with the same three-attempt pattern as the reload on connect.
                     bool result = internalData.PanelControlDataAccess.PanelDataSave(path);    //ここではデバイス依存しないデータに対してセーブをかける

@@ -3,17 +3,14 @@ using System.Windows.Forms;
 using System.Threading;
 
 using DRADEVIO.ScanMfpPanelManager.DataModels;
-using DRADEVIO.ScanMfpPanelManager.Screen;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ErrorMessageNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.CommonLibrarySettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.BestControls.Manager;
 using DRADEVIO.BestControls;
 using DRADEVIO.BestDataModels;
-using DRADEVIO.Interfaces;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetScreenNS;
@@ -21,6 +18,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConfirmSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetControlDataNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResConnectNS;
+using EnumResult = DRADEVIO.BestDataModels.EnumResultInfo;
 
 namespace DRADEVIO.ScanMfpPanelManager.Control
 {
@@ -105,7 +103,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             // With automatic numbering on, session numbers are assigned by the library, and the
             // handlers look sessions up only by the ID the device sends.
             DeviceCommunicationSetting.SessionSetting.AutoNumberSetting = true;
-            DeviceCommunicationSetting.SessionSetting.ConfirmSessionTimer = dataControl.OpenAPISetting.SessionConfirmTimer;
+            DeviceCommunicationSetting.SessionSetting.ConfirmSessionTimer = (int)dataControl.OpenAPISetting.SessionConfirmTimer;
             // The receive list is built here, after FunctionVersionSetting is filled, because it
             // reads that setting.
             MainControlManager.InitDeviceCommunicationSetting(DeviceCommunicationSetting, GetReceiveFunctionVersionList());

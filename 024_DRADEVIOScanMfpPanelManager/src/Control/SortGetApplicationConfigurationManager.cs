@@ -4,12 +4,12 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ResGetApplicationConfigurationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ResultNS;
 using DRADEVIO.BestControls;
-using DRADEVIO.BestControls.Control;
 using DRADEVIO.BestControls.Manager;
 using DRADEVIO.BestDataModels;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ImageTransferProtocolSettingNS;
 using System.Diagnostics;
 using DRADEVIO.ScanMfpPanelManager.DataModels;
+using System.Net.NetworkInformation;
 
 namespace DRADEVIO.ScanMfpPanelManager.Control
 {
@@ -155,47 +155,21 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         }
 
         /// <summary>
-        /// Runs netstat through the command shell and returns the local address of the first TCP
-        /// line whose local port equals chkPort, or an empty string if none matches.
+        /// Returns the local address of the first TCP connection or listener whose local port
+        /// equals chkPort (as netstat -an -p TCP lists them), or an empty string if none matches.
         /// </summary>
         private string getFTPAddress(int chkPort)
         {
-            char[] space = { ' ' };
             string result = string.Empty;
 
-            Process p = new Process();
-            p.EnableRaisingEvents = false;
-            // コンソールをウィンドウではなく、Hiddenにする
-            p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            p.StartInfo.CreateNoWindow = true;
-            p.StartInfo.UseShellExecute = false;
-            //cmd.exeのパスを取得
-            p.StartInfo.FileName = System.Environment.GetEnvironmentVariable("ComSpec");
-            p.StartInfo.Arguments = "/c netstat -an -p TCP";
-            p.StartInfo.RedirectStandardError = true;
-            p.StartInfo.RedirectStandardOutput = true;
-            p.StartInfo.LoadUserProfile = true;
-            // Output is read synchronously; the process is neither waited on nor disposed.
-            p.Start();
-
-            //見出し分を読み捨てる
-            p.StandardOutput.ReadLine();
-            // The first four lines are taken as netstat's heading and skipped.
-            p.StandardOutput.ReadLine();
-            p.StandardOutput.ReadLine();
-            p.StandardOutput.ReadLine();
-
-            while (!p.StandardOutput.EndOfStream)
+            //TCPの接続一覧（netstat -an -p TCP 相当）
+            foreach (TcpConnectionInformation tcp in IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections())
             {
-                //行の取得
-                string line = p.StandardOutput.ReadLine().Replace("\r\r\n", "\n");
-
                 //ポート番号
-                string port = line.Substring(line.IndexOf(":") + 1).Split(space)[0];
-                if (port == chkPort.ToString())
+                if (tcp.LocalEndPoint.Port == chkPort)
                 {
                     //IPアドレスを抜き出す
-                    result = line.Substring(9, line.IndexOf(":") - 9);
+                    result = tcp.LocalEndPoint.Address.ToString();
                     break;
                 }
             }

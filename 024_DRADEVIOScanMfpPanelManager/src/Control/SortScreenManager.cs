@@ -16,7 +16,6 @@ using DRADEVIO.BestControls;
 using DRADEVIO.BestControls.Manager;
 using DRADEVIO.BestDataModels;
 using DRADEVIO.BestDataModels.PanelScreen;
-using DRADEVIO.BestDataModels.MFPCommandManager;
 using DRADEVIO.SortDataControls.DataAccess;
 using DRADEVIO.ScanMfpPanelManager;
 using DRADEVIO.ScanMfpPanelManager.Control;
@@ -26,6 +25,11 @@ using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataModels.Sort;
 using DRADEVIO.SortDataModels.Panel;
 using DRADEVIO.CommonControl.Access;
+using EnumApiResult = DRADEVIO.BestDataModels.EnumResultInfo;
+using EnumGetScreenType = DRADEVIO.BestDataModels.EnumScreenDataType;
+using ProtocolType = DRADEVIO.SortDataModels.EnumProtocolType;
+using JobTicketData = DRADEVIO.BestDataModels.JobTicketData;
+using ValueList = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ValueListListNS.ValueList;
 
 namespace DRADEVIO.ScanMfpPanelManager.Control
 {
@@ -633,11 +637,13 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     #region File
                     try
                     {
-                        // A trailing backslash is added so the listed paths share the exact prefix
-                        // that CreateDirCategoryScreen cuts off.
-                        if (strSortFolder.Substring(strSortFolder.Length - 1) != @"\")
+                        // The category path's backslashes become separators, and a trailing separator
+                        // is added so the listed paths share the exact prefix that
+                        // CreateDirCategoryScreen cuts off.
+                        strSortFolder = strSortFolder.Replace('\\', Path.DirectorySeparatorChar);
+                        if (strSortFolder.Substring(strSortFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                         {
-                            strSortFolder += @"\";
+                            strSortFolder += Path.DirectorySeparatorChar;
                         }
                         // When hidden folders are to be shown, the raw listing is returned without
                         // any attribute reads.
@@ -839,13 +845,13 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             string scanSortId = data.SortDataAccess.GetScanSortInfoId(data.PanelControlDataAccess.GetDeviceID(session.DeviceID));
             int ptype = data.SortDataAccess.GetProtocolType(scanSortId);
             string siwakeFolder = sortFolder;
-            // FTP paths keep forward slashes. Only FILE and SMB get a trailing backslash, so the
+            // FTP paths keep forward slashes. Only FILE and SMB get a trailing separator, so the
             // name prefix length matches the listing.
             if (ptype != (int)ProtocolType.FTP)
             {
-                if (siwakeFolder.Substring(siwakeFolder.Length - 1) != @"\")
+                if (siwakeFolder.Substring(siwakeFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                 {
-                    siwakeFolder = sortFolder + @"\";
+                    siwakeFolder = sortFolder + Path.DirectorySeparatorChar;
                 }
             }
 
@@ -1326,7 +1332,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     if (id != null)
                     {
                         filePath = AppDomain.CurrentDomain.BaseDirectory +
-                                EnumFolderName.CATEGORY_PATH + "/"
+                                EnumFolderName.CategoryPath + "/"
                                 + session.SessionID + "_" + e.Request.ApplicationRegistration.Node
                                        + "_" + id + "_Category.xml";
                         string filePathsearch
@@ -1337,7 +1343,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         // not overwritten.
                         if (Directory.GetFiles(
                             AppDomain.CurrentDomain.BaseDirectory +
-                            EnumFolderName.CATEGORY_PATH,
+                            EnumFolderName.CategoryPath,
                             filePathsearch,
                             SearchOption.TopDirectoryOnly).Length == 0)
                         {
@@ -1369,56 +1375,56 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             // the check.
             foreach (ValueList item in e.Request.CustomValue.ValueListList.ValueList)
             {
-                if (item.ID == EnumSortCustomControlID.ANY_5.ToString())
+                if (item.ID == EnumSortCustomControlID.CTL_RENFILE_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_6.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFILE_ANY2.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_7.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFILE_ANY3.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_9.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFLD1_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_11.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFLD2_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_13.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFLD3_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_15.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFLD4_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {
                         return false;
                     }
                 }
-                else if (item.ID == EnumSortCustomControlID.ANY_17.ToString())
+                else if (item.ID == EnumSortCustomControlID.CTL_RENFLD5_ANY1.ToString())
                 {
                     if (item.Value[0].Length > ANYSTRING_MAX_LENGTH)
                     {

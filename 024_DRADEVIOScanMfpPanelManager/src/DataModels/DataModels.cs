@@ -2,9 +2,6 @@ using System.Windows.Forms;
 
 using DRADEVIO.BestDataModels;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.FunctionVersionNS;
-using DRADEVIO.Best;
-using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ErrorMessageNS;
-using DRADEVIO.BestDataModels.DataModels;
 using DRADEVIO.BestControls;
 
 namespace DRADEVIO.ScanMfpPanelManager.DataModels
@@ -63,7 +60,15 @@ namespace DRADEVIO.ScanMfpPanelManager.DataModels
         /// <summary>
         /// There is no comment here describing this mode, and the code shown here does not use it.
         /// </summary>
-        ButtonOnly = 2
+        ButtonOnly = 2,
+        /// <summary>
+        /// 機器全体の仕分け先を使う（既定の表示）
+        /// </summary>
+        DEFAULT_SETTING = Directory,
+        /// <summary>
+        /// 使用用途ボタンごとの仕分け先を使う
+        /// </summary>
+        BUTTON_SETTING = ButtonOnly
     }
 
     /// <summary>
