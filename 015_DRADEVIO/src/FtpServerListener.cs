@@ -71,7 +71,7 @@ namespace DRADEVIO
             // The yyyyMMdd stamp gives each day its own file for each log type, which
             // FindAllFileAndDel later deletes by age.
             day = DateTime.Now.Date.ToString("yyyyMMdd");
-            currentApp = AppDomain.CurrentDomain.BaseDirectory;
+            currentApp = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
             //LogFolder作成
             if (!System.IO.Directory.Exists(currentApp + "FtpLogs/activity"))
             {
