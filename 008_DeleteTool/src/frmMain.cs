@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS;
 using System.Net;
 using System.Net.Sockets;
 using System.Collections;
-using DRADEVIO.ApSetup.Util;
 using DRADEVIO.ApSetup.DataModels;
 using DeleteTool.Control;
 
@@ -365,7 +364,7 @@ namespace DeleteTool
                     else
                     {
                         //IPv6
-                        if (IPAddress.Parse(startIP.Trim()).AddressFamily == AddressFamily.InterNetworkV6)
+                        if (System.Net.IPAddress.Parse(startIP.Trim()).AddressFamily == AddressFamily.InterNetworkV6)
                         {
                             // In the IPv6 ping case only startIP is sent. endIP is not used.
                             NBSearchDeviseSetting.SnmpSetting.SearchType = 3;

@@ -24,6 +24,7 @@ namespace Mfp
         {
             m_Settings = settings;
             m_Dav = dav;
+            m_Device.AdminPass = settings["admin-pass"];
             foreach (int port in new[] { settings.Port("http"), settings.OpenApiPort }.Where(p => p != 0).Distinct())
             {
                 m_Listener.Prefixes.Add(string.Format("http://{0}:{1}/", settings.Address, port));

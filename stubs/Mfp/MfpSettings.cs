@@ -15,7 +15,7 @@ namespace Mfp
         {
             { "ip", "127.0.0.1" }, { "http", "8080" }, { "openapi-port", "0" }, { "snmp", "16100" }, { "ssdp", "19000" },
             { "mac", "0011223344AA" }, { "dav", "" }, { "name", "MFP stand-in" }, { "openapi-version", "3.0" },
-            { "functions", "1:4.5,6:5.2" }, { "box-tcp", "0" }, { "box-dir", "" }, { "box-pass", "" }, { "group", "off" },
+            { "functions", "1:4.5,6:5.2" }, { "box-tcp", "0" }, { "box-dir", "" }, { "box-pass", "" }, { "box-exauth", "" }, { "box-midauth", "" }, { "group", "off" }, { "admin-pass", "" },
             // send
             { "to", "" }, { "action", "" }, { "function-version", "4.5" }, { "app-type", "1" }, { "app-id", "0" }, { "body", "" },
         };

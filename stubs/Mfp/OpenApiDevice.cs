@@ -31,6 +31,12 @@ namespace Mfp
         /// <summary>family → element name its items came under (names the list)</summary>
         private readonly Dictionary<string, string> m_ItemNames = new Dictionary<string, string>();
 
+        /// <summary>keys handed out by a Login with the administrator password (--admin-pass)</summary>
+        private readonly HashSet<string> m_AuthKeys = new HashSet<string>();
+
+        /// <summary>--admin-pass: when set, a Login must give it and each changing request the key it answered</summary>
+        public string AdminPass { get; set; } = "";
+
         private class Stored
         {
             public string No, ID;
@@ -67,8 +73,12 @@ namespace Mfp
             XElement functionVersion = content.FirstOrDefault(e => e.Name.LocalName == "FunctionVersion");
             content.Remove(functionVersion);
 
-            List<XElement> data;
-            string error = Handle(name, content, functionVersion, childNs, out data);
+            List<XElement> data = content;
+            string error = AdminPass != "" ? Authenticate(name, content, childNs, out data) : null;
+            if (error == null && (AdminPass == "" || !name.EndsWith("Login")))
+            {
+                error = Handle(name, content, functionVersion, childNs, out data);
+            }
             var result = new XElement(childNs + "Result", new XElement(childNs + "ResultInfo", error == null ? "1" : "2"),
                 error == null ? null : new XElement(childNs + "ErrorInfo", new XElement(childNs + "Code", "1"), new XElement(childNs + "Description", error)));
             var reply = new XElement(ns + ResName(name), new XAttribute(XNamespace.Xmlns + "m", ns.NamespaceName), functionVersion, result, data);
@@ -165,6 +175,34 @@ namespace Mfp
                         }
                         return null;
                 }
+            }
+        }
+
+        /// <summary>
+        /// With --admin-pass: a Login answers a new AuthKey when its OperatorInfo/UserPassword is the password;
+        /// a request that changes the device (Set/Register/Add/Delete/Remove) must carry such a key in
+        /// OperatorInfo/AuthKey. Returns the error text or null.
+        /// </summary>
+        private string Authenticate(string name, List<XElement> content, XNamespace childNs, out List<XElement> data)
+        {
+            data = content;
+            XElement operatorInfo = content.FirstOrDefault(e => e.Name.LocalName == "OperatorInfo");
+            lock (m_Lock)
+            {
+                if (name.EndsWith("Login"))
+                {
+                    if (Child(operatorInfo, "UserPassword") != AdminPass)
+                    {
+                        return "Login refused: wrong administrator password";
+                    }
+                    string key = Guid.NewGuid().ToString("N");
+                    m_AuthKeys.Add(key);
+                    data = new List<XElement> { new XElement(childNs + "OperatorInfo", new XElement(childNs + "AuthKey", key)) };
+                    return null;
+                }
+                string authKey = Child(operatorInfo, "AuthKey");
+                bool changes = Regex.IsMatch(Regex.Replace(name, "^(App|Igc|Dev)(Req|Rpt)(Ext)?", ""), "^(Set|Register|Add|Delete|Remove)");
+                return !changes || (authKey != null && m_AuthKeys.Contains(authKey)) ? null : "Administrator login required";
             }
         }
 

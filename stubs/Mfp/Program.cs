@@ -19,7 +19,9 @@ namespace Mfp
             "Stand-in for the MFP (listens on 127.0.0.x only; a port of 0 leaves SNMP/SSDP off):\n" +
             "  mono Mfp.exe [--ip 127.0.0.1] [--http 8080] [--openapi-port <http>] [--snmp 16100] [--ssdp 19000]\n" +
             "               [--mac 0011223344AA] [--dav DIR] [--name \"MFP stand-in\"] [--openapi-version 3.0]\n" +
-            "               [--functions 1:4.5,6:5.2] [--box-tcp 59158 [--box-dir DIR] [--box-pass PASS]]\n" +
+            "               [--functions 1:4.5,6:5.2] [--box-tcp 59158 [--box-dir DIR] [--box-pass PASS]\n" +
+            "               [--box-exauth NAME:TYPE,...] [--box-midauth FILE]]\n" +
+            "               [--admin-pass PASS]  (administrator login: AppReq*Login must give it; Set/Delete requests its AuthKey)\n" +
             "               [--group on]  (also hear SSDP multicast and SNMP broadcast on the loopback interface;\n" +
             "                              for a network namespace made for a search test)\n" +
             "Send a device request/report to an application's listener and print the reply:\n" +

@@ -53,6 +53,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Sequence
         private void SetAuthKey(object request)
         {
             PropertyInfo operatorInfo = request.GetType().GetProperty("OperatorInfo");
+            // Before the first request that can carry the key, the user of the device login setting logs in.
+            if (m_AuthKey == null && operatorInfo != null && m_DeviceLoginSetting != null && m_DeviceLoginSetting.OperatorInfo != null)
+            {
+                Login();
+            }
             if (m_AuthKey == null || operatorInfo == null)
             {
                 return;
