@@ -17,6 +17,8 @@ namespace DRADEVIO.CommonControl.Access
         private const string m_conInstallDate = "InstallDate";                  //インストール日時（お試し期間の開始）
         private const string m_conInstallCode = "InstallCode";                  //インストールコード
         private const string m_conDateFormat = "yyyy/MM/dd HH:mm:ss";
+        private const string m_conLicenseKey = "LicenseKey";                    //ライセンスキー（HKCU, LicenseManagementが登録）
+        private const string m_conLicenseKeyUpg = "LicenseKeyUpg";              //アップグレードライセンスキー（同上）
         /// <summary>
         /// The application ID the licence server gives this application's basic keys; upgrade keys
         /// carry "SMC-V2UPG".
@@ -80,6 +82,21 @@ namespace DRADEVIO.CommonControl.Access
         {
             get { return (string)GetValue(m_conInstallCode); }
             set { SetValue(m_conInstallCode, value); }
+        }
+        #endregion
+
+        #region ライセンスキー
+
+        /// <summary>
+        /// ライセンスキー取得 (upgrade: the upgrade key). LicenseManagement's LMSConnector keeps the
+        /// registered keys in HKEY_CURRENT_USER under the same subkey. Null when none is stored.
+        /// </summary>
+        public string GetLicenseKey(bool upgrade)
+        {
+            using (RegistryKey rk = Registry.CurrentUser.OpenSubKey(m_conStrKey, false))
+            {
+                return rk == null ? null : (string)rk.GetValue(upgrade ? m_conLicenseKeyUpg : m_conLicenseKey, null);
+            }
         }
         #endregion
 

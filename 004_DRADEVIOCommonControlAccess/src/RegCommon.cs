@@ -73,7 +73,7 @@ namespace DRADEVIO.CommonControl.Access
             PANEL,      //Panelサービス
             SORT,       //SORTサービス
             BOX,       //ボックス関連サービス
-
+            SortManagerPortCheck = SORT,    //SORTサービスのポート使用チェック（SortManagerでの名称）
         };
         #endregion
 

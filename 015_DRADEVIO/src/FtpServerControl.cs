@@ -526,6 +526,12 @@ namespace DRADEVIO
             }
             else
             {
+                // A path that does not start with "/" names a folder below the current directory
+                // (Mono's FtpWebRequest sends "STOR folder/file" without a CWD first).
+                if (!file.StartsWith("/"))
+                {
+                    file = m_currentDirectory.TrimEnd('/') + "/" + file;
+                }
                 currentDirectory = file.Substring(0, file.LastIndexOf("/")) + "/";
             }
 

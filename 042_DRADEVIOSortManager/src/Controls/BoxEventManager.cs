@@ -218,9 +218,9 @@ namespace DRADEVIO.SortManager.Controls
                 rootPath = new CommonControl.Access.RegCommon().GetTempFileRootPath();
                 if (!rootPath.EndsWith(@"\") && !rootPath.EndsWith(@"/"))
                 {
-                    rootPath += @"\";
+                    rootPath += Path.DirectorySeparatorChar;
                 }
-                pollingPath = rootPath + eventMap.IPAddress + @"\" + eventMap.BoxNo + @"\";
+                pollingPath = Path.Combine(rootPath, eventMap.IPAddress, eventMap.BoxNo) + Path.DirectorySeparatorChar;
 
                 //フォルダがなければ処理を抜ける
                 if (!Directory.Exists(pollingPath))
@@ -318,7 +318,7 @@ namespace DRADEVIO.SortManager.Controls
                                 boxLogRow.MfpIPAddress = eventMap.IPAddress;
                                 boxLogRow.FileName = fileName;
                                 boxLogRow.Result = "N.G.";
-                                FileInfo fInfoFax = new FileInfo(pollingPath + "\\" + fileName);
+                                FileInfo fInfoFax = new FileInfo(Path.Combine(pollingPath, fileName));
                                 boxLogRow.FileDate = fInfoFax.CreationTime;
                                 boxLogRow.FileSize = fInfoFax.Length;
                                 boxLogRow.RegistDate = DateTime.Now;
@@ -430,7 +430,7 @@ namespace DRADEVIO.SortManager.Controls
                             boxLogRow.Result = "Success";
                             boxLogRow.SaveFilename = "";
 
-                            FileInfo fileInfo = new FileInfo(pollingPath + "\\" + fileName);
+                            FileInfo fileInfo = new FileInfo(Path.Combine(pollingPath, fileName));
                             boxLogRow.FileDate = fileInfo.CreationTime;
                             boxLogRow.FileSize = fileInfo.Length;
                             boxLogRow.RegistDate = DateTime.Now;

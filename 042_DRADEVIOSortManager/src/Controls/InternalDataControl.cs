@@ -5,6 +5,7 @@ using System.Threading;
 using System.Collections.Generic;
 using System.ServiceProcess;
 using System.Diagnostics;
+using System.Net.NetworkInformation;
 using System.Data;
 using DRADEVIO.CommonControl.Access;
 using DRADEVIO.CommonControl.Control;
@@ -22,6 +23,7 @@ using DRADEVIO.LogManager.DataAccess;
 using DRADEVIO.SortManager.DataModels;
 using DRADEVIO.SortManagerApSetup.DataModels;
 using System.Timers;
+using UseButtonInfo = DRADEVIO.SortDataModels.Panel.UseButton;
 
 namespace DRADEVIO.SortManager.Controls
 {
@@ -37,7 +39,7 @@ namespace DRADEVIO.SortManager.Controls
         /// 5 × 60,000 ms = 300,000 ms.
         /// </summary>
         private const long DEFAULT_SESSION_TIMER = 5L * 60000;                                              /// <summary>セッション切断タイマー（5分）</summary>
-        private const string MSG_JP_FOLDER = "Message\\Jp\\";                                               /// <summary>メッセージ Jpフォルダ</summary>
+        private const string MSG_JP_FOLDER = "Message/Jp/";                                               /// <summary>メッセージ Jpフォルダ</summary>
         private const string MSG_FILENAME = "SortManagerMessage.xml";                                       /// <summary>メッセージファイル名</summary>
         private const string APPLICATIONSETTING_FILEPATH = "SortManagerApplicationSetting.xml";             /// <summary>アプリケーション設定ファイルパス</summary>
         private const string DEFAULT_APLOGFOLDER = "SortManagerApLog";                                      /// <summary>ログデフォルトフォルダ</summary>
@@ -325,9 +327,17 @@ namespace DRADEVIO.SortManager.Controls
         /// </summary>
         public void CreateWatchManager()
         {
-			// SCAN監視処理開始 // ※クラスセットのみで処理開始はServiceThread.Start()で行う
+			// SCAN監視処理開始 // ※クラスセットのみで処理開始はStartWatchManager()で行う
             this.m_WatchManager.Initialize();
 
+        }
+
+        /// <summary>
+        /// 監視処理の開始
+        /// </summary>
+        public void StartWatchManager()
+        {
+            this.m_WatchManager.StartWatch();
         }
 
         /// <summary>
@@ -416,9 +426,9 @@ namespace DRADEVIO.SortManager.Controls
                 this.m_OpenAPISetting.OpenAPILogFilePath = AppDomain.CurrentDomain.BaseDirectory + this.m_OpenAPISetting.OpenAPILogFilePath;
             }
             string logFolder = this.m_OpenAPISetting.OpenAPILogFilePath;
-            if (logFolder.Substring(logFolder.Length - 1) != "\\")
+            if (logFolder.Substring(logFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                logFolder = logFolder + "\\";
+                logFolder = logFolder + Path.DirectorySeparatorChar;
             }
             if (!Directory.Exists(logFolder))
             {
@@ -483,9 +493,9 @@ namespace DRADEVIO.SortManager.Controls
                 m_SetupApplicationSetting.SetupCommonSetting.ApLogFilePath = AppDomain.CurrentDomain.BaseDirectory + m_SetupApplicationSetting.SetupCommonSetting.ApLogFilePath;
             }
             string logFolder = m_SetupApplicationSetting.SetupCommonSetting.ApLogFilePath;
-            if (logFolder.Substring(logFolder.Length - 1) != "\\")
+            if (logFolder.Substring(logFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                logFolder = logFolder + "\\";
+                logFolder = logFolder + Path.DirectorySeparatorChar;
             }
             if (!Directory.Exists(logFolder))
             {
@@ -538,9 +548,9 @@ namespace DRADEVIO.SortManager.Controls
                 this.m_ApplicationSetting.LogFilePath = AppDomain.CurrentDomain.BaseDirectory + this.m_ApplicationSetting.LogFilePath;
             }
             string logFolder = this.m_ApplicationSetting.LogFilePath;
-            if (logFolder.Substring(logFolder.Length - 1) != "\\")
+            if (logFolder.Substring(logFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
             {
-                logFolder = logFolder + "\\";
+                logFolder = logFolder + Path.DirectorySeparatorChar;
             }
             if (!Directory.Exists(logFolder))
             {
@@ -636,9 +646,9 @@ namespace DRADEVIO.SortManager.Controls
                     return EnumServiceLoadType.Nothing;
                 }
                 // The backslash is added only to the local copy used for the existence check.
-                if (checkFolder.Substring(checkFolder.Length - 1) != "\\")
+                if (checkFolder.Substring(checkFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                 {
-                    checkFolder += "\\";
+                    checkFolder += Path.DirectorySeparatorChar;
                 }
                 if (!Directory.Exists(checkFolder))
                 {
@@ -850,36 +860,15 @@ namespace DRADEVIO.SortManager.Controls
             this.m_regAccess.SetErrorInfo(RegCommon.EnumServiceType.SortManagerPortCheck, 0, "");
             // The port-check error entry is cleared first, so a run that finds the port free
             // leaves no earlier error behind. A clash writes its message there before throwing.
-            Process process = new Process();
-            process.EnableRaisingEvents = false;
-            process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            process.StartInfo.CreateNoWindow = true;
-            process.StartInfo.UseShellExecute = false;
-            // ComSpec names the command interpreter. "/c" makes it exit after netstat, which lets
-            // the read loop reach the end of the stream.
-            process.StartInfo.FileName = Environment.GetEnvironmentVariable("ComSpec");
-            process.StartInfo.Arguments = "/c netstat -an -p TCP";
-            process.StartInfo.RedirectStandardError = true;
-            process.StartInfo.RedirectStandardOutput = true;
-            process.StartInfo.LoadUserProfile = true;
-            process.Start();
-            //header部読み飛ばし
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            process.StandardOutput.ReadLine();
-            //データ部
-            char[] separator = { ' ' };
-            while (!process.StandardOutput.EndOfStream)
+            //TCPの接続一覧（netstat -an -p TCP 相当）
+            foreach (TcpConnectionInformation tcp in IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections())
             {
-                string line = process.StandardOutput.ReadLine().Replace("\r\r\n", "\n");
-
                 //chnPortと同じ値の確認
-                if (line.Substring(line.IndexOf(":") + 1).Split(separator)[0] == chkPort.ToString())
+                if (tcp.LocalEndPoint.Port == chkPort)
                 {
                     // Only a port held by a listener or a live connection counts as taken. Lines
                     // in other states, such as TIME_WAIT, do not stop startup.
-                    if (line.Contains("LISTENING") || line.Contains("ESTABLISHED"))
+                    if (tcp.State == TcpState.Listen || tcp.State == TcpState.Established)
                     {
                         //[16583]メッセージ追加
                         string errmsg = "";

@@ -1,29 +1,13 @@
 using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataModels.Sort;
-using DRADEVIO.SortDataModels.Account;
-using DRADEVIO.SortDataModels.Admin;
 using DRADEVIO.SortDataModels.Panel;
 using DRADEVIO.SortDataModels.Professional;
 using DRADEVIO.SortDataModels.FaxSender;
 
 using DRADEVIO.SortDataControls;
-using DRADEVIO.SortDataControls.Sort;
-using DRADEVIO.SortDataControls.Admin;
-using DRADEVIO.SortDataControls.Account;
-using DRADEVIO.SortDataControls.Panel;
-using DRADEVIO.SortDataControls.Professional;
-using DRADEVIO.SortDataControls.FaxSender;
 
-using BestDataModels;
-using BestDataModels.Common;
-using BestDataModels.Print;
-using BestDataModels.Scan;
 using DRADEVIO.LogManager.DataAccess;
 using DRADEVIO.SortManager.DataModels;
-using DRADEVIO.SortManagerUI.Dialog;
-using DRADEVIO.SortManagerApSetup.Dialog;
-using DRADEVIO.SDKSequenceScanLibrary;
-using BestControls;
 
 namespace DRADEVIO.SortManager.Controls
 {

@@ -1792,7 +1792,7 @@ namespace DRADEVIO.SortManager.Controls
                             switch (sortInfo.ProtocolType)
                             {
                                 case (int)EnumProtocolType.Local://ローカル
-                                    logData.SortFolder = Path.Combine(sortInfo.LocalPath, infoScan.CategoryPath);
+                                    logData.SortFolder = Path.Combine(sortInfo.LocalPath, infoScan.CategoryPath.Replace('\\', Path.DirectorySeparatorChar));
                                     break;
                                 case (int)EnumProtocolType.SMB://SMB
                                     logData.SortFolder = Path.Combine("\\\\" + sortInfo.SMBInfo.HostName + "\\" + sortInfo.SMBInfo.FilePath, infoScan.CategoryPath);
@@ -2483,7 +2483,7 @@ namespace DRADEVIO.SortManager.Controls
                         boxLogRow.FileName = fileName;
                         boxLogRow.Result = "Success";
                         boxLogRow.SaveFilename = "";
-                        FileInfo fileInfo = new FileInfo(infoBox.WorkFolderPath + "\\" + fileName);
+                        FileInfo fileInfo = new FileInfo(Path.Combine(infoBox.WorkFolderPath, fileName));
                         boxLogRow.FileDate = fileInfo.CreationTime;
                         boxLogRow.FileSize = fileInfo.Length;
                         // Connection details are copied from the sort setting with the same ID.
@@ -2901,7 +2901,7 @@ namespace DRADEVIO.SortManager.Controls
                             boxLogRow.FileName = fileName;
                             boxLogRow.Result = "Success";
                             boxLogRow.SaveFilename = "";
-                            FileInfo fileInfo = new FileInfo(infoFaxTrans.WorkFolderPath + "\\" + fileName);
+                            FileInfo fileInfo = new FileInfo(Path.Combine(infoFaxTrans.WorkFolderPath, fileName));
                             boxLogRow.FileDate = fileInfo.CreationTime;
                             boxLogRow.FileSize = fileInfo.Length;
                             foreach (SortInfo sort in InternalDataControlSingleton.GetInstance().SortDataAccess.SortSetting.SortList)
@@ -3252,7 +3252,7 @@ namespace DRADEVIO.SortManager.Controls
                         boxLogRow.FileName = fileName;
                         boxLogRow.Result = "Success";
                         boxLogRow.SaveFilename = "";
-                        FileInfo fileInfo = new FileInfo(infoFaxTSI.WorkFolderPath + "\\" + fileName);
+                        FileInfo fileInfo = new FileInfo(Path.Combine(infoFaxTSI.WorkFolderPath, fileName));
                         boxLogRow.FileDate = fileInfo.CreationTime;
                         boxLogRow.FileSize = fileInfo.Length;
                         foreach (SortInfo sort in InternalDataControlSingleton.GetInstance().SortDataAccess.SortSetting.SortList)
@@ -3299,8 +3299,7 @@ namespace DRADEVIO.SortManager.Controls
         public string RenameCopy(string copySource, string copyTo)
         {
             // 1.ファイル名称を変換する。
-            string[] splitName = copySource.Split('\\');
-            string srcFileName = splitName[splitName.Length - 1];
+            string srcFileName = Path.GetFileName(copySource);
             // The text is cut at the first dot, so "a.b.pdf" yields "a". Later dots stay in the
             // target's extension parts.
             string convFileName = srcFileName.Split(new char[] { '.' })[0]; // 拡張子を切り離したファイル名称
@@ -3320,8 +3319,7 @@ namespace DRADEVIO.SortManager.Controls
             // 転送先に衝突があれば、衝突がなくなるまで繰り返す
             while (File.Exists(copyTo))
             {
-                string[] splitNameTo = copyTo.Split('\\');
-                string saveFileName = splitNameTo[splitNameTo.Length - 1];
+                string saveFileName = Path.GetFileName(copyTo);
                 string[] splitSaveFileName = saveFileName.Split('.'); // 拡張子を切り離す
                 string saveFileBody = splitSaveFileName[0];
 
@@ -3345,8 +3343,7 @@ namespace DRADEVIO.SortManager.Controls
                 }
                 splitSaveFileName[0] = convFileName + "(" + bracketNo + ")";
                 result = string.Join(".", splitSaveFileName);
-                splitNameTo[splitNameTo.Length - 1] = result;
-                copyTo = string.Join(@"\", splitNameTo);
+                copyTo = Path.Combine(Path.GetDirectoryName(copyTo), result);
                 // Cleared after the first round, so from the second clash on, the counter is read
                 // from the target name.
                 isContainDigit = false;

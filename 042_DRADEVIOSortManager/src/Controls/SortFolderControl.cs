@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using DRADEVIO.CommonControl.Access;
-using DRADEVIO.CommonControl.Utility;
 using DRADEVIO.LogManager.DataAccess;
 using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataModels.FaxSender;
@@ -333,9 +332,9 @@ namespace DRADEVIO.SortManager.Controls
                                 // Local
                                 strSortFolder = Sort.LocalPath;
                                 // 入力チェック
-                                if (strSortFolder.Substring(strSortFolder.Length - 1) != "\\")
+                                if (strSortFolder.Substring(strSortFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                                 {
-                                    strSortFolder = strSortFolder + "\\";
+                                    strSortFolder = strSortFolder + Path.DirectorySeparatorChar;
                                 }
 
                                 // The Local root is created up front. SMB and FTP roots are not
@@ -353,11 +352,11 @@ namespace DRADEVIO.SortManager.Controls
                                         // In Directory mode a scan's CategoryPath is appended
                                         // under the root. The trailing backslash is checked again
                                         // because the category may or may not end with one.
-                                        strSortFolder = Path.Combine(strSortFolder, infoScan.CategoryPath);
+                                        strSortFolder = Path.Combine(strSortFolder, infoScan.CategoryPath.Replace('\\', Path.DirectorySeparatorChar));
                                         // 入力チェック
-                                        if (strSortFolder.Substring(strSortFolder.Length - 1) != "\\")
+                                        if (strSortFolder.Substring(strSortFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                                         {
-                                            strSortFolder = strSortFolder + "\\";
+                                            strSortFolder = strSortFolder + Path.DirectorySeparatorChar;
                                         }
                                     }
                                 }
@@ -380,9 +379,9 @@ namespace DRADEVIO.SortManager.Controls
                                     }
                                 }                               
                                     // 入力チェック
-                                    if (strSortFolder.Substring(strSortFolder.Length - 1) != "\\")
+                                    if (strSortFolder.Substring(strSortFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                                     {
-                                        strSortFolder = strSortFolder + "\\";
+                                        strSortFolder = strSortFolder + Path.DirectorySeparatorChar;
                                     }
                                 break;
                             }
@@ -808,7 +807,7 @@ namespace DRADEVIO.SortManager.Controls
                                             // ErrorSend. FileInfo.Length throws
                                             // FileNotFoundException if the file is no longer
                                             // there, and that reaches the outer catch.
-                                            FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                            FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                             newRow.FileDate = file.CreationTime;
                                             newRow.FileSize = file.Length;
                                             newRow.RegistDate = DateTime.Now;
@@ -866,7 +865,7 @@ namespace DRADEVIO.SortManager.Controls
                                             }
                                             newRow.FileName = info.FileList[i];
                                             newRow.Result = "Success";
-                                            FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                            FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                             newRow.FileDate = file.CreationTime;
                                             newRow.FileSize = file.Length;
 
@@ -924,7 +923,7 @@ namespace DRADEVIO.SortManager.Controls
                                             {
                                                 newRow.FileName = info.FileList[i];
                                                 newRow.Result = "Success";
-                                                FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                                FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                                 newRow.FileDate = file.CreationTime;
                                                 newRow.FileSize = file.Length;
                                                 foreach (SortInfo sortInfo in InternalDataControlSingleton.GetInstance().SortDataAccess.SortSetting.SortList)
@@ -1068,9 +1067,9 @@ namespace DRADEVIO.SortManager.Controls
                             // 新規仕分先のフルパスを生成
                             destFolder = Path.Combine(destFolder, crtFolder[i]);
                             // 入力チェック
-                            if (destFolder.Substring(destFolder.Length - 1) != "\\")
+                            if (destFolder.Substring(destFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                             {
-                                destFolder = destFolder + "\\";
+                                destFolder = destFolder + Path.DirectorySeparatorChar;
                             }
 
                             // フォルダ存在チェック
@@ -1829,7 +1828,7 @@ namespace DRADEVIO.SortManager.Controls
                                     newRow.Result = "Success";
                                     // In the error path, file details are read using the original
                                     // FileList name, while success rows use the renamed name.
-                                    FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.FileList[i]);
+                                    FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.FileList[i]));
                                     newRow.FileDate = file.CreationTime;
                                     newRow.FileSize = file.Length;
                                     newRow.RegistDate = DateTime.Now;
@@ -1871,7 +1870,7 @@ namespace DRADEVIO.SortManager.Controls
                                     newRow.Password = pass;
                                     newRow.FileName = info.FileList[i];
                                     newRow.Result = "Success";
-                                    FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.FileList[i]);
+                                    FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.FileList[i]));
                                     newRow.FileDate = file.CreationTime;
                                     newRow.FileSize = file.Length;
                                     dataSet.BoxLog.AddBoxLogRow(newRow);
@@ -1916,7 +1915,7 @@ namespace DRADEVIO.SortManager.Controls
                                     {
                                         newRow.FileName = info.FileList[i];
                                         newRow.Result = "Success";
-                                        FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.FileList[i]);
+                                        FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.FileList[i]));
                                         newRow.FileDate = file.CreationTime;
                                         newRow.FileSize = file.Length;
                                         foreach (SortInfo sortInfo in InternalDataControlSingleton.GetInstance().SortDataAccess.SortSetting.SortList)
@@ -2790,7 +2789,7 @@ namespace DRADEVIO.SortManager.Controls
                                         // This reads the work file after ErrorSend. If the file is
                                         // gone, the exception leaves this per-file catch and
                                         // reaches the outer one, which ends the remaining uploads.
-                                        FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                        FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                         newRow.FileDate = file.CreationTime;
                                         newRow.FileSize = file.Length;
                                         newRow.ProtocolType = (byte)EnumProtocolType.Ftp;
@@ -2830,7 +2829,7 @@ namespace DRADEVIO.SortManager.Controls
                                         }
                                         newRow.FileName = info.FileList[i];
                                         newRow.Result = "Success";
-                                        FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                        FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                         newRow.FileDate = file.CreationTime;
                                         newRow.FileSize = file.Length;
                                         newRow.ProtocolType = (byte)EnumProtocolType.Ftp;
@@ -2884,7 +2883,7 @@ namespace DRADEVIO.SortManager.Controls
                                         {
                                             newRow.FileName = info.FileList[i];
                                             newRow.Result = "Success";
-                                            FileInfo file = new FileInfo(info.WorkFolderPath + "\\" + info.RenameFileList[i]);
+                                            FileInfo file = new FileInfo(Path.Combine(info.WorkFolderPath, info.RenameFileList[i]));
                                             newRow.FileDate = file.CreationTime;
                                             newRow.FileSize = file.Length;
                                             newRow.ProtocolType = (byte)EnumProtocolType.Ftp;
@@ -3118,9 +3117,9 @@ namespace DRADEVIO.SortManager.Controls
                         // Local
                         FolderPath = Sort.LocalPath;
                         // 入力チェック
-                        if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                        if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                         {
-                            FolderPath = FolderPath + "\\";
+                            FolderPath = FolderPath + Path.DirectorySeparatorChar;
                         }
 
                         if (info.WatchType == EnumCheckFolderType.Scan)
@@ -3128,11 +3127,11 @@ namespace DRADEVIO.SortManager.Controls
                             infoScan = (WatchFilesInfoScan)info;
                             if ((int)EnumScanSortDisplay.Directory == scanSortSetting.ScanSortDisplay)
                             {
-                                FolderPath = Path.Combine(FolderPath, infoScan.CategoryPath);
+                                FolderPath = Path.Combine(FolderPath, infoScan.CategoryPath.Replace('\\', Path.DirectorySeparatorChar));
                                 // 入力チェック
-                                if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                                if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                                 {
-                                    FolderPath = FolderPath + "\\";
+                                    FolderPath = FolderPath + Path.DirectorySeparatorChar;
                                 }
                             }
                         }
@@ -3155,9 +3154,9 @@ namespace DRADEVIO.SortManager.Controls
                             }
                         }
                         // 入力チェック
-                        if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                        if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                             {
-                                FolderPath = FolderPath + "\\";
+                                FolderPath = FolderPath + Path.DirectorySeparatorChar;
                             }
                         break;
                     }
@@ -3344,9 +3343,9 @@ namespace DRADEVIO.SortManager.Controls
                     {
                         FolderPath = Sort.LocalPath;
                         // 入力チェック
-                        if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                        if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                         {
-                            FolderPath = FolderPath + "\\";
+                            FolderPath = FolderPath + Path.DirectorySeparatorChar;
                         }
 
                         if (info.WatchType == EnumCheckFolderType.Scan)
@@ -3354,11 +3353,11 @@ namespace DRADEVIO.SortManager.Controls
                             infoScan = (WatchFilesInfoScan)info;
                             if ((int)EnumScanSortDisplay.Directory == scanSortSetting.ScanSortDisplay)
                             {
-                                FolderPath = Path.Combine(FolderPath, infoScan.CategoryPath);
+                                FolderPath = Path.Combine(FolderPath, infoScan.CategoryPath.Replace('\\', Path.DirectorySeparatorChar));
                                 // 入力チェック
-                                if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                                if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                                 {
-                                    FolderPath = FolderPath + "\\";
+                                    FolderPath = FolderPath + Path.DirectorySeparatorChar;
                                 }
                             }
                         }
@@ -3376,9 +3375,9 @@ namespace DRADEVIO.SortManager.Controls
                             }
                         }
                         // 入力チェック
-                        if (FolderPath.Substring(FolderPath.Length - 1) != "\\")
+                        if (FolderPath.Substring(FolderPath.Length - 1) != Path.DirectorySeparatorChar.ToString())
                         {
-                            FolderPath = FolderPath + "\\";
+                            FolderPath = FolderPath + Path.DirectorySeparatorChar;
                         }
                         break;
                     }
@@ -3479,16 +3478,18 @@ namespace DRADEVIO.SortManager.Controls
         /// <returns></returns>
         public string GetErrorFolder(string errorPath, EnumCheckFolderType SortType)
         {
-            // The path is joined with backslashes, for example "<errorPath>\SCAN\<yyyyMMdd>\temp".
+            // The path is joined with the path separator, for example "<errorPath>\SCAN\<yyyyMMdd>\temp".
             // For the Other type it would be "OTHER". It differs from the folder ErrorSend
             // creates, which uses shortened names such as BOX, TSI and FAX and has no "temp" part.
             List<string> errorFilePath = new List<string>();
             errorFilePath.Add(errorPath);
-            errorFilePath.Add(((EnumCheckFolderType)Enum.ToObject(typeof(EnumCheckFolderType), SortType)).ToString().ToUpper());
+            // The kind's own name in upper case: EnumCheckFolderType also carries other names for
+            // the same values, so ToString() could give one of those.
+            errorFilePath.Add(new[] { "SCAN", "OTHER", "FAX", "BOX", "TSI", "FAXTRANS" }[(int)SortType]);
             errorFilePath.Add(DateTime.Now.ToString("yyyyMMdd"));
             errorFilePath.Add("temp");
 
-            return String.Join(@"\", errorFilePath.ToArray());
+            return Path.Combine(errorFilePath.ToArray());
         }
     }
 }

@@ -19,6 +19,7 @@ using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataModels.Sort;
 using DRADEVIO.BestControls.Manager;
 using DRADEVIO.BestDataModels;
+using ControlFile2 = DRADEVIO.SortDataModels.Sort.ControlFile2;
 
 namespace DRADEVIO.SortManager.Controls
 {
@@ -159,11 +160,11 @@ namespace DRADEVIO.SortManager.Controls
                     return;
                 }
                 //監視フォルダの文字列修正
-                if (watchFolder.Substring(watchFolder.Length - 1) != @"\")
+                if (watchFolder.Substring(watchFolder.Length - 1) != Path.DirectorySeparatorChar.ToString())
                 {
                     // Adds a trailing backslash so the folder always ends with a separator, for
                     // example C:\Scan becomes C:\Scan\.
-                    watchFolder = watchFolder + @"\";
+                    watchFolder = watchFolder + Path.DirectorySeparatorChar;
                 }
                 WatchFilesInfoScan info = new WatchFilesInfoScan();
                 // Carries the device IP through to the per-device rename and notice checks in

@@ -110,7 +110,7 @@ namespace DRADEVIO.SortManager.Controls
                             logData.SortFolder = replacementDel(logData.SortFolder, @"\" + afterName);
                         }
                     }
-                    logData.SortFolder = logData.SortFolder.Replace(@"/", @"\");
+                    logData.SortFolder = logData.SortFolder.Replace('/', Path.DirectorySeparatorChar);
                 }
                 else if (logData.SortFolder.Length > 2 && logData.SortFolder.Substring(0, 3) == FTP_STR)
                 {

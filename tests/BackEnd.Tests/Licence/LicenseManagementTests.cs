@@ -14,6 +14,8 @@ namespace BackEnd.Tests
     /// <summary>
     /// 016 LicenseManagement: its Main against a licence service on 127.0.0.1 that knows no key.
     /// </summary>
+    // The licence key is shared with the SortManager (042) tests, which are in this collection for the FTP key.
+    [Collection("FTP registry")]
     public class LicenseManagementTests
     {
         private const string InitializeToken = "e932dc4cf1fdb191a354d204a460bb77fa6da663";
