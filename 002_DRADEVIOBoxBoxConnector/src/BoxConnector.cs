@@ -456,9 +456,9 @@ namespace DRADEVIO.Box.BoxConnector
                 WriteFileLog(EnumApLogOutputType.Info, "FileStatus", "", eventParamMessage);
 
                 this._currentScannerFileName = e.sScannerFileName;
-                // The temp name is kept in upper case. Comparisons in WriteNoticeFile and the
-                // completed-name checks rely on this form.
-                this._currentTempFileName = e.sTempFileName.ToUpper();//UPPERCASE
+                // The temp name is kept as the library gives it (the saved file's name, case
+                // included); WriteNoticeFile and the completed-name checks compare it without case.
+                this._currentTempFileName = e.sTempFileName;
                 string tempPath = GetTempPath();
                 if (!IsInTempPath(tempPath, this._currentTempFileName))
                 {
@@ -485,7 +485,7 @@ namespace DRADEVIO.Box.BoxConnector
                     }
 
                     // リネーム
-                    RenameTempFile(tempPath + @"\" + this._currentTempFileName);
+                    RenameTempFile(Path.Combine(tempPath, this._currentTempFileName));
                 }
                 else
                 {                    
@@ -625,7 +625,7 @@ namespace DRADEVIO.Box.BoxConnector
                 // ファイル取得処理されたMFPデータ削除成功時は残っているファイルを削除する
                 if (this._scandirect.bFileDel && e.bDelete == false)
                 {
-                    string strFileTempFilePath = GetTempPath() + @"\" + this._currentTempFileName;
+                    string strFileTempFilePath = Path.Combine(GetTempPath(), this._currentTempFileName);
                     // The local copy of the current file is removed when deletion is enabled and
                     // the MFP reports it was not deleted.
                     DeleteTempFile(strFileTempFilePath);
@@ -719,7 +719,7 @@ namespace DRADEVIO.Box.BoxConnector
                 WriteFileLog(EnumApLogOutputType.Info, "FileStatus", "", eventParamMessage);
 
                 this._currentScannerFileName = e.sScannerFileName;
-                this._currentTempFileName = e.sTempFileName.ToUpper();//UPPERCASE
+                this._currentTempFileName = e.sTempFileName;
                 string tempPath = GetTempPath();
                 if (!IsInTempPath(tempPath, this._currentTempFileName))
                 {
@@ -746,7 +746,7 @@ namespace DRADEVIO.Box.BoxConnector
                     }
 
                     // リネーム
-                    RenameTempFile(tempPath + @"\" + this._currentTempFileName);
+                    RenameTempFile(Path.Combine(tempPath, this._currentTempFileName));
                 }
                 else
                 {
@@ -763,7 +763,7 @@ namespace DRADEVIO.Box.BoxConnector
                     else
                     {
                         // Errorファイルが存在する場合は、取得しないように変更
-                        FileInfo fileInfo = new FileInfo(tempPath + @"\" + this._currentTempFileName + ".err");
+                        FileInfo fileInfo = new FileInfo(Path.Combine(tempPath, this._currentTempFileName + ".err"));
                         if (fileInfo.Exists)
                         {
                             e.bFileGet = false;
@@ -915,7 +915,7 @@ namespace DRADEVIO.Box.BoxConnector
                 // ファイル取得処理されたMFPデータ削除成功時は残っているファイルを削除する
                 if (this._sd_tcp.bFileDel && e.bDelete == false)
                 {
-                    string strFileTempFilePath = GetTempPath() + @"\" + this._currentTempFileName;
+                    string strFileTempFilePath = Path.Combine(GetTempPath(), this._currentTempFileName);
                     DeleteTempFile(strFileTempFilePath);
                 }
 
@@ -1337,7 +1337,7 @@ namespace DRADEVIO.Box.BoxConnector
             // If the file is not there, nothing is moved and null is returned.
             if (File.Exists(filePath) == true)
             {
-                File.Move(filePath, GetTempPath() + @"\" + saveFileName);
+                File.Move(filePath, Path.Combine(GetTempPath(), saveFileName));
                 return saveFileName;
             }
 
@@ -1807,9 +1807,9 @@ namespace DRADEVIO.Box.BoxConnector
                 swErrFile.WriteLine(ecode);
                 swErrFile.WriteLine(BoxConnector.ERR_FILE_SIZE_ERROR.ToString("X8"));
 
-                // This compares the caller's name in upper case with the stored upper-case temp
-                // name. The byte count is added only for the file currently being fetched.
-                if (filename.ToUpper() == this._currentTempFileName)
+                // This compares the caller's name with the stored temp name, without case. The
+                // byte count is added only for the file currently being fetched.
+                if (string.Equals(filename, this._currentTempFileName, StringComparison.OrdinalIgnoreCase))
                 { 
                     swErrFile.WriteLine(string.Format(" {0} FileSize = {1}/{2}", errMsg, filedate.Length.ToString(), this._currentFileSize));
                 }
@@ -1873,7 +1873,7 @@ namespace DRADEVIO.Box.BoxConnector
                     WriteNoticeFile(emsg, ecode, filename);
                 }
                 //不完全ファイルは削除
-                string filepath = GetTempPath() + @"\" + filename;
+                string filepath = Path.Combine(GetTempPath(), filename);
                 // The incomplete local file is deleted in both cases. On a retry the next poll
                 // then finds no local copy and fetches the document again.
                 DeleteTempFile(filepath);

@@ -107,6 +107,14 @@ namespace DRADEVIO.Box.BoxConnector
         MD_POD = 4,
         MD_NON = 5,
 
+        /// <summary>
+        /// FTPボックスの機種（IsFtp: ScanDirect で取得する）。名前は MFPSpec.xml の DetailCode と同じ
+        /// （Enum.Parse で読む）。
+        /// </summary>
+        A70 = 6,
+        UCF = 7,
+        A3 = 8,
+
     }
 
     /// <summary>

@@ -5,9 +5,7 @@ using DRADEVIO.CommonControl.Control;
 using DRADEVIO.Box.BoxConnector;
 using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataControls;
-using DRADEVIO.SortDataModels.User;
 using DRADEVIO.SortDataModels.Panel;
-using DRADEVIO.SortDataControls.Control;
 using DRADEVIO.SortDataControls.DataAccess;
 
 namespace DRADEVIO.Box.BoxManager
@@ -75,6 +73,8 @@ namespace DRADEVIO.Box.BoxManager
             connectorInstance.LogFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appSettings.LogFilePath);
 			connectorInstance.ProtocolLogFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appSettings.ProtocolLogFilePath);
             connectorInstance.LogOutputType = appSettings.LogOutputType;
+            connectorInstance.SDTCPIniFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appSettings.SDTCPIniFilePath);
+            connectorInstance.ScanDirectIniFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appSettings.ScanDirectIniFilePath);
             connectorInstance.GetFileRetryCount = proData.ProfessionalSetting.LogInfo.GetFileRetryCount;
 
             // メッセージ作成のためにメッセージ情報を保持しておく
@@ -86,7 +86,7 @@ namespace DRADEVIO.Box.BoxManager
             // OnEndGetFile also sets the pause used between boxes, so this handler must stay
             // registered for that value to change.
             connectorInstance.EndGetFile += new EndGetFileEventHandler(OnEndGetFile);
-            connectorInstance.Error += new ErrorEventHandler(OnError);
+            connectorInstance.Error += new BoxConnector.ErrorEventHandler(OnError);
 
             return connectorInstance;
         }

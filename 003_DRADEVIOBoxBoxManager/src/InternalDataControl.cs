@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DRADEVIO.Box.BoxConnector;
 using DRADEVIO.SortDataControls;
 using DRADEVIO.SortDataControls.DataAccess;
-using DRADEVIO.SortDataControls.Control;
 using DRADEVIO.SortDataModels;
 using DRADEVIO.CommonControl.Control;
 using DRADEVIO.SortDataModels.Panel;
@@ -25,7 +24,7 @@ namespace DRADEVIO.Box.BoxManager
 		protected PanelControlDataAccess panelCtrlData;
 		protected ProfessionalDataAccess proData;
 		protected MessageDataAccess msgData;
-		private const string MSG_JP_FOLDER = @"Message\Jp\";
+		private const string MSG_JP_FOLDER = @"Message/Jp/";
 		private const string MSG_FILENAME = @"SortManagerMessage.xml";
 
         /// <summary>
@@ -41,7 +40,7 @@ namespace DRADEVIO.Box.BoxManager
 
 			this.msgData = new MessageDataAccess();
 			// BaseDirectory normally ends with a separator, so this yields
-			// <base>\Message\Jp\SortManagerMessage.xml.
+			// <base>/Message/Jp/SortManagerMessage.xml.
 			this.msgData.Initialize(AppDomain.CurrentDomain.BaseDirectory + MSG_JP_FOLDER + MSG_FILENAME);
 		}
 

@@ -26,6 +26,10 @@ namespace DRADEVIO.Box.BoxManager
 			ServiceController ftpSc = new ServiceController(m_FTPService, ism_HostName);
 			ServiceController boxCs = new ServiceController(m_BoxService, ism_HostName);
 
+			// Mono has no service control manager (Status throws NotImplementedException): there the
+			// services can't be asked and count as running, so the caller polls on every tick.
+			try { isc.Status.ToString(); } catch (System.NotImplementedException) { return true; }
+
 			// All four must be Running; any other status, including start or stop pending, gives
 			// false. Status throws if a service is not installed, and the caller's catch handles
 			// that.

@@ -19,7 +19,8 @@ namespace Mfp
     /// to "size" bytes of the answer waiting, sent as RDAT (0x80000001), or NDAT (0x80000003) when none
     /// waits. An answer reads ESC*s&lt;id&gt;:&lt;value&gt;W[data], value N for a refused request.
     /// The box speaks interface version 3.0: challenge/response (the box password as MD5 of challenge and
-    /// password), no user or account authentication, the document list GetDocumentInfo3 (341-byte
+    /// password), no user or account authentication, the external authentication servers of "box-exauth"
+    /// and the intermediate-authentication screen info held in the file "box-midauth", the document list GetDocumentInfo3 (341-byte
     /// records, one per file of the folder, sorted by name), the document's data whole after
     /// InquirePageDataSize, DeleteDocument removing the file. A refused box login sets error number 1.
     /// </summary>
@@ -29,6 +30,7 @@ namespace Mfp
         private const string ESC = "\u001b";
 
         private readonly string m_Root, m_Password, m_Name;
+        private readonly MfpSettings m_Settings;
         private readonly Queue<byte[]> m_Answers = new Queue<byte[]>();
         private readonly Dictionary<string, string> m_Documents = new Dictionary<string, string>();
         private int m_Sent, m_Error;
@@ -36,8 +38,9 @@ namespace Mfp
         private bool m_BoxLogin;
         private string m_Document;
 
-        private TcpBox(string root, string password, string name)
+        private TcpBox(MfpSettings settings, string root, string password, string name)
         {
+            m_Settings = settings;
             m_Root = root;
             m_Password = password;
             m_Name = name;
@@ -54,7 +57,7 @@ namespace Mfp
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    var box = new TcpBox(root, settings["box-pass"], settings["name"]);
+                    var box = new TcpBox(settings, root, settings["box-pass"], settings["name"]);
                     new Thread(() => box.Serve(client)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
@@ -203,9 +206,35 @@ namespace Mfp
                     return "deleted " + Path.GetFileName(m_Documents[value]);
                 case "s259E": Answer(id, m_Error.ToString()); return "error number " + m_Error;
                 case "s20114E": m_Error = 0; Answer(id, "1"); return "errors cleared";
-                case "s267U": Answer(id, "4", new byte[4]); return "no external authentication servers";
+                case "s267U": return ExAuthServers(id);
+                case "s269U":
+                    if (m_Settings["box-midauth"] == "" || !File.Exists(m_Settings["box-midauth"]))
+                    {
+                        return Refuse(id);
+                    }
+                    byte[] screen = File.ReadAllBytes(m_Settings["box-midauth"]);
+                    Answer(id, screen.Length.ToString(), screen);
+                    return "intermediate authentication screen info, " + screen.Length + " bytes";
                 default: return Refuse(id);
             }
+        }
+
+        /// <summary>"box-exauth" NAME:TYPE,...: the count, then per server a 33-byte name, its type (1 Active Directory ... 5 LDAP) and the default flag (the first).</summary>
+        private string ExAuthServers(string id)
+        {
+            string[] servers = m_Settings["box-exauth"].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            var data = new List<byte>(BitConverter.GetBytes(servers.Length));
+            for (int i = 0; i < servers.Length; i++)
+            {
+                string[] server = servers[i].Split(':');
+                var r = new byte[35];
+                Encoding.ASCII.GetBytes(server[0]).Take(32).ToArray().CopyTo(r, 0);
+                r[33] = byte.Parse(server.Length > 1 ? server[1] : "1");
+                r[34] = (byte)(i == 0 ? 1 : 0);
+                data.AddRange(r);
+            }
+            Answer(id, data.Count.ToString(), data.ToArray());
+            return servers.Length + " external authentication servers";
         }
 
         private string Refuse(string id)
