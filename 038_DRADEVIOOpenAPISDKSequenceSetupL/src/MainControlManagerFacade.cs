@@ -5,7 +5,6 @@ using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Logging;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AddressInfoNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.CommonLibrarySettingNS;
@@ -13,7 +12,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.FunctionInfoNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS;
@@ -57,6 +55,11 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using ApplicationType = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ApplicationType;
 using ApplicationAuthenticationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationAuthenticationType;
 using Facade = DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using ApplicationInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationInfo;
+using ApplicationInfoCollection = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationInfoCollection;
+using GeneralBrowserInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.GeneralBrowserInfo;
+using DeviceSettingType = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.DeviceSettingType;
+using IconType = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.IconType;
 
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
@@ -880,8 +883,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
             // this file. Types with no case below leave info null, and no XML is saved for them.
             CommonLibrary.Facade.ApplicationType applicationType = (CommonLibrary.Facade.ApplicationType)int.Parse(input.ApplicationRegistration.FunctionVersion.ApplicationType);
             switch (applicationType) {
-                case CommonLibrary.Facade.ApplicationType.Scan:
-                case CommonLibrary.Facade.ApplicationType.ScanTypeSCompatible:
+                case CommonLibrary.Facade.ApplicationType.ScanTypeD:
+                case CommonLibrary.Facade.ApplicationType.ScanTypeS:
                 case CommonLibrary.Facade.ApplicationType.ScanBrowser:
                     {
                         ScanApplicationSettingInfo scanInfo = new ScanApplicationSettingInfo();
@@ -1558,7 +1561,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                             // after Save.
                             if (applicationInfo.MFPIPAddress == AddressInfo.IPAddress && applicationInfo.No == applicationNo) {
                                 switch (applicationInfo.FunctionVersion.ApplicationType) {
-                                    case CommonLibrary.Facade.ApplicationType.Scan:
+                                    case CommonLibrary.Facade.ApplicationType.ScanTypeD:
                                     case CommonLibrary.Facade.ApplicationType.ScanBrowser:
                                         {
                                             // This cast expects the file to hold a
@@ -1698,7 +1701,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
         /// <param name="langCodeType">対象言語</param>
         /// <param name="output">取得情報</param>
         /// <returns>処理結果詳細</returns>
-        public ConnectionResult GetLanguageData(LangCodeType langCodeType, out ResGetLanguageData output) {
+        public ConnectionResult GetLanguageData(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.LangCode langCodeType, out ResGetLanguageData output) {
 
             try {
                 output = new ResGetLanguageData();
@@ -1722,7 +1725,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
         /// </summary>
         /// <param name="langCodeType">対象言語</param>
         /// <returns>処理結果詳細</returns>
-        public ConnectionResult DeleteLanguageData(LangCodeType langCodeType) {
+        public ConnectionResult DeleteLanguageData(DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.LangCode langCodeType) {
 
             try {
                 // 入力パラメータ作成
@@ -1851,7 +1854,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                         // 入力パラメータ作成
                         ReqSetIcon input = new ReqSetIcon();
                         input.ApplicationRegistration = new IF.ReqSetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
-                        input.IconType = ((int)ApplicationIconType.ApplicationLogoIcon).ToString();
+                        input.IconType = ((int)IconType.ApplicationLogo).ToString();
                         input.ApplicationLogoIcon = new IF.ReqSetIconNS.ApplicationLogoIcon();
                         input.ApplicationLogoIcon.Icon = new IF.Common.IconNS.Icon();
                         input.ApplicationLogoIcon.Icon.Width = "48";
@@ -1860,7 +1863,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                         input.ApplicationLogoIcon.Icon.PaletteNo = "1";
                         input.FileName = "ApplicationLogIcon";
                         // A content ID is built from the device IP for each upload.
-                        input.theSignedForm = ContentIDCreater.CreateContentID(m_Main.AddressInfo.IPAddress);
+                        input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
                         input.FileStream = sr.BaseStream;
 
                         ResSetIcon output = new ResSetIcon();
@@ -2170,7 +2173,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
             ReqSetIcon input = new ReqSetIcon();
             input.ApplicationRegistration = new IF.ReqSetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
-            input.IconType = ((int)CommonIconType.CommonIcon).ToString();
+            input.IconType = ((int)IconType.Common).ToString();
             input.CommonIcon = new IF.ReqSetIconNS.CommonIcon();
             input.CommonIcon.RegistrationType = new IF.Common.RegistrationTypeNS.RegistrationType();
             input.CommonIcon.Icon = new IF.Common.IconNS.Icon();
@@ -2199,7 +2202,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
             input.CommonIcon.Icon.PaletteNo = "1";
             input.FileName = "CommonIcon";
             input.FileStream = fileStream;
-            input.theSignedForm = ContentIDCreater.CreateContentID(m_Main.AddressInfo.IPAddress);
+            input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
 
             ResSetIcon output = new ResSetIcon();
             if (CheckError(m_Main.SetIcon(input, ref output)) == ConnectionResult.Nack) {
@@ -2233,7 +2236,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 // 入力パラメータ作成
                 ReqGetIcon input = new ReqGetIcon();
                 input.ApplicationRegistration = new IF.ReqGetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
-                input.IconType = ((int)CommonIconType.CommonIcon).ToString();
+                input.IconType = ((int)IconType.Common).ToString();
                 input.Icon = new IF.ReqGetIconNS.Icon(iconNo.ToString());
 
                 output = new ResGetIcon();
@@ -2286,7 +2289,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
                 ReqSetIcon input = new ReqSetIcon();
                 input.ApplicationRegistration = new IF.ReqSetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
-                input.IconType = ((int)ApplicationIconType.ApplicationLogoIcon).ToString();
+                input.IconType = ((int)IconType.ApplicationLogo).ToString();
                 input.ApplicationLogoIcon = new IF.ReqSetIconNS.ApplicationLogoIcon();
                 input.ApplicationLogoIcon.Icon = new IF.Common.IconNS.Icon();
                 input.ApplicationLogoIcon.Icon.Width = "48";
@@ -2294,7 +2297,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 input.ApplicationLogoIcon.Icon.ColorTone = "1";
                 input.ApplicationLogoIcon.Icon.PaletteNo = "1";
                 input.FileName = "ApplicationLogIcon";
-                input.theSignedForm = ContentIDCreater.CreateContentID(m_Main.AddressInfo.IPAddress);
+                input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
 
                 // The reader is opened only after the request is built. The file stays open until
                 // SetIcon has read it.
@@ -2330,7 +2333,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 // 入力パラメータ作成
                 ReqGetIcon input = new ReqGetIcon();
                 input.ApplicationRegistration = new IF.ReqGetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
-                input.IconType = ((int)ApplicationIconType.ApplicationLogoIcon).ToString();
+                input.IconType = ((int)IconType.ApplicationLogo).ToString();
 
                 output = new ResGetIcon();
                 if (CheckError(m_Main.GetIcon(input, ref output)) == ConnectionResult.Nack) {
@@ -2508,7 +2511,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 ResGetDeviceSetting output = null;
                 // The setting type is sent as the decimal text of the DeviceSettingType value. On
                 // Nack the caller gets the new, unparsed setting object.
-                if (GetDeviceSetting(((int)DeviceSettingType.LogoutSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.Logout).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2533,7 +2536,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 screenSaverSetting = new ScreenSaverSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.ScreenSaverSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.ScreenSaver).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2558,7 +2561,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 defaultPanelSetting = new DefaultPanelSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.DefaultPanelSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.DefaultPanel).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2583,7 +2586,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 browserSetting = new BrowserSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.BrowserSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.Browser).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2608,7 +2611,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 jobLogSetting = new JobLogSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.JobLogSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.JobLog).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2633,7 +2636,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 faxSetting = new FaxSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.FaxSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.Fax).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2658,7 +2661,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 previewSetting = new ScanPreviewSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.ScanPreviewSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.ScanPreview).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
                 previewSetting.Parse(output);
@@ -2682,7 +2685,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 printWithoutAuthSetting = new PrintWithoutAuthSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.PrintWithoutAuthSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.PrintWithoutAuth).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2707,7 +2710,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 functionLimitationSetting = new FunctionLimitationSetting();
 
                 ResGetDeviceSetting output = null;
-                if (GetDeviceSetting(((int)DeviceSettingType.FunctionLimitationSetting).ToString(), out output) == ConnectionResult.Nack) {
+                if (GetDeviceSetting(((int)DeviceSettingType.FunctionLimitation).ToString(), out output) == ConnectionResult.Nack) {
                     return ConnectionResult.Nack;
                 }
 
@@ -2871,7 +2874,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 if (!input.CertificateType.Equals(((int)CertificateType.Server).ToString())) {
                     input.Password = password;
                 }
-                input.theSignedForm = ContentIDCreater.CreateContentID(m_Main.AddressInfo.IPAddress);
+                input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
 
                 ResSetBrowserCertificate output = new ResSetBrowserCertificate();
 
@@ -2975,7 +2978,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 input.FileName = "BrowserCertificate";
                 input.Password = password;
                 input.FileStream = fileStream;
-                input.theSignedForm = ContentIDCreater.CreateContentID(m_Main.AddressInfo.IPAddress);
+                input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
 
                 return CheckError(m_Main.SetBrowserApplicationCertificate(input));
 

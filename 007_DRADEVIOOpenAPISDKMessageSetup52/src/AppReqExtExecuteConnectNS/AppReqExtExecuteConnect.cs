@@ -21,9 +21,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectN
 
         public ApplicationRegistration ApplicationRegistration { get; set; }
 
-        public string ConnectionPattern { get; set; }
+        public ConnectionPattern ConnectionPattern { get; set; }
 
-        public string NotifyExecutionStatus { get; set; }
+        public NotifyExecutionStatus NotifyExecutionStatus { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -34,6 +34,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtExecuteConnectN
             if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
             if (OperatorInfo != null) value.OperatorInfo = OperatorInfo.Clone();
             if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
+            if (ConnectionPattern != null) value.ConnectionPattern = ConnectionPattern.Clone();
+            if (NotifyExecutionStatus != null) value.NotifyExecutionStatus = NotifyExecutionStatus.Clone();
             return value;
         }
 

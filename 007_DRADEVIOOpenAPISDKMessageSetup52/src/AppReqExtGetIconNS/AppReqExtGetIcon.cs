@@ -19,11 +19,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetIconNS
         /// </summary>
         public AppResExtLoginNS.OperatorInfo OperatorInfo { get; set; }
 
-        public Common.ApplicationGroupingSettingNS.ApplicationGroupingSetting ApplicationGroupingSetting { get; set; }
+        public ApplicationGroupingSetting ApplicationGroupingSetting { get; set; }
 
         public ApplicationRegistration ApplicationRegistration { get; set; }
 
-        public Common.IconNS.Icon Icon { get; set; }
+        public Icon Icon { get; set; }
 
         public string IconType { get; set; }
 

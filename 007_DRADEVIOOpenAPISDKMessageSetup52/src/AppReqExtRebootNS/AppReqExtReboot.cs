@@ -22,6 +22,21 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS
         public ApplicationRegistration ApplicationRegistration { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public AppReqExtReboot()
+        {
+        }
+
+        /// <summary>
+        /// Reboot requested for the application.
+        /// </summary>
+        public AppReqExtReboot(ApplicationRegistration applicationRegistration)
+        {
+            ApplicationRegistration = applicationRegistration;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public AppReqExtReboot Clone()

@@ -16,6 +16,22 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtRebootNS
         public string ID { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// Application given by ID and number.
+        /// </summary>
+        public ApplicationRegistration(string id, string no)
+        {
+            ID = id;
+            No = no;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()

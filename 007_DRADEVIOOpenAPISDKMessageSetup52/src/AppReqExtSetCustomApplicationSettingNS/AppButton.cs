@@ -14,6 +14,21 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomApplic
         public string Name { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public AppButton()
+        {
+        }
+
+        /// <summary>
+        /// Button with the given name.
+        /// </summary>
+        public AppButton(string name)
+        {
+            Name = name;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public AppButton Clone()

@@ -15,9 +15,30 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomContro
 
         public string Name { get; set; }
 
+        public string Type { get; set; }
+
         public Common.IconNS.Icon Icon { get; set; }
 
         public ControlList ControlList { get; set; }
+
+        public string Interlock { get; set; }
+
+        /// <summary>
+        /// Empty object.
+        /// </summary>
+        public CustomSetting()
+        {
+        }
+
+        /// <summary>
+        /// Custom button with ID, on/off type and name.
+        /// </summary>
+        public CustomSetting(string id, string type, string name)
+        {
+            ID = id;
+            Type = type;
+            Name = name;
+        }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

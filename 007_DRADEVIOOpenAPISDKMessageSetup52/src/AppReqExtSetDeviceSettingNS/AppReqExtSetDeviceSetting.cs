@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettin
 
         public INFOPaletteCloudConnectionSetting INFOPaletteCloudConnectionSetting { get; set; }
 
-        public Common.JobLogSettingNS.JobLogSetting JobLog { get; set; }
+        public JobLog JobLog { get; set; }
 
         public Common.LogoutSettingNS.LogoutSetting LogoutSetting { get; set; }
 
@@ -54,6 +54,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettin
         public Common.SingleSignOnSettingListNS.SingleSignOnSettingList SingleSignOnSettingList { get; set; }
 
         public Common.UbiquitousPrintSettingNS.UbiquitousPrintSetting UbiquitousPrintSetting { get; set; }
+
+        public Common.BrowserSettingNS.BrowserSetting BrowserSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -80,6 +82,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetDeviceSettin
             if (SimpleAuthenticationSetting != null) value.SimpleAuthenticationSetting = SimpleAuthenticationSetting.Clone();
             if (SingleSignOnSettingList != null) value.SingleSignOnSettingList = SingleSignOnSettingList.Clone();
             if (UbiquitousPrintSetting != null) value.UbiquitousPrintSetting = UbiquitousPrintSetting.Clone();
+            if (BrowserSetting != null) value.BrowserSetting = BrowserSetting.Clone();
             return value;
         }
 

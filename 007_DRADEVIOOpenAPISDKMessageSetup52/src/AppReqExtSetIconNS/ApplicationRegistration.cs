@@ -16,6 +16,22 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetIconNS
         public string No { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// Application given by number and ID.
+        /// </summary>
+        public ApplicationRegistration(string no, string id)
+        {
+            No = no;
+            ID = id;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageData
     [XmlType(AnonymousType = true)]
     public class CacheMessageSetting
     {
+        public AppReqExtSetLanguageDataNS.AttentionSetting AttentionSetting { get; set; }
+
+        public AppReqExtSetLanguageDataNS.AuthenticationTopScreenSetting AuthenticationTopScreenSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageData
         public CacheMessageSetting Clone()
         {
             CacheMessageSetting value = (CacheMessageSetting)MemberwiseClone();
+            if (AttentionSetting != null) value.AttentionSetting = AttentionSetting.Clone();
+            if (AuthenticationTopScreenSetting != null) value.AuthenticationTopScreenSetting = AuthenticationTopScreenSetting.Clone();
             return value;
         }
     }

@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageData
     [XmlType(AnonymousType = true)]
     public class ScreenListScreen
     {
+        public string ID { get; set; }
+
+        public string Message { get; set; }
+
+        public ScreenListLinkButtonList ScreenListLinkButtonList { get; set; }
+
+        public string ShortMessage { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +25,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageData
         public ScreenListScreen Clone()
         {
             ScreenListScreen value = (ScreenListScreen)MemberwiseClone();
+            if (ScreenListLinkButtonList != null) value.ScreenListLinkButtonList = ScreenListLinkButtonList.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetLanguageData
     [XmlType(AnonymousType = true)]
     public class Selection
     {
+        public string ID { get; set; }
+
+        public string Name { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

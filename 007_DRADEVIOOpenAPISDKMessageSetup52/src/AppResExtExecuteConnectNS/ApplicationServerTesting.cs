@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectN
     [XmlType(AnonymousType = true)]
     public class ApplicationServerTesting
     {
+        public PrimaryAddressCommunicationResult PrimaryAddressCommunicationResult { get; set; }
+
+        public SecondaryAddressCommunicationResult SecondaryAddressCommunicationResult { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtExecuteConnectN
         public ApplicationServerTesting Clone()
         {
             ApplicationServerTesting value = (ApplicationServerTesting)MemberwiseClone();
+            if (PrimaryAddressCommunicationResult != null) value.PrimaryAddressCommunicationResult = PrimaryAddressCommunicationResult.Clone();
+            if (SecondaryAddressCommunicationResult != null) value.SecondaryAddressCommunicationResult = SecondaryAddressCommunicationResult.Clone();
             return value;
         }
     }

@@ -18,13 +18,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapCo
 
         public Common.AccountMapConfigurationNS.AccountMapConfiguration Configuration { get; set; }
 
-        public Common.CurrencyUnitNS.CurrencyUnit CurrencyUnit { get; set; }
+        public string CurrencyUnit { get; set; }
 
         public Common.DocumentSizeListNS.DocumentSizeList DocumentSizeList { get; set; }
 
-        public Common.ScanAccountFormListNS.ScanAccountFormList ScanAccountForm { get; set; }
+        public string ScanAccountForm { get; set; }
 
-        public Common.UnitSizeListNS.UnitSizeList UnitSize { get; set; }
+        public string UnitSize { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -35,10 +35,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetAccountMapCo
             if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
             if (Result != null) value.Result = Result.Clone();
             if (Configuration != null) value.Configuration = Configuration.Clone();
-            if (CurrencyUnit != null) value.CurrencyUnit = CurrencyUnit.Clone();
             if (DocumentSizeList != null) value.DocumentSizeList = DocumentSizeList.Clone();
-            if (ScanAccountForm != null) value.ScanAccountForm = ScanAccountForm.Clone();
-            if (UnitSize != null) value.UnitSize = UnitSize.Clone();
             return value;
         }
 

@@ -15,12 +15,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationD
 
         public string ID { get; set; }
 
+        public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
+
+        public string Name { get; set; }
+
+        public string Node { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()
         {
             ApplicationRegistration value = (ApplicationRegistration)MemberwiseClone();
+            if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
             return value;
         }
     }

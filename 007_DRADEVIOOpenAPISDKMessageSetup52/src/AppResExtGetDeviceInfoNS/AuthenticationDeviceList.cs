@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS
         public Common.AuthenticationDeviceNS.AuthenticationDevice[] AuthenticationDevice { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(Common.AuthenticationDeviceNS.AuthenticationDevice target)
+        {
+            Common.AuthenticationDeviceNS.AuthenticationDevice[] list = new Common.AuthenticationDeviceNS.AuthenticationDevice[AuthenticationDevice == null ? 1 : AuthenticationDevice.Length + 1];
+            if (AuthenticationDevice != null)
+                AuthenticationDevice.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            AuthenticationDevice = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public AuthenticationDeviceList Clone()

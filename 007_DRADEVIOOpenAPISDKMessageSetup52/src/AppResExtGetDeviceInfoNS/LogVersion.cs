@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceInfoNS
     [XmlType(AnonymousType = true)]
     public class LogVersion
     {
+        public string Major { get; set; }
+
+        public string Minor { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettin
 
         public INFOPaletteCloudConnectionSetting INFOPaletteCloudConnectionSetting { get; set; }
 
-        public Common.JobLogSettingNS.JobLogSetting JobLog { get; set; }
+        public JobLog JobLog { get; set; }
 
         public Common.LogoutSettingNS.LogoutSetting LogoutSetting { get; set; }
 

@@ -1,16 +1,19 @@
-// Generated from the IF model (message library only).
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS.CustomSetting).
 using System;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageDataNS
 {
     /// <summary>
-    /// Custom setting of the language data (no members are read or written by the library)
+    /// CustomSetting part of the AppResExtGetLanguageData message.
     /// </summary>
     [Serializable]
     [XmlType(AnonymousType = true)]
     public class CustomSetting
     {
+        public string ID { get; set; }
+
+        public string Name { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

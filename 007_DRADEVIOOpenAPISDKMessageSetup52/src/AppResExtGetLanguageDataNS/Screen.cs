@@ -11,6 +11,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class Screen
     {
+        public Authentication Authentication { get; set; }
+
+        public string ID { get; set; }
+
+        public LinkButtonList LinkButtonList { get; set; }
+
+        public string Message { get; set; }
+
+        public string ShortMessage { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +27,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
         public Screen Clone()
         {
             Screen value = (Screen)MemberwiseClone();
+            if (Authentication != null) value.Authentication = Authentication.Clone();
+            if (LinkButtonList != null) value.LinkButtonList = LinkButtonList.Clone();
             return value;
         }
     }

@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class SearchStringControl
     {
+        public ListButton ListButton { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
         public SearchStringControl Clone()
         {
             SearchStringControl value = (SearchStringControl)MemberwiseClone();
+            if (ListButton != null) value.ListButton = ListButton.Clone();
             return value;
         }
     }

@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class StaticMultipleSelectionControl
     {
+        public SelectionList SelectionList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
         public StaticMultipleSelectionControl Clone()
         {
             StaticMultipleSelectionControl value = (StaticMultipleSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
             return value;
         }
     }

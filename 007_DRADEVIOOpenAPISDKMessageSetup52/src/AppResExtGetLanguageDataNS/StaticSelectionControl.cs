@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class StaticSelectionControl
     {
+        public SelectionList SelectionList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
         public StaticSelectionControl Clone()
         {
             StaticSelectionControl value = (StaticSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
             return value;
         }
     }

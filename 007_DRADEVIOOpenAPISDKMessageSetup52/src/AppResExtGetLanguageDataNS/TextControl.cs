@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class TextControl
     {
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetLanguageData
     [XmlType(AnonymousType = true)]
     public class ToggleControl
     {
+        public string FalseButtonName { get; set; }
+
+        public string TrueButtonName { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

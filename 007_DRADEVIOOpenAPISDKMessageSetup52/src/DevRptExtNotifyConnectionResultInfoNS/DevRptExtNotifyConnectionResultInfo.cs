@@ -14,7 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DevRptExtNotifyConnectio
     {
         public Common.FunctionVersionNS.FunctionVersion FunctionVersion { get; set; }
 
-        public Common.DeviceInformationNS.DeviceInformation DeviceInformation { get; set; }
+        public DeviceInformation DeviceInformation { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -7,6 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens {
   /// with no overlap.
   /// </summary>
   public enum LangCode {
+    Transeration    = 0,
     Japanease       = 1,
     English         = 2,
     German          = 3,

@@ -30,6 +30,26 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         }
 
         /// <summary>
+        /// One entry of a device's application list; the function version comes as the list's
+        /// text fields (application type number, major, minor, special).
+        /// </summary>
+        public ApplicationInfo(String name, int no, IF.Common.FunctionVersionNS.FunctionVersion functionVersion, GeneralBrowserInfo generalBrowserInfo, bool allowedPanelShortcut)
+            : this()
+        {
+            m_Name = name;
+            m_No = no;
+            if (functionVersion != null)
+            {
+                m_FunctionVersion.ApplicationType = (ApplicationType)int.Parse(functionVersion.ApplicationType);
+                m_FunctionVersion.Major = int.Parse(functionVersion.Major);
+                m_FunctionVersion.Minor = int.Parse(functionVersion.Minor);
+                m_FunctionVersion.Special = functionVersion.Special;
+            }
+            m_GeneralBrowserInfo = generalBrowserInfo;
+            m_AllowedPanelShortcut = allowedPanelShortcut;
+        }
+
+        /// <summary>
         /// Only the number goes into the registration message. The name, version and flags are not
         /// sent.
         /// </summary>

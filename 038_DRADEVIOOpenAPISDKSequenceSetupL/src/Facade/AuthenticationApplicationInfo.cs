@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Web.Http.DataModel;
-using DRADEVIO.OpenAPISDK.CommonLibrary.Scheme;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UserConfigurationNS;
@@ -13,6 +11,8 @@ using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS;
 using LicenseInfo = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS.LicenseInfo;
 using System.Xml.Serialization;
+using PanelConvert = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.PanelConvert;
+using ControlState = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -28,7 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             m_Browser = new AuthenticationBrowserSettingInfo();
             // Marks the function version as a browser application so the device treats the records
             // as browser authentication.
-            this.FunctionVersion.ApplicationType = ApplicationType.Browser;
+            this.FunctionVersion.ApplicationType = ApplicationType.AuthenticationBrowser;
             m_EnableCostCenterUsage = false;
             m_UseExtendedJavaScript = false;
         }

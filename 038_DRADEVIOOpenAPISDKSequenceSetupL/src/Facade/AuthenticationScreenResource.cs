@@ -6,7 +6,6 @@ using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS;
-using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.TextBoxSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -1,7 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Clients;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {
@@ -39,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             m_HasNackError = false;
             // Only a protocol whose FunctionVersion is ChangeApplication is accepted. Any other
             // type throws before anything is sent.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ChangeApplication)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
             }

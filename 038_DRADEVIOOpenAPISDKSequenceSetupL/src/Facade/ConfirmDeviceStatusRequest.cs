@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         /// ConfirmDeviceStatusRequestクラスの新しいインスタンスを初期化します。
         /// </summary>
         public ConfirmDeviceStatusRequest()
-            : base(ConfirmType.GetDeviceStatus)
+            : base(ConfirmType.Starting)
         {
             
         }

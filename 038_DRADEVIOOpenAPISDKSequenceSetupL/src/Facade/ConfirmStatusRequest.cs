@@ -50,8 +50,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             SetupClient client = null;
 
-            // Only the Hvs type gets a client; every other type throws before anything is sent.
-            if (ClientProtocol.FunctionVersion.ApplicationType == ApplicationType.Hvs)
+            // Only the Setup type gets a client; every other type throws before anything is sent.
+            if (ClientProtocol.FunctionVersion.ApplicationType == ApplicationType.Setup)
             {
                 client = SetupClientManager.GetSetupClient(address);
             }

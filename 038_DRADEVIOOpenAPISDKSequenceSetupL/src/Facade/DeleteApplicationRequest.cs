@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             m_NackError = null;
             m_HasNackError = false;
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Hvs)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "

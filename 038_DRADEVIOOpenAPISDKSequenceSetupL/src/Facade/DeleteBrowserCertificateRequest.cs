@@ -77,9 +77,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             m_NackError = null;
             m_HasNackError = false;
 
-            // Only the ProductSetup application type may send this request; any other type throws
+            // Only the Setup application type may send this request; any other type throws
             // before a client is fetched or any connection is made.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ProductSetup)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new System.InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " +

@@ -34,8 +34,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             base.m_NackError = null;
             base.m_HasNackError = false;
 
-            // Only MFP_Scanner is accepted; other types throw.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.MFP_Scanner)
+            // Only Setup is accepted; other types throw.
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                         "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return false;
             }

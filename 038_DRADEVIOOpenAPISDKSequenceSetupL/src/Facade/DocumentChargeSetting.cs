@@ -6,6 +6,7 @@ using IFCommonDocumentAccountListNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.I
 using IFCommonColorTypeAccountNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS;
 using IFCommonMediaInfoListNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoListNS;
 using IFCommonMediaInfoNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS;
+using MediaInfoCollection = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS.MediaInfoCollection;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {
@@ -46,7 +47,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
       documentAccount.MediaInfoList = new IFCommonMediaInfoListNS.MediaInfoList();
       foreach (PaperType paper in m_MediaInfos)
       {
-        documentAccount.MediaInfoList.Add(MediaInfoCollection.ToMediaInfo(paper));
+        documentAccount.MediaInfoList.Add(MediaInfoCollection.ToMediaInfo((IF.AccountMapSettingNS.PaperType)paper));
       }
       if (m_Color != null)
       {

@@ -708,6 +708,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         ClientCertificate,
         /// <summary>機器証明書</summary>
         PrivateCertificate,
+        /// <summary>証明書の種類を指定しない（コード 5、パスワードなし）</summary>
+        SelectCertificateMethod = 5,
     }
 
     /// <summary>署名アルゴリズムの種別を表します。</summary>

@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             // Only SESSION clients may send this request. Any other type fails before the device
             // is contacted.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != CommonLibrary.Facade.ApplicationType.SESSION)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != CommonLibrary.Facade.ApplicationType.Setup)
             {
                 throw new System.InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " +

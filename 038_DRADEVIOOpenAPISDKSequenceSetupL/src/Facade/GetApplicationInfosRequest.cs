@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationListNS;
 
     /// <summary>
-    /// Fetches the application list from a device. Only a ScreenCustomizer2 client protocol is
+    /// Fetches the application list from a device. Only a Setup client protocol is
     /// accepted.
     /// </summary>
     public class GetApplicationInfosRequest : SetupAppRequest
@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             // Checked before any client is fetched, so a wrong application type fails without
             // contacting the device.
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ScreenCustomizer2)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 // ClientProtocol.FunctionVersion.ApplicationType is invalid value.
                 String message = "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : ";
@@ -68,7 +68,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             m_HasNackError = false;
 
 
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ScreenCustomizer2)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 // ClientProtocol.FunctionVersion.ApplicationType is invalid value.
                 String message = "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : ";

@@ -34,8 +34,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             iconFormat = IconFormat.Undefined;
 
-            // Only MFP_Scanner is accepted; other types throw before any device request.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.MFP_Scanner)
+            // Only Setup is accepted; other types throw before any device request.
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                         "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return null;
             }

@@ -35,9 +35,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             iconFormat = IconFormat.Undefined;
 
-            // Only the MFP_Scanner application type is accepted; any other type throws before the
+            // Only the Setup application type is accepted; any other type throws before the
             // device is contacted.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.MFP_Scanner)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                         "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return null;
             }

@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             this.m_NackError = null;
             this.m_HasNackError = false;
             //Check Application Type
-            if (base.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SetupApplication)
+            if (base.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 // Only setup-type clients may send this message; the check runs before any client
                 // lookup, so a wrong type fails without touching the network.
@@ -121,7 +121,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //ScanTypeD
-                case ApplicationType.ScanTypedApplication:
+                case ApplicationType.ScanTypeD:
                     {
                         ScanTypeDApplicationInfo ret = new ScanTypeDApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -129,7 +129,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //ScanTypeS
-                case ApplicationType.ScanTypesApplication:
+                case ApplicationType.ScanTypeS:
                     {
                         ScanTypeSApplicationInfo ret = new ScanTypeSApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -137,17 +137,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //Printing
-                case ApplicationType.PrintingApplication:
+                case ApplicationType.PullPrint:
                     {
                         PullPrintApplicationInfo ret = new PullPrintApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
                         ret.ToLicenseInfo(source.LicenseInfo);
                         return ret;
                     }
-                //OpenAPILogger
-                case ApplicationType.OpenAPILogger:
+                //JobManagement
+                case ApplicationType.JobManagement:
                     {
-                        // An OpenAPILogger reply maps to JobManagementApplicationInfo, which reads
+                        // An JobManagement reply maps to JobManagementApplicationInfo, which reads
                         // the job log server and near-full settings.
                         JobManagementApplicationInfo ret = new JobManagementApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -155,7 +155,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //ScanBrowser
-                case ApplicationType.ScanBrowserApplication:
+                case ApplicationType.ScanBrowser:
                     {
                         ScanBrowserApplicationInfo ret = new ScanBrowserApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -163,7 +163,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //PrintingBrowser
-                case ApplicationType.PrintingBrowserApplication:
+                case ApplicationType.PullPrintBrowser:
                     {
                         PullPrintBrowserApplicationInfo ret = new PullPrintBrowserApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -171,7 +171,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //ScreenSaver
-                case ApplicationType.Screensaver:
+                case ApplicationType.ScreenSaver:
                     {
                         ScreenSaverApplicationInfo ret = new ScreenSaverApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -187,7 +187,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //GeneralBrowser
-                case ApplicationType.GeneralBrowserApplication:
+                case ApplicationType.GeneralBrowser:
                     {
                         GeneralBrowserApplicationInfo ret = new GeneralBrowserApplicationInfo(){FunctionVersion={ApplicationType=(DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType)Int32.Parse(source.ApplicationRegistration.FunctionVersion.ApplicationType),Major=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Major),Minor=Int32.Parse(source.ApplicationRegistration.FunctionVersion.Minor),Special=source.ApplicationRegistration.FunctionVersion.Special},Name=source.ApplicationRegistration.Name,No=Int32.Parse(source.ApplicationRegistration.No),MfpNode=source.ApplicationRegistration.Node};
                         ret.ToDetailSetting(source.DetailSetting);
@@ -195,7 +195,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         return ret;
                     }
                 //OtherApplication-A
-                case ApplicationType.OtherApplicationA:
+                case ApplicationType.OtherA:
                     {
                         // OtherApplication-A carries no detail settings, so only the licence is
                         // converted.

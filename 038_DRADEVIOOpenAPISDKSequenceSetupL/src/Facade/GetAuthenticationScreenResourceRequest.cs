@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
 			// This request belongs only to the sequence setup application. Any other application
 			// type in the protocol's function version is rejected before anything is sent.
-			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SequenceSetup)
+			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
 			{
 				throw new System.InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
 			}

@@ -43,9 +43,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // the latest call.
             m_NackError = null;
             m_HasNackError = false;
-            // Only the Hvs application type is accepted, and this check runs before any client is
+            // Only the Setup application type is accepted, and this check runs before any client is
             // fetched, so a wrong protocol setting fails without touching the network.
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Hvs)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -250,7 +250,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             var sizeList = new System.Collections.ArrayList();
 
-            foreach (var docSize in source.DocumentSizes)
+            foreach (DocumentSize docSize in source.DocumentSizes)
             {
                 var documentSize = new IF.Common.DocumentSizeListNS.DocumentSize();
                 // Only mm selects the millimetre table here, which mirrors the "2" check on the
@@ -300,7 +300,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // once there is at least one address, so an empty list stays null.
             obj.Configuration = new IF.Common.AccountMapConfigurationNS.AccountMapConfiguration();
             obj.Configuration.PrintConfiguration = new IF.Common.AccountMapConfigurationNS.PrintConfiguration();
-            foreach (var printspAddress in source.PrintSpecialAddresses)
+            foreach (SpecialAddress printspAddress in source.PrintSpecialAddresses)
             {
                 var specialAddress = new IF.Common.SpecialAddressListNS.SpecialAddress(); 
                 specialAddress.Address = printspAddress.Address;
@@ -313,7 +313,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
 
             obj.Configuration.ScanConfiguration = new IF.Common.AccountMapConfigurationNS.ScanConfiguration();
-            foreach (var scanspAddress in source.ScanSpecialAddresses)
+            foreach (SpecialAddress scanspAddress in source.ScanSpecialAddresses)
             {
                 var specialAddress = new IF.Common.SpecialAddressListNS.SpecialAddress();
                 specialAddress.Address = scanspAddress.Address;

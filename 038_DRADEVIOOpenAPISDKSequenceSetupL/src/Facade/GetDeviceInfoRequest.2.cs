@@ -71,7 +71,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             deviceInfo.AuthenticationInformation.AuthenticationServerInformationList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformationList();
             // AuthenticationServers is enumerated without a null check, so the source must always
             // supply a list, even an empty one.
-            foreach (var auth in source.Authentication.AuthenticationServers)
+            foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.AuthenticationServerInfo auth in source.Authentication.AuthenticationServers)
             {
                 DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation serverInfo = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInformationNS.AuthenticationServerInformation(); ;
                 serverInfo.Index = auth.Index.ToString();
@@ -1364,7 +1364,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             deviceInfo.HDD.Installed = OAPConvert.OFFON(source.Hdd.Installed);
 
             deviceInfo.AuthenticationDeviceList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.AuthenticationDeviceList();
-            foreach (var auth in source.Authentication.AuthenticationDevices)
+            foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.AuthenticationDeviceInfo auth in source.Authentication.AuthenticationDevices)
             {
                 // Only devices reported as installed are copied. An empty list therefore means no
                 // installed authentication device, not an absent report.
@@ -1398,16 +1398,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             deviceInfo.Capability.MediaInfoList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoListNS.MediaInfoList();
 
-            // Each paper is converted by PaperConverter.ToMediaInfo, one MediaInfo per reported
+            // Each paper is converted by MediaInfoCollection.ToMediaInfo, one MediaInfo per reported
             // paper, in source order.
-            foreach (var paper in source.Capability.Papers)
+            foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.PaperType paper in source.Capability.Papers)
             {
-                deviceInfo.Capability.MediaInfoList.Add(PaperConverter.ToMediaInfo(paper));
+                deviceInfo.Capability.MediaInfoList.Add(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS.MediaInfoCollection.ToMediaInfo((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS.PaperType)paper));
             }
 
             deviceInfo.PrintFunctionInformation = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrintFunctionInformation();
             deviceInfo.PrintFunctionInformation.InterpreterInfoList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfoList();
-            foreach (var inter in source.Print.Function.Interpreters)
+            foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.InterpreterInfo inter in source.Print.Function.Interpreters)
             {
                 DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo interpreterInfo
                     = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.InterpreterInfo();
@@ -1423,7 +1423,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             deviceInfo.PrintFunctionInformation.PrintProtocol = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrintProtocol();
             deviceInfo.PrintFunctionInformation.PrintProtocol.RawPortInfoList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.RawPortInfoList();
-            foreach (var raw in source.Print.Function.Protocol.Raws)
+            foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.RawInfo raw in source.Print.Function.Protocol.Raws)
             {
                 // Disabled raw ports are dropped. Every entry in RawPortInfoList therefore has
                 // Enable converted from true.
@@ -1446,7 +1446,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 deviceInfo.PrintFunctionInformation.PrintProtocol.LprInfo.PortNo = source.Print.Function.Protocol.Lpr.Port.ToString();
                 deviceInfo.PrintFunctionInformation.PrintProtocol.LprInfo.QueueList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.QueueList();
-                foreach (var queue in source.Print.Function.Protocol.Lpr.Queues)
+                foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.LprQueueInfo queue in source.Print.Function.Protocol.Lpr.Queues)
                 {
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue qu
                         = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Queue();
@@ -1483,7 +1483,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 }
 
                 deviceInfo.PrintFunctionInformation.PrintProtocol.IppInfo.PrinterUriList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUriList();
-                foreach (var item in source.Print.Function.Protocol.Ipp.Uris)
+                foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.IppUriInfo item in source.Print.Function.Protocol.Ipp.Uris)
                 {
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri ppuri = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.PrinterUri();
                     ppuri.Index = item.Index.ToString();
@@ -1500,7 +1500,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 }
 
                 deviceInfo.PrintFunctionInformation.PrintProtocol.IppInfo.OperationList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.OperationList();
-                foreach (var operation in source.Print.Function.Protocol.Ipp.SupportOperations)
+                foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.IppSupportOperationInfo operation in source.Print.Function.Protocol.Ipp.SupportOperations)
                 {
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation op = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInformationNS.Operation();
                     op.Enable = OAPConvert.ONOFF(operation.Enabled);
@@ -1530,7 +1530,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // produces an empty container rather than a missing element.
             if (source.Input.BrowserInputDevices != null)
             {
-                foreach (var inputDevice in source.Input.BrowserInputDevices)
+                foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.InputDeviceInfo inputDevice in source.Input.BrowserInputDevices)
                 {
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice inputDeviceInfo
                          = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformationNS.InputDevice();
@@ -1559,7 +1559,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // A null ApplicationGroup leaves RemainingContentArea empty but present.
             if (source.RemainingContentAreaInfo.ApplicationGroup != null)
             {
-                foreach (var group in source.RemainingContentAreaInfo.ApplicationGroup)
+                foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.ApplicationGroupInfo group in source.RemainingContentAreaInfo.ApplicationGroup)
                 {
                     DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group groupInfo = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAreaNS.Group();
                     // The group number is sent as the integer value of GroupNoType. RemainingSize
@@ -1580,7 +1580,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 if (source.MFPConfigurationInformationInfo.ApplicationVersionInformation != null)
                 {
                     deviceInfo.MFPConfigurationInformation.VersionInformationList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformationList();
-                    foreach (var item in source.MFPConfigurationInformationInfo.ApplicationVersionInformation)
+                    foreach (DRADEVIO.OpenAPISDK.CommonLibrary.Facade.DeviceInfos.ApplicationVersionInformationInfo item in source.MFPConfigurationInformationInfo.ApplicationVersionInformation)
                     {
                         DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation siv = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInformationNS.VersionInformation();
                         siv.Type = ((int)item.VersionType).ToString();

@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // Only the NetworkSetting application type may send this request; any other type
             // throws before a client is fetched or contacted.
             if (ClientProtocol.FunctionVersion.ApplicationType !=
-                CommonLibrary.Facade.ApplicationType.NetworkSetting)
+                CommonLibrary.Facade.ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in " +

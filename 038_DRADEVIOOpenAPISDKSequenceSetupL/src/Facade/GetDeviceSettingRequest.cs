@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 			m_HasNackError = false;
 			// The check runs before any client lookup, so a wrong ApplicationType fails without
 			// contacting the device.
-			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SequenceSetup)
+			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
 			{
                 throw new System.InvalidOperationException(
 					"ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());

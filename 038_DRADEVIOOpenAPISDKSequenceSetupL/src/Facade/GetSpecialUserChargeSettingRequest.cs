@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // Only a setup application may send this request; any other application type is
             // rejected before a client is fetched.
             if (ClientProtocol.FunctionVersion.ApplicationType != 
-                CommonLibrary.Facade.ApplicationType.SetupApplication)
+                CommonLibrary.Facade.ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                    "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "+

@@ -1,5 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
+using ServerSetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.ServerSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {
@@ -17,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         private ApplicationProxySetting m_ApplicationProxy;
         public JobManagementApplicationInfo()
         {
-            this.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.OpenAPILogger;
+            this.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.JobManagement;
             this.m_Server = new ServerSetting();
             this.m_NotifyNearFullInfo = false;
             // Created in the constructor so ToDetailSetting(source) can write into it directly;
@@ -39,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             //JobLog
             ret.JobLog = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.JobLog();
             ret.JobLog.OpenAPIProtocolSetting = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.OpenAPIProtocolSetting();
-            ret.JobLog.OpenAPIProtocolSetting.PrimarySetting = this.m_Server.ToServerSetting();
+            ret.JobLog.OpenAPIProtocolSetting.PrimarySetting = this.m_Server.ToPrimarySetting();
             //Noear  full notification report setting 
             ret.JobLog.NearFullSetting = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.NearFullSetting();
             ret.JobLog.NearFullSetting.Enable = OAPConvert.OFFON(this.m_NotifyNearFullInfo);
@@ -125,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 if ((source.JobLog.OpenAPIProtocolSetting != null) && (source.JobLog.OpenAPIProtocolSetting.PrimarySetting != null))
                 {
                     //Server
-                    this.m_Server.ToServerSetting(source.JobLog.OpenAPIProtocolSetting.PrimarySetting);
+                    this.m_Server.Parse(source.JobLog.OpenAPIProtocolSetting.PrimarySetting);
                 }
                 // A missing Enable value keeps the current flag, false by default, instead of
                 // turning notification off.

@@ -9,7 +9,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     {
         public OtherAInfo()
         {
-            this.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.OtherApplicationA;
+            this.FunctionVersion.ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.OtherA;
         }
         protected override void Deserialize(System.IO.Stream stream)
         {

@@ -1,5 +1,4 @@
 using System;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetDeviceSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ServerDownCounterLimitSettingNS;
 

@@ -64,9 +64,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             m_HasNackError = false;
 
-            // Only the es7170 application type is accepted; any other type throws before a
+            // Only the Setup application type is accepted; any other type throws before a
             // connection is made.
-            if (ClientProtocol.FunctionVersion.ApplicationType != DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.es7170)
+            if (ClientProtocol.FunctionVersion.ApplicationType != DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType.Setup)
             {
                 throw new System.InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + ClientProtocol.FunctionVersion.ApplicationType.ToString());
             }

@@ -25,8 +25,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             base.m_NackError = null;
             base.m_HasNackError = false;
 
-            // Non-MFP_Scanner application types throw rather than return false.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.MFP_Scanner)
+            // Non-Setup application types throw rather than return false.
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                         "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return false;
             }
@@ -64,7 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return false;
             }

@@ -26,9 +26,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             base.m_NackError = null;
             base.m_HasNackError = false;
 
-            // Only MFP_Scanner is accepted; other application types throw
+            // Only Setup is accepted; other application types throw
             // InvalidOperationException instead of returning false.
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.MFP_Scanner)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                         "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -45,7 +45,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return false;
             }
@@ -66,7 +66,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
-                base.m_NackError = nackException as NackError;
+                base.m_NackError = (NackError)nackException;
                 base.m_HasNackError = true;
                 return false;
             }

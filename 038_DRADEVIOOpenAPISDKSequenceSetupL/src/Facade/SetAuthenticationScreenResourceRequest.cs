@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
 			// Only a setup-interface protocol is accepted; any other application type throws
 			// before the device is contacted.
-			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SetupInterface)
+			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
 			{
 				throw new InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
 			}

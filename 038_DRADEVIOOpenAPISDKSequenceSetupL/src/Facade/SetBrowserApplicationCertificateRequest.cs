@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 			this.m_NackError = null;
 			this.m_HasNackError = false;
 
-			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.SetupInterface)
+			if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
 			{
 				throw new InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : " + this.ClientProtocol.FunctionVersion.ApplicationType.ToString());
 			}

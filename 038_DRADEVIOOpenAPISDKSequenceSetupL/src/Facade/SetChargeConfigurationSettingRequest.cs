@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             m_NackError = null;
             m_HasNackError = false;
-            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Hvs)
+            if (ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 throw new InvalidOperationException(
                     "ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "
@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
             var sizeList = new System.Collections.ArrayList();
 
-            foreach (var docSize in m_ChargeConfigurationSetting.DocumentSizes)
+            foreach (DocumentSize docSize in m_ChargeConfigurationSetting.DocumentSizes)
             {
                 var documentSize = new IF.Common.DocumentSizeListNS.DocumentSize();
                 // Only mm picks the millimetre lengths, and every other unit uses inch lengths.

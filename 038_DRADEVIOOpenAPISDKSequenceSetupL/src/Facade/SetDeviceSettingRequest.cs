@@ -1,9 +1,6 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetTCPIPSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.SystemNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Sequence;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
@@ -55,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             m_HasNackError = false;
             
             //拡張アプリケーション向けになっているか判定
-            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.ExtFunctionofApplication)
+            if (this.ClientProtocol.FunctionVersion.ApplicationType != ApplicationType.Setup)
             {
                 //SDK自身が不正な値を設定している
                 throw new InvalidOperationException("ApplicationType is invalid value in ClientProtocol.FunctionVersion property. : "

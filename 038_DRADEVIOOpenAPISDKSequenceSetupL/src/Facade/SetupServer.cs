@@ -99,7 +99,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
       // there are not seen unless the matching property on this object is set before StartService.
       m_ListenSetting.ReceiveSetting.Port = SDKServicePointManager.Server.Port;
       m_ListenSetting.ReceiveSetting.Ssl = SDKServicePointManager.Server.Ssl;
-      m_ListenSetting.ReceiveSetting.SslProtocolType = SDKServicePointManager.Server.SslProtocolType;
+      m_ListenSetting.ReceiveSetting.SslProtocolType = (IFDeviceCommunicationSettingNS.SslProtocolType)SDKServicePointManager.Server.SslProtocolType;
       m_ListenSetting.ReceiveSetting.Timeout = SDKServicePointManager.Server.ReceiveTimeout;
       m_ListenSetting.ReceiveSetting.KeepAliveTimeout = SDKServicePointManager.Server.KeepAliveTimeout;
       m_ListenSetting.ReceiveSetting.CertificateFilePath = SDKServicePointManager.Server.CertificateFilePath;
@@ -138,7 +138,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
       // every match is added to the list.
       foreach (FunctionVersionManager.EnumVersion val in Enum.GetValues(typeof(FunctionVersionManager.EnumVersion)))
       {
-        if (val == FunctionVersionManager.EnumVersion.undefined)
+        if (val == FunctionVersionManager.EnumVersion.Undefine)
         {
           continue;
         }

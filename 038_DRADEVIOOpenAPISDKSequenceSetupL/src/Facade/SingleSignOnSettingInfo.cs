@@ -1,7 +1,6 @@
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Common;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 {

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		/// Constructor of StringSelectionControlResource class.
 		/// </summary>
 		public StringSelectionControlResource()
-			: base(InputControlType.StringSelectionControl)
+			: base(InputControlType.StringSelection)
 		{
 			// Both fields start empty rather than null, so a control built and sent without
 			// setting them carries empty strings in its list button.

@@ -22,7 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		/// Constructor of TextControlResource class.
 		/// </summary>
 		public TextControlResource()
-			: base(InputControlType.TextControl)
+			: base(InputControlType.Text)
 		{
 			// Starts empty rather than null, so a text control sent without a value carries an
 			// empty string.

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 		/// Constructor of ToggleControlResource class.
 		/// </summary>
 		public ToggleControlResource()
-			: base(InputControlType.ToggleControl)
+			: base(InputControlType.Toggle)
 		{
 			// Both button names start empty rather than null, so an unset toggle is sent with
 			// empty names.

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
     /// <summary>
     /// 複数アプリケーション登録クラス
     /// </summary>
-    internal class MultiAppRequest
+    public class MultiAppRequest
     {
         #region Private変数
         private LogLevel m_LogLevel = LogLevel.OpenAPIMessageOnly;

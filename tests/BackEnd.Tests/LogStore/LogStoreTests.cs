@@ -18,7 +18,7 @@ namespace BackEnd.Tests
     /// 021 log store: the log server SortManager starts (RemotingServer) and the Box/FAX log data
     /// access behind it, on a SQLite log DB in a temp folder (tables made from DB/smc.sql on open).
     /// </summary>
-    [Collection("LogServer")]
+    [Collection("FTP registry")]
     public class LogStoreTests : IDisposable
     {
         private const string LogManagerKey = @"SOFTWARE\SYVOZA JALNEVO\SortExpert\LogManager";

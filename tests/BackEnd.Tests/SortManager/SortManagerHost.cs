@@ -44,8 +44,16 @@ namespace BackEnd.Tests
             Set("SortManagerOpenApiSetting.xml", "ListtenPort", Port.ToString());
             var reg = new RegCommon();
             Assert.True(reg.RegInitialize() && reg.SetRootFolder(Ftp));
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\SYVOZA JALNEVO\SortExpert\LogManager")) key.SetValue("Port", AppRequestTests.FreePort());
+            // The service hosts the log server on a port of its own; the port of an earlier log server comes back at Dispose.
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(LogManagerKey))
+            {
+                logManagerPort = key.GetValue("Port");
+                key.SetValue("Port", AppRequestTests.FreePort());
+            }
         }
+
+        private const string LogManagerKey = @"SOFTWARE\SYVOZA JALNEVO\SortExpert\LogManager";
+        private readonly object logManagerPort;
 
         /// <summary>Sets the first element of that name in a settings file beside the exe.</summary>
         public void Set(string file, string element, string value)
@@ -134,6 +142,10 @@ namespace BackEnd.Tests
                 process.WaitForExit(5000);
             }
             Registry.LocalMachine.DeleteSubKeyTree(LicenceKey, false);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(LogManagerKey))
+            {
+                if (logManagerPort == null) key.DeleteValue("Port", false); else key.SetValue("Port", logManagerPort);
+            }
             Directory.Delete(Dir, true);
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapConfigu
     [XmlType(AnonymousType = true)]
     public class AccountMapConfiguration
     {
+        public Common.AccountMapConfigurationNS.PrintConfiguration PrintConfiguration { get; set; }
+
+        public Common.AccountMapConfigurationNS.ScanConfiguration ScanConfiguration { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapConfigu
         public AccountMapConfiguration Clone()
         {
             AccountMapConfiguration value = (AccountMapConfiguration)MemberwiseClone();
+            if (PrintConfiguration != null) value.PrintConfiguration = PrintConfiguration.Clone();
+            if (ScanConfiguration != null) value.ScanConfiguration = ScanConfiguration.Clone();
             return value;
         }
     }

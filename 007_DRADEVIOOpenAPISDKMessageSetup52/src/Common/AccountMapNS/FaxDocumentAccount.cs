@@ -11,6 +11,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class FaxDocumentAccount
     {
+        public string Fine { get; set; }
+
+        public string ID { get; set; }
+
+        public string Standard { get; set; }
+
+        public string SuperFine { get; set; }
+
+        public string UltraFine { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class FaxMap
     {
+        public string CommunicationAccount { get; set; }
+
+        public string ConnectAccount { get; set; }
+
+        public Common.AccountMapNS.FaxDocumentAccountList FaxDocumentAccountList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
         public FaxMap Clone()
         {
             FaxMap value = (FaxMap)MemberwiseClone();
+            if (FaxDocumentAccountList != null) value.FaxDocumentAccountList = FaxDocumentAccountList.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class ScanDocumentAccount
     {
+        public string ID { get; set; }
+
+        public Common.ScanColorTypeAccountNS.ScanColorTypeAccount ScanColorTypeAccount { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AccountMapNS
         public ScanDocumentAccount Clone()
         {
             ScanDocumentAccount value = (ScanDocumentAccount)MemberwiseClone();
+            if (ScanColorTypeAccount != null) value.ScanColorTypeAccount = ScanColorTypeAccount.Clone();
             return value;
         }
     }

@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ApplicationGroupi
         public ApplicationRegistration[] ApplicationRegistration { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(ApplicationRegistration target)
+        {
+            ApplicationRegistration[] list = new ApplicationRegistration[ApplicationRegistration == null ? 1 : ApplicationRegistration.Length + 1];
+            if (ApplicationRegistration != null)
+                ApplicationRegistration.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            ApplicationRegistration = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public GeneralApplicationRegistrationList Clone()

@@ -11,6 +11,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInf
     [XmlType(AnonymousType = true)]
     public class AuthenticationInformation
     {
+        public string AuthSetting { get; set; }
+
+        public Common.AuthenticationInformationNS.AuthenticationServerInformationList AuthenticationServerInformationList { get; set; }
+
+        public string BoxAdmin { get; set; }
+
+        public string PublicInfo { get; set; }
+
+        public string PublicSetting { get; set; }
+
+        public string RenewalFlug { get; set; }
+
+        public string TrackSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +31,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInf
         public AuthenticationInformation Clone()
         {
             AuthenticationInformation value = (AuthenticationInformation)MemberwiseClone();
+            if (AuthenticationServerInformationList != null) value.AuthenticationServerInformationList = AuthenticationServerInformationList.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.AuthenticationInf
     [XmlType(AnonymousType = true)]
     public class AuthenticationServerInformation
     {
+        public string Index { get; set; }
+
+        public string ServerName { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

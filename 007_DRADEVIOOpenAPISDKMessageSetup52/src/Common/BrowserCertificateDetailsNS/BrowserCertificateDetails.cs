@@ -11,6 +11,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificat
     [XmlType(AnonymousType = true)]
     public class BrowserCertificateDetails
     {
+        public string CertificateID { get; set; }
+
+        public string Enable { get; set; }
+
+        public Common.DistinguishedNameNS.DistinguishedName IssuerDN { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string SignatureAlgorithm { get; set; }
+
+        public Common.DistinguishedNameNS.DistinguishedName SubjectDN { get; set; }
+
+        public Validity Validity { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +31,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificat
         public BrowserCertificateDetails Clone()
         {
             BrowserCertificateDetails value = (BrowserCertificateDetails)MemberwiseClone();
+            if (IssuerDN != null) value.IssuerDN = IssuerDN.Clone();
+            if (SubjectDN != null) value.SubjectDN = SubjectDN.Clone();
+            if (Validity != null) value.Validity = Validity.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificat
     [XmlType(AnonymousType = true)]
     public class BrowserCertificateDetailsList
     {
+        public string ArraySize { get; set; }
+
+        public BrowserCertificateDetails[] BrowserCertificateDetails { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,12 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificat
         public BrowserCertificateDetailsList Clone()
         {
             BrowserCertificateDetailsList value = (BrowserCertificateDetailsList)MemberwiseClone();
+            if (BrowserCertificateDetails != null)
+            {
+                value.BrowserCertificateDetails = new BrowserCertificateDetails[BrowserCertificateDetails.Length];
+                for (int i = 0; i < BrowserCertificateDetails.Length; i++)
+                    value.BrowserCertificateDetails[i] = BrowserCertificateDetails[i] == null ? null : BrowserCertificateDetails[i].Clone();
+            }
             return value;
         }
     }

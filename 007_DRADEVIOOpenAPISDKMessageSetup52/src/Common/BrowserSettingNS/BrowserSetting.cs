@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserSettingNS
     [XmlType(AnonymousType = true)]
     public class BrowserSetting
     {
+        public string LocalAccess { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

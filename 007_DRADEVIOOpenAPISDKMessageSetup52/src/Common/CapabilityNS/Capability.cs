@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CapabilityNS
     [XmlType(AnonymousType = true)]
     public class Capability
     {
+        public string Color { get; set; }
+
+        public Common.MediaInfoListNS.MediaInfoList MediaInfoList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CapabilityNS
         public Capability Clone()
         {
             Capability value = (Capability)MemberwiseClone();
+            if (MediaInfoList != null) value.MediaInfoList = MediaInfoList.Clone();
             return value;
         }
     }

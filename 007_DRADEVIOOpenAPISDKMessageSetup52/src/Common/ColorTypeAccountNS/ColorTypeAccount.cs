@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ColorTypeAccountN
     [XmlType(AnonymousType = true)]
     public class ColorTypeAccount
     {
+        public Common.PrintSideAccountNS.PrintSideAccount Black { get; set; }
+
+        public Common.PrintSideAccountNS.PrintSideAccount FullColor { get; set; }
+
+        public Common.PrintSideAccountNS.PrintSideAccount MonoColor { get; set; }
+
+        public Common.PrintSideAccountNS.PrintSideAccount NoImage { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +25,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ColorTypeAccountN
         public ColorTypeAccount Clone()
         {
             ColorTypeAccount value = (ColorTypeAccount)MemberwiseClone();
+            if (Black != null) value.Black = Black.Clone();
+            if (FullColor != null) value.FullColor = FullColor.Clone();
+            if (MonoColor != null) value.MonoColor = MonoColor.Clone();
+            if (NoImage != null) value.NoImage = NoImage.Clone();
             return value;
         }
     }

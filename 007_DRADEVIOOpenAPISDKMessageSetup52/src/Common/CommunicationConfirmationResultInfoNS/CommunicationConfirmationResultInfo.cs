@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CommunicationConf
     [XmlType(AnonymousType = true)]
     public class CommunicationConfirmationResultInfo
     {
+        public string ErrorCode { get; set; }
+
+        public string ErrorDescription { get; set; }
+
+        public string FinalConnectionServerResult { get; set; }
+
+        public string FinalConnectionServerType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
 
         public string EditType { get; set; }
 
-        public Icon Icon { get; set; }
+        public Common.IconNS.Icon Icon { get; set; }
 
         public CustomScreenUpdateSetting CustomScreenUpdateSetting { get; set; }
 

@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class Icon
     {
+        public string No { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

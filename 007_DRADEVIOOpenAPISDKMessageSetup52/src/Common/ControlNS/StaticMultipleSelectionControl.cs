@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StaticMultipleSelectionControl
     {
+        public string ListType { get; set; }
+
+        public Common.ControlNS.SelectionList SelectionList { get; set; }
+
+        public Common.ControlNS.ValueList ValueList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
         public StaticMultipleSelectionControl Clone()
         {
             StaticMultipleSelectionControl value = (StaticMultipleSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
+            if (ValueList != null) value.ValueList = ValueList.Clone();
             return value;
         }
     }

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StaticSelectionControl
     {
+        public string ListType { get; set; }
+
+        public Common.ControlNS.SelectionList SelectionList { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
         public StaticSelectionControl Clone()
         {
             StaticSelectionControl value = (StaticSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
             return value;
         }
     }

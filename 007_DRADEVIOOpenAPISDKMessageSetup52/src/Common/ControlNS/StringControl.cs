@@ -11,6 +11,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StringControl
     {
+        public string DisplayType { get; set; }
+
+        public string KeyBoardType { get; set; }
+
+        public string Max { get; set; }
+
+        public string Min { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class ToggleControl
     {
+        public string FalseButtonName { get; set; }
+
+        public string TrueButtonName { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

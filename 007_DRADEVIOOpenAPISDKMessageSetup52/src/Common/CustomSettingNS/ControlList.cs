@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.CustomSettingNS
         public Common.ControlNS.Control[] Control { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(Common.ControlNS.Control target)
+        {
+            Common.ControlNS.Control[] list = new Common.ControlNS.Control[Control == null ? 1 : Control.Length + 1];
+            if (Control != null)
+                Control.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            Control = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ControlList Clone()

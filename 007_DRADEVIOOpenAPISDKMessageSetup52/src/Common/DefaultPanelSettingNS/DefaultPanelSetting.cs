@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DefaultPanelSetti
     [XmlType(AnonymousType = true)]
     public class DefaultPanelSetting
     {
+        public string DefaultPanelStatus { get; set; }
+
+        public string InitialDefaultPanel { get; set; }
+
+        public Common.ShortCutListNS.ShortCutList ShortCutList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DefaultPanelSetti
         public DefaultPanelSetting Clone()
         {
             DefaultPanelSetting value = (DefaultPanelSetting)MemberwiseClone();
+            if (ShortCutList != null) value.ShortCutList = ShortCutList.Clone();
             return value;
         }
     }

@@ -1,16 +1,17 @@
-// Generated from the IF model (message library only).
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.AttentionSetting).
 using System;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
 {
     /// <summary>
-    /// Attention message of the cache function (no members are read or written by the library)
+    /// Attention setting (message data shared by several messages).
     /// </summary>
     [Serializable]
     [XmlType(AnonymousType = true)]
     public class AttentionSetting
     {
+        public string Message { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class AuthenticationDevice
     {
+        public string FwVersion { get; set; }
+
+        public string Manufacturer { get; set; }
+
+        public string Product { get; set; }
+
+        public string SerialNum { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

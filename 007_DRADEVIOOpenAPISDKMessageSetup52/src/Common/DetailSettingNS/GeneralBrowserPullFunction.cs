@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class GeneralBrowserPullFunction
     {
+        public string AppNode { get; set; }
+
+        public string WithRelayServerAuthentication { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -13,6 +13,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     {
         public Common.DetailSettingNS.TypeS TypeS { get; set; }
 
+        public Common.DetailSettingNS.TypeD TypeD { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
@@ -20,6 +22,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         {
             Scan value = (Scan)MemberwiseClone();
             if (TypeS != null) value.TypeS = TypeS.Clone();
+            if (TypeD != null) value.TypeD = TypeD.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeDFunction
     {
+        public string AuthenticationType { get; set; }
+
+        public Common.DetailSettingNS.JobNotifySetting JobNotifySetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public ScanTypeDFunction Clone()
         {
             ScanTypeDFunction value = (ScanTypeDFunction)MemberwiseClone();
+            if (JobNotifySetting != null) value.JobNotifySetting = JobNotifySetting.Clone();
             return value;
         }
     }

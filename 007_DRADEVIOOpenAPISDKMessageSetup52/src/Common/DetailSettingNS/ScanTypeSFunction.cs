@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeSFunction
     {
+        public Common.DetailSettingNS.AddressOmitSetting AddressOmitSetting { get; set; }
+
+        public string Ldap { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public ScanTypeSFunction Clone()
         {
             ScanTypeSFunction value = (ScanTypeSFunction)MemberwiseClone();
+            if (AddressOmitSetting != null) value.AddressOmitSetting = AddressOmitSetting.Clone();
             return value;
         }
     }

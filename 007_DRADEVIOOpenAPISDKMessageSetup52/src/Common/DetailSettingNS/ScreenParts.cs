@@ -11,6 +11,15 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScreenParts
     {
+        public Common.ScreenNS.CancelButton CancelButton { get; set; }
+
+        public string ID { get; set; }
+
+        public Common.ScreenNS.LinkButtonList LinkButtonList { get; set; }
+
+        public string Message { get; set; }
+
+        public Common.DetailSettingNS.ScreenPartsControlList ScreenPartsControlList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +27,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public ScreenParts Clone()
         {
             ScreenParts value = (ScreenParts)MemberwiseClone();
+            if (CancelButton != null) value.CancelButton = CancelButton.Clone();
+            if (LinkButtonList != null) value.LinkButtonList = LinkButtonList.Clone();
+            if (ScreenPartsControlList != null) value.ScreenPartsControlList = ScreenPartsControlList.Clone();
             return value;
         }
     }

@@ -11,6 +11,22 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScreenPartsControl
     {
+        public string ID { get; set; }
+
+        /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ScreenPartsControl()
+        {
+        }
+
+        /// <summary>
+        /// Control given by ID.
+        /// </summary>
+        public ScreenPartsControl(string id)
+        {
+            ID = id;
+        }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -1,16 +1,25 @@
-// Generated from the IF model (message library only).
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.SecondarySetting).
 using System;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
 {
     /// <summary>
-    /// Secondary server of the authentication protocol (no members are read or written by the library)
+    /// Secondary setting (message data shared by several messages).
     /// </summary>
     [Serializable]
     [XmlType(AnonymousType = true)]
     public class SecondarySetting
     {
+        public string Address { get; set; }
+
+        public string PortNo { get; set; }
+
+        public Common.DetailSettingNS.SslSetting SslSetting { get; set; }
+
+        public string TimeOut { get; set; }
+
+        public string ConnectionDestinationURI { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +27,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public SecondarySetting Clone()
         {
             SecondarySetting value = (SecondarySetting)MemberwiseClone();
+            if (SslSetting != null) value.SslSetting = SslSetting.Clone();
             return value;
         }
     }

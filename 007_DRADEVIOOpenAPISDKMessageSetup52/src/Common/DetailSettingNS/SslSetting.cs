@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class SslSetting
     {
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class State
     {
+        public Common.DetailSettingNS.DisusedControlList DisusedControlList { get; set; }
+
+        public Common.DetailSettingNS.MustControlList MustControlList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public State Clone()
         {
             State value = (State)MemberwiseClone();
+            if (DisusedControlList != null) value.DisusedControlList = DisusedControlList.Clone();
+            if (MustControlList != null) value.MustControlList = MustControlList.Clone();
             return value;
         }
     }

@@ -1,16 +1,17 @@
-// Generated from the IF model (message library only).
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.StatusBarSetting).
 using System;
 using System.Xml.Serialization;
 
 namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
 {
     /// <summary>
-    /// Status bar of the browser (no members are read or written by the library)
+    /// Status bar setting (message data shared by several messages).
     /// </summary>
     [Serializable]
     [XmlType(AnonymousType = true)]
     public class StatusBarSetting
     {
+        public string Type { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class TypeD
     {
+        public Common.DetailSettingNS.OpenAPIProtocolSetting OpenAPIProtocolSetting { get; set; }
+
+        public Common.DetailSettingNS.ScanTypeDFunction ScanTypeDFunction { get; set; }
+
+        public Common.DetailSettingNS.SearchablePdfAdditionalFileName SearchablePdfAdditionalFileName { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DetailSettingNS
         public TypeD Clone()
         {
             TypeD value = (TypeD)MemberwiseClone();
+            if (OpenAPIProtocolSetting != null) value.OpenAPIProtocolSetting = OpenAPIProtocolSetting.Clone();
+            if (ScanTypeDFunction != null) value.ScanTypeDFunction = ScanTypeDFunction.Clone();
+            if (SearchablePdfAdditionalFileName != null) value.SearchablePdfAdditionalFileName = SearchablePdfAdditionalFileName.Clone();
             return value;
         }
     }

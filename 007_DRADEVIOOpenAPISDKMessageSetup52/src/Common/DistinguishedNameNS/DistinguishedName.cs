@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DistinguishedName
     [XmlType(AnonymousType = true)]
     public class DistinguishedName
     {
+        public string CommonName { get; set; }
+
+        public string Country { get; set; }
+
+        public string Organization { get; set; }
+
+        public string OrganizationalUnit { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountLi
     [XmlType(AnonymousType = true)]
     public class DocumentAccount
     {
+        public Common.ColorTypeAccountNS.ColorTypeAccount ColorTypeAccount { get; set; }
+
+        public string ID { get; set; }
+
+        public Common.MediaInfoListNS.MediaInfoList MediaInfoList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.DocumentAccountLi
         public DocumentAccount Clone()
         {
             DocumentAccount value = (DocumentAccount)MemberwiseClone();
+            if (ColorTypeAccount != null) value.ColorTypeAccount = ColorTypeAccount.Clone();
+            if (MediaInfoList != null) value.MediaInfoList = MediaInfoList.Clone();
             return value;
         }
     }

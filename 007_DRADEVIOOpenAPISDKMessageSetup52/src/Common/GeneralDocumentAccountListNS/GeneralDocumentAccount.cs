@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAc
     [XmlType(AnonymousType = true)]
     public class GeneralDocumentAccount
     {
+        public Common.ColorTypeAccountNS.ColorTypeAccount ColorTypeAccount { get; set; }
+
+        public string ID { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.GeneralDocumentAc
         public GeneralDocumentAccount Clone()
         {
             GeneralDocumentAccount value = (GeneralDocumentAccount)MemberwiseClone();
+            if (ColorTypeAccount != null) value.ColorTypeAccount = ColorTypeAccount.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInform
     [XmlType(AnonymousType = true)]
     public class InputDevice
     {
+        public string Enable { get; set; }
+
+        public string InputDeviceType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

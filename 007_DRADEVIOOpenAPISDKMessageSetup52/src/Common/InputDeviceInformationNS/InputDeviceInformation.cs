@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInform
     [XmlType(AnonymousType = true)]
     public class InputDeviceInformation
     {
+        public Common.InputDeviceInformationNS.BrowserInputDeviceInformation BrowserInputDeviceInformation { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.InputDeviceInform
         public InputDeviceInformation Clone()
         {
             InputDeviceInformation value = (InputDeviceInformation)MemberwiseClone();
+            if (BrowserInputDeviceInformation != null) value.BrowserInputDeviceInformation = BrowserInputDeviceInformation.Clone();
             return value;
         }
     }

@@ -11,6 +11,28 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LinkButtonNS
     [XmlType(AnonymousType = true)]
     public class LinkButton
     {
+        public string Entry { get; set; }
+
+        public string ID { get; set; }
+
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Empty object.
+        /// </summary>
+        public LinkButton()
+        {
+        }
+
+        /// <summary>
+        /// Link button with ID, name and on/off entry.
+        /// </summary>
+        public LinkButton(string id, string name, string entry)
+        {
+            ID = id;
+            Name = name;
+            Entry = entry;
+        }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

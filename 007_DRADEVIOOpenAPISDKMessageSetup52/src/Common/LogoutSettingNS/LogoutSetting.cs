@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.LogoutSettingNS
     [XmlType(AnonymousType = true)]
     public class LogoutSetting
     {
+        public string ConfirmationScreen { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

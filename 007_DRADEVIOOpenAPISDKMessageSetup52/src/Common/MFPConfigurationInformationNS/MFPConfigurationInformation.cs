@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationI
     [XmlType(AnonymousType = true)]
     public class MFPConfigurationInformation
     {
+        public Common.MFPConfigurationInformationNS.ControllerInformation ControllerInformation { get; set; }
+
+        public Common.MFPConfigurationInformationNS.EnhancedFontInformation EnhancedFontInformation { get; set; }
+
+        public Common.MFPConfigurationInformationNS.VersionInformationList VersionInformationList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationI
         public MFPConfigurationInformation Clone()
         {
             MFPConfigurationInformation value = (MFPConfigurationInformation)MemberwiseClone();
+            if (ControllerInformation != null) value.ControllerInformation = ControllerInformation.Clone();
+            if (EnhancedFontInformation != null) value.EnhancedFontInformation = EnhancedFontInformation.Clone();
+            if (VersionInformationList != null) value.VersionInformationList = VersionInformationList.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.MFPConfigurationI
     [XmlType(AnonymousType = true)]
     public class VersionInformation
     {
+        public string Type { get; set; }
+
+        public string VersionInfo { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

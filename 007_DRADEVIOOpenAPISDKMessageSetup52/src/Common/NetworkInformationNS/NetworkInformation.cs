@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.NetworkInformatio
     [XmlType(AnonymousType = true)]
     public class NetworkInformation
     {
+        public string DnsEnable { get; set; }
+
+        public string MacAddress { get; set; }
+
+        public string SubNetworkMacAddress { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.OpenAPIInformatio
     [XmlType(AnonymousType = true)]
     public class OpenAPIInformation
     {
+        public Common.OpenAPIInformationNS.ProtocolVersion ProtocolVersion { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.OpenAPIInformatio
         public OpenAPIInformation Clone()
         {
             OpenAPIInformation value = (OpenAPIInformation)MemberwiseClone();
+            if (ProtocolVersion != null) value.ProtocolVersion = ProtocolVersion.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PreviewSettingNS
     [XmlType(AnonymousType = true)]
     public class PreviewSetting
     {
+        public string DisplayType { get; set; }
+
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInfo
     [XmlType(AnonymousType = true)]
     public class InterpreterInfo
     {
+        public string LangDescription { get; set; }
+
+        public string LangFamily { get; set; }
+
+        public string LangLevel { get; set; }
+
+        public string LangVersion { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

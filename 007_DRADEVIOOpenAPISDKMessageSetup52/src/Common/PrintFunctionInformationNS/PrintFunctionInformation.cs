@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInfo
     [XmlType(AnonymousType = true)]
     public class PrintFunctionInformation
     {
+        public Common.PrintFunctionInformationNS.InterpreterInfoList InterpreterInfoList { get; set; }
+
+        public Common.PrintFunctionInformationNS.PrintProtocol PrintProtocol { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInfo
         public PrintFunctionInformation Clone()
         {
             PrintFunctionInformation value = (PrintFunctionInformation)MemberwiseClone();
+            if (InterpreterInfoList != null) value.InterpreterInfoList = InterpreterInfoList.Clone();
+            if (PrintProtocol != null) value.PrintProtocol = PrintProtocol.Clone();
             return value;
         }
     }

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInfo
     [XmlType(AnonymousType = true)]
     public class PrinterUri
     {
+        public string Index { get; set; }
+
+        public string UriInfo { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintFunctionInfo
     [XmlType(AnonymousType = true)]
     public class RawPortInfo
     {
+        public string Enable { get; set; }
+
+        public string Index { get; set; }
+
+        public string PortNo { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintSideAccountN
     [XmlType(AnonymousType = true)]
     public class PrintSideAccount
     {
+        public string Duplex { get; set; }
+
+        public string Simplex { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintWithoutAuthS
     [XmlType(AnonymousType = true)]
     public class PrintWithoutAuthSetting
     {
+        public string PrintWithoutAuth { get; set; }
+
+        public Common.PrintWithoutAuthSettingNS.PrintWithoutAuthDetail PrintWithoutAuthDetail { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.PrintWithoutAuthS
         public PrintWithoutAuthSetting Clone()
         {
             PrintWithoutAuthSetting value = (PrintWithoutAuthSetting)MemberwiseClone();
+            if (PrintWithoutAuthDetail != null) value.PrintWithoutAuthDetail = PrintWithoutAuthDetail.Clone();
             return value;
         }
     }

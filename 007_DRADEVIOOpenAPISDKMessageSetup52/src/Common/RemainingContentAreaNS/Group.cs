@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.RemainingContentA
     [XmlType(AnonymousType = true)]
     public class Group
     {
+        public string No { get; set; }
+
+        public string RemainingSize { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanColorTypeAcco
     [XmlType(AnonymousType = true)]
     public class ScanColorTypeAccount
     {
+        public Common.ScanTypeAccountNS.ScanTypeAccount Black { get; set; }
+
+        public Common.ScanTypeAccountNS.ScanTypeAccount FullColor { get; set; }
+
+        public Common.ScanTypeAccountNS.ScanTypeAccount GrayScale { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +23,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanColorTypeAcco
         public ScanColorTypeAccount Clone()
         {
             ScanColorTypeAccount value = (ScanColorTypeAccount)MemberwiseClone();
+            if (Black != null) value.Black = Black.Clone();
+            if (FullColor != null) value.FullColor = FullColor.Clone();
+            if (GrayScale != null) value.GrayScale = GrayScale.Clone();
             return value;
         }
     }

@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInfor
         public string[] ColorMode { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(string target)
+        {
+            string[] list = new string[ColorMode == null ? 1 : ColorMode.Length + 1];
+            if (ColorMode != null)
+                ColorMode.CopyTo(list, 0);
+            list[list.Length - 1] = target;
+            ColorMode = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ColorModeList Clone()

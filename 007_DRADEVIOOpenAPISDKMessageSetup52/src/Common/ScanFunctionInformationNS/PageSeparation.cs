@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanFunctionInfor
     [XmlType(AnonymousType = true)]
     public class PageSeparation
     {
+        public string MAX { get; set; }
+
+        public string MIN { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

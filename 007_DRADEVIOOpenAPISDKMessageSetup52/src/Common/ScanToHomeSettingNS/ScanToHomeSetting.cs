@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanToHomeSetting
     [XmlType(AnonymousType = true)]
     public class ScanToHomeSetting
     {
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -11,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScanTypeAccountNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeAccount
     {
+        public string NetWorkFax { get; set; }
+
+        public string PullScan { get; set; }
+
+        public string PushScan { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

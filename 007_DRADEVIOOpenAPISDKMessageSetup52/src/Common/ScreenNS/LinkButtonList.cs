@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS
         public Common.LinkButtonNS.LinkButton[] LinkButton { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(Common.LinkButtonNS.LinkButton target)
+        {
+            Common.LinkButtonNS.LinkButton[] list = new Common.LinkButtonNS.LinkButton[LinkButton == null ? 1 : LinkButton.Length + 1];
+            if (LinkButton != null)
+                LinkButton.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            LinkButton = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public LinkButtonList Clone()

@@ -25,6 +25,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS
 
         public Category Category { get; set; }
 
+        public Common.ScreenNS.ScreenAuthentication ScreenAuthentication { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
@@ -34,6 +36,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenNS
             if (LinkButtonList != null) value.LinkButtonList = LinkButtonList.Clone();
             if (JobTicket != null) value.JobTicket = JobTicket.Clone();
             if (Category != null) value.Category = Category.Clone();
+            if (ScreenAuthentication != null) value.ScreenAuthentication = ScreenAuthentication.Clone();
             return value;
         }
     }

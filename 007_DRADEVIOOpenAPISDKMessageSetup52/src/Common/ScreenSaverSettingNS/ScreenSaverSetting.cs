@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.ScreenSaverSettin
     [XmlType(AnonymousType = true)]
     public class ScreenSaverSetting
     {
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

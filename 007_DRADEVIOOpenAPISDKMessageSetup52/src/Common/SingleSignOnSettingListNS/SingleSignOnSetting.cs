@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSetti
     [XmlType(AnonymousType = true)]
     public class SingleSignOnSetting
     {
+        public Common.SingleSignOnSettingListNS.AppRegistration ApplicationRegistration { get; set; }
+
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -18,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SingleSignOnSetti
         public SingleSignOnSetting Clone()
         {
             SingleSignOnSetting value = (SingleSignOnSetting)MemberwiseClone();
+            if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
             return value;
         }
     }

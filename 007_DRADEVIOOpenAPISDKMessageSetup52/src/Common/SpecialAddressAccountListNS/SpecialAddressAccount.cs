@@ -11,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.SpecialAddressAcc
     [XmlType(AnonymousType = true)]
     public class SpecialAddressAccount
     {
+        public string Account { get; set; }
+
+        public string ID { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

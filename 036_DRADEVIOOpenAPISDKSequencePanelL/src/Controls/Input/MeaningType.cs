@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
   /// InputControl defaults to Other, value 1.
   /// </summary>
   public enum MeaningType {
+    None         = 0,
     Other        = 1,
     UserName,
     UserPassword,

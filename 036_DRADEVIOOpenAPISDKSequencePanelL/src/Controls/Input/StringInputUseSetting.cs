@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
   /// SearchStringControl defaults to Allow, value 1.
   /// </summary>
   public enum StringInputUseSetting {
+    None = 0,
     Allow = 1,
     DoNotAllow
   }

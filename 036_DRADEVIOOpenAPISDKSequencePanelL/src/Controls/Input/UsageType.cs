@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
   /// InputControl defaults to All, value 1.
   /// </summary>
   public enum UsageType {
+    None    = 0,
     All     = 1,
     Panal,
     Host

@@ -293,6 +293,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 		ClientCertificate,
 		/// <summary>機器証明書</summary>
 		PrivateCertificate,
+		/// <summary>サーバ証明書（コード 5、パスワードなし）</summary>
+		Server = 5,
 	}
 	
 	/// <summary>アプリケーションアイコンの種類を表します。</summary>

@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
+using ApplicationProxySetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationProxySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
@@ -178,7 +178,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 				m_Function.EnableScanJob = OAPConvert.OFFON(source.GeneralBrowser.ScanJobEnable);
 			}
 			if (source.BrowserInfo != null) m_Browser.Parse(source.BrowserInfo);
-			if (source.ApplicationProxySetting != null) m_ApplicationProxy.Parse(source.ApplicationProxySetting);
+			if (source.ApplicationProxySetting != null) m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
 			if (source.BrowserHardKeySetting != null) m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 		}
 

@@ -1,17 +1,19 @@
 using System;
 using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RenewalControlNS;
 using ControlNS = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ArchiveTypeNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
+using ControlState = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.ControlState;
+using CancelButton = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.CancelButton;
+using LinkButton = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LinkButtonNS.LinkButton;
+using Screen = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS.Screen;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {

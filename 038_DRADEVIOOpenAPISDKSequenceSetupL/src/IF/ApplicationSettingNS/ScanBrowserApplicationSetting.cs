@@ -3,6 +3,7 @@ using DRADEVIO.OpenAPISDK.CommonLibrary;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
+using ApplicationProxySetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationProxySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
@@ -310,7 +311,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
             if (source.ApplicationProxySetting != null)
             {
-                m_ApplicationProxy.Parse(source.ApplicationProxySetting);
+                m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
             }
 
             if (source.BrowserHardKeySetting != null)

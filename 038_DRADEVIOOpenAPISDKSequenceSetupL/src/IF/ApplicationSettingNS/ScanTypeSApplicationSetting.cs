@@ -1,4 +1,5 @@
 using System;
+using ApplicationProxySetting = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.ApplicationProxySetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 {
@@ -169,7 +170,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             // The version is reported only when the stored FunctionVersion belongs to ScanTypeS
             // and its Major and Minor strings match a listed pair exactly. Any other pair, for
             // example "3"/"2", or "03" instead of "3", returns Undefine.
-            if (this.FunctionVersion.GetApplicationType() == Common.FunctionVersionNS.ApplicationType.ScanTypeS)
+            if (this.FunctionVersion.GetApplicationType() == ApplicationType.ScanTypeS)
             {
                 if (this.FunctionVersion.Major == "2")
                 {
@@ -223,40 +224,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             switch (type)
             {
                 case ScanTypeSFunctionVersionType.v2_0:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "2", "0");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "2", "0");
                     break;
                 case ScanTypeSFunctionVersionType.v2_1:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "2", "1");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "2", "1");
                     break;
                 case ScanTypeSFunctionVersionType.v2_2:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "2", "2");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "2", "2");
                     break;
                 case ScanTypeSFunctionVersionType.v3_0:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "3", "0");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "3", "0");
                     break;
                 case ScanTypeSFunctionVersionType.v3_1:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "3", "1");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "3", "1");
                     break;
                 case ScanTypeSFunctionVersionType.v3_5:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "3", "5");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "3", "5");
                     break;
                 case ScanTypeSFunctionVersionType.v3_6:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "3", "6");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "3", "6");
                     break;
                 case ScanTypeSFunctionVersionType.v3_7:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "3", "7");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "3", "7");
                     break;
                 case ScanTypeSFunctionVersionType.v4_0:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "4", "0");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "4", "0");
                     break;
                 case ScanTypeSFunctionVersionType.v4_5:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "4", "5");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "4", "5");
                     break;
                 case ScanTypeSFunctionVersionType.v4_6:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "4", "6");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "4", "6");
                     break;
                 case ScanTypeSFunctionVersionType.v4_8:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScanTypeS, "4", "8");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScanTypeS, "4", "8");
                     break;
 
 
@@ -312,7 +313,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                     // m_ImageTransfer as it was.
                     switch (int.Parse(source.Scan.TypeS.ImageTransferProtocolSetting.Type))
                     {
-                        case (int)ImageTransferProtocolType.FTP:
+                        case (int)ImageTransferProtocolType.Ftp:
                             // A new transfer object of the concrete type is created for each
                             // parse, so switching between FTP and WebDAV replaces the old object
                             // and its fields instead of merging them.
@@ -379,7 +380,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             {
                 // The proxy is parsed into the existing instance. It is reached even when there is
                 // no scan block.
-                this.m_ApplicationProxy.Parse(source.ApplicationProxySetting);
+                this.m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
             }
         }
 
@@ -717,7 +718,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
         {
             // Each version is matched on Major and Minor together. Any other pair, or another
             // application type, returns Undefine.
-            if (this.FunctionVersion.GetApplicationType() == Common.FunctionVersionNS.ApplicationType.ScreenSaver)
+            if (this.FunctionVersion.GetApplicationType() == ApplicationType.ScreenSaver)
             {
                 if (this.FunctionVersion.Major == "1" && this.FunctionVersion.Minor == "0") return ScreenSaverFunctionVersionType.v1_0;
                 if (this.FunctionVersion.Major == "3" && this.FunctionVersion.Minor == "5") return ScreenSaverFunctionVersionType.v3_5;
@@ -751,13 +752,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             switch (type)
             {
                 case ScreenSaverFunctionVersionType.v1_0:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScreenSaver, "1", "0");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScreenSaver, "1", "0");
                     break;
                 case ScreenSaverFunctionVersionType.v3_5:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScreenSaver, "3", "5");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScreenSaver, "3", "5");
                     break;
                 case ScreenSaverFunctionVersionType.v4_0:
-                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(Common.FunctionVersionNS.ApplicationType.ScreenSaver, "4", "0");
+                    this.FunctionVersion = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS.FunctionVersion(ApplicationType.ScreenSaver, "4", "0");
                     break;
             default:
                     // The throw happens before FunctionVersion is replaced, so a rejected type

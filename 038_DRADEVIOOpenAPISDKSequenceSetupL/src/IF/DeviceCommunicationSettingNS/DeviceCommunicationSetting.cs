@@ -21,6 +21,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting
         public DeviceLoginSetting DeviceLoginSetting { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public DeviceCommunicationSetting()
+        {
+        }
+
+        /// <summary>
+        /// Send setting, function version and login.
+        /// </summary>
+        public DeviceCommunicationSetting(SendSetting sendSetting, FunctionVersionSetting functionVersionSetting, Common.DeviceLoginSettingNS.DeviceLoginSetting deviceLoginSetting)
+        {
+            SendSetting = sendSetting;
+            FunctionVersionSetting = functionVersionSetting;
+            DeviceLoginSetting = deviceLoginSetting;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public DeviceCommunicationSetting Clone()

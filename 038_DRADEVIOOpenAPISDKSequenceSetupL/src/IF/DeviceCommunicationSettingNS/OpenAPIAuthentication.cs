@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting
         public string Password { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public OpenAPIAuthentication()
+        {
+        }
+
+        /// <summary>
+        /// OpenAPI user and password.
+        /// </summary>
+        public OpenAPIAuthentication(string userName, string password)
+        {
+            UserName = userName;
+            Password = password;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public OpenAPIAuthentication Clone()

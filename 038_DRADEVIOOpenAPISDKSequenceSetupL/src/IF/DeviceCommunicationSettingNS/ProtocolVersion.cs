@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting
         public string Minor { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ProtocolVersion()
+        {
+        }
+
+        /// <summary>
+        /// Protocol version major.minor.
+        /// </summary>
+        public ProtocolVersion(string major, string minor)
+        {
+            Major = major;
+            Minor = minor;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ProtocolVersion Clone()

@@ -30,6 +30,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting
         public string Password { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ProxySetting()
+        {
+        }
+
+        /// <summary>
+        /// Proxy on/off and address.
+        /// </summary>
+        public ProxySetting(bool enable, string proxyAddress)
+        {
+            Enable = enable;
+            ProxyAddress = proxyAddress;
+        }
+
+        /// <summary>
+        /// Proxy on/off, address and credentials.
+        /// </summary>
+        public ProxySetting(bool enable, string proxyAddress, System.Net.NetworkCredential credentials)
+        {
+            Enable = enable;
+            ProxyAddress = proxyAddress;
+            Credentials = credentials;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ProxySetting Clone()

@@ -30,6 +30,40 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceCommunicationSetting
         public CertPinning CertPinning { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public SendSetting()
+        {
+        }
+
+        /// <summary>
+        /// Port, SSL, timeout (ms), OpenAPI version, OpenAPI user and proxy.
+        /// </summary>
+        public SendSetting(int port, bool ssl, int timeout, OpenAPIVersion openAPIVersion, OpenAPIAuthentication openAPIAuthentication, ProxySetting proxySetting)
+        {
+            Port = port;
+            Ssl = ssl;
+            Timeout = timeout;
+            OpenAPIVersion = openAPIVersion;
+            OpenAPIAuthentication = openAPIAuthentication;
+            ProxySetting = proxySetting;
+        }
+
+        /// <summary>
+        /// As above, with the certificate file for SSL.
+        /// </summary>
+        public SendSetting(int port, bool ssl, int timeout, OpenAPIVersion openAPIVersion, OpenAPIAuthentication openAPIAuthentication, ProxySetting proxySetting, string certificateFile)
+        {
+            Port = port;
+            Ssl = ssl;
+            Timeout = timeout;
+            OpenAPIVersion = openAPIVersion;
+            OpenAPIAuthentication = openAPIAuthentication;
+            ProxySetting = proxySetting;
+            CertificateFile = certificateFile;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public SendSetting Clone()

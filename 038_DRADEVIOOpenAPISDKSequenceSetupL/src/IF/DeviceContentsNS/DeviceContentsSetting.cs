@@ -18,6 +18,32 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceContentsNS
         public int Timeout { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public DeviceContentsSetting()
+        {
+        }
+
+        /// <summary>
+        /// SSL and timeout; the port comes from the device.
+        /// </summary>
+        public DeviceContentsSetting(bool useSsl, int timeout)
+        {
+            UseSsl = useSsl;
+            Timeout = timeout;
+        }
+
+        /// <summary>
+        /// Port, SSL and timeout.
+        /// </summary>
+        public DeviceContentsSetting(int portNo, bool useSsl, int timeout)
+        {
+            PortNo = portNo;
+            UseSsl = useSsl;
+            Timeout = timeout;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public DeviceContentsSetting Clone()

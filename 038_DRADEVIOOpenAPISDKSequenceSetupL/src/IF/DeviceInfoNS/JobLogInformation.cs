@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS
     [XmlType(AnonymousType = true)]
     public class JobLogInformation
     {
-        public LogVersion LogVersion { get; set; }
+        public Common.LogVersionNS.LogVersion LogVersion { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS
     [XmlType(AnonymousType = true)]
     public class LogVersion
     {
+        public string Major { get; set; }
+
+        public string Minor { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

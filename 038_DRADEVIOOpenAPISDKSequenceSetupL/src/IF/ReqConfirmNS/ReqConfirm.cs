@@ -18,6 +18,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqConfirmNS
         public string Session { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ReqConfirm()
+        {
+        }
+
+        /// <summary>
+        /// Confirmation of the given item.
+        /// </summary>
+        public ReqConfirm(string item)
+        {
+            Item = item;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ReqConfirm Clone()

@@ -13,9 +13,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS
     {
         public ApplicationRegistration ApplicationRegistration { get; set; }
 
-        public string ConnectionPattern { get; set; }
+        public ConnectionPattern ConnectionPattern { get; set; }
 
-        public string NotifyExecutionStatus { get; set; }
+        public NotifyExecutionStatus NotifyExecutionStatus { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -24,6 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqExecuteConnectNS
         {
             ReqExecuteConnect value = (ReqExecuteConnect)MemberwiseClone();
             if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
+            if (ConnectionPattern != null) value.ConnectionPattern = ConnectionPattern.Clone();
+            if (NotifyExecutionStatus != null) value.NotifyExecutionStatus = NotifyExecutionStatus.Clone();
             return value;
         }
 

@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetAccountMapConfigurat
         public string No { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// Application given by ID and number.
+        /// </summary>
+        public ApplicationRegistration(string id, string no)
+        {
+            ID = id;
+            No = no;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()

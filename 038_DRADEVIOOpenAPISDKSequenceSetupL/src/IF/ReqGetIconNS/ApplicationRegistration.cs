@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetIconNS
         public string ID { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ApplicationRegistration()
+        {
+        }
+
+        /// <summary>
+        /// Application given by number and ID.
+        /// </summary>
+        public ApplicationRegistration(string no, string id)
+        {
+            No = no;
+            ID = id;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()

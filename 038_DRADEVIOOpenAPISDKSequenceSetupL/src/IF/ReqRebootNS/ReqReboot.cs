@@ -14,6 +14,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqRebootNS
         public ApplicationRegistration ApplicationRegistration { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public ReqReboot()
+        {
+        }
+
+        /// <summary>
+        /// Reboot requested for the application.
+        /// </summary>
+        public ReqReboot(ApplicationRegistration applicationRegistration)
+        {
+            ApplicationRegistration = applicationRegistration;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ReqReboot Clone()

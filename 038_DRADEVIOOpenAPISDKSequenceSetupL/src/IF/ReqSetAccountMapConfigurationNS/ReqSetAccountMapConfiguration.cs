@@ -2,10 +2,7 @@ using System;
 using System.Xml.Serialization;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapConfigurationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CurrencyUnitNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanAccountFormListNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UnitSizeListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurationNS
 {
@@ -20,13 +17,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurat
 
         public AccountMapConfiguration Configuration { get; set; }
 
-        public CurrencyUnit CurrencyUnit { get; set; }
+        public string CurrencyUnit { get; set; }
 
         public DocumentSizeList DocumentSizeList { get; set; }
 
-        public ScanAccountFormList ScanAccountForm { get; set; }
+        public string ScanAccountForm { get; set; }
 
-        public UnitSizeList UnitSize { get; set; }
+        public string UnitSize { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -36,10 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetAccountMapConfigurat
             ReqSetAccountMapConfiguration value = (ReqSetAccountMapConfiguration)MemberwiseClone();
             if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
             if (Configuration != null) value.Configuration = Configuration.Clone();
-            if (CurrencyUnit != null) value.CurrencyUnit = CurrencyUnit.Clone();
             if (DocumentSizeList != null) value.DocumentSizeList = DocumentSizeList.Clone();
-            if (ScanAccountForm != null) value.ScanAccountForm = ScanAccountForm.Clone();
-            if (UnitSize != null) value.UnitSize = UnitSize.Clone();
             return value;
         }
 

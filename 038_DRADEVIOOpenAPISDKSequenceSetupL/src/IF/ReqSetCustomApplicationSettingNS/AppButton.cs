@@ -13,6 +13,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetCustomApplicationSet
         public string Name { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public AppButton()
+        {
+        }
+
+        /// <summary>
+        /// Button with the given name.
+        /// </summary>
+        public AppButton(string name)
+        {
+            Name = name;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public AppButton Clone()

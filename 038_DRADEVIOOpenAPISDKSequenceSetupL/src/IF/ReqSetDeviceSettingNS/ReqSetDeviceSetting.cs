@@ -7,7 +7,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FaxSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FreeJobSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionLimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.JobLogSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogoutSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PreviewSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintWithoutAuthSettingNS;
@@ -17,6 +16,7 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ServerDownCounterLimitS
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SimpleAuthenticationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSettingListNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UbiquitousPrintSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS
 {
@@ -41,7 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS
 
         public INFOPaletteCloudConnectionSetting INFOPaletteCloudConnectionSetting { get; set; }
 
-        public JobLogSetting JobLog { get; set; }
+        public JobLog JobLog { get; set; }
 
         public LogoutSetting LogoutSetting { get; set; }
 
@@ -62,6 +62,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS
         public SingleSignOnSettingList SingleSignOnSettingList { get; set; }
 
         public UbiquitousPrintSetting UbiquitousPrintSetting { get; set; }
+
+        public BrowserSetting BrowserSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -85,6 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetDeviceSettingNS
             if (ServerDownCounterLimitSetting != null) value.ServerDownCounterLimitSetting = ServerDownCounterLimitSetting.Clone();
             if (SimpleAuthenticationSetting != null) value.SimpleAuthenticationSetting = SimpleAuthenticationSetting.Clone();
             if (SingleSignOnSettingList != null) value.SingleSignOnSettingList = SingleSignOnSettingList.Clone();
+            if (BrowserSetting != null) value.BrowserSetting = BrowserSetting.Clone();
             return value;
         }
 

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class CacheMessageSetting
     {
+        public AttentionSetting AttentionSetting { get; set; }
+
+        public AuthenticationTopScreenSetting AuthenticationTopScreenSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
         public CacheMessageSetting Clone()
         {
             CacheMessageSetting value = (CacheMessageSetting)MemberwiseClone();
+            if (AttentionSetting != null) value.AttentionSetting = AttentionSetting.Clone();
+            if (AuthenticationTopScreenSetting != null) value.AuthenticationTopScreenSetting = AuthenticationTopScreenSetting.Clone();
             return value;
         }
     }

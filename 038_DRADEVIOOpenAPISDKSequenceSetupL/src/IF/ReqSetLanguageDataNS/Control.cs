@@ -10,6 +10,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class Control
     {
+        public string CustomName { get; set; }
+
+        public string ID { get; set; }
+
+        public string Message { get; set; }
+
+        public SearchStringControl SearchStringControl { get; set; }
+
+        public string ShortMessage { get; set; }
+
+        public StaticMultipleSelectionControl StaticMultipleSelectionControl { get; set; }
+
+        public StaticSelectionControl StaticSelectionControl { get; set; }
+
+        public StringSelectionControl StringSelectionControl { get; set; }
+
+        public TextControl TextControl { get; set; }
+
+        public ToggleControl ToggleControl { get; set; }
+
+        public string Type { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +38,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
         public Control Clone()
         {
             Control value = (Control)MemberwiseClone();
+            if (SearchStringControl != null) value.SearchStringControl = SearchStringControl.Clone();
+            if (StaticMultipleSelectionControl != null) value.StaticMultipleSelectionControl = StaticMultipleSelectionControl.Clone();
+            if (StaticSelectionControl != null) value.StaticSelectionControl = StaticSelectionControl.Clone();
+            if (StringSelectionControl != null) value.StringSelectionControl = StringSelectionControl.Clone();
+            if (TextControl != null) value.TextControl = TextControl.Clone();
+            if (ToggleControl != null) value.ToggleControl = ToggleControl.Clone();
             return value;
         }
     }

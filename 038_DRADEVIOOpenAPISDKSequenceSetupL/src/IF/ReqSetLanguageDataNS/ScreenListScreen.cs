@@ -10,6 +10,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class ScreenListScreen
     {
+        public string ID { get; set; }
+
+        public string Message { get; set; }
+
+        public ScreenListLinkButtonList ScreenListLinkButtonList { get; set; }
+
+        public string ShortMessage { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
         public ScreenListScreen Clone()
         {
             ScreenListScreen value = (ScreenListScreen)MemberwiseClone();
+            if (ScreenListLinkButtonList != null) value.ScreenListLinkButtonList = ScreenListLinkButtonList.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class Selection
     {
+        public string ID { get; set; }
+
+        public string Name { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

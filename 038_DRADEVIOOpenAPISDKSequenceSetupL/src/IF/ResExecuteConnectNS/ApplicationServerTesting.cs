@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS
     [XmlType(AnonymousType = true)]
     public class ApplicationServerTesting
     {
+        public PrimaryAddressCommunicationResult PrimaryAddressCommunicationResult { get; set; }
+
+        public SecondaryAddressCommunicationResult SecondaryAddressCommunicationResult { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResExecuteConnectNS
         public ApplicationServerTesting Clone()
         {
             ApplicationServerTesting value = (ApplicationServerTesting)MemberwiseClone();
+            if (PrimaryAddressCommunicationResult != null) value.PrimaryAddressCommunicationResult = PrimaryAddressCommunicationResult.Clone();
+            if (SecondaryAddressCommunicationResult != null) value.SecondaryAddressCommunicationResult = SecondaryAddressCommunicationResult.Clone();
             return value;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS
 {
@@ -14,12 +15,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS
 
         public string ID { get; set; }
 
+        public FunctionVersion FunctionVersion { get; set; }
+
+        public string Name { get; set; }
+
+        public string Node { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ApplicationRegistration Clone()
         {
             ApplicationRegistration value = (ApplicationRegistration)MemberwiseClone();
+            if (FunctionVersion != null) value.FunctionVersion = FunctionVersion.Clone();
             return value;
         }
     }

@@ -8,7 +8,6 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FaxSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FreeJobSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionLimitationNS;
-using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.JobLogSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogoutSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PreviewSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintWithoutAuthSettingNS;
@@ -45,7 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
 
         public INFOPaletteCloudConnectionSetting INFOPaletteCloudConnectionSetting { get; set; }
 
-        public JobLogSetting JobLog { get; set; }
+        public JobLog JobLog { get; set; }
 
         public LogoutSetting LogoutSetting { get; set; }
 

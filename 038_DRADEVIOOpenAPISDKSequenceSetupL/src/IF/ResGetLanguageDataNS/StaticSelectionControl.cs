@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class StaticSelectionControl
     {
+        public SelectionList SelectionList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
         public StaticSelectionControl Clone()
         {
             StaticSelectionControl value = (StaticSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
             return value;
         }
     }

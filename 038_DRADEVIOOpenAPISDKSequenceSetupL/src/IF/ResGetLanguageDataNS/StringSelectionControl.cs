@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class StringSelectionControl
     {
+        public ListButton ListButton { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
         public StringSelectionControl Clone()
         {
             StringSelectionControl value = (StringSelectionControl)MemberwiseClone();
+            if (ListButton != null) value.ListButton = ListButton.Clone();
             return value;
         }
     }

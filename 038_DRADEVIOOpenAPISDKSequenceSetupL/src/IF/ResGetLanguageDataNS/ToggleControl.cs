@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetLanguageDataNS
     [XmlType(AnonymousType = true)]
     public class ToggleControl
     {
+        public string FalseButtonName { get; set; }
+
+        public string TrueButtonName { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapConfigura
     [XmlType(AnonymousType = true)]
     public class AccountMapConfiguration
     {
+        public PrintConfiguration PrintConfiguration { get; set; }
+
+        public ScanConfiguration ScanConfiguration { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapConfigura
         public AccountMapConfiguration Clone()
         {
             AccountMapConfiguration value = (AccountMapConfiguration)MemberwiseClone();
+            if (PrintConfiguration != null) value.PrintConfiguration = PrintConfiguration.Clone();
+            if (ScanConfiguration != null) value.ScanConfiguration = ScanConfiguration.Clone();
             return value;
         }
     }

@@ -10,6 +10,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class AccountMap
     {
+        public CopyMap CopyMap { get; set; }
+
+        public FaxMapList FaxMapList { get; set; }
+
+        public PrintMap PrintMap { get; set; }
+
+        public ScanMap ScanMap { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +24,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
         public AccountMap Clone()
         {
             AccountMap value = (AccountMap)MemberwiseClone();
+            if (CopyMap != null) value.CopyMap = CopyMap.Clone();
+            if (FaxMapList != null) value.FaxMapList = FaxMapList.Clone();
+            if (PrintMap != null) value.PrintMap = PrintMap.Clone();
+            if (ScanMap != null) value.ScanMap = ScanMap.Clone();
             return value;
         }
     }

@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class FaxMap
     {
+        public string CommunicationAccount { get; set; }
+
+        public string ConnectAccount { get; set; }
+
+        public FaxDocumentAccountList FaxDocumentAccountList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
         public FaxMap Clone()
         {
             FaxMap value = (FaxMap)MemberwiseClone();
+            if (FaxDocumentAccountList != null) value.FaxDocumentAccountList = FaxDocumentAccountList.Clone();
             return value;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
 {
@@ -10,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
     [XmlType(AnonymousType = true)]
     public class ScanDocumentAccount
     {
+        public string ID { get; set; }
+
+        public ScanColorTypeAccount ScanColorTypeAccount { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
         public ScanDocumentAccount Clone()
         {
             ScanDocumentAccount value = (ScanDocumentAccount)MemberwiseClone();
+            if (ScanColorTypeAccount != null) value.ScanColorTypeAccount = ScanColorTypeAccount.Clone();
             return value;
         }
     }

@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AdminPrivilegeLogin
     [XmlType(AnonymousType = true)]
     public class AdminPrivilegeLoginSetting
     {
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInfor
     [XmlType(AnonymousType = true)]
     public class AuthenticationInformation
     {
+        public string AuthSetting { get; set; }
+
+        public AuthenticationServerInformationList AuthenticationServerInformationList { get; set; }
+
+        public string BoxAdmin { get; set; }
+
+        public string PublicInfo { get; set; }
+
+        public string PublicSetting { get; set; }
+
+        public string RenewalFlug { get; set; }
+
+        public string TrackSetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +30,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInfor
         public AuthenticationInformation Clone()
         {
             AuthenticationInformation value = (AuthenticationInformation)MemberwiseClone();
+            if (AuthenticationServerInformationList != null) value.AuthenticationServerInformationList = AuthenticationServerInformationList.Clone();
             return value;
         }
     }

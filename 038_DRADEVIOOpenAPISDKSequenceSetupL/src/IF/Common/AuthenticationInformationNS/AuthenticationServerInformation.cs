@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationInfor
     [XmlType(AnonymousType = true)]
     public class AuthenticationServerInformation
     {
+        public string Index { get; set; }
+
+        public string ServerName { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

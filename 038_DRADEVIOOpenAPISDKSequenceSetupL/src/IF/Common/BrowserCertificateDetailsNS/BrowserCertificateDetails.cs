@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DistinguishedNameNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS
 {
@@ -10,6 +11,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateD
     [XmlType(AnonymousType = true)]
     public class BrowserCertificateDetails
     {
+        public string CertificateID { get; set; }
+
+        public string Enable { get; set; }
+
+        public DistinguishedName IssuerDN { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string SignatureAlgorithm { get; set; }
+
+        public DistinguishedName SubjectDN { get; set; }
+
+        public Validity Validity { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +31,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateD
         public BrowserCertificateDetails Clone()
         {
             BrowserCertificateDetails value = (BrowserCertificateDetails)MemberwiseClone();
+            if (IssuerDN != null) value.IssuerDN = IssuerDN.Clone();
+            if (SubjectDN != null) value.SubjectDN = SubjectDN.Clone();
+            if (Validity != null) value.Validity = Validity.Clone();
             return value;
         }
     }

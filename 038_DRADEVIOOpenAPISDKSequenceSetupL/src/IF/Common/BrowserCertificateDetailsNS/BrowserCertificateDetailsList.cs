@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateD
     [XmlType(AnonymousType = true)]
     public class BrowserCertificateDetailsList
     {
+        public string ArraySize { get; set; }
+
+        public BrowserCertificateDetails[] BrowserCertificateDetails { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateD
         public BrowserCertificateDetailsList Clone()
         {
             BrowserCertificateDetailsList value = (BrowserCertificateDetailsList)MemberwiseClone();
+            if (BrowserCertificateDetails != null)
+            {
+                value.BrowserCertificateDetails = new BrowserCertificateDetails[BrowserCertificateDetails.Length];
+                for (int i = 0; i < BrowserCertificateDetails.Length; i++)
+                    value.BrowserCertificateDetails[i] = BrowserCertificateDetails[i] == null ? null : BrowserCertificateDetails[i].Clone();
+            }
             return value;
         }
     }

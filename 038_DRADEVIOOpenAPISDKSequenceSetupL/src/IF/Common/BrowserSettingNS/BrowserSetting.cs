@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserSettingNS
     [XmlType(AnonymousType = true)]
     public class BrowserSetting
     {
+        public string LocalAccess { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

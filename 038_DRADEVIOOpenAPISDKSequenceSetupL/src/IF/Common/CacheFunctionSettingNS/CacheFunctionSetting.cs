@@ -10,6 +10,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CacheFunctionSettin
     [XmlType(AnonymousType = true)]
     public class CacheFunctionSetting
     {
+        public string CacheValidityDate { get; set; }
+
+        public string CacheValidityDateSetting { get; set; }
+
+        public string ConnectionRetryTiming { get; set; }
+
+        public string Enable { get; set; }
+
+        public string OverwriteUserInfo { get; set; }
+
+        public string RetryIntervalTime { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

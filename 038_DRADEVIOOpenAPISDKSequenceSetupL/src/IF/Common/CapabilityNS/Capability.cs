@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CapabilityNS
 {
@@ -10,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CapabilityNS
     [XmlType(AnonymousType = true)]
     public class Capability
     {
+        public string Color { get; set; }
+
+        public MediaInfoList MediaInfoList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CapabilityNS
         public Capability Clone()
         {
             Capability value = (Capability)MemberwiseClone();
+            if (MediaInfoList != null) value.MediaInfoList = MediaInfoList.Clone();
             return value;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintSideAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS
 {
@@ -10,6 +11,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS
     [XmlType(AnonymousType = true)]
     public class ColorTypeAccount
     {
+        public PrintSideAccount Black { get; set; }
+
+        public PrintSideAccount FullColor { get; set; }
+
+        public PrintSideAccount MonoColor { get; set; }
+
+        public PrintSideAccount NoImage { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +25,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS
         public ColorTypeAccount Clone()
         {
             ColorTypeAccount value = (ColorTypeAccount)MemberwiseClone();
+            if (Black != null) value.Black = Black.Clone();
+            if (FullColor != null) value.FullColor = FullColor.Clone();
+            if (MonoColor != null) value.MonoColor = MonoColor.Clone();
+            if (NoImage != null) value.NoImage = NoImage.Clone();
             return value;
         }
     }

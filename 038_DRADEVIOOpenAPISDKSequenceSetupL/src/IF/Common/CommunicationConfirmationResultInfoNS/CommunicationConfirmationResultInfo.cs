@@ -10,6 +10,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CommunicationConfir
     [XmlType(AnonymousType = true)]
     public class CommunicationConfirmationResultInfo
     {
+        public string ErrorCode { get; set; }
+
+        public string ErrorDescription { get; set; }
+
+        public string FinalConnectionServerResult { get; set; }
+
+        public string FinalConnectionServerType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -26,7 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
 
         public string EditType { get; set; }
 
-        public Icon Icon { get; set; }
+        public Common.IconNS.Icon Icon { get; set; }
 
         public CustomScreenUpdateSetting CustomScreenUpdateSetting { get; set; }
 

@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class Icon
     {
+        public string No { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

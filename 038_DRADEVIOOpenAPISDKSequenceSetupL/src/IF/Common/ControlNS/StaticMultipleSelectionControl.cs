@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StaticMultipleSelectionControl
     {
+        public string ListType { get; set; }
+
+        public SelectionList SelectionList { get; set; }
+
+        public ValueList ValueList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +22,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
         public StaticMultipleSelectionControl Clone()
         {
             StaticMultipleSelectionControl value = (StaticMultipleSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
+            if (ValueList != null) value.ValueList = ValueList.Clone();
             return value;
         }
     }

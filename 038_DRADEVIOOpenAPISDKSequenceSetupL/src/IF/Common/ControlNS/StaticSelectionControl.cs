@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StaticSelectionControl
     {
+        public string ListType { get; set; }
+
+        public SelectionList SelectionList { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
         public StaticSelectionControl Clone()
         {
             StaticSelectionControl value = (StaticSelectionControl)MemberwiseClone();
+            if (SelectionList != null) value.SelectionList = SelectionList.Clone();
             return value;
         }
     }

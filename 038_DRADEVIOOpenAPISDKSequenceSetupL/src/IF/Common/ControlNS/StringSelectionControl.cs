@@ -10,6 +10,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class StringSelectionControl
     {
+        public string KeyBoardType { get; set; }
+
+        public ListButton ListButton { get; set; }
+
+        public string ListType { get; set; }
+
+        public string Max { get; set; }
+
+        public string Min { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +28,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
         public StringSelectionControl Clone()
         {
             StringSelectionControl value = (StringSelectionControl)MemberwiseClone();
+            if (ListButton != null) value.ListButton = ListButton.Clone();
             return value;
         }
     }

@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ControlNS
     [XmlType(AnonymousType = true)]
     public class ToggleControl
     {
+        public string FalseButtonName { get; set; }
+
+        public string TrueButtonName { get; set; }
+
+        public string Value { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ShortCutListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSettingNS
 {
@@ -10,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSetting
     [XmlType(AnonymousType = true)]
     public class DefaultPanelSetting
     {
+        public string DefaultPanelStatus { get; set; }
+
+        public string InitialDefaultPanel { get; set; }
+
+        public ShortCutList ShortCutList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DefaultPanelSetting
         public DefaultPanelSetting Clone()
         {
             DefaultPanelSetting value = (DefaultPanelSetting)MemberwiseClone();
+            if (ShortCutList != null) value.ShortCutList = ShortCutList.Clone();
             return value;
         }
     }

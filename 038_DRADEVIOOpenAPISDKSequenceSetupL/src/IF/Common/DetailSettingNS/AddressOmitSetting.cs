@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class AddressOmitSetting
     {
+        public string AddressTab { get; set; }
+
+        public string JobExecution { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class CounterLimitSetting
     {
+        public AccountMapNotifyTiming AccountMapNotifyTiming { get; set; }
+
+        public string DisplayBalance { get; set; }
+
+        public string DisplayBalanceType { get; set; }
+
+        public JobDelete JobDelete { get; set; }
+
+        public string LimitType { get; set; }
+
+        public string OffHookQuickSendType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +28,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public CounterLimitSetting Clone()
         {
             CounterLimitSetting value = (CounterLimitSetting)MemberwiseClone();
+            if (AccountMapNotifyTiming != null) value.AccountMapNotifyTiming = AccountMapNotifyTiming.Clone();
+            if (JobDelete != null) value.JobDelete = JobDelete.Clone();
             return value;
         }
     }

@@ -24,6 +24,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public CustomSetting[] CustomSetting { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(CustomSetting target)
+        {
+            CustomSetting[] list = new CustomSetting[CustomSetting == null ? 1 : CustomSetting.Length + 1];
+            if (CustomSetting != null)
+                CustomSetting.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            CustomSetting = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public CustomSettingList Clone()

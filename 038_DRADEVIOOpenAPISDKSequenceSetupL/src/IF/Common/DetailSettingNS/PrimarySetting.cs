@@ -10,6 +10,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class PrimarySetting
     {
+        public string Address { get; set; }
+
+        public string PortNo { get; set; }
+
+        public SslSetting SslSetting { get; set; }
+
+        public string TimeOut { get; set; }
+
+        public string ConnectionDestinationURI { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +26,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public PrimarySetting Clone()
         {
             PrimarySetting value = (PrimarySetting)MemberwiseClone();
+            if (SslSetting != null) value.SslSetting = SslSetting.Clone();
             return value;
         }
     }

@@ -12,6 +12,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     {
         public TypeS TypeS { get; set; }
 
+        public TypeD TypeD { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
@@ -19,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         {
             Scan value = (Scan)MemberwiseClone();
             if (TypeS != null) value.TypeS = TypeS.Clone();
+            if (TypeD != null) value.TypeD = TypeD.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeDFunction
     {
+        public string AuthenticationType { get; set; }
+
+        public JobNotifySetting JobNotifySetting { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public ScanTypeDFunction Clone()
         {
             ScanTypeDFunction value = (ScanTypeDFunction)MemberwiseClone();
+            if (JobNotifySetting != null) value.JobNotifySetting = JobNotifySetting.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeSFunction
     {
+        public AddressOmitSetting AddressOmitSetting { get; set; }
+
+        public string Ldap { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public ScanTypeSFunction Clone()
         {
             ScanTypeSFunction value = (ScanTypeSFunction)MemberwiseClone();
+            if (AddressOmitSetting != null) value.AddressOmitSetting = AddressOmitSetting.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     [XmlType(AnonymousType = true)]
     public class State
     {
+        public DisusedControlList DisusedControlList { get; set; }
+
+        public MustControlList MustControlList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         public State Clone()
         {
             State value = (State)MemberwiseClone();
+            if (DisusedControlList != null) value.DisusedControlList = DisusedControlList.Clone();
+            if (MustControlList != null) value.MustControlList = MustControlList.Clone();
             return value;
         }
     }

@@ -1,5 +1,7 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ImageTransferProtocolSettingNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanSettingNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
 {
@@ -12,6 +14,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
     {
         public CustomSettingList CustomSettingList { get; set; }
 
+        public ImageTransferProtocolSetting ImageTransferProtocolSetting { get; set; }
+
+        public string ListType { get; set; }
+
+        public ScanSetting ScanSetting { get; set; }
+
+        public ScanTypeSFunction ScanTypeSFunction { get; set; }
+
+        public Common.ScreenNS.Screen Screen { get; set; }
+
+        public ScreenList ScreenList { get; set; }
+
+        public SearchablePdfAdditionalFileName SearchablePdfAdditionalFileName { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
@@ -19,6 +35,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
         {
             TypeS value = (TypeS)MemberwiseClone();
             if (CustomSettingList != null) value.CustomSettingList = CustomSettingList.Clone();
+            if (ImageTransferProtocolSetting != null) value.ImageTransferProtocolSetting = ImageTransferProtocolSetting.Clone();
+            if (ScanSetting != null) value.ScanSetting = ScanSetting.Clone();
+            if (ScanTypeSFunction != null) value.ScanTypeSFunction = ScanTypeSFunction.Clone();
+            if (Screen != null) value.Screen = Screen.Clone();
+            if (ScreenList != null) value.ScreenList = ScreenList.Clone();
+            if (SearchablePdfAdditionalFileName != null) value.SearchablePdfAdditionalFileName = SearchablePdfAdditionalFileName.Clone();
             return value;
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CommunicationConfirmationResultInfoNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceInformationNS
 {
@@ -10,6 +11,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceInformationNS
     [XmlType(AnonymousType = true)]
     public class DeviceInformation
     {
+        public CommunicationConfirmationResultInfo CommunicationConfirmationResultInfo { get; set; }
+
+        public string DeviceID { get; set; }
+
+        public string ProductID { get; set; }
+
+        public string ProductName { get; set; }
+
+        public string SerialNo { get; set; }
+
+        public string ServerAddressType { get; set; }
+
+        public string TargetServerType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceInformationNS
         public DeviceInformation Clone()
         {
             DeviceInformation value = (DeviceInformation)MemberwiseClone();
+            if (CommunicationConfirmationResultInfo != null) value.CommunicationConfirmationResultInfo = CommunicationConfirmationResultInfo.Clone();
             return value;
         }
     }

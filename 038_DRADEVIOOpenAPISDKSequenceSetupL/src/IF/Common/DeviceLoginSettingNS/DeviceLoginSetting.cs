@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingN
         public OperatorInfo OperatorInfo { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public DeviceLoginSetting()
+        {
+        }
+
+        /// <summary>
+        /// Operator and device lock.
+        /// </summary>
+        public DeviceLoginSetting(OperatorInfo operatorInfo, string deviceLock)
+        {
+            OperatorInfo = operatorInfo;
+            DeviceLock = deviceLock;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public DeviceLoginSetting Clone()

@@ -15,6 +15,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DeviceLoginSettingN
         public string UserPassword { get; set; }
 
         /// <summary>
+        /// Empty object.
+        /// </summary>
+        public OperatorInfo()
+        {
+        }
+
+        /// <summary>
+        /// Operator user and password.
+        /// </summary>
+        public OperatorInfo(string userName, string userPassword)
+        {
+            UserName = userName;
+            UserPassword = userPassword;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public OperatorInfo Clone()

@@ -23,6 +23,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentSizeListNS
         public DocumentSize[] DocumentSize { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(DocumentSize target)
+        {
+            DocumentSize[] list = new DocumentSize[DocumentSize == null ? 1 : DocumentSize.Length + 1];
+            if (DocumentSize != null)
+                DocumentSize.CopyTo(list, 0);
+            list[list.Length - 1] = target.Clone();
+            DocumentSize = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public DocumentSizeList Clone()

@@ -27,13 +27,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FunctionVersionNS
         }
 
         /// <summary>
-        /// Function version of the given application type; the type is kept as its number.
+        /// Function version of the given application type; the type is kept as its number, Special is empty.
         /// </summary>
         public FunctionVersion(ApplicationType applicationType, string major, string minor)
         {
             ApplicationType = ((int)applicationType).ToString();
             Major = major;
             Minor = minor;
+            Special = string.Empty;
+        }
+
+        /// <summary>
+        /// Application type of this function version (ApplicationType holds its number).
+        /// </summary>
+        public ApplicationType GetApplicationType()
+        {
+            return (ApplicationType)int.Parse(this.ApplicationType);
         }
 
         /// <summary>

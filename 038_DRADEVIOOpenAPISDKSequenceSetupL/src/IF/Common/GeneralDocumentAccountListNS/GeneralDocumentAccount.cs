@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ColorTypeAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS
 {
@@ -10,6 +11,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAcco
     [XmlType(AnonymousType = true)]
     public class GeneralDocumentAccount
     {
+        public ColorTypeAccount ColorTypeAccount { get; set; }
+
+        public string ID { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +21,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAcco
         public GeneralDocumentAccount Clone()
         {
             GeneralDocumentAccount value = (GeneralDocumentAccount)MemberwiseClone();
+            if (ColorTypeAccount != null) value.ColorTypeAccount = ColorTypeAccount.Clone();
             return value;
         }
     }

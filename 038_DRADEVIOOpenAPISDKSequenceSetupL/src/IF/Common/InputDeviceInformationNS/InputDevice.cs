@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformat
     [XmlType(AnonymousType = true)]
     public class InputDevice
     {
+        public string Enable { get; set; }
+
+        public string InputDeviceType { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

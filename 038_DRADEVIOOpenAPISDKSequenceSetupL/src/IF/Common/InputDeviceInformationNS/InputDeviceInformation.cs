@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformat
     [XmlType(AnonymousType = true)]
     public class InputDeviceInformation
     {
+        public BrowserInputDeviceInformation BrowserInputDeviceInformation { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.InputDeviceInformat
         public InputDeviceInformation Clone()
         {
             InputDeviceInformation value = (InputDeviceInformation)MemberwiseClone();
+            if (BrowserInputDeviceInformation != null) value.BrowserInputDeviceInformation = BrowserInputDeviceInformation.Clone();
             return value;
         }
     }

@@ -10,6 +10,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LicenseInfoNS
     [XmlType(AnonymousType = true)]
     public class LicenseInfo
     {
+        public string ApplicationCode { get; set; }
+
+        public string ExpireDate { get; set; }
+
+        public string IndexCode { get; set; }
+
+        public string RegionCode { get; set; }
+
+        public string VendorCode { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

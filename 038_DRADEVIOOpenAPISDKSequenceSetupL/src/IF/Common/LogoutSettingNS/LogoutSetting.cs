@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.LogoutSettingNS
     [XmlType(AnonymousType = true)]
     public class LogoutSetting
     {
+        public string ConfirmationScreen { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInf
     [XmlType(AnonymousType = true)]
     public class MFPConfigurationInformation
     {
+        public ControllerInformation ControllerInformation { get; set; }
+
+        public EnhancedFontInformation EnhancedFontInformation { get; set; }
+
+        public VersionInformationList VersionInformationList { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +22,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInf
         public MFPConfigurationInformation Clone()
         {
             MFPConfigurationInformation value = (MFPConfigurationInformation)MemberwiseClone();
+            if (ControllerInformation != null) value.ControllerInformation = ControllerInformation.Clone();
+            if (EnhancedFontInformation != null) value.EnhancedFontInformation = EnhancedFontInformation.Clone();
+            if (VersionInformationList != null) value.VersionInformationList = VersionInformationList.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MFPConfigurationInf
     [XmlType(AnonymousType = true)]
     public class VersionInformation
     {
+        public string Type { get; set; }
+
+        public string VersionInfo { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.MediaInfoNS
     [XmlType(AnonymousType = true)]
     public class MediaInfo
     {
+        public string Color { get; set; }
+
+        public string Index { get; set; }
+
+        public string Other { get; set; }
+
+        public string Type { get; set; }
+
+        public string Weight { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.NetworkInformationN
     [XmlType(AnonymousType = true)]
     public class NetworkInformation
     {
+        public string DnsEnable { get; set; }
+
+        public string MacAddress { get; set; }
+
+        public string SubNetworkMacAddress { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

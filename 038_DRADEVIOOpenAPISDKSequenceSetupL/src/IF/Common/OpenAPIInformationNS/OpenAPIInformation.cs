@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.OpenAPIInformationN
     [XmlType(AnonymousType = true)]
     public class OpenAPIInformation
     {
+        public ProtocolVersion ProtocolVersion { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +18,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.OpenAPIInformationN
         public OpenAPIInformation Clone()
         {
             OpenAPIInformation value = (OpenAPIInformation)MemberwiseClone();
+            if (ProtocolVersion != null) value.ProtocolVersion = ProtocolVersion.Clone();
             return value;
         }
     }

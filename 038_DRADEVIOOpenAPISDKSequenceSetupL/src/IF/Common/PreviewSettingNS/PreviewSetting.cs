@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PreviewSettingNS
     [XmlType(AnonymousType = true)]
     public class PreviewSetting
     {
+        public string DisplayType { get; set; }
+
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInform
     [XmlType(AnonymousType = true)]
     public class PrintFunctionInformation
     {
+        public InterpreterInfoList InterpreterInfoList { get; set; }
+
+        public PrintProtocol PrintProtocol { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInform
         public PrintFunctionInformation Clone()
         {
             PrintFunctionInformation value = (PrintFunctionInformation)MemberwiseClone();
+            if (InterpreterInfoList != null) value.InterpreterInfoList = InterpreterInfoList.Clone();
+            if (PrintProtocol != null) value.PrintProtocol = PrintProtocol.Clone();
             return value;
         }
     }

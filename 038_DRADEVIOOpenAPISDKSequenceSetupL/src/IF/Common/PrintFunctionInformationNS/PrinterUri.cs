@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintFunctionInform
     [XmlType(AnonymousType = true)]
     public class PrinterUri
     {
+        public string Index { get; set; }
+
+        public string UriInfo { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintSideAccountNS
     [XmlType(AnonymousType = true)]
     public class PrintSideAccount
     {
+        public string Duplex { get; set; }
+
+        public string Simplex { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintWithoutAuthSet
     [XmlType(AnonymousType = true)]
     public class PrintWithoutAuthSetting
     {
+        public string PrintWithoutAuth { get; set; }
+
+        public PrintWithoutAuthDetail PrintWithoutAuthDetail { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintWithoutAuthSet
         public PrintWithoutAuthSetting Clone()
         {
             PrintWithoutAuthSetting value = (PrintWithoutAuthSetting)MemberwiseClone();
+            if (PrintWithoutAuthDetail != null) value.PrintWithoutAuthDetail = PrintWithoutAuthDetail.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.RemainingContentAre
     [XmlType(AnonymousType = true)]
     public class Group
     {
+        public string No { get; set; }
+
+        public string RemainingSize { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanTypeAccountNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccountNS
 {
@@ -10,6 +11,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccoun
     [XmlType(AnonymousType = true)]
     public class ScanColorTypeAccount
     {
+        public ScanTypeAccount Black { get; set; }
+
+        public ScanTypeAccount FullColor { get; set; }
+
+        public ScanTypeAccount GrayScale { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +23,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanColorTypeAccoun
         public ScanColorTypeAccount Clone()
         {
             ScanColorTypeAccount value = (ScanColorTypeAccount)MemberwiseClone();
+            if (Black != null) value.Black = Black.Clone();
+            if (FullColor != null) value.FullColor = FullColor.Clone();
+            if (GrayScale != null) value.GrayScale = GrayScale.Clone();
             return value;
         }
     }

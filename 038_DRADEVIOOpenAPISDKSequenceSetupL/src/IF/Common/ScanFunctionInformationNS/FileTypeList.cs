@@ -23,6 +23,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInforma
         public string[] FileType { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(string target)
+        {
+            string[] list = new string[FileType == null ? 1 : FileType.Length + 1];
+            if (FileType != null)
+                FileType.CopyTo(list, 0);
+            list[list.Length - 1] = target;
+            FileType = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public FileTypeList Clone()

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInforma
     [XmlType(AnonymousType = true)]
     public class PageSeparation
     {
+        public string MAX { get; set; }
+
+        public string MIN { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -23,6 +23,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInforma
         public string[] Resolution { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(string target)
+        {
+            string[] list = new string[Resolution == null ? 1 : Resolution.Length + 1];
+            if (Resolution != null)
+                Resolution.CopyTo(list, 0);
+            list[list.Length - 1] = target;
+            Resolution = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public ResolutionList Clone()

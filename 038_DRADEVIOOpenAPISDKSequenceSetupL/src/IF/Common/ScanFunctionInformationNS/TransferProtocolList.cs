@@ -23,6 +23,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInforma
         public string[] TransferProtocol { get; set; }
 
         /// <summary>
+        /// Adds a copy of the entry at the end and returns its index.
+        /// </summary>
+        public int Add(string target)
+        {
+            string[] list = new string[TransferProtocol == null ? 1 : TransferProtocol.Length + 1];
+            if (TransferProtocol != null)
+                TransferProtocol.CopyTo(list, 0);
+            list[list.Length - 1] = target;
+            TransferProtocol = list;
+            return list.Length - 1;
+        }
+
+        /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
         public TransferProtocolList Clone()

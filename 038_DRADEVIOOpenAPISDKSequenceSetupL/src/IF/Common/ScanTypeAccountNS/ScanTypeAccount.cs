@@ -10,6 +10,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanTypeAccountNS
     [XmlType(AnonymousType = true)]
     public class ScanTypeAccount
     {
+        public string NetWorkFax { get; set; }
+
+        public string PullScan { get; set; }
+
+        public string PushScan { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -24,6 +24,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS
 
         public Category Category { get; set; }
 
+        public ScreenAuthentication ScreenAuthentication { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>
@@ -33,6 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScreenNS
             if (LinkButtonList != null) value.LinkButtonList = LinkButtonList.Clone();
             if (JobTicket != null) value.JobTicket = JobTicket.Clone();
             if (Category != null) value.Category = Category.Clone();
+            if (ScreenAuthentication != null) value.ScreenAuthentication = ScreenAuthentication.Clone();
             return value;
         }
     }

@@ -10,6 +10,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SimpleAuthenticatio
     [XmlType(AnonymousType = true)]
     public class SimpleAuthenticationSetting
     {
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSetting
     [XmlType(AnonymousType = true)]
     public class SingleSignOnSetting
     {
+        public AppRegistration ApplicationRegistration { get; set; }
+
+        public string Enable { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
@@ -17,6 +20,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SingleSignOnSetting
         public SingleSignOnSetting Clone()
         {
             SingleSignOnSetting value = (SingleSignOnSetting)MemberwiseClone();
+            if (ApplicationRegistration != null) value.ApplicationRegistration = ApplicationRegistration.Clone();
             return value;
         }
     }

@@ -10,6 +10,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SpecialAddressAccou
     [XmlType(AnonymousType = true)]
     public class SpecialAddressAccount
     {
+        public string Account { get; set; }
+
+        public string ID { get; set; }
 
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.

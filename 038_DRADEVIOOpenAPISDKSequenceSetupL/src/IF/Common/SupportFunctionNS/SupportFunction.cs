@@ -28,6 +28,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SupportFunctionNS
 
         public string UsbHostBoard { get; set; }
 
+        public string Fax3 { get; set; }
+
+        public string Fax4 { get; set; }
+
         /// <summary>
         /// Copy of this object; nested objects and arrays are copied as well.
         /// </summary>

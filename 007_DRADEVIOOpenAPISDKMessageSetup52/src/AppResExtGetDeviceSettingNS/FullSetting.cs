@@ -1,0 +1,25 @@
+// Generated from the IF model (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS.FullSetting).
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetDeviceSettingNS
+{
+    /// <summary>
+    /// FullSetting part of the AppResExtGetDeviceSetting message.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class FullSetting
+    {
+        public string Operation { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public FullSetting Clone()
+        {
+            FullSetting value = (FullSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DocumentAccountListNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.FinishUpAccountNS;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.GeneralDocumentAccountListNS;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountMapNS
+{
+    /// <summary>
+    /// Copy Map (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class CopyMap
+    {
+        public DocumentAccountList DocumentAccountList { get; set; }
+
+        public FinishUpAccount FinishUpAccount { get; set; }
+
+        public GeneralDocumentAccountList GeneralDocumentAccountList { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public CopyMap Clone()
+        {
+            CopyMap value = (CopyMap)MemberwiseClone();
+            if (DocumentAccountList != null) value.DocumentAccountList = DocumentAccountList.Clone();
+            if (FinishUpAccount != null) value.FinishUpAccount = FinishUpAccount.Clone();
+            if (GeneralDocumentAccountList != null) value.GeneralDocumentAccountList = GeneralDocumentAccountList.Clone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AuthenticationDeviceInformationNS
+{
+    /// <summary>
+    /// Authentication Device Information (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AuthenticationDeviceInformation
+    {
+        public string FwVersion { get; set; }
+
+        public string Installed { get; set; }
+
+        public string Manufacturer { get; set; }
+
+        public string Product { get; set; }
+
+        public string SerialNum { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AuthenticationDeviceInformation Clone()
+        {
+            AuthenticationDeviceInformation value = (AuthenticationDeviceInformation)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.BrowserCertificateDetailsNS
+{
+    /// <summary>
+    /// Validity (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class Validity
+    {
+        public string Day { get; set; }
+
+        public string Hour { get; set; }
+
+        public string Minute { get; set; }
+
+        public string Month { get; set; }
+
+        public string Second { get; set; }
+
+        public string Year { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public Validity Clone()
+        {
+            Validity value = (Validity)MemberwiseClone();
+            return value;
+        }
+    }
+}

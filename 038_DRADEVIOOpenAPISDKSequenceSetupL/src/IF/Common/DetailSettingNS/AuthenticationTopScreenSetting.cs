@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS
+{
+    /// <summary>
+    /// Authentication Top Screen Setting (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class AuthenticationTopScreenSetting
+    {
+        public string Message { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public AuthenticationTopScreenSetting Clone()
+        {
+            AuthenticationTopScreenSetting value = (AuthenticationTopScreenSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

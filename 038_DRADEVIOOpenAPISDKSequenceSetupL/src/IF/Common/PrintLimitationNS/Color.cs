@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.PrintLimitationNS
+{
+    /// <summary>
+    /// Color (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class Color
+    {
+        public string Entry { get; set; }
+
+        public string Limit { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public Color Clone()
+        {
+            Color value = (Color)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanFunctionInformationNS
+{
+    /// <summary>
+    /// Right (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class Right
+    {
+        public string MAX { get; set; }
+
+        public string MIN { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public Right Clone()
+        {
+            Right value = (Right)MemberwiseClone();
+            return value;
+        }
+    }
+}

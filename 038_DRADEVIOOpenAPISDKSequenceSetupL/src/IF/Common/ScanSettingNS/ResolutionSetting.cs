@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.ScanSettingNS
+{
+    /// <summary>
+    /// Resolution Setting (setup data shared by several requests and responses).
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ResolutionSetting
+    {
+        public string Value { get; set; }
+
+        public string Protect { get; set; }
+
+        public ResolutionSelectionItem ResolutionSelectionItem { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ResolutionSetting Clone()
+        {
+            ResolutionSetting value = (ResolutionSetting)MemberwiseClone();
+            if (ResolutionSelectionItem != null) value.ResolutionSelectionItem = ResolutionSelectionItem.Clone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqGetApplicationListNS
+{
+    /// <summary>
+    /// Request of the get application list job; the version converters copy it into the message library by property name.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ReqGetApplicationList : DataModelsBase
+    {
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ReqGetApplicationList Clone()
+        {
+            ReqGetApplicationList value = (ReqGetApplicationList)MemberwiseClone();
+            return value;
+        }
+
+        /// <summary>
+        /// XML text of this object, for the trace log.
+        /// </summary>
+        public new string XmlSerialize()
+        {
+            return base.XmlSerialize();
+        }
+    }
+}

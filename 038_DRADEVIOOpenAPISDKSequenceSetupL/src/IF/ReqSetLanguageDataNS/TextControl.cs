@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
+{
+    /// <summary>
+    /// Text Control part of the set language data request.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class TextControl
+    {
+        public string Value { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public TextControl Clone()
+        {
+            TextControl value = (TextControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetLanguageDataNS
+{
+    /// <summary>
+    /// Toggle Control part of the set language data request.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class ToggleControl
+    {
+        public string FalseButtonName { get; set; }
+
+        public string TrueButtonName { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public ToggleControl Clone()
+        {
+            ToggleControl value = (ToggleControl)MemberwiseClone();
+            return value;
+        }
+    }
+}

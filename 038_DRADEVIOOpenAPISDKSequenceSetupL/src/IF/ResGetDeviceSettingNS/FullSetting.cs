@@ -1,0 +1,24 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
+{
+    /// <summary>
+    /// Full Setting part of the get device setting response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class FullSetting
+    {
+        public string Operation { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public FullSetting Clone()
+        {
+            FullSetting value = (FullSetting)MemberwiseClone();
+            return value;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetDeviceSettingNS
+{
+    /// <summary>
+    /// Job Log part of the get device setting response.
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true)]
+    public class JobLog
+    {
+        public string Enable { get; set; }
+
+        public FullSetting FullSetting { get; set; }
+
+        public JobLogFunction JobLogFunction { get; set; }
+
+        /// <summary>
+        /// Copy of this object; nested objects and arrays are copied as well.
+        /// </summary>
+        public JobLog Clone()
+        {
+            JobLog value = (JobLog)MemberwiseClone();
+            if (FullSetting != null) value.FullSetting = FullSetting.Clone();
+            if (JobLogFunction != null) value.JobLogFunction = JobLogFunction.Clone();
+            return value;
+        }
+    }
+}
