@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -124,6 +125,21 @@ namespace BackEnd.Tests
             readonly Service service = new Service();
             public void Start() { service.Start(); }
             public void Stop() { service.Halt(); }
+
+            /// <summary>
+            /// Reads the service's database from the service's domain, with its copy of SQLite: a second copy of the
+            /// native library in the process, reading the file while the service writes it, crashes Mono now and then.
+            /// </summary>
+            public string Scalar(string db, string sql)
+            {
+                if (!File.Exists(db)) return null;
+                using (var con = new SQLiteConnection("Data Source=" + db + ";Read Only=True"))
+                {
+                    con.Open();
+                    try { return (string)new SQLiteCommand(sql, con).ExecuteScalar(); }
+                    catch (SQLiteException) { return null; }
+                }
+            }
         }
 
         public InProcess StartInProcess()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Data.SQLite;
 using System.Security.AccessControl;
 using System.Threading;
 using DRADEVIO.BestDataModels;
@@ -144,19 +143,7 @@ namespace BackEnd.Tests
             }
         }
 
-        static string BoxLogRow(SortManagerHost host)
-        {
-            string db = Path.Combine(host.Exe, "DB/smc.db");
-            if (!File.Exists(db)) return null;
-            using (var con = new SQLiteConnection("Data Source=" + db + ";Read Only=True"))
-            {
-                con.Open();
-                try { return (string)new SQLiteCommand("SELECT MfpIPAddress || '|' || BoxNo || '|' || FileName || '|' || Result || '|' || SaveFilename FROM BoxLog", con).ExecuteScalar(); }
-                catch (SQLiteException) { return null; }
-            }
-        }
-
-        [Fact(Skip = "crashes the Mono test host now and then (service in a second application domain): being looked at")]
+        [Fact]
         public void BoxJob_FilesOfTheBoxAreRenamedSortedAndLoggedInTheLogStore()
         {
             using (var host = new SortManagerHost())
@@ -194,7 +181,8 @@ namespace BackEnd.Tests
                     Assert.Contains("\"3\",\"\",\"" + host.Target + "\",\"boxdoc.pdf\",\"boxdoc_MFP1.pdf\",\"\",\"0\"", host.SortLog);
                     // the row goes through the log server the service hosts (.NET Remoting) into DB/smc.db
                     string row = null;
-                    Assert.True(SortManagerHost.WaitFor(() => (row = BoxLogRow(host)) != null), host.ApLog);
+                    Assert.True(SortManagerHost.WaitFor(() => (row = service.Scalar(Path.Combine(host.Exe, "DB/smc.db"),
+                        "SELECT MfpIPAddress || '|' || BoxNo || '|' || FileName || '|' || Result || '|' || SaveFilename FROM BoxLog")) != null), host.ApLog);
                     Assert.Equal("127.0.0.1|1|boxdoc.pdf|Success|" + sorted, row);
                 }
                 finally
