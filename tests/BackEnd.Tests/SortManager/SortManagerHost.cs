@@ -144,6 +144,11 @@ namespace BackEnd.Tests
 
         public InProcess StartInProcess()
         {
+            // One SQLite library for the whole process: the copy's SQLite.Interop.dll becomes a link to the one this domain
+            // loaded (two copies of the native library working on one database crash Mono).
+            string sqlite = Path.Combine(Exe, "SQLite.Interop.dll");
+            File.Delete(sqlite);
+            Process.Start("ln", "-s \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SQLite.Interop.dll") + "\" \"" + sqlite + "\"").WaitForExit();
             AppDomain domain = AppDomain.CreateDomain("SortManager-" + Port, null, new AppDomainSetup { ApplicationBase = Exe + Path.DirectorySeparatorChar });
             var service = (InProcess)domain.CreateInstanceFromAndUnwrap(typeof(InProcess).Assembly.Location, typeof(InProcess).FullName);
             service.Start();
