@@ -129,12 +129,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                         // exception reaches the caller from here.
                         if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
                         {
-                            throw new SDKLibraryException("StartIPAddress Error");
+                            new SDKLibraryException("StartIPAddress Error");
                         }
 
                         if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
                         {
-                            throw new SDKLibraryException("EndIPAddress Error");
+                            new SDKLibraryException("EndIPAddress Error");
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -150,7 +150,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     {
                         if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != AddressFamily.InterNetworkV6)
                         {
-                            throw new SDKLibraryException("IPAddress Error");
+                            new SDKLibraryException("IPAddress Error");
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
