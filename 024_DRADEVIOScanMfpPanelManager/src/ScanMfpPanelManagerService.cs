@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
-using System.Reflection;
 using System.ServiceProcess;
 using DRADEVIO.BestDataModels;
 using DRADEVIO.ScanMfpPanelManager.Control;
@@ -36,15 +34,8 @@ namespace DRADEVIO.ScanMfpPanelManager
         /// <param name="args">起動時に指定した引数</param>
         protected override void OnStart(string[] args)
         {
-            // mono-service makes the working directory the application base, without the
-            // trailing separator the Windows service host gives; the settings and data paths
-            // append their file names to BaseDirectory.
-            string baseDir = AppDomain.CurrentDomain.BaseDirectory;
-            PropertyInfo setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic);
-            if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()) && setup != null)
-            {
-                ((AppDomainSetup)setup.GetValue(AppDomain.CurrentDomain, null)).ApplicationBase = baseDir + Path.DirectorySeparatorChar;
-            }
+            // mono-service gives the application base without its trailing separator.
+            DRADEVIO.CommonControl.Control.ServiceDirectory.MendBaseDirectory();
 
             // PanelManagerMain loads the settings and starts the device managers. It logs and
             // rethrows any failure, so the service does not start half-initialised.

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
-using System.Reflection;
 using System.ServiceProcess;
 using DRADEVIO.SortManager.Controls;
 using DRADEVIO.SortManager.DataModels;
@@ -31,15 +29,8 @@ namespace DRADEVIO.SortManager
         /// <param name="args">起動時に指定した引数</param>
         protected override void OnStart(string[] args)
         {
-            // mono-service makes the working directory the application base, without the
-            // trailing separator the Windows service host gives; the settings and data paths
-            // append their file names to BaseDirectory.
-            string baseDir = AppDomain.CurrentDomain.BaseDirectory;
-            PropertyInfo setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic);
-            if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()) && setup != null)
-            {
-                ((AppDomainSetup)setup.GetValue(AppDomain.CurrentDomain, null)).ApplicationBase = baseDir + Path.DirectorySeparatorChar;
-            }
+            // mono-service gives the application base without its trailing separator.
+            DRADEVIO.CommonControl.Control.ServiceDirectory.MendBaseDirectory();
 
             // An exception thrown from here propagates out of OnStart, so a settings, data or
             // licence failure stops the service from starting.

@@ -35,14 +35,7 @@ namespace BackEnd.Tests
             Directory.Delete(dir, true);
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
+        static int FreePort() => AppRequestTests.FreePort();
 
         /// <summary>Starts the stand-in with its TCP box on the box folder; returns the box port.</summary>
         int StartStandIn(string password)

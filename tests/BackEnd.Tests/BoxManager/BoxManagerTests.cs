@@ -122,14 +122,7 @@ namespace BackEnd.Tests
             Directory.Delete(dir, true);
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
+        static int FreePort() => AppRequestTests.FreePort();
 
         static MessageDataAccess Messages()
         {

@@ -37,14 +37,7 @@ namespace BackEnd.Tests
             if (Directory.Exists(logDir)) Directory.Delete(logDir, true);
         }
 
-        static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
+        static int FreePort() => AppRequestTests.FreePort();
 
         int StartDevice()
         {
