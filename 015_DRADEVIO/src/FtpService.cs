@@ -72,6 +72,9 @@ namespace DRADEVIO
         /// <param name="args">開始するとき指定された引数</param>
         protected override void OnStart(string[] args)
         {
+            // mono-service gives the application base without its trailing separator.
+            DRADEVIO.CommonControl.Control.ServiceDirectory.MendBaseDirectory();
+
             m_Port = 0;
 
             m_RegObj = new RegCommon();

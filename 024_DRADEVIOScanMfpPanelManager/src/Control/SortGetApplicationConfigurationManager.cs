@@ -58,10 +58,9 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 InternalDataControl dataProvider = InternalDataControlSingleton.GetInstance();
                 response.Result = result;
                 result.ResultInfo = ((int)EnumResultInfo.OK).ToString();
-                // This call may replace e.Response with an error response; the assignment below
-                // then overwrites it with the OK response.
-                response.ImageTransferProtocolSetting = GetImageTransferProtocolSetting(e, session);
+                // The OK response is set first, so an error response this call puts in its place reaches the device.
                 e.Response = response;
+                response.ImageTransferProtocolSetting = GetImageTransferProtocolSetting(e, session);
                 session.SessionWatchStart(dataProvider.OpenAPISetting.SessionConfirmTimer);
             }
             catch

@@ -915,6 +915,8 @@ namespace DRADEVIO.SortManager.Controls
                             {
                                 attachFileTemp.ContentType = new ContentType();
                             }
+                            // Mono keeps the attachment's name in its ContentType: give it again after the replacement.
+                            attachFileTemp.Name = Path.GetFileName(attachFile);
                             attachList.Add(attachFileTemp);
                         }
                         else

@@ -164,10 +164,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void GetApplicationConfiguration_ReturnsFtpServerFromRegistry()
+        public void GetApplicationConfiguration_ReturnsFtpServerFromRegistry_NoFtpListeningGivesError()
         {
             string reply = Post("DevReqExtGetApplicationConfiguration", Sess(Connect()));
             Assert.Contains("<Address>127.0.0.1</Address><PortNo>" + ((IPEndPoint)svc.Ftp.LocalEndpoint).Port + "</PortNo><User>scan</User><Password>pw1</Password>", reply);
+
+            svc.Ftp.Stop();
+            string refused = Post("DevReqExtGetApplicationConfiguration", Sess(Connect()));
+            Assert.Contains("<ResultInfo>2</ResultInfo>", refused);
+            Assert.Contains("The file transfer address could not be obtained.", refused);
         }
 
         [Fact]
