@@ -18,6 +18,8 @@ namespace Mfp
             { "functions", "1:4.5,6:5.2" }, { "box-tcp", "0" }, { "box-dir", "" }, { "box-pass", "" }, { "box-exauth", "" }, { "box-midauth", "" }, { "group", "off" }, { "admin-pass", "" },
             // send
             { "to", "" }, { "action", "" }, { "function-version", "4.5" }, { "app-type", "1" }, { "app-id", "0" }, { "body", "" },
+            // scan
+            { "ftp", "" }, { "confirm", "" }, { "job", "" }, { "file-type", "" }, { "pages", "" },
         };
 
         public MfpSettings(string[] args, int start)

@@ -26,7 +26,10 @@ namespace Mfp
             "                              for a network namespace made for a search test)\n" +
             "Send a device request/report to an application's listener and print the reply:\n" +
             "  mono Mfp.exe send --to http://127.0.0.1:PORT/ --action DevReqExtXxx [--function-version 4.5]\n" +
-            "               [--app-type 1] [--app-id 0] [--body file.xml] [--mac ...] [--openapi-version 3.0]";
+            "               [--app-type 1] [--app-id 0] [--body file.xml] [--mac ...] [--openapi-version 3.0]\n" +
+            "Scan a job after the panel's ConfirmSetting: upload the pages, control files and end flag by FTP, report the job:\n" +
+            "  mono Mfp.exe scan --ftp ftp://USER:PASS@127.0.0.1:PORT/ --to http://127.0.0.1:PORT/ --confirm confirm.xml\n" +
+            "               --job ID --file-type 1 --pages a.pdf,b.pdf [--mac ...] [--function-version 4.5]";
 
         private static int Main(string[] args)
         {
@@ -34,7 +37,12 @@ namespace Mfp
             {
                 if (args.Length > 0 && args[0] == "send")
                 {
-                    return Send(new MfpSettings(args, 1));
+                    var send = new MfpSettings(args, 1);
+                    return Send(send, send["action"], send["body"] != "" ? File.ReadAllText(send["body"]) : "");
+                }
+                if (args.Length > 0 && args[0] == "scan")
+                {
+                    return ScanJob.Run(new MfpSettings(args, 1));
                 }
                 if (args.Length > 0 && (args[0] == "-h" || args[0] == "--help"))
                 {
@@ -116,13 +124,13 @@ namespace Mfp
 
         /// <summary>
         /// Posts a DevReq/DevRpt SOAP message as the device does: SOAPAction "…/service/ExtOpenAPI#action",
-        /// the ExtOpenAPI header, and a body holding the file's elements (or the children of its root when
+        /// the ExtOpenAPI header, and a body holding the given elements (or the children of its root when
         /// that is the message itself), with FunctionVersion and DeviceInformation/DeviceID (the MAC) added
-        /// where the file has none. Prints the reply; returns 0 on HTTP 200.
+        /// where the body has none. Prints the reply; returns 0 on HTTP 200.
         /// </summary>
-        private static int Send(MfpSettings settings)
+        internal static int Send(MfpSettings settings, string action, string elements)
         {
-            string action = settings["action"], type = Regex.Match(action, "^(Dev|App|Igc)(Req|Rpt)").Value;
+            string type = Regex.Match(action, "^(Dev|App|Igc)(Req|Rpt)").Value;
             Uri to;
             if (type == "" || !Uri.TryCreate(settings["to"], UriKind.Absolute, out to) || !to.IsLoopback)
             {
@@ -130,9 +138,9 @@ namespace Mfp
             }
             XNamespace ns = "http://www.dradevio.com/service/ExtOpenAPI", headerNs = "http://www.dradevio.com/Header/ExtOpenAPI";
             var message = new XElement(ns + action, new XAttribute(XNamespace.Xmlns + "m", ns.NamespaceName));
-            if (settings["body"] != "")
+            if (elements != "")
             {
-                var body = XElement.Parse("<body>" + Regex.Replace(File.ReadAllText(settings["body"]), @"^\s*<\?xml[^>]*\?>", "") + "</body>");
+                var body = Body(elements);
                 bool whole = body.Elements().Count() == 1 && body.Elements().First().Name.LocalName == action;
                 message.Add((whole ? body.Elements().First() : body).Nodes());
             }
@@ -188,6 +196,12 @@ namespace Mfp
                 Console.WriteLine("HTTP {0} {1}\n{2}", (int)response.StatusCode, response.ContentType, reader.ReadToEnd());
                 return response.StatusCode == HttpStatusCode.OK ? 0 : 1;
             }
+        }
+
+        /// <summary>The elements of a body file (an XML declaration at its start is dropped), under one "body" root.</summary>
+        internal static XElement Body(string elements)
+        {
+            return XElement.Parse("<body>" + Regex.Replace(elements, @"^\s*<\?xml[^>]*\?>", "") + "</body>");
         }
     }
 }

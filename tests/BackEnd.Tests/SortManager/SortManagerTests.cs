@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Security.AccessControl;
 using System.Threading;
 using DRADEVIO.BestDataModels;
@@ -140,6 +142,55 @@ namespace BackEnd.Tests
                 Assert.True(SortManagerHost.WaitFor(() => Directory.GetFiles(host.Ftp).Length == 0), host.ApLog);
                 Assert.Contains("\"\",\"\",\"\",\"1\",\"MFP1(127.0.0.1)\"", host.SortLog);
                 Assert.False(File.Exists(Path.Combine(host.Target, "Customers/ACME/Invoice_43.pdf")));
+            }
+        }
+
+        class FtpService : DRADEVIO.FtpService
+        {
+            public void Start() { OnStart(new string[0]); }
+            public void Halt() { OnStop(); }
+        }
+
+        [Fact]
+        public void ScanJobOfTheMfp_PagesUploadedToTheFtpServiceAreSortedRenamedIntoTheChosenFolder()
+        {
+            using (var host = new SortManagerHost())
+            {
+                new LisenceCommon().InstallDate = DateTime.Now;
+                WriteScanSort(host);
+                Directory.CreateDirectory(Path.Combine(host.Target, "Customers/ACME"));
+                int ftpPort = AppRequestTests.FreePort();
+                var reg = new RegCommon();
+                Assert.True(reg.SetAnonymous(false) && reg.SetPortNo(ftpPort.ToString()) && reg.SetUserName("scan") && reg.SetPassword("pw1") &&
+                    reg.SetRegistryData(Registry.LocalMachine, @"SOFTWARE\SYVOZA JALNEVO\SortExpert\FTP", "FTPAddress", "127.0.0.1", RegistryValueKind.String));
+                var ftp = new FtpService();
+                ftp.Start();
+                try
+                {
+                    Assert.True(host.Start(), host.ApLog);
+                    // what 024 wrote and the MFP sent at ConfirmSetting
+                    host.Write(Path.Combine(host.Exe, "CategoryPath/S100_" + Mac + "_03_Category.xml"), new CategoryDataAccess { CategoryPath = @"Customers\ACME\" });
+                    File.WriteAllText(Path.Combine(host.Dir, "confirm.xml"), "<ApplicationRegistration><Node>" + Mac + "</Node><No>3</No></ApplicationRegistration>" +
+                        "<CategoryNode>CAT_01_00_03</CategoryNode><JobTicket><ID>1</ID></JobTicket><Session><ID>S100</ID></Session><CustomValue><ValueListList>" +
+                        "<ValueList><ID>CTL_RENFILE</ID><Value>0</Value><Value>6</Value></ValueList><ValueList><ID>CTL_RENFILE_ANY1</ID><Value>Invoice</Value></ValueList></ValueListList></CustomValue>");
+                    File.WriteAllText(Path.Combine(host.Dir, "p1.pdf"), "%PDF page 1");
+                    File.WriteAllText(Path.Combine(host.Dir, "p2.pdf"), "%PDF page 2");
+                    var scan = Process.Start(new ProcessStartInfo("mono", string.Format("Mfp.exe scan --ftp ftp://scan:pw1@127.0.0.1:{0}/ --to http://127.0.0.1:{1}/ --confirm \"{2}\" --job 42 --file-type 1 --pages \"{3}\",\"{4}\"",
+                        ftpPort, host.Port, Path.Combine(host.Dir, "confirm.xml"), Path.Combine(host.Dir, "p1.pdf"), Path.Combine(host.Dir, "p2.pdf")))
+                    { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                    string said = scan.StandardOutput.ReadToEnd() + scan.StandardError.ReadToEnd();
+                    Assert.True(scan.WaitForExit(60000) && scan.ExitCode == 0, said);
+
+                    string folder = Path.Combine(host.Target, "Customers/ACME");
+                    Assert.True(SortManagerHost.WaitFor(() => Directory.GetFiles(folder).Length == 2), host.ApLog);
+                    Assert.Equal(new[] { "%PDF page 1", "%PDF page 2" }, new[] { "Invoice_42_0001.pdf", "Invoice_42_0002.pdf" }.Select(f => File.ReadAllText(Path.Combine(folder, f))).OrderBy(t => t));
+                    Assert.Empty(Directory.GetFiles(host.Ftp));
+                    Assert.Contains("\"" + Mac + "_42_p1.pdf\",\"Invoice_42_000", host.SortLog);
+                }
+                finally
+                {
+                    ftp.Halt();
+                }
             }
         }
 
