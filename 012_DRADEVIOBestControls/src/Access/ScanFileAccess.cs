@@ -107,6 +107,8 @@ namespace DRADEVIO.BestControls.Access
                 DirectoryInfo dirInfo = new DirectoryInfo(path);
 
                 FileInfo[] fileInfos = dirInfo.GetFiles();
+                // Pages follow the listing's order: NTFS lists by name, Linux in no order, so sort by name.
+                Array.Sort(fileInfos, (x, y) => string.Compare(x.Name, y.Name, StringComparison.OrdinalIgnoreCase));
                 foreach (FileInfo fileInfo in fileInfos)
                 {
 

@@ -183,9 +183,9 @@ namespace BackEnd.Tests
 
                     string folder = Path.Combine(host.Target, "Customers/ACME");
                     Assert.True(SortManagerHost.WaitFor(() => Directory.GetFiles(folder).Length == 2), host.ApLog);
-                    Assert.Equal(new[] { "%PDF page 1", "%PDF page 2" }, new[] { "Invoice_42_0001.pdf", "Invoice_42_0002.pdf" }.Select(f => File.ReadAllText(Path.Combine(folder, f))).OrderBy(t => t));
+                    Assert.Equal(new[] { "%PDF page 1", "%PDF page 2" }, new[] { "Invoice_42_0001.pdf", "Invoice_42_0002.pdf" }.Select(f => File.ReadAllText(Path.Combine(folder, f))));
                     Assert.Empty(Directory.GetFiles(host.Ftp));
-                    Assert.Contains("\"" + Mac + "_42_p1.pdf\",\"Invoice_42_000", host.SortLog);
+                    Assert.Contains("\"" + Mac + "_42_p1.pdf\",\"Invoice_42_0001.pdf", host.SortLog);
                 }
                 finally
                 {
