@@ -5,13 +5,15 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace Mfp
 {
     /// <summary>
     /// Serves /OpenAPI/DeviceDescription/ (GET, or POST with an empty body), /OpenAPI (SOAP POST) and
-    /// /DAV/… (WebDAV, handed to DavFolder), on the HTTP port and on the OpenAPI port alike.
+    /// /DAV/… (WebDAV, handed to DavFolder), on the HTTP port and on the OpenAPI port alike. A file rides
+    /// beside the SOAP part as MIME part 2 (multipart/related, base64), in a request as in a reply.
     /// </summary>
     internal class HttpFront
     {
@@ -25,6 +27,8 @@ namespace Mfp
             m_Settings = settings;
             m_Dav = dav;
             m_Device.AdminPass = settings["admin-pass"];
+            m_Device.Mac = settings.Mac;
+            m_Device.ProductName = settings["name"];
             foreach (int port in new[] { settings.Port("http"), settings.OpenApiPort }.Where(p => p != 0).Distinct())
             {
                 m_Listener.Prefixes.Add(string.Format("http://{0}:{1}/", settings.Address, port));
@@ -61,8 +65,20 @@ namespace Mfp
                 else if (path.TrimEnd('/').Equals("/OpenAPI", StringComparison.OrdinalIgnoreCase) && req.HttpMethod == "POST")
                 {
                     bool fault;
-                    string reply = m_Device.Answer(req.Headers["SOAPAction"], Encoding.UTF8.GetString(body.ToArray()), out fault, out note);
-                    Write(res, fault ? 500 : 200, "text/xml; charset=\"utf-8\"", Encoding.UTF8.GetBytes(reply));
+                    byte[] file;
+                    string text = Encoding.UTF8.GetString(body.ToArray());
+                    // a multipart request's part 2 (after the SOAP part): the file, base64
+                    Match part = Regex.Match(text, "^--(.+?)\r?\n[\\s\\S]*?\\n--\\1\r?\n[\\s\\S]*?\r?\n\r?\n([\\s\\S]*?)--\\1");
+                    string reply = m_Device.Answer(req.Headers["SOAPAction"], text, part.Success ? Convert.FromBase64String(part.Groups[2].Value) : null, out fault, out note, out file);
+                    string type = "text/xml; charset=\"utf-8\"";
+                    if (file != null)
+                    {
+                        // unquoted boundary: the SDK keeps the quotes of a quoted one
+                        reply = "--MIME_boundary\r\nContent-Type: " + type + "\r\nContent-ID: <part1>\r\n\r\n" + reply + "\r\n--MIME_boundary\r\n" +
+                            "Content-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\nContent-ID: <part2>\r\n\r\n" + Convert.ToBase64String(file) + "\r\n--MIME_boundary--\r\n";
+                        type = "multipart/related; boundary=MIME_boundary; type=\"text/xml\"; start=\"<part1>\"";
+                    }
+                    Write(res, fault ? 500 : 200, type, Encoding.UTF8.GetBytes(reply));
                 }
                 else if (path.StartsWith("/DAV/", StringComparison.OrdinalIgnoreCase))
                 {

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary;
@@ -11,17 +12,22 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util;
 using Xunit;
+using ApplicationAuthenticationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationAuthenticationType;
+using ApplicationType = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ApplicationType;
 
 namespace BackEnd.Tests
 {
     /// <summary>
     /// 038's second API: the Facade request objects (SetApplicationRequest, GetApplicationInfosRequest,
-    /// DeleteApplicationRequest through SetupClient) and Util's MultiAppRequest (through
+    /// DeleteApplicationRequest through SetupClient; application details, icons, browser certificates,
+    /// authentication screen resources, device settings, ExecuteConnect, device info) and Util's MultiAppRequest (through
     /// MainControlManagerFacade), against the device stand-in (stubs/Mfp) with an administrator password.
     /// </summary>
     public class SetupFacadeTests : IDisposable
     {
         const string AdminPass = "admin-secret";
+        // a self-signed EC root certificate (DER): CN=Test root, OU=Setup, O=Back end, C=JP, ecdsa-with-SHA256
+        const string RootCertificate = "MIIB4DCCAYWgAwIBAgIUYuyJlV6+Qas/yZiIxl3WgEIADnQwCgYIKoZIzj0EAwIwRDELMAkGA1UEBhMCSlAxETAPBgNVBAoMCEJhY2sgZW5kMQ4wDAYDVQQLDAVTZXR1cDESMBAGA1UEAwwJVGVzdCByb290MCAXDTI2MTIxMzEzNTIxOVoYDzIxMjYxMTE5MTM1MjE5WjBEMQswCQYDVQQGEwJKUDERMA8GA1UECgwIQmFjayBlbmQxDjAMBgNVBAsMBVNldHVwMRIwEAYDVQQDDAlUZXN0IHJvb3QwWTATBgcqhkjOPQIBBggqhkjOPQMBBwNCAARsQ7v8JBlwCx4+9a5f5ZyLg7ethVZ6HtgGgvBnbGshM6byCw9cylPCpf8r4+nvPSiTGd/m8zi2pRw6lALeJXwco1MwUTAdBgNVHQ4EFgQUjMSUrMzSBI0KIfyvkvbXlkNCankwHwYDVR0jBBgwFoAUjMSUrMzSBI0KIfyvkvbXlkNCankwDwYDVR0TAQH/BAUwAwEB/zAKBggqhkjOPQQDAgNJADBGAiEA0n8vXOv7VFIA4TSZ8Tw41SLTkGZ6Piu3iDlYoS0uOMICIQDJuhsZs8ioFt8Z0nadMkd9DJ7HgzUAd6N5E14b6A/KiA==";
         readonly string logDir = Path.Combine(Path.GetTempPath(), "setupfacade-" + Guid.NewGuid().ToString("N"));
         readonly List<Process> devices = new List<Process>();
 
@@ -73,6 +79,20 @@ namespace BackEnd.Tests
         {
             var app = new ScanTypeDApplicationInfo { Name = "DRADEVIO Scan", ID = "SCAN-1" };
             return Setup(new SetApplicationRequest { Application = app }, port);
+        }
+
+        /// <summary>Registers the application and returns the No the device gave it.</summary>
+        static int Registered(ApplicationSettingInfo app, int port)
+        {
+            Setup(new SetApplicationRequest { Application = app }, port).Send("127.0.0.1", AdminPass);
+            return Setup(new GetApplicationInfosRequest(), port).Send("127.0.0.1")[0].No;
+        }
+
+        static byte[] Bytes(Stream stream)
+        {
+            var copy = new MemoryStream();
+            stream.CopyTo(copy);
+            return copy.ToArray();
         }
 
         [Fact]
@@ -159,6 +179,102 @@ namespace BackEnd.Tests
             ApplicationInfoCollection apps = Setup(new GetApplicationInfosRequest(), mfps[0].OpenAPIPort).Send("127.0.0.1");
             Assert.Equal(1, apps.Count);
             Assert.Equal(7, apps[0].No);
+        }
+
+        [Fact]
+        public void GetApplicationRequestReadsBackTheRegisteredApplication()
+        {
+            int port = StartDevice();
+            var app = new ScanTypeDApplicationInfo { Name = "DRADEVIO Scan", ID = "SCAN-1", MfpNode = "0011223344AA", EnableJobNotify = true, AuthenticationType = ApplicationAuthenticationType.Silent };
+            int no = Registered(app, port);
+
+            var got = (ScanTypeDApplicationInfo)Setup(new GetApplicationRequest { ApplicationNo = no }, port).Send("127.0.0.1");
+            Assert.Equal(new object[] { no, "DRADEVIO Scan", "0011223344AA", ApplicationType.ScanTypeD, true, ApplicationAuthenticationType.Silent },
+                new object[] { got.No, got.Name, got.MfpNode, got.FunctionVersion.ApplicationType, got.EnableJobNotify, got.AuthenticationType });
+        }
+
+        [Fact]
+        public void LogoAndCommonIconsComeBackAsSent()
+        {
+            int port = StartDevice();
+            int no = Registered(new ScanTypeDApplicationInfo { Name = "DRADEVIO Scan", ID = "SCAN-1" }, port);
+            byte[] logo = { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 1, 2 }, common = { (byte)'B', (byte)'M', 45, 45, 13, 10, 0 };
+
+            Assert.True(Setup(new SetApplicationLogoIconRequest { ApplicationNo = no }, port).Send("127.0.0.1", AdminPass, new MemoryStream(logo)));
+            var setCommon = Setup(new SetCommonIconRequest { ApplicationNo = no }, port);
+            setCommon.CommonIcon.AutoNumbering = true;
+            int iconNo = setCommon.Send("127.0.0.1", AdminPass, new MemoryStream(common));
+
+            Assert.Equal(logo, Bytes(Setup(new GetApplicationLogoIconRequest { ApplicationNo = no }, port).Send("127.0.0.1")));
+            Assert.Equal(common, Bytes(Setup(new GetCommonIconRequest { ApplicationNo = no, IconNo = iconNo }, port).Send("127.0.0.1")));
+        }
+
+        [Fact]
+        public void BrowserCertificateIsListedFromItsFileThenDeleted()
+        {
+            int port = StartDevice();
+            byte[] der = Convert.FromBase64String(RootCertificate);
+            long id = Setup(new SetBrowserCertificateRequest(), port).Send("127.0.0.1", AdminPass, new MemoryStream(der));
+
+            var list = Setup(new GetBrowserCertificateInfosRequest(), port);
+            BrowserCertificate listed = list.Send("127.0.0.1", AdminPass)[0];
+            Assert.Equal(new object[] { id, "Test root", "Back end", new X509Certificate2(der).SerialNumber, SignatureAlgorithmType.SHA256_ECDSA },
+                new object[] { listed.CertificateID, listed.SubjectDN.CommonName, listed.SubjectDN.Organization, listed.SerialNumber, listed.SignatureAlgorithm });
+
+            Assert.True(Setup(new DeleteBrowserCertificateRequest { CertificateID = (uint)id }, port).Send("127.0.0.1", AdminPass));
+            Assert.Equal(0, list.Send("127.0.0.1", AdminPass).Count);
+        }
+
+        [Fact]
+        public void AuthenticationScreenResourceIsSetReadAndDeleted()
+        {
+            int port = StartDevice();
+            var set = Setup(new SetAuthenticationScreenResourceRequest(), port);
+            set.ScreenResource.Language = PanelLanguage.English;
+            set.ScreenResource.Title = "Sign in";
+            Assert.True(set.Send("127.0.0.1", AdminPass));
+
+            var get = Setup(new GetAuthenticationScreenResourceRequest { PanelLanguage = PanelLanguage.English }, port);
+            Assert.Equal("Sign in", get.Send("127.0.0.1").Title);
+            Assert.True(Setup(new DeleteAuthenticationScreenResourceRequest { PanelLanguage = PanelLanguage.English }, port).Send("127.0.0.1", AdminPass));
+            Assert.Null(get.Send("127.0.0.1"));
+            Assert.True(get.HasNackError);
+        }
+
+        [Fact]
+        public void TwoDeviceSettingsAreEachReadBack()
+        {
+            int port = StartDevice();
+            Assert.True(Setup(new SetScreenSaverSettingRequest { ScreenSaverSetting = new ScreenSaverSettingInfo(true) }, port).Send("127.0.0.1", AdminPass));
+            Assert.True(Setup(new SetLogoutSettingRequest { LogoutSetting = new LogoutSettingInfo(true) }, port).Send("127.0.0.1", AdminPass));
+
+            Assert.True(Setup(new GetScreenSaverSettingRequest(), port).Send("127.0.0.1", AdminPass).Enable);
+            Assert.True(Setup(new GetLogoutSettingRequest(), port).Send("127.0.0.1", AdminPass).DisplayConfirmationScreen);
+        }
+
+        [Fact]
+        public void ExecuteConnectTriesTheApplicationServers()
+        {
+            int port = StartDevice();
+            var listening = new TcpListener(IPAddress.Loopback, 0);
+            listening.Start();
+            var app = new AuthenticationApplicationInfo { Name = "DRADEVIO Auth", ID = "AUTH-1" };
+            app.PrimaryServer.Address = app.SecondaryServer.Address = "127.0.0.1";
+            app.PrimaryServer.PortNo = ((IPEndPoint)listening.LocalEndpoint).Port;
+            app.SecondaryServer.PortNo = AppRequestTests.FreePort();
+            int no = Registered(app, port);
+
+            ApplicationServerTestingInfo tested = Setup(new ExecuteConnectRequest { ApplicationNo = no }, port).Send("127.0.0.1", AdminPass).ApplicationServerTesting;
+            listening.Stop();
+            Assert.Equal(FinalConnectionServerResult.CommunicationSuccess, tested.PrimaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+            Assert.Equal(FinalConnectionServerResult.OtherError, tested.SecondaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
+        }
+
+        [Fact]
+        public void GetDeviceInfoRequestReadsTheDevicesMacAddress()
+        {
+            int port = StartDevice();
+            Assert.Equal("0011223344AA", Setup(new GetDeviceInfoRequest(), port).Send("127.0.0.1").MacAddress);
         }
     }
 }

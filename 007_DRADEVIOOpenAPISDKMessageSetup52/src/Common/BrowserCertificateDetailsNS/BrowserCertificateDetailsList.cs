@@ -13,6 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.Common.BrowserCertificat
     {
         public string ArraySize { get; set; }
 
+        [XmlElement("BrowserCertificateDetails")]
         public BrowserCertificateDetails[] BrowserCertificateDetails { get; set; }
 
         /// <summary>
