@@ -18,7 +18,7 @@ namespace BackEnd.Tests
         const string FtpKey = @"SOFTWARE\SYVOZA JALNEVO\SortExpert\FTP";
 
         /// <summary>Opens the service's protected start and stop, as mono-service calls them.</summary>
-        class Service : FtpService
+        internal class Service : FtpService
         {
             public void Start() { OnStart(new string[0]); }
             public void Halt() { OnStop(); }

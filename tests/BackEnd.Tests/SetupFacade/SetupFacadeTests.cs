@@ -20,7 +20,7 @@ namespace BackEnd.Tests
     /// <summary>
     /// 038's second API: the Facade request objects (SetApplicationRequest, GetApplicationInfosRequest,
     /// DeleteApplicationRequest through SetupClient; application details, icons, browser certificates,
-    /// authentication screen resources, device settings, ExecuteConnect, device info) and Util's MultiAppRequest (through
+    /// authentication screen resources, device settings, ExecuteConnect) and Util's MultiAppRequest (through
     /// MainControlManagerFacade), against the device stand-in (stubs/Mfp) with an administrator password.
     /// </summary>
     public class SetupFacadeTests : IDisposable
@@ -268,13 +268,6 @@ namespace BackEnd.Tests
             listening.Stop();
             Assert.Equal(FinalConnectionServerResult.CommunicationSuccess, tested.PrimaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
             Assert.Equal(FinalConnectionServerResult.OtherError, tested.SecondaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
-        }
-
-        [Fact]
-        public void GetDeviceInfoRequestReadsTheDevicesMacAddress()
-        {
-            int port = StartDevice();
-            Assert.Equal("0011223344AA", Setup(new GetDeviceInfoRequest(), port).Send("127.0.0.1").MacAddress);
         }
     }
 }

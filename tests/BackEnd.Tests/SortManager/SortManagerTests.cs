@@ -145,12 +145,6 @@ namespace BackEnd.Tests
             }
         }
 
-        class FtpService : DRADEVIO.FtpService
-        {
-            public void Start() { OnStart(new string[0]); }
-            public void Halt() { OnStop(); }
-        }
-
         [Fact]
         public void ScanJobOfTheMfp_PagesUploadedToTheFtpServiceAreSortedRenamedIntoTheChosenFolder()
         {
@@ -163,7 +157,7 @@ namespace BackEnd.Tests
                 var reg = new RegCommon();
                 Assert.True(reg.SetAnonymous(false) && reg.SetPortNo(ftpPort.ToString()) && reg.SetUserName("scan") && reg.SetPassword("pw1") &&
                     reg.SetRegistryData(Registry.LocalMachine, @"SOFTWARE\SYVOZA JALNEVO\SortExpert\FTP", "FTPAddress", "127.0.0.1", RegistryValueKind.String));
-                var ftp = new FtpService();
+                var ftp = new FtpServiceTests.Service();
                 ftp.Start();
                 try
                 {
