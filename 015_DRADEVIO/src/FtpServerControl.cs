@@ -416,7 +416,7 @@ namespace DRADEVIO
 
             try
             {
-                Directory.CreateDirectory((m_currentDirectory + "/" + directory).Replace("/", "\\"));
+                Directory.CreateDirectory((m_currentDirectory + "/" + directory).Replace('/', Path.DirectorySeparatorChar));
                 return true;
             }
             catch (Exception e)
@@ -453,7 +453,7 @@ namespace DRADEVIO
 
             try
             {
-                Directory.Delete((m_currentDirectory + "/" + directory).Replace("/", "\\"));
+                Directory.Delete((m_currentDirectory + "/" + directory).Replace('/', Path.DirectorySeparatorChar));
                 return true;
             }
             catch (Exception e)

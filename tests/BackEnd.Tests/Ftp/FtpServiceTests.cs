@@ -127,6 +127,23 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void Job_MakeFolderStoreIntoItAndRemoveEmptyFolder()
+        {
+            using (var ftp = Open())
+            {
+                Assert.StartsWith("230", ftp.Login("scan", "pw1"));
+                Assert.StartsWith("257", ftp.Cmd("MKD sub"));
+                Assert.StartsWith("250", ftp.Cmd("CWD sub"));
+                Assert.StartsWith("226", ftp.Data("STOR a.txt", "in sub", out _));
+                Assert.Equal("in sub", File.ReadAllText(Path.Combine(root, "sub", "a.txt")));
+                Assert.StartsWith("257", ftp.Cmd("MKD empty"));
+                Assert.True(Directory.Exists(Path.Combine(root, "sub", "empty")));
+                Assert.StartsWith("250", ftp.Cmd("RMD empty"));
+                Assert.False(Directory.Exists(Path.Combine(root, "sub", "empty")));
+            }
+        }
+
+        [Fact]
         public void Login_WrongPasswordRefused_ThirdFailureCloses()
         {
             using (var ftp = Open())
