@@ -77,7 +77,7 @@ namespace DRADEVIO.BestDataModels.PanelScreen
 			// EndFlag の設定値を初期化
 			jobTicketData.EndFlag = "2";
 			// start 4, length 3, total 5 reads indexes 3 and 4, then i = 5 reaches total and sets
-			// "1". start 1, length 5, total 5 stops exactly at the end and leaves "2".
+			// "1". start 1, length 5, total 5 stops exactly at the end and also sets "1".
 			for (int i = start-1; i < (start+length)-1; i++)
 			{
 				// 要求範囲がJobTicketListの件数を超えた場合
@@ -90,6 +90,11 @@ namespace DRADEVIO.BestDataModels.PanelScreen
 				// Each stored item is converted to the SDK JobTicket type through a cast from
 				// JobTicketData.
 				jobTicketData.JobTicketList.Add((DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)(JobTicketData)m_JobTicketList[i]);
+			}
+			// 要求範囲がJobTicketListの最後まで達した場合
+			if((start+length)-1 >= total)
+			{
+				jobTicketData.EndFlag = "1";
 			}
 			// TotalItem is the whole list count, not the number in this page.
 			jobTicketData.TotalItem = m_JobTicketList.Count.ToString();
