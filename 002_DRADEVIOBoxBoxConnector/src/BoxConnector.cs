@@ -584,7 +584,7 @@ namespace DRADEVIO.Box.BoxConnector
                 }
 
                 //取得成功
-                if (this._boxParam.IsMfpFileDelete == true && e.lErrorCode != 7477)
+                if (this._boxParam.IsMfpFileDelete == true && e.lErrorCode == 0)
                 {
                     e.nFileDelete = 1;
                 }
@@ -864,7 +864,7 @@ namespace DRADEVIO.Box.BoxConnector
                 if (!IsRetry)
                 {
                     // ファイルサイズが０の場合エラーファイルを作成
-                    if (file.Length == 0 || file.Length < _currentFileSize)
+                    if (!file.Exists || file.Length == 0 || file.Length < _currentFileSize)
                     {
                         //ファイルサイズエラー
                         FileSizeError(logDetail, e.lErrorCode.ToString("X8"), savefilename);
