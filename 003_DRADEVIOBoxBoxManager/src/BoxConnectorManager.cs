@@ -142,6 +142,7 @@ namespace DRADEVIO.Box.BoxManager
 			{
 				// エラーログに記録
 				LogControl.Output(Environment.CurrentDirectory, ex.Message + "[" + ex.Source + "]:\n" + ex.StackTrace);
+				this._timer1.Start();
 			}
 			finally
 			{
