@@ -225,14 +225,22 @@ namespace DeleteTool
                 lstMFPList.Rows.Clear();
 
                 // 装置検索
-                foreach (PingInfo NBPingInfo in m_MFPSearchSetting.PingList)
+                if (m_MFPSearchSetting.IsUpnp || m_MFPSearchSetting.IsBroadcastSearch)
                 {
-                    // Each PingList entry starts a full search and waits for it. startIP and endIP
-                    // are read only in the ping branch. The return value is not checked, so a
-                    // failed entry adds nothing and the next entry still runs.
-                    bRet = SearchDevice(m_MFPSearchSetting, NBPingInfo.StartIP, NBPingInfo.EndIP, ref ip, ref mac, objProgressDialog);
+                    // startIP and endIP are read only in the ping branch, so one search is enough.
+                    bRet = SearchDevice(m_MFPSearchSetting, "", "", ref ip, ref mac, objProgressDialog);
                 }
-                // If PingList is empty, ip is still the empty local list and the grid stays empty.
+                else
+                {
+                    foreach (PingInfo NBPingInfo in m_MFPSearchSetting.PingList)
+                    {
+                        // Each PingList entry starts a full search and waits for it. startIP and endIP
+                        // are read only in the ping branch. The return value is not checked, so a
+                        // failed entry adds nothing and the next entry still runs.
+                        bRet = SearchDevice(m_MFPSearchSetting, NBPingInfo.StartIP, NBPingInfo.EndIP, ref ip, ref mac, objProgressDialog);
+                    }
+                }
+                // If a ping search has an empty PingList, ip is still the empty local list and the grid stays empty.
                 // mac[i] relies on both lists having the same length.
                 for (i = 0; ip.Count > i; i++)
                 {
