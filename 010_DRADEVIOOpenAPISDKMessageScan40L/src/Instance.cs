@@ -54,7 +54,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_0Library
                 return null;
             }
 
-            return (Object[])obj;
+            Object[] objects = obj as Object[];
+            if (objects != null)
+            {
+                return objects;
+            }
+
+            Array array = (Array)obj;
+            objects = new Object[array.Length];
+            int index = 0;
+            foreach (Object item in array)
+            {
+                objects[index++] = item;
+            }
+            return objects;
         }
     }
 }
