@@ -61,7 +61,7 @@ namespace DRADEVIO
             }
             else
             {
-                if (regObj.GetUserName().ToUpper() == username.ToUpper() && regObj.GetPassword().ToUpper() == password.ToUpper())
+                if (regObj.GetUserName().ToUpper() == username.ToUpper() && regObj.GetPassword() == password)
                 {
                     return new AccountManger(username, regObj.GetRootFolder().Replace('\\', '/'));
                 }
