@@ -146,10 +146,13 @@ namespace DRADEVIO
 
                         Thread clientThread = new Thread(new ThreadStart(control.StartProcessing));
                         clientThread.Start();                            //通信を行うコネクションスレッドを起動
-                        m_clients.Add(clientThread);
-                        // The thread must already be in m_clients here, because StartMutexThread
-                        // starts the mutex thread only when the count is exactly 1.
-                        StartMutexThread();
+                        lock (m_clients)
+                        {
+                            m_clients.Add(clientThread);
+                            // The thread must already be in m_clients here, because StartMutexThread
+                            // starts the mutex thread only when the count is exactly 1.
+                            StartMutexThread();
+                        }
                     }
                     catch (Exception e)
                     {
@@ -244,6 +247,8 @@ namespace DRADEVIO
         /// </summary>
         public void DeleteListen(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
+            lock (m_clients)
+            {
             try
             {
                 //処理中にリストの内容が変更されると列挙処理に失敗するので、一定時間ごとに切断されたスレッドを除外する
@@ -276,6 +281,7 @@ namespace DRADEVIO
                 // clients.
                 StopMutexThread();
             }
+            }
         }
 
         /// <summary>
@@ -287,6 +293,7 @@ namespace DRADEVIO
             // This named auto-reset event is the same one StopMutexThread opens by name to end
             // this wait.
             EventWaitHandle eventWaitHandle = new EventWaitHandle(false, EventResetMode.AutoReset, MUTEX_RELEASE_NOTIFY_EVENT_NAME);
+            eventWaitHandle.Reset();
 
             try
             {
