@@ -175,7 +175,7 @@ namespace DRADEVIO
                 StreamWriter sw = GetLogOutPutStreamWriter();
                 if (sw != null)
                 {
-                    sw.WriteLine(DateTime.Now.ToString() + "\t000\t" + uid + "\t" + streamOutput);
+                    sw.WriteLine(DateTime.Now.ToString() + "\t000\t" + uid + "\t" + (streamOutput == null ? "" : BitConverter.ToString(streamOutput)));
                     sw.Flush();
                     sw.Close();
                 }
@@ -253,7 +253,7 @@ namespace DRADEVIO
                     StreamWriter sw = GetErrorStreamWriter();
                     if (sw != null)
                     {
-                        sw.WriteLine(DateTime.Now.ToString() + "\t000\t" + uid + "\t" + streamOutput);
+                        sw.WriteLine(DateTime.Now.ToString() + "\t000\t" + uid + "\t" + (streamOutput == null ? "" : BitConverter.ToString(streamOutput)));
                         sw.Flush();
                         sw.Close();
                     }
