@@ -318,6 +318,11 @@ namespace DRADEVIO.LogManager.DataAccess
                 using (SQLiteConnection con = new SQLiteConnection(m_connectionString))
                 {
                     con.Open();
+                    // New keys may equal local numbers still pending in the DataSet, so groups are
+                    // collected beforehand and constraints are checked once all keys are set.
+                    ILookup<int, FaxLogDataSet.NoticeGroupRow> groupsByLogNo = log.NoticeGroup.ToLookup(r => r.LogNo);
+                    bool enforceConstraints = log.EnforceConstraints;
+                    log.EnforceConstraints = false;
                     foreach (FaxLogDataSet.FaxLogRow faxLog in log.FaxLog.Rows)
                     {
                         // The incoming LogNo only links rows inside the given DataSet; it is kept
@@ -327,7 +332,7 @@ namespace DRADEVIO.LogManager.DataAccess
                         InsertFaxLog(con, faxLog);
                         // 通知先グループを挿入。
                         foreach(FaxLogDataSet.NoticeGroupRow noticeGroup 
-                            in log.NoticeGroup.Where(r => r.LogNo == orgLogNo))
+                            in groupsByLogNo[orgLogNo])
                         {
                             // Each group row is given the new key before it is inserted, so it
                             // points at the stored entry. The DataSet passed in is changed as
@@ -336,6 +341,7 @@ namespace DRADEVIO.LogManager.DataAccess
                             InsertNoticeGroup(con, noticeGroup);
                         }
                     }
+                    log.EnforceConstraints = enforceConstraints;
                     // Either all entries and their groups are stored, or none.
                     tran.Complete();
                 }
