@@ -1561,6 +1561,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             else
             {
                 folderfilenameRenameStatic1.Value = "";
+                checkIndex++;
             }
 
             res.Add(folderfilenameRenameStatic1);
@@ -1649,6 +1650,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             else
             {
                 folderfilenameRenameStatic2.Value = "";
+                checkIndex++;
             }
 
             res.Add(folderfilenameRenameStatic2);
@@ -1734,6 +1736,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             else
             {
                 folderfilenameRenameStatic3.Value = "";
+                checkIndex++;
             }
 
             res.Add(folderfilenameRenameStatic3);
@@ -1819,6 +1822,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             else
             {
                 folderfilenameRenameStatic4.Value = "";
+                checkIndex++;
             }
 
             res.Add(folderfilenameRenameStatic4);
@@ -1906,6 +1910,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             else
             {
                 folderfilenameRenameStatic5.Value = "";
+                checkIndex++;
             }
 
             res.Add(folderfilenameRenameStatic5);
