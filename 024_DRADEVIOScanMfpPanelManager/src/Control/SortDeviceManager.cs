@@ -554,6 +554,11 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     // MFPアクセス権限取得(他のプロセスが権限取得中なら制御を戻さない)
                     this.isOwner = this.globalMutex.WaitOne();
                 }
+                catch (AbandonedMutexException)
+                {
+                    // 前のプロセスが解放せずに終了した場合も、このスレッドが所有権を取得している
+                    this.isOwner = true;
+                }
                 catch (Exception)
                 {
                     // MFP起動済みかチェックするMutexを生成
