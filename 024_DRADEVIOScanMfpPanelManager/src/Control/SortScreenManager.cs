@@ -726,6 +726,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                             // The disk is connected with the stored credentials before listing,
                             // inside the lock.
                             smbclient.ConnectDisk(strSortFolder, strUser, strPass);
+                            try
+                            {
                             if (data.SortDataAccess.CheckIsDisplayHideFolder())
                             {
                                 strSortName = System.IO.Directory.GetDirectories(strSortFolder);
@@ -753,7 +755,11 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                                 }
                                 strSortName = (string[])noDirNames.ToArray(typeof(string));
                             }
-                            smbclient.DisConnectDisk(strSortFolder, false);
+                            }
+                            finally
+                            {
+                                smbclient.DisConnectDisk(strSortFolder, false);
+                            }
                             strMsg = null;
                         }
                     }
