@@ -791,7 +791,7 @@ namespace SD_TCP
                 strMsg = "Count: " + MAX_FILECNT.ToString();
                 e.sLogData = strMsg;
                 Log(this, e);
-                m_dwStatus = STATUS_FIN_DOCINFO3;
+                m_dwStatus = STATUS_FIN_DOCINFO5;
             }
             else if (m_nFileCnt == 0)
             {
