@@ -607,8 +607,9 @@ namespace SD_TCP
 			int nSendLen = 0;
 			
 			// ユーザ名をセット
-			Array.Copy(enc.GetBytes(szUserName), 0, sendByte, 0, szUserName.Length);
-			nSendLen = nSendLen + szUserName.Length + 1;
+			byte[] byUserName = enc.GetBytes(szUserName);
+			Array.Copy(byUserName, 0, sendByte, 0, byUserName.Length);
+			nSendLen = nSendLen + byUserName.Length + 1;
 
 			// 応答フラグをセット
 			Array.Copy(bySendRes, 0, sendByte, nSendLen, 1);
@@ -628,17 +629,19 @@ namespace SD_TCP
 			// ボックス管理者か一般ユーザかで指定パスワードを変更
 			if( m_bSSLConn ){
 				// SSLで接続されていたら、暗号化せず送信
-				Array.Copy(enc.GetBytes(szPassword), 0, sendByte, nSendLen, szPassword.Length);
-				nSendLen = nSendLen + szPassword.Length;
+				byte[] byPassword = enc.GetBytes(szPassword);
+				Array.Copy(byPassword, 0, sendByte, nSendLen, byPassword.Length);
+				nSendLen = nSendLen + byPassword.Length;
 			}
 			else if( m_nLoginUser != 1 )
 			{
 				// challenge応答値を作成
-				byte[] tempSendByte = new byte[m_nChallengeLen + szPassword.Length];
+				byte[] byPassword = enc.GetBytes(szPassword);
+				byte[] tempSendByte = new byte[m_nChallengeLen + byPassword.Length];
 
 				// ユーザパスワードをセット
 				Array.Copy( m_byCallengeValue, 0, tempSendByte, 0, m_nChallengeLen );
-				Array.Copy(enc.GetBytes(szPassword), 0, tempSendByte, m_nChallengeLen, szPassword.Length);
+				Array.Copy(byPassword, 0, tempSendByte, m_nChallengeLen, byPassword.Length);
 
 				MD5CryptoServiceProvider MD5 = new MD5CryptoServiceProvider() ;
 				tempSendByte = MD5.ComputeHash( tempSendByte ) ;
@@ -725,13 +728,13 @@ namespace SD_TCP
 				// ボックス管理者か一般ユーザかで指定パスワードを変更
 
 				// パスワード設定の有無
-				int nPassLen = szPassword.Length;
+				int nPassLen = enc.GetByteCount(szPassword);
 
 				int nTemp;
 				if( m_bSSLConn )
 				{	// SSLで接続されていたら、暗号化せず送信
 
-					nTemp = szUserName.Length + 1 + nPassLen;
+					nTemp = enc.GetByteCount(szUserName) + 1 + nPassLen;
 
 					pReq = enc.GetBytes(szEsc+"*w"+nTemp.ToString()+"L"+szUserName);
 
@@ -746,16 +749,16 @@ namespace SD_TCP
 				else if( m_bChap )
 				{	// Ver 2.0 以上
 
-					byte[] tempCallengeValue = new byte[m_nChallengeLen+szPassword.Length];
+					byte[] tempCallengeValue = new byte[m_nChallengeLen+nPassLen];
 
 					Array.Copy( m_byCallengeValue, 0, tempCallengeValue, 0, m_nChallengeLen );
-					Array.Copy( enc.GetBytes(szPassword), 0, tempCallengeValue, m_nChallengeLen, szPassword.Length );
+					Array.Copy( enc.GetBytes(szPassword), 0, tempCallengeValue, m_nChallengeLen, nPassLen );
 
 					MD5CryptoServiceProvider MD5 = new MD5CryptoServiceProvider() ;
 					tempCallengeValue = MD5.ComputeHash( tempCallengeValue );
 
 					nPassLen = 16;
-					nTemp = szUserName.Length + 1 + nPassLen;
+					nTemp = enc.GetByteCount(szUserName) + 1 + nPassLen;
 
 					pReq = enc.GetBytes(szEsc+"*w"+nTemp.ToString()+"L"+szUserName);
 
@@ -771,7 +774,7 @@ namespace SD_TCP
 				else
 				{
 					byte[] szPass = new byte[400];
-					Array.Copy(enc.GetBytes(szPassword), 0, szPass, 0, szPassword.Length);
+					Array.Copy(enc.GetBytes(szPassword), 0, szPass, 0, nPassLen);
 
 					// パスワード暗号化処理（DES）
 					string szDesKey = _sMachineType;
@@ -797,7 +800,7 @@ namespace SD_TCP
 						return;
 					}
 
-					nTemp = szUserName.Length + 1 + nPassLen;
+					nTemp = enc.GetByteCount(szUserName) + 1 + nPassLen;
 					pReq = enc.GetBytes(szEsc+"*w"+nTemp.ToString()+"L"+szUserName);
 
 					int nReqLen2 = pReq.Length;
@@ -827,7 +830,7 @@ namespace SD_TCP
 					tempCallengeValue = MD5.ComputeHash( tempCallengeValue );
 
 					temp_nPasslen = 16;
-					int nTemp = szUserName.Length + 1 + temp_nPasslen;
+					int nTemp = enc.GetByteCount(szUserName) + 1 + temp_nPasslen;
 					pReq = enc.GetBytes(szEsc+"*w"+nTemp.ToString()+"L"+szUserName);
 
 					int nReqLen2 = pReq.Length;
@@ -843,7 +846,7 @@ namespace SD_TCP
 				}
 				else
 				{
-					pReq = enc.GetBytes(szEsc+"*w"+szUserName.Length.ToString()+"L"+szUserName);
+					pReq = enc.GetBytes(szEsc+"*w"+enc.GetByteCount(szUserName).ToString()+"L"+szUserName);
 					nSendLen = pReq.Length + 1;
 
 					SendWDAT(pReq, nSendLen, COMMAND_USERLOGIN);
@@ -974,7 +977,7 @@ namespace SD_TCP
 			nLen = System.BitConverter.ToUInt16( m_pMidAuthInfo, 0);
 			if( nLen + 4 != m_nIndexMidAuthInfo )
 			{
-				ReqAgain(nLen - m_nIndexMidAuthInfo);
+				ReqAgain(nLen + 4 - m_nIndexMidAuthInfo);
 				return;
 			}
 
