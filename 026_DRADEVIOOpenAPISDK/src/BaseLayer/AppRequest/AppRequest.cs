@@ -48,6 +48,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         private bool m_UseSSL = false;       // SSL通信の有無
         public static X509Certificate2 m_ClientCertificate = null; // クライアント証明書
         private string m_ClientCertificatePath = null;  // クライアント証明書パス
+        private X509Certificate2 m_InstanceClientCertificate = null; // インスタンス単位のクライアント証明書
         private String m_OpenAPIUserName; // OpenAPIユーザ名
         private String m_OpenAPIPassword; // OpenAPIパスワード
         private ExVersion m_OpenAPIVersion; // OpenAPIバージョン
@@ -76,7 +77,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         /// <param name="sslPolicyErrors"></param>
         /// <returns></returns>
         private bool RemoteCertificateValidationCallback(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) {
-            /*証明書の検証を行わない*/
+            /*証明書の検証を行わない（機器は自己署名証明書を使う）。要求ごとに設定し、プロセス全体には設定しない*/
             return true;
         }
 
@@ -99,7 +100,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
             m_ProxyIpAddr = null;
             m_ProxyPortNo = 0;
             m_SslProtocolType = SecurityProtocolType.SystemDefault;
-            ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(RemoteCertificateValidationCallback);
         }
 
         /// <summary>
@@ -1484,18 +1484,18 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                     url = "https://" + IPv6Normalize(m_DevIpAddr) + ":" + m_DevPortNo + "/OpenAPI";
 
                     // ユーザの秘密鍵＋クライアント証明書をSslStreamにクライアント証明書を設定
-                    if (m_ClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
+                    if (m_InstanceClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
                     {
                         if(SSLCertificateUtility.IsPemFile(m_ClientCertificatePath))
                         {
                             // PEM形式・PKCS#8形式
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath);
-                            m_ClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath, m_Log);
+                            m_InstanceClientCertificate = new X509Certificate2(m_ClientCertificatePath);
+                            m_InstanceClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath, m_Log);
                         }
                         else
                         {
                             // PKCS#12形式
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
+                            m_InstanceClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
                         }
                     }
                     ServicePointManager.SecurityProtocol = m_SslProtocolType;
@@ -1598,10 +1598,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                             // ※ 「using」句の場合は、IDisposableインタフェースが定義されているので、
                             //     「using」句の範囲終了後にストリームが閉じられる
                             // ストリームの書込み ------------------------------------------------------------                        
-                            if (m_UseSSL && m_ClientCertificate != null)
+                            if (m_UseSSL)
+                            {
+                                // サーバ証明書の検証コールバックはこの要求だけに設定する
+                                objReq.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
+                            }
+                            if (m_UseSSL && (m_InstanceClientCertificate ?? m_ClientCertificate) != null)
                             {
                                 // クライアント証明書の追加
-                                objReq.ClientCertificates.Add(m_ClientCertificate);
+                                objReq.ClientCertificates.Add(m_InstanceClientCertificate ?? m_ClientCertificate);
                             }
                             using (Stream writer = objReq.GetRequestStream())
                             {
@@ -1937,18 +1942,18 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                     url = "https://" + IPv6Normalize(m_DevIpAddr) + ":" + m_DevPortNo + "/OpenAPI";
 
                     // ユーザの秘密鍵＋クライアント証明書をSslStreamにクライアント証明書を設定
-                    if (m_ClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
+                    if (m_InstanceClientCertificate == null && !String.IsNullOrEmpty(m_ClientCertificatePath))
                     {
                         if (SSLCertificateUtility.IsPemFile(m_ClientCertificatePath))
                         {
                             // PEM形式・PKCS#8形式
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath);
-                            m_ClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath, m_Log);
+                            m_InstanceClientCertificate = new X509Certificate2(m_ClientCertificatePath);
+                            m_InstanceClientCertificate.PrivateKey = SSLCertificateUtility.GeneratePrivateKey(m_ClientCertificatePath, m_Log);
                         }
                         else
                         {
                             // PKCS#12形式
-                            m_ClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
+                            m_InstanceClientCertificate = new X509Certificate2(m_ClientCertificatePath, "", X509KeyStorageFlags.MachineKeySet);
                         }
                     }
                     ServicePointManager.SecurityProtocol = m_SslProtocolType;
@@ -2032,10 +2037,15 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                     // ※ 「using」句の場合は、IDisposableインタフェースが定義されているので、
                     //     「using」句の範囲終了後にストリームが閉じられる
                     // ストリームの書込み ------------------------------------------------------------                        
-                    if (m_UseSSL && m_ClientCertificate != null)
+                    if (m_UseSSL)
+                    {
+                        // サーバ証明書の検証コールバックはこの要求だけに設定する
+                        objReq.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
+                    }
+                    if (m_UseSSL && (m_InstanceClientCertificate ?? m_ClientCertificate) != null)
                     {
                         // クライアント証明書の追加
-                        objReq.ClientCertificates.Add(m_ClientCertificate);
+                        objReq.ClientCertificates.Add(m_InstanceClientCertificate ?? m_ClientCertificate);
                     }
                     using (Stream writer = objReq.GetRequestStream())
                     {
