@@ -534,6 +534,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 											if(( AdvertiseCallback != null) && (nts.StartsWith( ADVERTISE_NTS )) )
 											{
 												// Advertise object recurrent check
+												m_Mut.WaitOne();
+												try
+												{
 												foreach( RecieveList _temp in m_AdvertiseList )
 												{
 													if( _temp.deviceInfo.IPAddress == tempDeinfo.IPAddress )
@@ -555,17 +558,23 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 													= HttpMethods.GetTagValue( "LOCATION", recvString );
 												
 												// Queue add
-												m_Mut.WaitOne();
 												m_AdvertiseList.Add( tempRec );
 												if( m_Log != null )
 												{
 													m_Log.Info( m_HostIpAddr, "Add Advertise list [" + tempDeinfo.IPAddress + "]", null );
 												}
-												m_Mut.ReleaseMutex();
+												}
+												finally
+												{
+													m_Mut.ReleaseMutex();
+												}
 											}
 											if(( ByeByeCallback != null) && (nts.StartsWith( BYEBYE_NTS )) )
 											{
 												// Bye Bye object recurrent check
+												m_Mut.WaitOne();
+												try
+												{
 												foreach(RecieveList _temp in m_ByeByeList)
 												{
 													if( _temp.deviceInfo.MacAddress == tempDeinfo.MacAddress )
@@ -583,13 +592,16 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 												tempRvl.deviceInfo = tempDeinfo;
 												tempRvl.dt = DateTime.Now;
 												// Queue add
-												m_Mut.WaitOne();
 												m_ByeByeList.Add( tempRvl );
 												if( m_Log != null )
 												{
 													m_Log.Info( m_HostIpAddr, "Add Byebye list [" + tempDeinfo.IPAddress + "]", null );
 												}
-												m_Mut.ReleaseMutex();
+												}
+												finally
+												{
+													m_Mut.ReleaseMutex();
+												}
 											}
 										}
 									}
@@ -628,6 +640,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 				{
 					m_Log.Operational( m_HostIpAddr, null, ex );
 				}
+				m_MREvent.Set();
 				return;
 			}
 			finally
