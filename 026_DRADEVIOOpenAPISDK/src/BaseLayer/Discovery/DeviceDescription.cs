@@ -26,7 +26,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
         #region 3.0 Server Certificate Verification
         static X509Certificate2 m_ClientCertificate = null;
         /// <summary>
-        /// It mounted the function that accepted it without doing the authentication of the certificate.
+        /// It mounted the function that accepted it without doing the authentication of the certificate
+        /// (devices use self-signed certificates). It is set on each request, not for the whole process.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="certificate"></param>
@@ -153,11 +154,6 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 // 3.0 Server Certificate Verification start
                 m_ClientCertificate = null;
 
-                if (ServicePointManager.ServerCertificateValidationCallback == null)
-                {
-                    ServicePointManager.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
-                }
-
                 if (!string.IsNullOrEmpty(certificateFilePath))
                 {
                     if (SSLCertificateUtility.IsPemFile(certificateFilePath))
@@ -183,6 +179,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         req.KeepAlive = false;
                         req.Timeout = timeout;
                         req.Method = "POST";
+                        req.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
 
                         if (!string.IsNullOrEmpty(proxy))
                         {
