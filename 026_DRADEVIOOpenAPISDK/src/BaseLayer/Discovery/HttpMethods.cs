@@ -61,6 +61,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
             ipaddress = ipaddress.Replace("OpenAPI", "");
             ipaddress = ipaddress.Replace("DeviceDescription", "");
+            index = ipaddress.IndexOf("://");
+            if (index >= 0)
+            {
+                ipaddress = ipaddress.Substring(index + 3);
+            }
             ipaddress = ipaddress.Replace("/", "");
 
             index = ipaddress.IndexOf(":");
