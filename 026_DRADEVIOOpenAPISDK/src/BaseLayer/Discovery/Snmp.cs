@@ -54,6 +54,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
         private bool m_ThreadFlg;
 
+        private int m_RunningThreadCount;
+
+        private readonly object m_ThreadLock = new object();
+
         public event SEARCH_CALLBACK SearchCallback;
 
         /// <summary>
@@ -341,6 +345,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
             // キャンセルされた場合は終了
             if (!m_ThreadFlg)
             {
+                ReleaseRunningThread();
                 return;
             }
 
@@ -425,9 +430,22 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     m_Log.Trace(m_HostIpAddr, "<- protected virtual void BroadcastThread(object state)");
                 }
 
-                // Runs whether the search ended normally or with an error. It clears the flag that
-                // IsBroadcastRunning reports and that gates callbacks and ClearDeviceList.
-                m_ThreadFlg = false;
+                // Runs whether the search ended normally or with an error. The last thread to end
+                // clears the flag that IsBroadcastRunning reports and that gates callbacks and ClearDeviceList.
+                ReleaseRunningThread();
+            }
+        }
+
+        private void ReleaseRunningThread()
+        {
+            lock (m_ThreadLock)
+            {
+                m_RunningThreadCount--;
+                if (m_RunningThreadCount <= 0)
+                {
+                    m_RunningThreadCount = 0;
+                    m_ThreadFlg = false;
+                }
             }
         }
 
@@ -716,6 +734,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     // One foreground thread per address. These threads can keep the process alive
                     // until the discoverers return.
                     Thread thread = new Thread(this.BroadcastCore);
+                    lock (m_ThreadLock)
+                    {
+                        m_RunningThreadCount++;
+                        m_ThreadFlg = true;
+                    }
+
                     thread.Start(sso);
                 }
 
@@ -860,6 +884,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                     sso.ImmediatelyReport = immediatelyReport;
                     sso.BroadCastAddress = broadcastItem;
                     Thread thread = new Thread(this.BroadcastCore);
+                    lock (m_ThreadLock)
+                    {
+                        m_RunningThreadCount++;
+                        m_ThreadFlg = true;
+                    }
+
                     thread.Start(sso);
                 }
 
