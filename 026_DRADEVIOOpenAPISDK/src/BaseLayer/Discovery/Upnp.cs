@@ -38,6 +38,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
         private bool m_ThreadFlgv6;
         private bool m_CancelFlgv6;
         private Hashtable m_AddressHash;
+        private Hashtable m_AddressHashv6;
         private DRADEVIO.OpenAPISDK.BaseLayer.DataModels.DeviceNetDescription[] m_DeviceInfoList;
         private ManualResetEvent m_MREvent;
         private ManualResetEvent m_MREventv6;
@@ -397,6 +398,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 TimeoutEvent timeoutEvent = new TimeoutEvent(ref m_MREvent, usso.Timeout);
 
                 Socket sendSock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                if (usso.Ttl > 0)
+                {
+                    sendSock.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastTimeToLive, usso.Ttl);
+                }
 
                 EndPoint sendEP = new IPEndPoint(IPAddress.Parse(MULTICAST_ADDR), MULTICAST_PORT);
                 // Converts the MX header from milliseconds to whole seconds, truncating. For
@@ -442,6 +447,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         // The reset comes before the receive is posted, so a reply that completes
                         // quickly still leaves the event set for WaitOne.
                         m_MREvent.Reset();
+                        if (m_CancelFlg == true || timeoutEvent.m_IsTimeout == true)
+                        {
+                            break;
+                        }
                         sendSock.BeginReceiveFrom(rso.Buffer, 0, rso.BufferSize, SocketFlags.None, ref recvEP, CreateSearchInfoCallback, rso);
 
                         // The sender is started only after the first receive is posted, so replies
@@ -595,10 +604,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                 this.m_Log.Debug(m_HostIpAddr, "CreateSearchInfoCallback() UsnToMacAddress(usn) : " + deviceInfo.MacAddress);
                             }
 
-                            lock (m_AddressHash.SyncRoot)
+                            Hashtable addressHash = (rso.MREvent == m_MREventv6) ? m_AddressHashv6 : m_AddressHash;
+                            lock (addressHash.SyncRoot)
                             {
                                 //既に同じホストから受け取ったかどうか
-                                if (m_AddressHash.ContainsKey(deviceInfo.IPAddress))
+                                if (addressHash.ContainsKey(deviceInfo.IPAddress))
                                 {
                                     if (rso.MREvent != null)
                                     {
@@ -608,7 +618,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                 }
                                 else
                                 {
-                                    m_AddressHash.Add(deviceInfo.IPAddress, deviceInfo);
+                                    addressHash.Add(deviceInfo.IPAddress, deviceInfo);
                                 }
                             }
 
@@ -830,6 +840,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 TimeoutEvent timeoutEvent = new TimeoutEvent(ref m_MREventv6, usso.Timeout);
 
                 Socket sendSock = new Socket(AddressFamily.InterNetworkV6, SocketType.Dgram, ProtocolType.Udp);
+                if (usso.Ttl > 0)
+                {
+                    sendSock.SetSocketOption(SocketOptionLevel.IPv6, SocketOptionName.MulticastTimeToLive, usso.Ttl);
+                }
 
                 EndPoint sendEP = null;
                 string multicastAddr = null;
@@ -868,7 +882,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 EndPoint recvEP = new IPEndPoint(IPAddress.IPv6Any, 0);
 
                 //ハッシュテーブル・バッファを初期化
-                m_AddressHash = Hashtable.Synchronized(new Hashtable());
+                m_AddressHashv6 = Hashtable.Synchronized(new Hashtable());
                 bool flg = true;
 
                 sendSock.Bind(recvEP);
@@ -886,6 +900,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                         Array.Clear(rso.Buffer, 0, rso.BufferSize);
 
                         m_MREventv6.Reset();
+                        if (m_CancelFlgv6 == true || timeoutEvent.m_IsTimeout == true)
+                        {
+                            break;
+                        }
                         sendSock.BeginReceiveFrom(rso.Buffer, 0, rso.BufferSize, SocketFlags.None, ref recvEP, CreateSearchInfoCallback, rso);
 
                         if (flg == true)
@@ -916,12 +934,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                 //必要なデータを作成
                 int cnt = 0;
 
-                lock (m_AddressHash.SyncRoot)
+                lock (m_AddressHashv6.SyncRoot)
                 {
-                    m_DeviceInfoList = new DRADEVIO.OpenAPISDK.BaseLayer.DataModels.DeviceNetDescription[m_AddressHash.Count];
-                    foreach (string ip in m_AddressHash.Keys)
+                    m_DeviceInfoList = new DRADEVIO.OpenAPISDK.BaseLayer.DataModels.DeviceNetDescription[m_AddressHashv6.Count];
+                    foreach (string ip in m_AddressHashv6.Keys)
                     {
-                        m_DeviceInfoList[cnt] = ((DRADEVIO.OpenAPISDK.BaseLayer.DataModels.DeviceNetDescription)m_AddressHash[ip]);
+                        m_DeviceInfoList[cnt] = ((DRADEVIO.OpenAPISDK.BaseLayer.DataModels.DeviceNetDescription)m_AddressHashv6[ip]);
                         cnt++;
                     }
                 }
@@ -1063,6 +1081,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             }
                             lock (m_SyncObject)
                             {
+                                if (m_IsBreak == true)
+                                {
+                                    break;
+                                }
                                 m_sendSock.SendTo(searchRequestB, m_RemoteEP);
                             }
                             Thread.Sleep(3000);
@@ -1080,6 +1102,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             }
                             lock (m_SyncObject)
                             {
+                                if (m_IsBreak == true)
+                                {
+                                    break;
+                                }
                                 m_sendSock.SendTo(searchRequestB, m_RemoteEP);
                             }
                             Thread.Sleep(3000);
@@ -1091,6 +1117,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                             }
                             lock (m_SyncObject)
                             {
+                                if (m_IsBreak == true)
+                                {
+                                    break;
+                                }
                                 m_sendSock.SendTo(searchRequestB2, m_RemoteEP);
                             }
                             Thread.Sleep(3000);
