@@ -96,9 +96,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 int iPaddingNum = 0;                            //Number of paddings
                 bool bLoop = true;                              //If you respond to the flag that there is data, TRUE is "Read the data again out of the loop" to read out the data is False "then comes out.
 
-                // Opened for writing without truncation, so a larger leftover "_Decoded" file
-                // would keep its trailing bytes after this output.
-                BinaryWriter writer = new BinaryWriter(File.OpenWrite(tempObsolutePath));
+                // Opened with truncation, so a leftover "_Decoded" file keeps none of its
+                // old bytes after this output.
+                BinaryWriter writer = new BinaryWriter(File.Create(tempObsolutePath));
 
                 try
                 {
