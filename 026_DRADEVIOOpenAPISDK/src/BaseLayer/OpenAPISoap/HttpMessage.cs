@@ -338,9 +338,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 if (nodeHeader != null)
                 {
                     XmlNode nodeChild;
-                    // Only the first child of the SOAP Header is searched, so the Version element
-                    // must sit under it.
+                    // Only the first element child of the SOAP Header is searched, so the Version
+                    // element must sit under it.
                     nodeChild = nodeHeader.FirstChild;
+                    while (nodeChild != null && nodeChild.NodeType != XmlNodeType.Element)
+                    {
+                        nodeChild = nodeChild.NextSibling;
+                    }
                     if (nodeChild != null)
                     {
                         XmlNode nodeVersion;
