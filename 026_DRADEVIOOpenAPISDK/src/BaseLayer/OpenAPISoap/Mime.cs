@@ -326,6 +326,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
           int mimeMode = 0;
           bool changeBinaryData = false;
           int attachmentDataSize = 0;
+          int bodyStartLine = 0;
           DataType dataType = DataType.Unknown;
           string getDataBuf = "";
           // Starts at 1 and is incremented on each header/body blank line; it is read while in the
@@ -347,6 +348,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
               mimeMode = 2;
               getDataBuf = "";
               ++dataCounter;
+              bodyStartLine = pos;
             }
             else if (buf.IndexOf("--" + boundaryStr) == 0 && mimeMode == 2)
             {
@@ -362,9 +364,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                   if (changeBinaryData)
                   {
                     int binarySeparitorIndex = 0;
-                    // Starts at 2 so the count lines up with pos; the attachment bytes start right
-                    // after the line break whose count equals the current line number.
-                    int retCRLFCounter = 2;
+                    // Counts line breaks; the attachment bytes start right after the line break
+                    // whose count equals the line number of the blank line before the body.
+                    int retCRLFCounter = 0;
                     for (int lind = 0; lind < SoapBodyByte.Length; ++lind)
                     {
                       bool crlfFlag = false;
@@ -384,7 +386,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                       {
                         crlfFlag = false;
                         retCRLFCounter++;
-                        if (pos == retCRLFCounter)
+                        if (bodyStartLine == retCRLFCounter)
                         {
                           binarySeparitorIndex = lind + 1;
                           break;
@@ -428,9 +430,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 int pos2 = buf.ToUpperInvariant().IndexOf("CONTENT-TRANSFER-ENCODING");
                 if (pos2 > -1)
                 {
-                  // 27 is the length of "Content-Transfer-Encoding: "; the value must follow after
-                  // exactly one space, and a shorter line makes Substring throw.
-                  if (buf.Substring(pos2 + 27, 6).ToUpperInvariant() == "BINARY")
+                  // 25 is the length of "Content-Transfer-Encoding"; the colon and spaces after it
+                  // are skipped before the value is compared.
+                  if (buf.Substring(pos2 + 25).TrimStart(':', ' ', '\t').ToUpperInvariant().StartsWith("BINARY", StringComparison.Ordinal))
                   {
                     changeBinaryData = true;
                   }
@@ -711,6 +713,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     // bytes at the same path.
                     Dec.Decode(tempFilePathName);
                   }
+                  ret = true;
                   break;
                 }
               }
@@ -730,7 +733,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 int pos2 = buf.ToUpperInvariant().IndexOf("CONTENT-TRANSFER-ENCODING");
                 if (pos2 > -1)
                 {
-                  if (buf.Substring(pos2 + 27, 6).ToUpperInvariant() == "BINARY")
+                  if (buf.Substring(pos2 + 25).TrimStart(':', ' ', '\t').ToUpperInvariant().StartsWith("BINARY", StringComparison.Ordinal))
                   {
                     changeBinaryData = true;
                   }
@@ -771,8 +774,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
       {
         if (m_Log != null) m_Log.Trace(m_IpAddr, "<- public bool Dettachments(string SoapBody, ref string OpenAPIMsg, ref Stream DettachmentsStream, ref string mimedata)");
       }
-      // ret is never set to true in this method, so callers get false even after the attachment
-      // has been extracted.
+      // ret is set to true only once the attachment has been extracted.
       return ret;
     }
 
@@ -929,9 +931,8 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
         string dataString = System.Text.Encoding.UTF8.GetString(buf).Replace("\r\n", "\n").Replace("\r", "\n");
 
-        // The value runs up to the next ';', so a boundary given as the last parameter on its
-        // line, with no ';' after it, is not found and the caller falls back to the default.
-        Regex searchBoundary = new Regex(@"[Bb][Oo][Uu][Nn][Dd][Aa][Rr][Yy]=(?<match>.*?);", RegexOptions.Singleline);
+        // The value runs up to the next ';' or the end of its line.
+        Regex searchBoundary = new Regex(@"[Bb][Oo][Uu][Nn][Dd][Aa][Rr][Yy]=(?<match>[^;]*)", RegexOptions.Singleline);
 
         foreach (string s in dataString.Split('\n'))
         {
