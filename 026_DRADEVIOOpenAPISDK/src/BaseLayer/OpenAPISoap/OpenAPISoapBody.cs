@@ -212,6 +212,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 XmlNode xn2 = null;
                 // A Body wrapper is stepped over so the namespace goes on the first operation
                 // element inside it.
+                if (xn.OwnerDocument == null && xn.FirstChild != null && xn.FirstChild.LocalName == "Body")
+                {
+                    xn = xn.FirstChild;
+                }
                 if (xn.LocalName == "Body")
                 {
                     xn2 = xn.FirstChild;
@@ -235,7 +239,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         {
                             string name = xc.Item(i).Name;
                             Regex reg1 = new Regex(@"^xmlns:[^:=>]*");
-                            if (name == "xmlns" || reg1.IsMatch(name))
+                            if (name == "xmlns" || (reg1.IsMatch(name) && name == "xmlns:" + xn2.Prefix))
                             {
                                 nsFlag = true;
                                 // With a function version set, existing xmlns values are kept
