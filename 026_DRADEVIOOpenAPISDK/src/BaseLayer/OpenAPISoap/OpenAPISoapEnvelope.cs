@@ -477,7 +477,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     {
                         if (m_XmlEnvelope.FirstChild != null && m_XmlEnvelope.FirstChild.NextSibling != null)
                         {
-                            return Encoding.UTF8.GetBytes(m_XmlEnvelope.FirstChild.NextSibling.OuterXml);
+                            return Encoding.UTF8.GetBytes(m_XmlEnvelope.DocumentElement.OuterXml);
                         }
                     }
                     else
@@ -509,7 +509,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 {
                     if (m_XmlEnvelope.FirstChild != null && m_XmlEnvelope.FirstChild.NextSibling != null)
                     {
-                        return m_XmlEnvelope.FirstChild.NextSibling.OuterXml;
+                        return m_XmlEnvelope.DocumentElement.OuterXml;
                     }
                 }
                 else
