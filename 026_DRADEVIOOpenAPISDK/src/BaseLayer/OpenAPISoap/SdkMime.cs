@@ -277,6 +277,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     int seq = 0;
                     bool binFlg = false;
                     int binLth = 0;
+                    int bodyLineNo = 0;
                     DataType dataType = DataType.Unknown;
                     string strOpenApi = "";
                     int blockCnt = 1;
@@ -298,6 +299,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                             seq = 2;
                             strOpenApi = "";
                             blockCnt++;
+                            bodyLineNo = lineNo;
                         }
                         else if (line.IndexOf("--" + boundary) == 0 && seq == 2)
                         {
@@ -334,14 +336,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                                             {
                                                 isCrLf = false;
                                                 newLine++;
-                                                // The byte scan stops once it has passed lineNo - 2
+                                                // The byte scan stops once it has passed bodyLineNo
                                                 // line breaks, so spos is the first byte of the line
-                                                // just before this boundary line. For example, if
-                                                // the boundary is on string line 10, spos lands
-                                                // after the 8th break, at the start of line 9. This
-                                                // only holds while the string lines and the byte
-                                                // lines break at the same places.
-                                                if (lineNo == (newLine + 2))
+                                                // after the empty line that ends the part headers.
+                                                // This only holds while the string lines and the
+                                                // byte lines break at the same places.
+                                                if (newLine == bodyLineNo)
                                                 {
                                                     spos = i + 1;
                                                     break;
@@ -666,12 +666,14 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                                                         {
                                                             this.m_Log.Debug(m_IpAddr, "Attach data separation, boundary string was baffer step over. ", null);
                                                         }
+                                                        break;
                                                     }
                                                     else
                                                     {
                                                         //If the boundary exists in the buffered data, write the data.
                                                         //Perform separation using a small buffer. Subtract the buffer size to avoid removing the boundary at the end of data.
                                                         wFile.Write(rBuf, 0, t - BUFFER_SIZE_SMALL);
+                                                        break;
                                                     }
                                                 }
                                             }
@@ -792,11 +794,17 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             try
             {
                 byte[] bytes = new byte[stream.Length];
-                // One Read reads from the current position. The cast limits the stream to
-                // int.MaxValue bytes.
-                if (stream.Read(bytes, 0, (int)stream.Length) > 0)
+                // Reads from the start of the stream until the array is full or the stream ends.
+                stream.Position = 0;
+                int total = 0;
+                int n;
+                while (total < bytes.Length && (n = stream.Read(bytes, total, bytes.Length - total)) > 0)
                 {
-                    return System.Convert.ToBase64String(bytes);
+                    total += n;
+                }
+                if (total > 0)
+                {
+                    return System.Convert.ToBase64String(bytes, 0, total);
                 }
                 else
                 {
