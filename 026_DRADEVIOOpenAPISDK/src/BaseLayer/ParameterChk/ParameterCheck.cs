@@ -2288,6 +2288,30 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
                         }
                         break;
 
+                    case "int":
+                        if (false == IsMinMaxDecimal(strValue, "-2147483648", "2147483647"))
+                        {
+                            return false;
+                        }
+                        break;
+
+                    case "unsignedInt":
+                        if (false == IsMinMaxDecimal(strValue, "0", "4294967295"))
+                        {
+                            return false;
+                        }
+                        break;
+
+                    case "double":
+                        // xs:double is written in the invariant form and may be INF, -INF or NaN
+                        double dValue;
+                        if (false == double.TryParse(strValue, NumberStyles.Float, NumberFormatInfo.InvariantInfo, out dValue)
+                            && strValue.Trim() != "INF" && strValue.Trim() != "-INF")
+                        {
+                            return false;
+                        }
+                        break;
+
                     default:
                         break;
                 }
@@ -2616,7 +2640,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
             try
             {
                 int WSDLMinValue = 0;	//WSDL Min
-                int WSDLMaxValue = 0;	//WSDL Max
+                int WSDLMaxValue = int.MaxValue;	//WSDL Max
 
                 // A fixed length set by a length facet takes priority over min and max. A value of
                 // 0 means that no fixed length was given.
