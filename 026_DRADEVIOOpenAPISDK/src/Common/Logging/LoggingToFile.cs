@@ -351,8 +351,8 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 		{
 			while( true )
 			{
-				// An entry is removed only after it has been written. An entry that throws stays
-				// at the head of the queue and is tried again at once.
+				// An entry is removed after it has been written. An entry that throws is removed
+				// as well, so it does not block the entries behind it.
 				while( m_JobQueue.Count > 0 )
 				{
 					LogData log = ( LogData )m_JobQueue.Peek();
@@ -419,6 +419,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 					catch( Exception e )
 					{
 						Console.WriteLine( "LogWriteThread Cannot write log. : {0}", e.ToString() );
+						m_JobQueue.Dequeue();
 					}
 				}
 
