@@ -260,7 +260,10 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 					string	outputString = ( string )s_JobQueue.Peek();
 					
 					// 改行コードをスペースに置換
-					outputString = outputString.Replace( Environment.NewLine, " " );
+					if ( outputString != null )
+					{
+						outputString = outputString.Replace( Environment.NewLine, " " );
+					}
 
 					try
 					{
@@ -279,8 +282,9 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 					catch ( Exception ex )
 					{
 						// Any other error leaves the entry at the head of the queue, and it is
-						// tried again at once.
+						// tried again when the next message arrives.
 						System.Diagnostics.Trace.WriteLine( "File Write Error:" + ex.Message );
+						break;
 					}
 				}
 
