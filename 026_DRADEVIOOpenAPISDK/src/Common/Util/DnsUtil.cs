@@ -45,9 +45,10 @@ namespace DRADEVIO.OpenAPISDK.Common.Util
         {
             try
             {
-                // The first entry of AddressList is used as is. Any lookup failure, including an
-                // empty list, returns DEFAULT_HOST_IPADDRESS instead of throwing.
-                return System.Net.Dns.GetHostEntry(hostName).AddressList[0].ToString();
+                // The first IPv4 entry of AddressList is used. Any lookup failure, including a
+                // list without IPv4 entries, returns DEFAULT_HOST_IPADDRESS instead of throwing.
+                return Array.Find(System.Net.Dns.GetHostEntry(hostName).AddressList,
+                    a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork).ToString();
             }
             catch (Exception)
             {
