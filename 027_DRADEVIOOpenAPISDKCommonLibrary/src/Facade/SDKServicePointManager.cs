@@ -215,7 +215,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
 
                 // Opens the file with the default FileShare.Read. A writer holding it open causes
                 // a failure that is caught and logged below.
-                using (var fs = new FileStream(filepath, FileMode.Open))
+                using (var fs = new FileStream(filepath, FileMode.Open, FileAccess.Read))
                 {
                     var xmlSettings = new System.Xml.XmlReaderSettings();
                     xmlSettings.XmlResolver = null;
