@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         private long m_MaxSize;
         private bool m_Stop;
 
-        private StreamWriter m_Writer;
+        private static StreamWriter m_Writer;
         private bool m_File2Active;
 
         /// <summary>
@@ -216,9 +216,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             {
                 while((m_JobQueue.Count > 0) && (!m_Stop))
                 {
-                    // Peeked rather than dequeued so that a line whose write fails stays at the
-                    // head and is tried again.
-                    string s = (string)m_JobQueue.Peek();
+                    // Peeked rather than dequeued so that a line leaves the queue only after its
+                    // write has been attempted.
+                    string s = (string)m_JobQueue.Peek() ?? string.Empty;
                     // Keeps each message on one log line.
                     s = s.Replace(Environment.NewLine, " ");
                     try
@@ -236,6 +236,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     catch (Exception e)
                     {
                         System.Diagnostics.Trace.WriteLine("File Write Error:" + e.Message);
+                        m_JobQueue.Dequeue();
                     }
                 }
 
@@ -244,7 +245,10 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                 {
                     lock (syncObject)
                     {
-                        Monitor.Wait(syncObject);
+                        if ((m_JobQueue.Count == 0) && (!m_Stop))
+                        {
+                            Monitor.Wait(syncObject);
+                        }
                     }
                 }
             }
