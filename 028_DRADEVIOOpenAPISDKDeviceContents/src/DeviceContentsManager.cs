@@ -525,9 +525,12 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         if( webExp.Status == WebExceptionStatus.ProtocolError)
                         {
-                            // The response is not closed here; the result takes its status line
+                            // The response is closed once the result has taken its status line
                             // from it.
-                            return this.SetErrorResult( httpWebRequest, ( HttpWebResponse)webExp.Response);
+                            using( HttpWebResponse errorResponse = ( HttpWebResponse)webExp.Response)
+                            {
+                                return this.SetErrorResult( httpWebRequest, errorResponse);
+                            }
                         }
 						throw webExp;
                     }
@@ -588,7 +591,10 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         if( webExp.Status == WebExceptionStatus.ProtocolError)
                         {
-                            return this.SetErrorResult( httpWebRequest, ( HttpWebResponse)webExp.Response);
+                            using( HttpWebResponse errorResponse = ( HttpWebResponse)webExp.Response)
+                            {
+                                return this.SetErrorResult( httpWebRequest, errorResponse);
+                            }
                         }
 						throw webExp;
                     }
@@ -899,10 +905,18 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
             {
                 try
                 {
-                    // Reads the whole stream into memory; the length must fit an array, and a
-                    // single Read is expected to fill it.
-                    byte[] buffer = new byte[ filestream.Length];
-                    filestream.Read( buffer, 0, buffer.Length);
+                    // Reads the rest of the stream into memory; the length must fit an array.
+                    byte[] buffer = new byte[ filestream.Length - filestream.Position];
+                    int offset = 0;
+                    int read;
+                    while( offset < buffer.Length && ( read = filestream.Read( buffer, offset, buffer.Length - offset)) > 0)
+                    {
+                        offset += read;
+                    }
+                    if( offset < buffer.Length)
+                    {
+                        Array.Resize( ref buffer, offset);
+                    }
 
                     return buffer;
                 }
