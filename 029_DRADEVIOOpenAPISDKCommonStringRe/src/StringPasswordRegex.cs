@@ -123,9 +123,9 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
                     {
                         matchString = match.Value;
                         isMatch = m_SubPattern.IsMatch(matchString);
-                        // If that first block holds no Value element, isMatch becomes false and
-                        // the text is returned without masking this pattern.
-                        break;
+                        // The loop stops at the first block holding a Value element. If no block
+                        // holds one, isMatch stays false and the text is returned without masking.
+                        if (isMatch) break;
                     }
 
                     // パスワード存在場合、パスワード置換文字列の生成
@@ -133,8 +133,8 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
                     {
                         // Value値を抜かしたパターンを置換する文字列を取得
                         m_SubPattern.Match(matchString);
-                        // The replacement becomes the first block with only its Value contents
-                        // masked. For example,
+                        // This becomes the first block holding a Value element, with only its
+                        // Value contents masked. For example,
                         // "<CustomValue><Name>a</Name><Value>x</Value></CustomValue>" becomes
                         // "<CustomValue><Name>a</Name><Value>****</Value></CustomValue>". The
                         // result is stored in m_ReplaceString and stays in place for later calls
@@ -146,9 +146,12 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
                 // パスワードがあるばあい、置換処理。
                 if (isMatch)
                 {
-                    // Every match in the text is replaced with that same replacement string.
+                    // With a sub pattern, each match has its own Value contents masked; otherwise
+                    // every match is replaced with the same replacement string.
                     m_Pattern.Match(target);
-                    return m_Pattern.Replace(target, m_ReplaceString);
+                    return (m_StringMatchPatternInfo.HasSubPattern && m_SubPattern != null)
+                        ? m_Pattern.Replace(target, m => m_SubPattern.Replace(m.Value, m_SubReplaceString))
+                        : m_Pattern.Replace(target, m_ReplaceString);
                 }
             }
             return target;
