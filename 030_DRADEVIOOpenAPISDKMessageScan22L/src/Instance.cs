@@ -39,9 +39,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library
         {
             if (obj == null) { return null; }
             if (!obj.GetType().IsArray) { return null; }
-            // Reference-type arrays cast through covariance. A value-type array such as int[]
-            // throws InvalidCastException here, which is not caught.
-            return (object[])obj;
+            // Reference-type arrays convert through covariance. A value-type array such as an
+            // enum array is copied element by element into a new object array.
+            object[] objs = obj as object[];
+            if (objs == null)
+            {
+                System.Array arr = (System.Array)obj;
+                objs = new object[arr.Length];
+                int i = 0;
+                foreach (object item in arr)
+                {
+                    objs[i++] = item;
+                }
+            }
+            return objs;
         }
     }
 }
