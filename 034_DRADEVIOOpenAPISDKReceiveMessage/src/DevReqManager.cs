@@ -45,8 +45,8 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
 		    m_DevReqManager = new DRADEVIO.OpenAPISDK.BaseLayer.DevRequest.DevReqManager();
 		    m_ReceiveEventInfoList = ReceiveEventInfoList.GetInstance();
 
-		    // Synchronized so lookups outside the lock in DeleteDevReqCallBack do not corrupt the
-		    // list, though enumeration still needs SyncRoot.
+		    // Synchronized so single calls do not corrupt the list, though enumeration still
+		    // needs SyncRoot.
 		    m_DevReqManagerEventListCopy = ArrayList.Synchronized(new ArrayList());
 
 	    }
@@ -235,8 +235,10 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
                 hitReceiveEventInfo = null;
                 receiveEventInfo_base.MessageName = messageInfo.MessageName;
 
-                // This search runs before the lock is taken, so a concurrent change can make the
-                // hit stale by the time it is removed.
+                // The search and the removal run under one lock, so a concurrent change cannot
+                // make the hit stale before it is removed.
+                lock (m_DevReqManagerEventListCopy.SyncRoot)
+                {
                 foreach (ReceiveEventInfo receiveEventInfoCopy in m_DevReqManagerEventListCopy)
                 {
                     if (receiveEventInfo_base.MessageName.Equals(receiveEventInfoCopy.MessageName) && receiveEventInfo_base.Address.Equals(receiveEventInfoCopy.Address))
@@ -267,6 +269,7 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
                         m_DevReqManagerEventListCopy.Remove(hitReceiveEventInfo);
 
                     }
+                }
                 }
 
 	        }
