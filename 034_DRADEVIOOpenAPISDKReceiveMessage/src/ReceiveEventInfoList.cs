@@ -98,13 +98,16 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
 	    /// </summary>
 	    public Object GetEvent(ReceiveEventInfo info)
 	    {
-		    if(!m_List.ContainsKey(info.ListenPort)){
-			    return null;
-		    }
+	        ArrayList list;
+	        lock (((ICollection)m_List).SyncRoot)
+	        {
+		        if(!m_List.TryGetValue(info.ListenPort, out list)){
+			        return null;
+		        }
+	        }
 
-	        // Iterated without list.SyncRoot, so a concurrent add or remove can throw
-	        // InvalidOperationException during enumeration.
-	        ArrayList list= m_List[info.ListenPort];
+	        // Iterated under list.SyncRoot, so a concurrent add or remove waits until enumeration ends.
+	        lock(list.SyncRoot){
 
 		    foreach(ReceiveEventInfo rInfo in list)
 		    {
@@ -124,6 +127,7 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
                     return rInfo.Event;
                 }
             }
+	        }
 
 		    return null;
 	    }
