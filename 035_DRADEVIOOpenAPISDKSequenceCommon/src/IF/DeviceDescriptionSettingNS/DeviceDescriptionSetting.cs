@@ -282,6 +282,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionSettingN
                 {
                     newInstance.Credentials.Password = this.m_Credentials.Password;
                 }
+                if (!String.IsNullOrEmpty(this.m_Credentials.Domain))
+                {
+                    newInstance.Credentials.Domain = this.m_Credentials.Domain;
+                }
             }
             //Return the result.
             return newInstance;
