@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceInfoNS
         public string XmlSerialize()
         {
             // Delegates to the shared base serializer; the result includes DeviceDescriptionURL
-            // even though Clone and Equals ignore it.
+            // even though Equals ignores it.
             return base.XmlSerialize();
         }
 
@@ -55,10 +55,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceInfoNS
 		/// <returns>SearchDeviceInfo</returns>
 		public SearchDeviceInfo Clone()
 		{
-            // DeviceDescriptionURL is not copied, so a clone always has it null.
+            // DeviceDescriptionURL is copied along with the addresses.
             SearchDeviceInfo _SearchDeviceInfo = new SearchDeviceInfo();
 			_SearchDeviceInfo.IPAddress = this.m_IPAddress;
 			_SearchDeviceInfo.MacAddress = this.m_MacAddress;
+			_SearchDeviceInfo.DeviceDescriptionURL = this.m_DeviceDescriptionURL;
 			return _SearchDeviceInfo;
 		}
 
