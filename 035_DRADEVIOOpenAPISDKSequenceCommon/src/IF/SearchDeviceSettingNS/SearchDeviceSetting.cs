@@ -311,7 +311,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS
                 }
                 if (this.m_BroadcastList != null && obj.BroadcastList != null)
                 {
-                    if (!obj.BroadcastList.Equals(this.m_BroadcastList))
+                    if (!System.Linq.Enumerable.SequenceEqual(obj.BroadcastList, this.m_BroadcastList))
                     {
                         return false;
                     }
@@ -903,6 +903,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS
             newInstance.IsSearchTargetDefault = this.m_IsSearchTargetDefault;
             //Copy the contents of the SearchTarget property.
             newInstance.SearchTarget = this.m_SearchTarget;
+            newInstance.IsIPv6 = this.m_IsIPv6;
+            newInstance.IsSiteLocal = this.m_IsSiteLocal;
 
             //Return the result.
             return newInstance;
@@ -944,6 +946,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.SearchDeviceSettingNS
                     {
                         return false;
                     }
+                }
+                if (obj.IsIPv6 != this.m_IsIPv6 || obj.IsSiteLocal != this.m_IsSiteLocal)
+                {
+                    return false;
                 }
                 //If all the Property match, returntrue.
                 return true;
