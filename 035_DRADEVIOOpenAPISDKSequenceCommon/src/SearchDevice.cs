@@ -97,8 +97,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                         }
                         else//Command error
                         {
-                            // This exception leaves Search after the running flag was already set
-                            // to true above, and no thread is queued to clear it.
+                            // No thread is queued to clear the running flag, so it is cleared
+                            // here before this exception leaves Search.
+                            this.m_ThreadFlg = false;
                             throw new SDKLibraryException("IPv6 is not supported. ");
 
                         }
@@ -112,6 +113,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     resultData.ResultStatusInfo = "1";
                     break;
                 case 2:
+                    if ((searchDeviceSetting.SnmpSetting.SearchType != 1 && searchDeviceSetting.SnmpSetting.SearchType != 2 && searchDeviceSetting.SnmpSetting.SearchType != 3)
+                        || (searchDeviceSetting.SnmpSetting.SnmpVerison != 1 && searchDeviceSetting.SnmpSetting.SnmpVerison != 2))
+                    {
+                        this.m_ThreadFlg = false;
+                        resultData.ResultStatusInfo = "2";
+                        resultData.Error = new IF.ResultStatusNS.Error();
+                        resultData.Error.Code = "4"; //Parameter Error
+                        break;
+                    }
                     if (searchDeviceSetting.SnmpSetting.SearchType == 1)
                     {
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -127,14 +137,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     {
                         // IPAddress.Parse throws on text that is not an address, and that
                         // exception reaches the caller from here.
-                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
+                        try
                         {
-                            new SDKLibraryException("StartIPAddress Error");
-                        }
+                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
+                            {
+                                throw new SDKLibraryException("StartIPAddress Error");
+                            }
 
-                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
+                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
+                            {
+                                throw new SDKLibraryException("EndIPAddress Error");
+                            }
+                        }
+                        catch
                         {
-                            new SDKLibraryException("EndIPAddress Error");
+                            this.m_ThreadFlg = false;
+                            throw;
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -148,9 +166,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     }
                     else if (searchDeviceSetting.SnmpSetting.SearchType == 3)
                     {
-                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != AddressFamily.InterNetworkV6)
+                        try
                         {
-                            new SDKLibraryException("IPAddress Error");
+                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != AddressFamily.InterNetworkV6)
+                            {
+                                new SDKLibraryException("IPAddress Error");
+                            }
+                        }
+                        catch
+                        {
+                            // A parse failure leaves Search here, so the running flag is cleared
+                            // first.
+                            this.m_ThreadFlg = false;
+                            throw;
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -346,6 +374,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
+            }
             finally
             {
                 this.m_ThreadFlg = false;
@@ -392,6 +424,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                         }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
             }
             finally
             {
@@ -502,6 +538,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
+            }
             finally
             {
                 this.m_ThreadFlg = false;
@@ -603,6 +643,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
+            }
             finally
             {
                 this.m_ThreadFlg = false;
@@ -654,6 +698,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     this.EventSearchDevice(this, seEventArgs);
                 }
             }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
+            }
             finally
             {
                 this.m_ThreadFlg = false;
@@ -692,6 +740,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     this.EventSearchDevice(this, seEventArgs);
                 }
 
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine(ex.Message);
             }
             finally
             {
