@@ -181,7 +181,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
                     // If there is an element which has the same ID in the selections, m_DefaultID is set to it.
                     if (m_Selections.ContainsKey(value))
                     {
-                        // Other items are not unselected here, so more than one item may be marked
+                        // Other items are unselected here, so only one item is marked
                         // Selected.
                         m_DefaultID = value;
                         foreach (Selection selection in m_Selections)
@@ -189,6 +189,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
                             if (selection.ID.Equals(m_DefaultID))
                             {
                                 selection.Selected = true;
+                            }
+                            else
+                            {
+                                selection.Selected = false;
                             }
                         }
                     }
