@@ -74,7 +74,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
     }
     public Selection this[int index] {
       get { return (Selection)List[index]; }
-      set { List[index] = value; }
+      set {
+        value.SelectionChange += new SelectionChangeEventHandler(OnSelectionChange);
+        List[index] = value;
+      }
     }
     public Selection this[string controlID] {
       get {
@@ -94,6 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
           }
         }
         if (idx >= 0) {
+          value.SelectionChange += new SelectionChangeEventHandler(OnSelectionChange);
           List[idx] = value;
         } else {
           throw new KeyNotFoundException("The specified key was not present in this collection.");
