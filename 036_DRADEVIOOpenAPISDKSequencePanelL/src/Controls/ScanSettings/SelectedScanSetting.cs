@@ -91,8 +91,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             m_BookOriginal = new SelectedScanBookOriginalSetting();
             m_SeparateScan = new SelectedScanSeparateSetting();
             m_Sharpness = new SelectedScanSharpnessSetting();
-            // m_PageSetting is not created here, so PageSetting returns null until a caller
-            // assigns it; it is the only setting left unset.
+            m_PageSetting = new SelectedScanPageSetting();
             m_DeleteBlankPage = new SelectedScanDeleteBlankPageSetting();
         }
         #endregion
@@ -254,7 +253,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public SelectedScanPageSetting PageSetting
         {
-            // May return null on a fresh object because the constructor never sets m_PageSetting.
+            // Returns the default object created by the constructor unless a caller assigned another.
             get
             {
                 return m_PageSetting;
