@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 		/// </summary>
 		public override string GetNextScreenID(string controlID)
 		{
-			// Only the link and cancel buttons are matched here; a press on the OK button or on
+			// Only the link, cancel and OK buttons are matched here; a press on
 			// any input control falls through and yields null.
 			if (m_LinkButton.ID == controlID)
 			{
@@ -59,9 +59,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 			{
 				return m_CancelButton.NextScreenID;
 			}
-			else if (m_LinkButton.ID == controlID)
+			else if (m_OKButton.ID == controlID)
 			{
-				return m_LinkButton.NextScreenID;
+				return m_OKButton.NextScreenID;
 			}
 
 			return null;
