@@ -380,8 +380,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     }
                 }
                 if (source.PdfEncryption.EncryptionTarget != null) {
-                    if (source.PdfEncryption.EncryptionTarget != null) {
-                        if (int.TryParse(source.Value, out value)) {
+                    if (source.PdfEncryption.EncryptionTarget.Value != null) {
+                        if (int.TryParse(source.PdfEncryption.EncryptionTarget.Value, out value)) {
                             if (Enum.IsDefined(typeof(ScanEncryptionTargetType), value)) {
                                 scanFileTypeSetting.ScanPdfEncryption.EncryptionTarget.Default = (ScanEncryptionTargetType)value;
                             } else {
@@ -537,8 +537,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     // Enable comes from ONOFF applied to the signature's own Value.
                     scanFileTypeSetting.Signature.Enable = OAPConvert.ONOFF(source.Signature.Value);
                 }
-                if (source.Signature.Value != null) {
-                    if (int.TryParse(source.Value, out value)) {
+                if (source.Signature.Type != null) {
+                    if (int.TryParse(source.Signature.Type, out value)) {
                         if (Enum.IsDefined(typeof(ScanSignatureType), value)) {
                             scanFileTypeSetting.Signature.SignatureType = (ScanSignatureType)value;
                         } else {
@@ -628,8 +628,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                     // the PdfViewMode enum set below.
                     scanFileTypeSetting.PdfViewMode.Default = OAPConvert.ONOFF(source.PdfViewModeSetting.Value);
                 }
-                if (source.PdfViewModeSetting.Value != null) {
-                    if (int.TryParse(source.Value, out value)) {
+                if (source.PdfViewModeSetting.ViewMode != null) {
+                    if (int.TryParse(source.PdfViewModeSetting.ViewMode, out value)) {
                         if (Enum.IsDefined(typeof(ScanPdfViewModeType), value)) {
                             scanFileTypeSetting.PdfViewMode.PdfViewMode = (ScanPdfViewModeType)value;
                         } else {
