@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
                 ((StartJobResponseEventHandler)args[2])(this, eventArgs);
             }
             // Skipped if the callback throws, which leaves the timer in the list.
-            m_Timers.Remove((Timer)args[3]);
+            lock (m_Timers) { m_Timers.Remove((Timer)args[3]); }
         }
 
         public void StartJob(StartJobRequest request)
@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             // The timer is stored in the same array it receives, so the callback can remove its
             // own timer.
             args[3] = new Timer(new TimerCallback(BackGroundThread), args, dueTime, Timeout.Infinite);
-            this.m_Timers.AddLast((Timer)args[3]);
+            lock (this.m_Timers) { this.m_Timers.AddLast((Timer)args[3]); }
         }
 
         public void CloseBrowserApplication(CloseBrowserApplicationRequest request)
