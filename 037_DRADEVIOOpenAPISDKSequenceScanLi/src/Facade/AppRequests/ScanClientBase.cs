@@ -418,10 +418,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             reqInfo.ProxySetting.Enable = m_RequestSetting.SendSetting.ProxySetting.Enable;
             reqInfo.ProxySetting.ProxyAddress = m_RequestSetting.SendSetting.ProxySetting.ProxyAddress;
             reqInfo.ProxySetting.Credentials = new NetworkCredential(string.Empty, string.Empty);
-            // Reads m_ProxyCredentials without a null check, so it throws if ProxyCredentials was
-            // set to null.
-            reqInfo.ProxySetting.Credentials.UserName = m_ProxyCredentials.UserName;
-            reqInfo.ProxySetting.Credentials.Password = m_ProxyCredentials.Password;
+            // Keeps the empty credentials when ProxyCredentials was set to null.
+            if (m_ProxyCredentials != null)
+            {
+                reqInfo.ProxySetting.Credentials.UserName = m_ProxyCredentials.UserName;
+                reqInfo.ProxySetting.Credentials.Password = m_ProxyCredentials.Password;
+            }
 
             var deviceDescManager = new DeviceDescriptionManager();
             var resInfo = new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.IF.DeviceDescriptionNS.DeviceDescription();
