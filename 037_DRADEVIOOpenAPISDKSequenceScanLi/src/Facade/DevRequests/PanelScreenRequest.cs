@@ -82,8 +82,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
 
             m_BaseObject = source;
 
-            // Unlike the other requests, this Parse never reads DeviceInformation, so m_MacAddress
-            // stays null here and ToReqGetScreen writes a null DeviceID.
+            // Like the other requests, this Parse reads DeviceInformation into m_MacAddress,
+            // which ToReqGetScreen writes back as DeviceID.
+            if (source.DeviceInformation != null)
+            {
+                m_MacAddress = source.DeviceInformation.DeviceID;
+            }
             if (source.ApplicationRegistration != null)
             {
                 m_MfpNode = source.ApplicationRegistration.Node;
