@@ -409,7 +409,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
                     break;
 
                 case InputControlType.DynamicSelection:
-                    inputControl = new DateAndTimeControl(source.ID, source.Name, source.Message);
+                    inputControl = new DynamicSelectionControl(source.ID, source.Name, source.Message);
                     break;
 
 
