@@ -701,8 +701,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
         private bool SetValue(object obj, string[] str, object Value)
         {
             // The path format is the same as in GetTargetObject: segment 0 is the root type name.
-            // Every intermediate property must be non-null, because the next GetType call is made
-            // on that value.
+            // A null intermediate property ends the walk with false, because the next GetType call
+            // is made on that value.
             System.Collections.ArrayList objAr = new System.Collections.ArrayList();
             objAr.Add(obj);
             System.Reflection.PropertyInfo propertyInfo = null;
@@ -722,6 +722,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Convert
                 else
                 {
                     object o = propertyInfo.GetValue(objAr[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     objAr.Add(o);
                 }
             }
