@@ -30,8 +30,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_0.Sequence
         /// <param name="statusInfo">IF_Sequence 処理結果</param>
         private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo)
         {
-            // Merging happens only for a non-"1" status that has an error list. A null errorInfo,
-            // or a "1" status, leaves statusInfo untouched.
+            // A non-"1" status is always copied, and merging of entries happens only when it has an
+            // error list. A null errorInfo, or a "1" status, leaves statusInfo untouched.
+            if (errorInfo != null && errorInfo.TotalStatus != "1")
+            {
+                statusInfo.TotalStatus = errorInfo.TotalStatus;
+            }
             if (errorInfo != null && errorInfo.TotalStatus != "1" && errorInfo.ErrorInfoList != null && errorInfo.ErrorInfoList.StatusErrorInfo != null)
             {
                 // Overwrites the total status, so a later call with an error replaces an earlier
