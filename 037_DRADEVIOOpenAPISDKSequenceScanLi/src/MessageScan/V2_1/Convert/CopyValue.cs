@@ -261,7 +261,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 
 				// Only the element types listed here can be rebuilt into a typed array. Any other
 				// type returns null, and the array property is then left as it was.
-				switch (objOld.GetType().FullName)
+				switch (objOld == null ? "" : objOld.GetType().FullName)
 				{
 				case "System.String":
 				{
@@ -670,6 +670,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Convert
 				else
 				{
 					object objTmp = propInfo.GetValue(objs[ii-1], null);
+					if (objTmp == null)
+					{
+						return (false);
+					}
 					objs.Add(objTmp);
 				}
 			}
