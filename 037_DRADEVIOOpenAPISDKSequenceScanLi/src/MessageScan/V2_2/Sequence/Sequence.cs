@@ -29,14 +29,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
         }
 
         /// <summary>
-        /// Merges device errors into statusInfo only when TotalStatus is not "1" and a
-        /// StatusErrorInfo list is present. A failure status that has no list leaves statusInfo
-        /// unchanged, still at "1".
+        /// Copies a failing TotalStatus (not "1") into statusInfo and merges device errors
+        /// from the StatusErrorInfo list when that list is present.
         /// </summary>
         private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref StatusInfo statusInfo)
         {
             //Errorの場合
-            if ((null != errorInfo) && errorInfo.TotalStatus != "1" && null != errorInfo.ErrorInfoList && null != errorInfo.ErrorInfoList.StatusErrorInfo)
+            if ((null != errorInfo) && errorInfo.TotalStatus != "1")
             {
                 // The device's failing status replaces the SDK status, so callers see the device
                 // code.
@@ -45,6 +44,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
                 {
                     statusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
+                if (null != errorInfo.ErrorInfoList && null != errorInfo.ErrorInfoList.StatusErrorInfo)
                 foreach (var errorinfor in errorInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object tmp = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusErrorInfo();
