@@ -449,6 +449,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Convert
                 else
                 {
                     object tmp = pin.GetValue(tmpObj[ i - 1 ], null);
+                    if (tmp == null)
+                    {
+                        return false;
+                    }
                     tmpObj.Add(tmp);
                 }
             }
