@@ -27,16 +27,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_1.Sequence
         private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-            // Errors are merged only when the device reports a status other than "1" and supplies
-            // an error list; otherwise the caller's status, preset to Success, is left as it is.
+            // Errors are merged only when the device reports a status other than "1"; otherwise
+            // the caller's status, preset to Success, is left as it is.
             if (null != messageStatusInfo
-                && messageStatusInfo.TotalStatus != "1"
-                && null != messageStatusInfo.ErrorInfoList
-                && null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                && messageStatusInfo.TotalStatus != "1")
             {
                 // The device's total status overwrites the caller's, so any non-"1" value makes
                 // the later Success check fail and the response payload is not converted.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (null == messageStatusInfo.ErrorInfoList
+                    || null == messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                {
+                    return;
+                }
                 // The list is created lazily so repeated calls append to one list instead of
                 // replacing earlier entries.
                 if (null == sequenceStatusInfo.ErrorInfoList)
