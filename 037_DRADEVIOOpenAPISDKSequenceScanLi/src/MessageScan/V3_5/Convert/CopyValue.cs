@@ -706,8 +706,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Convert
                     //プロパティの値を取得する。
                     object instance = (object)pi.GetValue(obj_array[i - 1], null);
                     
-                    // An intermediate value may be null. The next GetType call then throws a
-                    // NullReferenceException instead of returning false.
+                    // An intermediate value may be null. Nothing is set then, and false is
+                    // returned.
+                    if (instance == null)
+                    {
+                        return false;
+                    }
                     obj_array.Add(instance);
                 }
             }
