@@ -618,6 +618,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Convert
                 else
                 {
                     object tempObj = targetProperty.GetValue(ParentObject[i - 1], null);
+                    if (null == tempObj)
+                    {
+                        return false;
+                    }
                     ParentObject.Add(tempObj);
                 }
             }
