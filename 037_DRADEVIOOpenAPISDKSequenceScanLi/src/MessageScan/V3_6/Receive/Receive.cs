@@ -272,6 +272,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
                     // here and is answered with the standard application error instead.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
                 }
+                else
+                {
+                    e.Response = new DevRes.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception." + @"\" + ":Connect Event");
+                }
                 //---Response Convert---
             }
             catch (Exception ex)
@@ -502,6 +507,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Receive
                     // As in the other handlers, a null Result makes this throw and the standard
                     // error is sent instead.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevRes.DevResExtNotifyScreenDataNS.DevResExtNotifyScreenData();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception." + @"\" + ":NotifyScreenData Event");
                 }
                 //---Response Convert---
             }
