@@ -45,9 +45,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Sequence
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Only a reply whose TotalStatus is not "1" and that carries an error list is merged;
-            // a null reply, a "1" reply or a reply with no error entries leaves sequenceStatusInfo
+            // A reply whose TotalStatus is not "1" always sets the failure status, and its error
+            // list is merged when present; a null reply or a "1" reply leaves sequenceStatusInfo
             // unchanged, so the caller's preset "1" stands as success.
+            if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1"))
+            {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
             if ((messageStatusInfo != null) &&
                     (messageStatusInfo.TotalStatus != "1") &&
                         (messageStatusInfo.ErrorInfoList != null) &&
