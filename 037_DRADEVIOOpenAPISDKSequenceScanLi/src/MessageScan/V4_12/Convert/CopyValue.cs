@@ -626,6 +626,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Convert
 				else
 				{
 					object obj1 = proInfo.GetValue(ar[i - 1], null);
+					if (obj1 == null) return false;
 					ar.Add(obj1);
 				}
 			}
