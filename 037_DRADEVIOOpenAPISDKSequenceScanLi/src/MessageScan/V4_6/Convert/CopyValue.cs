@@ -218,6 +218,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Convert
 					}
 				}
 
+				if (null == wo)
+				{
+					return null;
+				}
+
 				// Dispatch is on the exact full name. A new array element type in either library
 				// needs a case here, or its arrays are dropped.
 				switch (wo.GetType().FullName)
