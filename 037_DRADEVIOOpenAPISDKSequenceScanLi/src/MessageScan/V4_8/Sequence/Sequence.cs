@@ -40,16 +40,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_8.Sequence
             ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-            // Only a reply whose total status is not "1" and that carries an error list is merged;
-            // when the reply itself is null, its status is "1", or its list is missing, the
+            // Only a reply whose total status is not "1" is merged, and its error list only when
+            // present; when the reply itself is null or its status is "1", the
             // caller's status stays untouched.
-            if (null != (object)messageStatusInfo && messageStatusInfo.TotalStatus != "1"
-                && null != (object)messageStatusInfo.ErrorInfoList
-                && null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+            if (null != (object)messageStatusInfo && messageStatusInfo.TotalStatus != "1")
             {
                 // The caller's "1" is overwritten by the device's status, which is what the public
                 // methods test afterwards to decide whether to convert the reply.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (null == (object)messageStatusInfo.ErrorInfoList
+                    || null == messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                {
+                    return;
+                }
 
                 // Entries are appended to any list already present instead of replacing it, so
                 // several replies can be gathered into one status result.
