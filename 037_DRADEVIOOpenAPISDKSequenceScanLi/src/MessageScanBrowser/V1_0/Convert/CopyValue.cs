@@ -604,6 +604,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Conver
                 else
                 {
                     object val = pi.GetValue(outputObject[i - 1], null);
+                    if (val == null)
+                    {
+                        return false;
+                    }
                     outputObject.Add(val);
                 }
             }
