@@ -47,17 +47,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_1.Sequen
             DRADEVIO.OpenAPISDK.CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
             if (null != messageStatusInfo)
             {
-                // A total status of "1" is treated as success: nothing is copied then, and a
-                // missing error list also leaves the result untouched, so the caller keeps the "1"
-                // it started with.
+                // A total status of "1" is treated as success: nothing is copied then, so the
+                // caller keeps the "1" it started with. Any other status overwrites the result,
+                // even when the device sent no error entries.
+                if ("1" != messageStatusInfo.TotalStatus)
+                {
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                }
                 if ("1" != messageStatusInfo.TotalStatus && null != messageStatusInfo.ErrorInfoList)
                 {
                     if (null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                     {
-                        // The device's total status overwrites the sequence result only when there
-                        // are error entries to copy, so a failure status with a null
-                        // StatusErrorInfo still reads as "1".
-                        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                         // The list is created lazily, so a result with no device errors keeps a
                         // null ErrorInfoList.
                         if (null == sequenceStatusInfo.ErrorInfoList)
