@@ -575,6 +575,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Conver
 
                 // オブジェクトの参照
                 object objOut = prop.GetValue(array[i - 1], null);
+                if (null == objOut)
+                {
+                    return false;
+                }
                 array.Add(objOut);
             }
 
