@@ -267,8 +267,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
                 // Event transmission
                 base.OnEventConnect(this, eArgs);
 
-                // When the application leaves Response null, e.Response is never set and the
-                // finally block throws on a null reply.
+                // When the application leaves Response null, the device gets an application-error
+                // Nack.
                 if (eArgs.Response != null)
                 {
                     // Creat response message to transmit
@@ -300,6 +300,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Receiv
                     // Runs after the Result is copied, so the application's Nack code is still
                     // overwritten with "1".
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
