@@ -51,13 +51,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_5.Sequen
             // read as success.
             if (messageStatusInfo != null)
             {
+                // Copied whenever the device reports a failure, so a caller that pre-set "1"
+                // still reads "1" after a successful call or a null status.
+                if (messageStatusInfo.TotalStatus != null && messageStatusInfo.TotalStatus != "1")
+                {
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                }
                 // エラー情報があるかチェック
                 if (messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null
                     && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // Only copied when errors exist, so a caller that pre-set "1" still reads "1"
-                    // after a successful call or a null status.
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     // The list is created on demand so repeated calls append to the same list
                     // instead of replacing earlier errors.
                     if (sequenceStatusInfo.ErrorInfoList == null)
