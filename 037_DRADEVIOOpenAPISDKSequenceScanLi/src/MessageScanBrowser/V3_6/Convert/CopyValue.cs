@@ -218,6 +218,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_6.Conver
                     }
                 }
 
+                if (obj == null)
+                {
+                    return null;
+                }
+
                 // 変換オブジェクト型に合った配列を返す
                 switch (obj.GetType().FullName)
                 {
