@@ -28,9 +28,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_6.Sequen
             CommonLibrary.Logging.SDKTrace.Trace(
                 "Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method",
                  m_MFPLogInfo);
-            // Device errors are merged only when the device reports a status other than "1" and
-            // supplies an error list; a null result, a "1" status or a missing list leaves the
-            // caller's status untouched, so it stays "1" as preset by each caller.
+            // Any device status other than "1" is carried over; device errors are merged only when
+            // an error list is also supplied. A null result or a "1" status leaves the caller's
+            // status untouched, so it stays "1" as preset by each caller.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
+            {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1"
                    && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
             {
