@@ -444,6 +444,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Conver
                 else
                 {
                     object ob = prop.GetValue(ar[i - 1], null);
+                    if (ob == null)
+                        return false;
                     ar.Add(ob);
                 }
             }
