@@ -233,8 +233,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receiv
 
                 base.OnEventConnect(this, connectEventArgs);
 
-                // When the application leaves Response null, e.Response is not assigned here, and
-                // the finally block then dereferences whatever e.Response already holds.
+                // When the application leaves Response null, the device is sent a NACK instead.
                 if (connectEventArgs.Response != null)
                 {
                     e.Response = new DevResExtConnect();
@@ -260,6 +259,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Receiv
                     // CheckNackResultByApplication throws, which turns the reply into the
                     // internal-exception NACK.
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception." + @"\:" + METHOD_NAME);
                 }
             }
             catch (Exception ex)
