@@ -31,8 +31,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_10.Seque
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
             // Only a message result whose TotalStatus is not "1" is merged; "1" counts as success
-            // here, so a successful result, or a failing one with no error list, leaves the
-            // sequence status untouched.
+            // here, so a successful result leaves the sequence status untouched, and a failing
+            // one with no error list passes on only its TotalStatus.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
+            {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
             {
                 // The failing message status replaces the sequence status, so the caller's later
