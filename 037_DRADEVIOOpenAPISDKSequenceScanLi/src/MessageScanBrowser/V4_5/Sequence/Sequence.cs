@@ -36,9 +36,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Sequen
             // under the subclass name.
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
 
-            // Error details are copied only when the device reported a non-success status ("1"
-            // means success) and actually sent an error list; a null status, or a failure without
-            // a list, leaves the caller's result untouched, so it stays at "1".
+            // A non-success status ("1" means success) is always copied; error details are copied
+            // only when the device also sent an error list. A null status leaves the caller's
+            // result untouched, so it stays at "1".
+            if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1"))
+            {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+            }
             if ((messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1") &&
                 (messageStatusInfo.ErrorInfoList != null) && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null))
             {
