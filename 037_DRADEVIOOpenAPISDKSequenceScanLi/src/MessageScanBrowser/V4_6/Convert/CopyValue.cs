@@ -831,6 +831,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Conver
                 {
                     // ## 子Object取得 ##
                     object o = t.GetValue(objList[i - 1], null);
+                    if (o == null)
+                    {
+                        return false;
+                    }
                     objList.Add(o);
                 }
             }
