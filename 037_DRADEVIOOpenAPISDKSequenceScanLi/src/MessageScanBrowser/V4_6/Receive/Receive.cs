@@ -269,8 +269,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
 
                 base.OnEventConnect(this, connectEventArgs);
 
-                // If the application leaves Response null, e.Response is never assigned on this
-                // path, and the finally block then dereferences it.
+                // If the application leaves Response null, a NAK response is sent to the device
+                // instead.
                 if (connectEventArgs.Response != null)
                 {
                     e.Response = new DevResExtConnect();
@@ -296,6 +296,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Receiv
 
                     //Check NAK Result and Overwrite below descriptions by application
                     e.Response.Result = this.CheckNackResultByApplication(e.Response.Result);
+                }
+                else
+                {
+                    e.Response = new DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
             }
             catch (Exception ex)
