@@ -50,11 +50,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Sequen
 		{
 			SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 			//ステータス情報取得
-			if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+			if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
 			{
 				// The failing reply's TotalStatus replaces the caller's value. Each public method
 				// checks this value against "1" to decide whether to convert the reply.
 				sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+				if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+					return;
 				// The list is created only when it is first needed, so a success result may have a
 				// null ErrorInfoList. Readers must allow for that.
 				if (sequenceStatusInfo.ErrorInfoList == null)
@@ -96,7 +98,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_6.Sequen
 			var resMessage = new AppResExtConfirm();
 			var retStatusInfo = new StatusInfo();
 			// The status starts as success. AddErrorInfo overwrites it only when the device
-			// reports a failure together with an error list.
+			// reports a failure.
 			retStatusInfo.TotalStatus = "1";
 
 			// The reply status returned by m_Main is the only input to the status. resMessage is
