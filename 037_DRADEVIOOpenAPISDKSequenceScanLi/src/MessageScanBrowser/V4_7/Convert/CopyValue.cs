@@ -202,6 +202,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                     }
                 }
 
+                if (o == null)
+                {
+                    return null;
+                }
+
                 // The case label is the full type name of the converted elements, that is the
                 // target side's type. Each case that a copy table reaches through an array
                 // property must appear here.
@@ -533,6 +538,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                     else
                     {
                         object objProp = propertyInfo.GetValue(arNode[i - 1], null);
+                        if (objProp == null)
+                        {
+                            return false;
+                        }
                         arNode.Add(objProp);
                     }
                 }
