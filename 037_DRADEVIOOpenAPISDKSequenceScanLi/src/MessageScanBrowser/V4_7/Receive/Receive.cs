@@ -417,8 +417,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
 
 
 
-                // If the application leaves Response null, e.Response is never assigned and the
-                // finally block dereferences it; the result is then copied only when present.
+                // If the application leaves Response null, the error reply is sent instead; the
+                // result is then copied only when present.
                 if (!(ConnectEventArgs.Response == null))
 
                 {
@@ -461,6 +461,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Receiv
                     // on as null.
                     e.Response.Result = CheckNackResultByApplication(e.Response.Result);
 
+                }
+                else
+                {
+                    e.Response = new MessageScanBrowser3_6Library.IF.DevResExtConnectNS.DevResExtConnect();
+                    e.Response.Result = GetNackResultByApplicationError("Internal exception.\\:Connect Event");
                 }
 
             }
