@@ -70,13 +70,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Sequen
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             
-            // A null reply, a reply whose TotalStatus is "1", or a reply with no error list leaves
-            // sequenceStatusInfo untouched. A non-"1" status with a null error list is therefore
-            // also ignored, and the caller keeps "1".
+            // A null reply or a reply whose TotalStatus is "1" leaves sequenceStatusInfo
+            // untouched. A non-"1" status with no error list still sets the status, with no
+            // entries added.
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != "1" &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             {
                 // The device's TotalStatus is copied as is, so callers see the device's own code,
                 // not a value mapped by this class.
@@ -89,6 +87,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Sequen
                     sequenceStatusInfo.ErrorInfoList = new ErrorInfoList();
                 }
 
+                if (messageStatusInfo.ErrorInfoList != null &&
+                    messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach (object messageErr in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     // A fresh target is created per entry because AToB fills it by reference;
