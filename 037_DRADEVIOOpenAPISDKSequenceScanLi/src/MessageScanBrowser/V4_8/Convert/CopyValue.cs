@@ -457,6 +457,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
                 else
                 {
                     object o = propA.GetValue(al[i - 1], null);
+                    if (null == o) { return false; }
                     al.Add(o);
                 }
             }
