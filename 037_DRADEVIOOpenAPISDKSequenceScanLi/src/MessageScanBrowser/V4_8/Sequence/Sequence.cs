@@ -55,11 +55,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Sequen
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Only a non-success result that carries an error list changes the sequence status. A
-            // null result, a TotalStatus of "1", or a missing list leaves the caller's preset "1"
-            // and its existing errors untouched.
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // Only a non-success result changes the sequence status; its errors are added when it
+            // carries an error list. A null result or a TotalStatus of "1" leaves the caller's
+            // preset "1" and its existing errors untouched.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The message-level TotalStatus is copied as is, so the caller sees the device's
                 // own failure code rather than a mapped value.
@@ -67,13 +66,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Sequen
 
                 // The list is created lazily, so a status that has never received errors keeps a
                 // null ErrorInfoList.
-                if (sequenceStatusInfo.ErrorInfoList == null)
+                if (sequenceStatusInfo.ErrorInfoList == null && messageStatusInfo.ErrorInfoList != null
+                    && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new ErrorInfoList();
                 }
 
                 // An empty StatusErrorInfo collection still replaces TotalStatus but adds no
                 // entries.
+                if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 foreach (object statusErrorInfo in messageStatusInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object seqStatusErrorInfo = new IF.StatusInfoNS.StatusErrorInfo();
