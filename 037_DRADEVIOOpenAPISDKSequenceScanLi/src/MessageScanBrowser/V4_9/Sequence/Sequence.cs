@@ -68,15 +68,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_9.Sequen
         private void AddErrorInfo(MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref StatusInfo sequenceStatusInfo)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // Errors are merged only when the device reports a status other than "1" and actually
-            // supplies an error list. A non-"1" status with a null list leaves the sequence status
-            // untouched, so the caller still sees "1".
-            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" 
-                    && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+            // The status is copied whenever the device reports a value other than "1"; errors are
+            // merged only when it also supplies an error list.
+            if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
                 // The device's status overwrites the caller's, so after several merges the last
                 // failing message's TotalStatus wins.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created lazily, so a status that never saw an error keeps a null
                 // ErrorInfoList.
                 if (sequenceStatusInfo.ErrorInfoList == null)
