@@ -200,19 +200,22 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
                 throw new SDKLibraryException(SESSIONID_IS_INVALID);
             }
 
-            // The check and the Add that follows are not under one lock, so registration and the
-            // timer start depend on the caller.
-            if (Exists(sessionID))
+            lock (((IDictionary)m_SessionDataDictionary).SyncRoot)
             {
-                throw new SDKLibraryException(SESSIONID_IS_ALREADY_REGIST);
-            }
+                // The check and the Add that follows are under one lock, so registration and the
+                // timer start are consistent.
+                if (Exists(sessionID))
+                {
+                    throw new SDKLibraryException(SESSIONID_IS_ALREADY_REGIST);
+                }
 
-            m_SessionDataDictionary.Add(sessionID, new SessionData(sessionID, applicationNo, sessionInfoData));
+                m_SessionDataDictionary.Add(sessionID, new SessionData(sessionID, applicationNo, sessionInfoData));
 
-            //- first session entries it starts the timer
-            if (m_SessionDataDictionary.Count == 1)
-            {
-                StartSessionTimer();
+                //- first session entries it starts the timer
+                if (m_SessionDataDictionary.Count == 1)
+                {
+                    StartSessionTimer();
+                }
             }
         }
 
@@ -277,8 +280,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
                 if (m_SessionDataDictionary.ContainsKey(sessionID))
                 {
                     // A shallow copy, so a caller changing the table does not change the stored
-                    // one, though the values are shared. Throws if SessionInfoData is null.
-                    return (Hashtable)m_SessionDataDictionary[sessionID].SessionInfoData.Clone();
+                    // one, though the values are shared. Returns null if SessionInfoData is null.
+                    Hashtable info = m_SessionDataDictionary[sessionID].SessionInfoData;
+                    return info == null ? null : (Hashtable)info.Clone();
                 }
             }
             return null;
