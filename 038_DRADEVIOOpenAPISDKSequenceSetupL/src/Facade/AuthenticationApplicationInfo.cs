@@ -601,7 +601,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                         }
 
                         // ControlsStateList
-                        if (source.Authentication.ControlStateList != null && source.Authentication.ControlStateList.ControlState[0] != null)
+                        if (source.Authentication.ControlStateList != null && source.Authentication.ControlStateList.ControlState != null)
                         {
                             foreach (ControlState controlState in source.Authentication.ControlStateList.ControlState)
                             {
