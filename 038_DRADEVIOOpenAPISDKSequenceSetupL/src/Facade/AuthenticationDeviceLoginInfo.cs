@@ -19,7 +19,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         {
             this.m_LoginFromAuthDevice = false;
             this.m_AutoLogoutLoginControl = false;
-            // Created up front so that reading a source can fill it in place without a null check.
+            // Created up front so that reading a source can fill it in place.
             this.m_AuthenticationDeviceInfo = new AuthenticationDeviceInformation();
         }
 
@@ -61,9 +61,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 this.m_LoginFromAuthDevice = OAPConvert.OFFON(source.LoginFromAuthDevice);
             }
             // The source device details are merged into the existing object, which keeps the same
-            // instance and reference.
+            // instance and reference; a new object is created first if it has been set to null.
             if (source.AuthenticationDevice != null)
             {
+                if (this.m_AuthenticationDeviceInfo == null)
+                {
+                    this.m_AuthenticationDeviceInfo = new AuthenticationDeviceInformation();
+                }
                 this.m_AuthenticationDeviceInfo.ToAuthenticationDeviceInformation(source.AuthenticationDevice);
             }
         }
