@@ -169,8 +169,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             }
             if (source.BrowserHardKeySetting != null)
             {
-                // This fills the existing hard-key object in place, so other code that holds a
-                // reference to it sees the new values.
+                // This fills the existing hard-key object in place, creating one first when none
+                // is set, so other code that holds a reference to it sees the new values.
+                if (this.m_BrowserHardKey == null)
+                {
+                    this.m_BrowserHardKey = new BrowserHardKeySetting();
+                }
                 this.m_BrowserHardKey.ToBrowserHardKeySetting(source.BrowserHardKeySetting);
             }
             if (source.BrowserLauncher != null && source.BrowserLauncher.TimeOut != null)
