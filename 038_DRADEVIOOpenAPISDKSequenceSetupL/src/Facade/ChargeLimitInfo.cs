@@ -67,9 +67,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // When the entry is off, Rental keeps its earlier value.
             if (m_Enabled)
             {
-                // Parsed as long, so a limit with a fractional part such as "2.5" throws a
-                // FormatException even though Rental is decimal.
-                m_Rental = long.Parse(source.AccountLimit);
+                // Parsed as decimal with the invariant culture, as the device writes it and as the
+                // other charge values are read.
+                m_Rental = decimal.Parse(source.AccountLimit, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
