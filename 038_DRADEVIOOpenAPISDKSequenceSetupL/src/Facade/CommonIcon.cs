@@ -74,8 +74,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
         }
 
         /// <summary>
-        /// Reads a protocol object back. Type "2" sets AllowOverwrite but leaves AutoNumbering as
-        /// it was, and any other type only clears AutoNumbering.
+        /// Reads a protocol object back. Type "2" clears AutoNumbering and sets AllowOverwrite,
+        /// and any other type clears both.
         /// </summary>
         public void ToCommonIcon(DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS.CommonIcon source)
         {
@@ -92,11 +92,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 }
                 else if (source.RegistrationType.Type == (2).ToString())
                 {
+                    m_AutoNumbering = false;
                     m_AllowOverwrite = true;
                 }
                 else 
                 {
                     m_AutoNumbering = false;
+                    m_AllowOverwrite = false;
                 }
             }
 
