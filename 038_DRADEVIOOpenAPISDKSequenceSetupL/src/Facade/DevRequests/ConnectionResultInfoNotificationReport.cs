@@ -36,9 +36,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.DevRequests
             report.DeviceInformation.DeviceID = m_MacAddress;
             report.DeviceInformation.TargetServerType = ((int)m_TargetServerType).ToString();
             report.DeviceInformation.ServerAddressType = ((int)m_ServerAddressType).ToString();
-            // Throws NullReferenceException when the parsed report had no confirmation result,
+            // Left null when the parsed report had no confirmation result,
             // because the field then stays null.
-            report.DeviceInformation.CommunicationConfirmationResultInfo = m_CommunicationConfirmationResultInfo.ToCommunicationConfirmationResultInfo();
+            report.DeviceInformation.CommunicationConfirmationResultInfo = m_CommunicationConfirmationResultInfo != null ? m_CommunicationConfirmationResultInfo.ToCommunicationConfirmationResultInfo() : null;
 
 			return report;
 		}
