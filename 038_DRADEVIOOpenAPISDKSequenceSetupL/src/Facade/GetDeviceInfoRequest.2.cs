@@ -1339,11 +1339,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 
 
             deviceInfo.UserContact = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.UserContactNS.UserContact();
-            deviceInfo.UserContact.Contact = deviceInfo.UserContact.Contact;
-            // Of the contact fields, only InternalNumber is read from source.UserContact.
+            deviceInfo.UserContact.Contact = source.UserContact.Contact;
+            // The contact fields are read from source.UserContact.
             deviceInfo.UserContact.InternalNumber = source.UserContact.InternalPhoneNumber;
-            deviceInfo.UserContact.Location = deviceInfo.UserContact.Location;
-            deviceInfo.UserContact.Name = deviceInfo.UserContact.Name;
+            deviceInfo.UserContact.Location = source.UserContact.Location;
+            deviceInfo.UserContact.Name = source.UserContact.Name;
 
             deviceInfo.SupportFunction = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.SupportFunctionNS.SupportFunction();
             // The supported functions all use OFFON, which converts each boolean the same way.
