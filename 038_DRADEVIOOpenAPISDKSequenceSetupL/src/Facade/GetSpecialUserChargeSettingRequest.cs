@@ -266,56 +266,61 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                 Int32 arraySize = Int32.Parse(source.AccountMap.FaxMapList.ArraySize);
                 // The count guard keeps FaxMap[0] from being read when ArraySize is 0, but it
                 // relies on the array actually holding at least ArraySize entries.
-                if (arraySize > 0 && source.AccountMap.FaxMapList.FaxMap[0] != null && 
-                    source.AccountMap.FaxMapList.FaxMap[0].FaxDocumentAccountList != null)
+                if (arraySize > 0 && source.AccountMap.FaxMapList.FaxMap[0] != null)
                 {
-                    foreach (IF.Common.AccountMapNS.FaxDocumentAccount documentAccount in
-                             source.AccountMap.FaxMapList.FaxMap[0].FaxDocumentAccountList.FaxDocumentAccount)
+                    if (source.AccountMap.FaxMapList.FaxMap[0].FaxDocumentAccountList != null &&
+                        source.AccountMap.FaxMapList.FaxMap[0].FaxDocumentAccountList.FaxDocumentAccount != null)
                     {
-                        FaxDocumentChargeSetting documentChargeSetting = new FaxDocumentChargeSetting();
-                        documentChargeSetting.Parse(documentAccount);
-                        chargeConfigSetInfo.FaxLine1.Documents.Add(documentChargeSetting);
-                        // The connect and communication charges sit inside the document loop, so
-                        // they are set once per document with the same value; if the fax line has
-                        // no documents they are never set.
-                        if (source.AccountMap.FaxMapList.FaxMap[0].ConnectAccount != null)
+                        foreach (IF.Common.AccountMapNS.FaxDocumentAccount documentAccount in
+                                 source.AccountMap.FaxMapList.FaxMap[0].FaxDocumentAccountList.FaxDocumentAccount)
                         {
-                            chargeConfigSetInfo.FaxLine1.Connect = decimal.Parse(
-                                source.AccountMap.FaxMapList.FaxMap[0].ConnectAccount, 
-                                System.Globalization.CultureInfo.InvariantCulture);
+                            FaxDocumentChargeSetting documentChargeSetting = new FaxDocumentChargeSetting();
+                            documentChargeSetting.Parse(documentAccount);
+                            chargeConfigSetInfo.FaxLine1.Documents.Add(documentChargeSetting);
                         }
-                        if (source.AccountMap.FaxMapList.FaxMap[0].CommunicationAccount != null)
-                        {
-                            chargeConfigSetInfo.FaxLine1.Communication = decimal.Parse(
-                                source.AccountMap.FaxMapList.FaxMap[0].CommunicationAccount,
-                                System.Globalization.CultureInfo.InvariantCulture);
-                        }
+                    }
+                    // The connect and communication charges are read once per fax line, whether
+                    // or not the line has documents.
+                    if (source.AccountMap.FaxMapList.FaxMap[0].ConnectAccount != null)
+                    {
+                        chargeConfigSetInfo.FaxLine1.Connect = decimal.Parse(
+                            source.AccountMap.FaxMapList.FaxMap[0].ConnectAccount, 
+                            System.Globalization.CultureInfo.InvariantCulture);
+                    }
+                    if (source.AccountMap.FaxMapList.FaxMap[0].CommunicationAccount != null)
+                    {
+                        chargeConfigSetInfo.FaxLine1.Communication = decimal.Parse(
+                            source.AccountMap.FaxMapList.FaxMap[0].CommunicationAccount,
+                            System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
 
                 // Line 2 follows the same rules as line 1, with the guard needing at least two
                 // entries.
-                if (arraySize > 1 && source.AccountMap.FaxMapList.FaxMap[1] != null && 
-                    source.AccountMap.FaxMapList.FaxMap[1].FaxDocumentAccountList != null)
+                if (arraySize > 1 && source.AccountMap.FaxMapList.FaxMap[1] != null)
                 {
-                    foreach (IF.Common.AccountMapNS.FaxDocumentAccount documentAccount in
-                             source.AccountMap.FaxMapList.FaxMap[1].FaxDocumentAccountList.FaxDocumentAccount)
+                    if (source.AccountMap.FaxMapList.FaxMap[1].FaxDocumentAccountList != null &&
+                        source.AccountMap.FaxMapList.FaxMap[1].FaxDocumentAccountList.FaxDocumentAccount != null)
                     {
-                        FaxDocumentChargeSetting documentChargeSetting = new FaxDocumentChargeSetting();
-                        documentChargeSetting.Parse(documentAccount);
-                        chargeConfigSetInfo.FaxLine2.Documents.Add(documentChargeSetting);
-                        if (source.AccountMap.FaxMapList.FaxMap[1].ConnectAccount != null)
+                        foreach (IF.Common.AccountMapNS.FaxDocumentAccount documentAccount in
+                                 source.AccountMap.FaxMapList.FaxMap[1].FaxDocumentAccountList.FaxDocumentAccount)
                         {
-                            chargeConfigSetInfo.FaxLine2.Connect = decimal.Parse(
-                                source.AccountMap.FaxMapList.FaxMap[1].ConnectAccount,
-                                System.Globalization.CultureInfo.InvariantCulture);
+                            FaxDocumentChargeSetting documentChargeSetting = new FaxDocumentChargeSetting();
+                            documentChargeSetting.Parse(documentAccount);
+                            chargeConfigSetInfo.FaxLine2.Documents.Add(documentChargeSetting);
                         }
-                        if (source.AccountMap.FaxMapList.FaxMap[1].CommunicationAccount != null)
-                        {
-                            chargeConfigSetInfo.FaxLine2.Communication = decimal.Parse(
-                                source.AccountMap.FaxMapList.FaxMap[1].CommunicationAccount,
-                                System.Globalization.CultureInfo.InvariantCulture);
-                        }
+                    }
+                    if (source.AccountMap.FaxMapList.FaxMap[1].ConnectAccount != null)
+                    {
+                        chargeConfigSetInfo.FaxLine2.Connect = decimal.Parse(
+                            source.AccountMap.FaxMapList.FaxMap[1].ConnectAccount,
+                            System.Globalization.CultureInfo.InvariantCulture);
+                    }
+                    if (source.AccountMap.FaxMapList.FaxMap[1].CommunicationAccount != null)
+                    {
+                        chargeConfigSetInfo.FaxLine2.Communication = decimal.Parse(
+                            source.AccountMap.FaxMapList.FaxMap[1].CommunicationAccount,
+                            System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }
