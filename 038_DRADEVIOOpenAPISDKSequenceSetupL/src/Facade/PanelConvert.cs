@@ -708,9 +708,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 							{
 								target1.Day = Int32.Parse(source.DateAndTimeControl.Value.Day);
 							}
-							if (source.DateAndTimeControl.Value.Year != null && source.DateAndTimeControl.Value.Year != String.Empty)
+							if (source.DateAndTimeControl.Value.Hour != null && source.DateAndTimeControl.Value.Hour != String.Empty)
 							{
-								target1.Year = Int32.Parse(source.DateAndTimeControl.Value.Year);
+								target1.Hour = Int32.Parse(source.DateAndTimeControl.Value.Hour);
+							}
+							if (source.DateAndTimeControl.Value.Minute != null && source.DateAndTimeControl.Value.Minute != String.Empty)
+							{
+								target1.Minute = Int32.Parse(source.DateAndTimeControl.Value.Minute);
 							}
 						}
 						// DisplayType and DefaultType are read only when present. When they are
