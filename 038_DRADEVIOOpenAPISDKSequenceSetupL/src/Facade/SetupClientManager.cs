@@ -22,8 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
     static SetupClientManager()
     {
       // One shared cache per process, keyed by the exact IP string; Dictionary is not
-      // synchronized, so concurrent callers of GetSetupClient can race between the lookup and the
-      // insert.
+      // synchronized, so the lookup and the insert are serialized by locking on it.
       s_Clients = new Dictionary<string, SetupClient>();
     }
 
@@ -46,15 +45,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
       {
         throw new ArgumentNullException("ipAddress");
       }
-      if (s_Clients.ContainsKey(ipAddress))
+      lock (s_Clients)
       {
-        return s_Clients[ipAddress];
+        if (s_Clients.ContainsKey(ipAddress))
+        {
+          return s_Clients[ipAddress];
+        }
+        // Creation and registration are split so Add can throw on a duplicate key; here ContainsKey
+        // has already ruled that out under the lock.
+        SetupClient client = CreateSetupClient(ipAddress);
+        Add(client);
+        return client;
       }
-      // Creation and registration are split so Add can throw on a duplicate key; here ContainsKey
-      // has already ruled that out for single-threaded use.
-      SetupClient client = CreateSetupClient(ipAddress);
-      Add(client);
-      return client;
     }
 
     /// <summary>
@@ -76,7 +78,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
       }
       // Dictionary.Add throws ArgumentException if a client with the same IPAddress is already
       // registered, and a null IPAddress throws ArgumentNullException from the dictionary.
-      s_Clients.Add(client.IPAddress, client);
+      lock (s_Clients)
+      {
+        s_Clients.Add(client.IPAddress, client);
+      }
     }
 
     /// <summary>
