@@ -30,12 +30,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS
         public FaxMap ToFaxMap()
         {
             FaxMap faxMap = new FaxMap();
-            // The document list is always created, and connect and communication costs are always
-            // sent, "0" when unset.
-            faxMap.FaxDocumentAccountList = new FaxDocumentAccountList();
-            foreach(FaxDocumentCreditSetting credit in this.m_DocumentCredits)
+            // The document list is created only when the line is enabled, and connect and
+            // communication costs are always sent, "0" when unset.
+            if (this.m_Enable)
             {
-                faxMap.FaxDocumentAccountList.Add(credit.ToFaxDocumentAccount());
+                faxMap.FaxDocumentAccountList = new FaxDocumentAccountList();
+                foreach(FaxDocumentCreditSetting credit in this.m_DocumentCredits)
+                {
+                    faxMap.FaxDocumentAccountList.Add(credit.ToFaxDocumentAccount());
+                }
             }
             faxMap.ConnectAccount = this.m_Connect.ToString(System.Globalization.CultureInfo.InvariantCulture);
             faxMap.CommunicationAccount = this.m_Communication.ToString(System.Globalization.CultureInfo.InvariantCulture);
