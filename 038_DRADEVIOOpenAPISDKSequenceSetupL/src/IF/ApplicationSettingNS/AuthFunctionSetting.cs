@@ -130,6 +130,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             if (this.m_UseCounterLimit)
             {
                 wSetting.LimitType = "1";
+                wSetting.JobDelete = new JobDelete();
+                wSetting.JobDelete.DeleteType = ((int)this.m_CounterLimit.JobDelete.JobDelete).ToString();
+                if (this.m_CounterLimit.JobDelete.JobDelete == JobDeleteType.SpecifyTime)
+                {
+                    wSetting.JobDelete.DeleteTime = this.m_CounterLimit.JobDelete.ExpireTime.ToString();
+                }
+                wSetting.DisplayBalanceType = ((int)this.m_CounterLimit.DisplayBalanceType).ToString();
             }
             if (this.m_UseCreditLimit)
             {
@@ -264,9 +271,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
                     if (source.JobDelete != null)
                     {
-                        if (source.JobDelete != null)
+                        if (source.JobDelete.DeleteType != null)
                         {
-                            // A null DeleteType makes int.Parse throw here.
+                            // DeleteType is only read when it is present.
                             m_CreditLimit.JobDelete.JobDelete = (JobDeleteType)(int.Parse(source.JobDelete.DeleteType));
                         }
 
@@ -291,7 +298,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
                     if (source.JobDelete != null)
                     {
-                        if (source.JobDelete != null)
+                        if (source.JobDelete.DeleteType != null)
                         {
                             m_CounterLimit.JobDelete.JobDelete = (JobDeleteType)(int.Parse(source.JobDelete.DeleteType));
                         }
