@@ -756,9 +756,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                             {
                                 dateTimeControl.Day = int.Parse(source.DateAndTimeControl.Value.Day);
                             }
-                            if (source.DateAndTimeControl.Value.Year != null && source.DateAndTimeControl.Value.Year != string.Empty)
+                            if (source.DateAndTimeControl.Value.Hour != null && source.DateAndTimeControl.Value.Hour != string.Empty)
                             {
-                                dateTimeControl.Year = int.Parse(source.DateAndTimeControl.Value.Year);
+                                dateTimeControl.Hour = int.Parse(source.DateAndTimeControl.Value.Hour);
+                            }
+                            if (source.DateAndTimeControl.Value.Minute != null && source.DateAndTimeControl.Value.Minute != string.Empty)
+                            {
+                                dateTimeControl.Minute = int.Parse(source.DateAndTimeControl.Value.Minute);
+                            }
+                            // The UTC offset is read back only when ToControl wrote TimeZone2.
+                            if (source.DateAndTimeControl.Value.TimeZone2 != null &&
+                                source.DateAndTimeControl.Value.TimeZone2.Hour != null && source.DateAndTimeControl.Value.TimeZone2.Hour != string.Empty &&
+                                source.DateAndTimeControl.Value.TimeZone2.Minute != null && source.DateAndTimeControl.Value.TimeZone2.Minute != string.Empty)
+                            {
+                                dateTimeControl.UtcOffset = new UtcOffset(int.Parse(source.DateAndTimeControl.Value.TimeZone2.Hour), int.Parse(source.DateAndTimeControl.Value.TimeZone2.Minute));
                             }
                         }
                         // DisplayType and DefaultType are parsed only when present. An empty
