@@ -42,7 +42,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             {
                 return null;
             }
-            object[] objs = (object[])obj;
+            object[] objs = obj as object[];
+            if (objs == null)
+            {
+                Array arr = (Array)obj;
+                objs = new object[arr.Length];
+                int i = 0;
+                foreach (object item in arr)
+                {
+                    objs[i++] = item;
+                }
+            }
             return objs;
         }
     }
