@@ -234,6 +234,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 
             // FunctionVersionManager create.
             m_FunctionVersionManager = new FunctionVersionManager(dcs.FunctionVersionSetting);
+            var ownFunctionVersion = dcs.FunctionVersionSetting.FunctionVersion;
 
             // create message setup library.
             switch (m_FunctionVersionManager.Version)
@@ -409,11 +410,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                                 // Setup works on a clone of the caller's setting, so this
                                 // overwrite never reaches the caller. Each extra library must be
                                 // created with its own receive version, so the version is
-                                // rewritten just before creation. As a side effect, the stored
-                                // setting ends up holding the last version written. Example:
+                                // rewritten just before creation. The setting's own version is
+                                // put back before the setting is stored. Example:
                                 // setting 5.2 with list [5.2, 4.13]. The 5.2 library is reused and
-                                // the 4.13 library is created, so the stored FunctionVersion
-                                // becomes 4.13.
+                                // the 4.13 library is created, and the stored FunctionVersion
+                                // stays 5.2.
                                 dcs.FunctionVersionSetting.FunctionVersion = fv;
                                 m_Main4_10 = this.CreateMessageSetup4_10Library(dcs);
                             }
@@ -557,8 +558,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // setting's own version.
                 if (m_Main4_10 == null)
                 {
-                    // The version is rewritten before each creation, as in the single mode, so the
-                    // stored setting ends with 5.6 unless 5.6 was the setting's own version.
+                    // The version is rewritten before each creation, as in the single mode, and the
+                    // setting's own version is put back before the setting is stored.
                     dcs.FunctionVersionSetting.FunctionVersion = FunctionVersionManager.ToFunctionVersion(FunctionVersionManager.EnumVersion.V4_10);
                     m_Main4_10 = this.CreateMessageSetup4_10Library(dcs);
                 }
@@ -651,6 +652,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             }
 
             // DeviceCommunicationSetting update.
+            dcs.FunctionVersionSetting.FunctionVersion = ownFunctionVersion;
             m_Configuration.DeviceCommunicationSetting = dcs;
             // The configuration is only assigned after every library and receiver was built. On
             // any exception the caller clears it again, so a half-built setup is never kept.
