@@ -573,9 +573,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     appRequestResult.MFPIpAddress = appState.MfpInfo.IpAddress;
 
                     //Node情報取得
-                    appState.ApplicationSetting.Node = appState.MfpInfo.MFPNode;
+                    ConnectionResult connectionResult;
+                    lock (appState.ApplicationSetting)
+                    {
+                        appState.ApplicationSetting.Node = appState.MfpInfo.MFPNode;
 
-                    ConnectionResult connectionResult = mainControlManagerFacade.SetApplication(appState.ApplicationSetting, out applicationNo);
+                        connectionResult = mainControlManagerFacade.SetApplication(appState.ApplicationSetting, out applicationNo);
+                    }
                     // On Nack, only the first status error reported by the device is kept.
                     if (connectionResult == ConnectionResult.Nack)
                     {
