@@ -241,11 +241,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
             }
             else if (s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS") >= 0)
             {
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             }
             else if (s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS") >= 0)
             {
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             }
             else if (s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS") >= 0)
             {
