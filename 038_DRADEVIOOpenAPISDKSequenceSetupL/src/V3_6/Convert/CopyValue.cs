@@ -233,11 +233,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
             }
             if (s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS") >= 0)
             {	//　ソース宛先リスト利用制限参照応答結果
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             }
             if (s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS") >= 0)
             {	//　宛先リスト利用制限参照応答結果
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             }
             if (s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS") >= 0)
             {   //　ソース宛先リスト利用制限更新要求
