@@ -91,7 +91,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
 	}
 
 	// アプリカスタムボタン情報
-	for (int i = 0; i < outMessage.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+	for (int i = 0; outMessage.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < outMessage.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
 	{
 		// An entry whose control list is null leaves that CustomSetting unchanged.
 		if (!(input2[i] is null) && !(input2[i].ControlList is null))
