@@ -127,8 +127,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
 
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtGetRestrictionListNS")) { return s.Replace(strMessageHeader + "AppReqExtGetRestrictionListNS", strSdkIFHeader + "ReqGetRestrictionListNS"); }
             else if (0 <= s.IndexOf(strSdkIFHeader + "ReqGetRestrictionListNS")) { return s.Replace(strSdkIFHeader + "ReqGetRestrictionListNS", strMessageHeader + "AppReqExtGetRestrictionListNS"); }
-            else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS")) { return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS"); }
-            else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS")) { return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS"); }
+            else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS")) { return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS"); }
+            else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS")) { return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS"); }
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS")) { return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS", strSdkIFHeader + "ReqSetRestrictionListNS"); }
             else if (0 <= s.IndexOf(strSdkIFHeader + "ReqSetRestrictionListNS")) { return s.Replace(strSdkIFHeader + "ReqSetRestrictionListNS", strMessageHeader + "AppReqExtSetRestrictionListNS"); }
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtSetRestrictionListNS")) { return s.Replace(strMessageHeader + "AppResExtSetRestrictionListNS", strSdkIFHeader + "ResSetRestrictionListNS"); }
