@@ -75,9 +75,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_7.Convert
                 {
                     sdkOutIF.DetailSetting.Scan.TypeS.CustomSettingList = new SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // The bound is the length of CustomSetting, and input2 uses the same index. Entry
+                // The bound is the shorter of CustomSetting and input2, which use the same index. Entry
                 // i of input2 fills CustomSetting[i].
-                for (int controlNo = 0; controlNo < sdkOutIF.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; controlNo++)
+                for (int controlNo = 0; sdkOutIF.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && controlNo < sdkOutIF.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && controlNo < input2.Length; controlNo++)
                 {
                     // A null entry, or an entry with no ControlList, leaves that custom setting as
                     // it was.
