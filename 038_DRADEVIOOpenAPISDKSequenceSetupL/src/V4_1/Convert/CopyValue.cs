@@ -577,7 +577,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
             if (0 < ar.Count)
             {
                 object obj = null;
-                // If every entry is null, obj stays null and the GetType call below throws.
+                // If every entry is null, obj stays null and null is returned.
                 for (int i = 0; i < ar.Count; i++)
                 {
                     if (ar[i] != null)
@@ -585,6 +585,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         obj = ar[i];
                         break;
                     }
+                }
+                if (obj == null)
+                {
+                    return null;
                 }
                 string FullName = obj.GetType().FullName;
                 switch (FullName)
