@@ -61,7 +61,20 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library
                 return null;
             }
 
-            return (object[])obj;
+            // An array of reference types is returned as is; other arrays, such as int[], are
+            // copied element by element.
+            object[] objects = obj as object[];
+            if (objects == null)
+            {
+                Array array = (Array)obj;
+                objects = new object[array.Length];
+                int index = 0;
+                foreach (object item in array)
+                {
+                    objects[index++] = item;
+                }
+            }
+            return objects;
         }
     }
 }
