@@ -52,9 +52,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
                 return null;
             }
 
-            // The cast succeeds only for arrays of reference types; an array of a value type such
-            // as int[] passes the IsArray check but throws InvalidCastException here.
-            return (Object[])obj;
+            // An array of reference types is returned as is; other arrays, such as int[], are
+            // copied element by element.
+            Object[] objects = obj as Object[];
+            if (objects == null)
+            {
+                Array array = (Array)obj;
+                objects = new Object[array.Length];
+                int index = 0;
+                foreach (Object item in array)
+                {
+                    objects[index++] = item;
+                }
+            }
+            return objects;
         }
     }
 }
