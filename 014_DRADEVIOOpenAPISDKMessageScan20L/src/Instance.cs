@@ -73,9 +73,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_0Library
                 return null;
             if (!obj.GetType().IsArray)
                 return null;
-            // The cast returns the same array reference, not a copy, so changes to its elements
-            // are seen by the caller's object.
-            return ((Object[])obj);
+            // An array of reference types is returned as is, so changes to its elements are seen
+            // by the caller's object. Other arrays, such as int[], are copied element by element.
+            Object[] objects = obj as Object[];
+            if (objects == null)
+            {
+                Array array = (Array)obj;
+                objects = new Object[array.Length];
+                int index = 0;
+                foreach (Object item in array)
+                {
+                    objects[index++] = item;
+                }
+            }
+            return objects;
         }
 
     }
