@@ -53,8 +53,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_10Library
                 return null;
             }
 
-            // The cast succeeds only for arrays of reference-type elements; an int[] throws here.
-            return (object[])obj;
+            // An array of reference types is returned as is; other arrays, such as int[], are
+            // copied element by element.
+            object[] objects = obj as object[];
+            if (objects == null)
+            {
+                System.Array array = (System.Array)obj;
+                objects = new object[array.Length];
+                int index = 0;
+                foreach (object item in array)
+                {
+                    objects[index++] = item;
+                }
+            }
+            return objects;
         }
     }
 }
