@@ -582,9 +582,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSetti
                 }
                 else if (m_Credentials != null && null != obj.Credentials)
                 {
-                    // NetworkCredential does not override Equals, so this is a reference check: a
-                    // clone never equals its source once credentials are set.
-                    if (!obj.Credentials.Equals(m_Credentials))
+                    // NetworkCredential does not override Equals, so the user name and password
+                    // are compared by value instead.
+                    if (!String.Equals(obj.Credentials.UserName ?? String.Empty, m_Credentials.UserName ?? String.Empty)
+                        || !String.Equals(obj.Credentials.Password ?? String.Empty, m_Credentials.Password ?? String.Empty))
                     {
                         return false;
                     }
@@ -740,8 +741,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.DeviceCommunicationSetti
                 }
                 else if (m_ProxySetting != null && null != obj.ProxySetting)
                 {
-                    // Because ProxySetting compares credentials by reference, two send settings
-                    // carrying separate but identical credentials compare unequal.
+                    // ProxySetting compares credentials by user name and password, so two send
+                    // settings carrying separate but identical credentials compare equal.
                     if (!obj.ProxySetting.Equals(m_ProxySetting))
                     {
                         return false;
