@@ -78,9 +78,10 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettin
                 }
                 else if (m_Credentials != null && null != obj.Credentials)
                 {
-                    // NetworkCredential does not override Equals, so this is a reference check: a
-                    // clone never equals its source once credentials are set.
-                    if (!obj.Credentials.Equals(m_Credentials))
+                    // NetworkCredential does not override Equals, so the user name and password
+                    // are compared by value instead.
+                    if (!String.Equals(obj.Credentials.UserName ?? String.Empty, m_Credentials.UserName ?? String.Empty)
+                        || !String.Equals(obj.Credentials.Password ?? String.Empty, m_Credentials.Password ?? String.Empty))
                     {
                         return false;
                     }

@@ -124,8 +124,8 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.DeviceCommunicationSettin
                 }
                 else if (m_ProxySetting != null && null != obj.ProxySetting)
                 {
-                    // Because ProxySetting compares credentials by reference, two send settings
-                    // carrying separate but identical credentials compare unequal.
+                    // ProxySetting compares credentials by user name and password, so two send
+                    // settings carrying separate but identical credentials compare equal.
                     if (!obj.ProxySetting.Equals(m_ProxySetting))
                     {
                         return false;
