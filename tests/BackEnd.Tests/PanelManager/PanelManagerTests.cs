@@ -164,6 +164,19 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void JobTickets_PageEndingAtTheLastTicketIsTheLastPage()
+        {
+            string s = Connect();
+            Screen(s, "1", "", "");
+            string legal = Id(Data(s, "CAT_01_00"), "Legal");
+            Screen(s, "3", "CAT_01_00", legal);
+            string total = Regex.Match(Data(s, legal), "<TotalItem>([^<]+)<").Groups[1].Value;
+            string page = Post("DevReqExtGetData", Sess(s) + "<Screen><ID>" + legal + "</ID></Screen><ObtainCondition><Start>1</Start><Length>" + total + "</Length></ObtainCondition>");
+            Assert.Equal(int.Parse(total), Regex.Matches(page, "<JobTicket>").Count);
+            Assert.Contains("<EndFlag>1</EndFlag>", page);
+        }
+
+        [Fact]
         public void GetApplicationConfiguration_ReturnsFtpServerFromRegistry_NoFtpListeningGivesError()
         {
             string reply = Post("DevReqExtGetApplicationConfiguration", Sess(Connect()));
