@@ -103,5 +103,28 @@ namespace BackEnd.Tests
             Assert.Equal("9", doc.SelectSingleNode("//h:AppReqHeader/AppManagementID", ns).InnerText);
             Assert.Equal("a<b", doc.SelectSingleNode("//h:AppReqHeader/Password", ns).InnerText);
         }
+
+        [Fact]
+        public void BinaryAttachmentWithLineFeedsIsTakenFromItsFirstByte()
+        {
+            byte[] data = { (byte)'a', (byte)'b', 10, (byte)'c', (byte)'d', 10, (byte)'e' };
+            string head = "--MIME_boundary\r\nContent-Type: text/xml\r\n\r\n" + string.Format(Envelope, "<AppResX/>") +
+                "\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: binary\r\n" +
+                "Content-Disposition: attachment; size=7\r\n\r\n";
+            var bytes = new MemoryStream();
+            bytes.Write(Encoding.ASCII.GetBytes(head), 0, head.Length);
+            bytes.Write(data, 0, data.Length);
+            byte[] tail = Encoding.ASCII.GetBytes("\r\n--MIME_boundary--\r\n");
+            bytes.Write(tail, 0, tail.Length);
+            byte[] body = bytes.ToArray();
+
+            var message = new HttpMessage();
+            message.ParseBody(Encoding.ASCII.GetString(body), body, "MIME_boundary");
+
+            var attachment = new MemoryStream();
+            message.GetAttachmentStream().CopyTo(attachment);
+            Assert.Equal(data, attachment.ToArray());
+            Assert.Contains("AppResX", message.GetBody());
+        }
     }
 }
