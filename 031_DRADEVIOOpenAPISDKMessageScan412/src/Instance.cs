@@ -46,7 +46,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_12Library
                 return null;
             }
 
-            return (object[])obj;
+            // A value-type array such as an enum array is copied element by element, since it
+            // cannot be cast to object[].
+            object[] objs = obj as object[];
+            if (objs == null)
+            {
+                Array arr = (Array)obj;
+                objs = new object[arr.Length];
+                int i = 0;
+                foreach (object item in arr)
+                {
+                    objs[i++] = item;
+                }
+            }
+            return objs;
 
         }
     }
