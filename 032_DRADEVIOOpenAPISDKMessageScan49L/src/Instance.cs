@@ -53,9 +53,20 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_9Library
         {
             if (obj == null) { return null; }
             if (!obj.GetType().IsArray) { return null; }
-            // The cast succeeds only for one-dimensional arrays of reference types; an int[]
-            // throws InvalidCastException.
-            return (object[])obj;
+            // Arrays of reference types convert through covariance; a value-type array such as
+            // an enum array is copied element by element.
+            object[] objs = obj as object[];
+            if (objs == null)
+            {
+                Array arr = (Array)obj;
+                objs = new object[arr.Length];
+                int i = 0;
+                foreach (object item in arr)
+                {
+                    objs[i++] = item;
+                }
+            }
+            return objs;
         }
     }
 }
