@@ -193,7 +193,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             }
             try
             {
-                using (FileStream fs = new FileStream(path, FileMode.Open))
+                using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
                 {
                     using (XmlReader reader = XmlReader.Create(fs))
                     {
@@ -221,7 +221,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             {
                 throw new FileNotFoundException(path);
             }
-            using (FileStream fs = new FileStream(path, FileMode.Open))
+            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
                 XmlReaderSettings xmlReaderSettings = new XmlReaderSettings();
                 xmlReaderSettings.XmlResolver = null;
