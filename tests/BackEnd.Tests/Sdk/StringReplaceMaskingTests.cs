@@ -20,5 +20,16 @@ namespace BackEnd.Tests
 
             Assert.Equal(body, manager.Replace(body, ReplaceType.None));
         }
+
+        [Fact]
+        public void Replace_MasksEachBlockOnItsOwnLine_WhenTheFirstHoldsNoValue()
+        {
+            string body = "<InitPasswordSetting><Name>a</Name></InitPasswordSetting>\n"
+                + "<InitPasswordSetting><Name>b</Name><Value>secret</Value></InitPasswordSetting>";
+
+            Assert.Equal("<InitPasswordSetting><Name>a</Name></InitPasswordSetting>\n"
+                + "<InitPasswordSetting><Name>b</Name><Value>****</Value></InitPasswordSetting>",
+                new StringManager().Replace(body, ReplaceType.PasswordOnly));
+        }
     }
 }
