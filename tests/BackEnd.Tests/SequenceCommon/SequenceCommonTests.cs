@@ -51,6 +51,18 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SearchDevice_RangeWithMalformedAddressDoesNotStayBusy()
+        {
+            var manager = new SearchDeviceManager();
+            var setting = new SearchDeviceSetting { Protocol = 2, SnmpSetting = new SnmpSetting {
+                SnmpVerison = 1, SearchType = 2, Verison1Setting = new Verison1Setting { Community = "public" },
+                PingSetting = new PingSetting { StartIPAddress = "192.168.1.x", EndIPAddress = "192.168.1.20" } } };
+
+            Assert.ThrowsAny<Exception>(() => manager.SearchDevice(setting));
+            Assert.False(manager.IsSearchRunning());
+        }
+
+        [Fact]
         public void GetDeviceDescription_ReadsModelFromHttp()
         {
             var dd = new DeviceDescription();
