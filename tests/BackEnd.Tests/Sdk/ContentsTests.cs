@@ -97,5 +97,32 @@ namespace BackEnd.Tests
                 File.Delete(tempFile);
             }
         }
+
+        [Fact]
+        public void UploadContent_FromAStreamPastItsStart_SendsTheRestOnly()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string folderUrl = "http://127.0.0.1:" + port + "/DAV/Browser/Application/" + FolderId;
+            var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/DAV/Browser/Application/");
+            listener.Start();
+            var files = new Dictionary<string, byte[]>();
+            Task server = Serve(listener, files);
+            try
+            {
+                var body = new MemoryStream(Encoding.ASCII.GetBytes("skip:hello"));
+                body.Position = 5;
+
+                Assert.True(new DeviceContentsManager(5000).UploadContent(AppId, folderUrl, "a.txt", body).TotalStatus);
+                Assert.Equal("hello", Encoding.ASCII.GetString(files["a.txt"]));
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
     }
 }
