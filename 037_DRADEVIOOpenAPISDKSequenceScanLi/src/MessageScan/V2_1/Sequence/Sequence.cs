@@ -43,9 +43,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
         #region Private Method
 
         /// <summary>
-        /// Merges a device status into the caller's status. It does nothing when errorInfo is null,
-        /// when its TotalStatus is "1", or when it has no error list, so a status that is "1" stays
-        /// "1" unless device errors were really copied across.
+        /// Merges a device status into the caller's status. It does nothing when errorInfo is null
+        /// or its TotalStatus is "1"; a failing status is copied even when it has no error list.
         /// </summary>
         private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusInfo errorInfo, ref SeqScanLib.IF.StatusInfoNS.StatusInfo statusInfo)
         {
@@ -53,13 +52,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_1.Sequence
             {
                 if (errorInfo.TotalStatus != "1")
                 {
+                    // The device's TotalStatus takes over, so the callers do not convert the
+                    // response.
+                    statusInfo.TotalStatus = errorInfo.TotalStatus;
                     if (errorInfo.ErrorInfoList != null && errorInfo.ErrorInfoList.StatusErrorInfo != null)
                     {
-                        // The device's TotalStatus takes over only in this branch. A non-"1"
-                        // status with no error list is ignored, and the callers then go on to
-                        // convert the response.
-                        statusInfo.TotalStatus = errorInfo.TotalStatus;
-
                         if (statusInfo.ErrorInfoList == null)
                         {
                             // Create the list lazily so that errors from earlier calls on the same
