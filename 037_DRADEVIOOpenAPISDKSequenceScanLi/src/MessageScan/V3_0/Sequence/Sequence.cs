@@ -40,12 +40,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_0.Sequence
             // success, and a null status leaves the caller's preset "1" unchanged.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
+                // The total status is overwritten even when no error list is present, so a
+                // failure status never reads as success to the caller.
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if(messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // The total status is overwritten only when an error list is present, so a
-                    // failure status with a null list still reads as success to the caller.
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                     if(sequenceStatusInfo.ErrorInfoList == null)
                     {
                         sequenceStatusInfo.ErrorInfoList = new KIF.StatusInfoNS.ErrorInfoList();
