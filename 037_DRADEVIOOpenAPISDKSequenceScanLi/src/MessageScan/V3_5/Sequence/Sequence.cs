@@ -22,17 +22,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_5.Sequence
         private void AddErrorInfo(MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // Only a message status that is not "1" and carries a non-null error list is copied; a
-            // null status, a "1" status or a missing list leaves the sequence status unchanged, so
-            // it keeps the "1" its caller preset.
+            // Only a message status that is not "1" is copied, with its error list when present; a
+            // null status or a "1" status leaves the sequence status unchanged, so it keeps the
+            // "1" its caller preset.
             if (messageStatusInfo != null
-                && messageStatusInfo.TotalStatus != "1"
-                && messageStatusInfo.ErrorInfoList != null
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                && messageStatusInfo.TotalStatus != "1")
             {
                 // The device's overall status replaces the preset "1", which makes the caller skip
                 // converting the response.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null
+                    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 // The list is created only on first use, so errors already present in a passed-in
                 // status are kept and new ones are appended.
                 if (sequenceStatusInfo.ErrorInfoList == null)
