@@ -39,15 +39,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_6.Sequence
             if (messageStatusInfo != null && !"1".Equals(messageStatusInfo.TotalStatus))
             {
 
-                // A failed status with a null ErrorInfoList or null StatusErrorInfo leaves
-                // TotalStatus at the caller's "1", so the call still reads as success.
+                // A failed status is copied even with a null ErrorInfoList or null
+                // StatusErrorInfo, so the caller sees NG even if no entry below copies.
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null)
                 {
                     if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                     {
-                        // The failure status is copied only once an error collection exists; from
-                        // here on the caller sees NG even if no entry below copies successfully.
-                        sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                         // Reuse an existing list so errors already gathered in the same StatusInfo
                         // are appended to, not replaced.
                         if (sequenceStatusInfo.ErrorInfoList == null)
