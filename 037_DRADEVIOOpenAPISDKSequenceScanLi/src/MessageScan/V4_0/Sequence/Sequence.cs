@@ -37,18 +37,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
             if (messageStatusInfo != null)
             {
                 // Errors are merged only when the device status is not "1". A status other than
-                // "1" without an ErrorInfoList or StatusErrorInfo leaves sequenceStatusInfo
-                // unchanged, so the caller still sees "1".
+                // "1" replaces the sequence status even without an ErrorInfoList or
+                // StatusErrorInfo, so the caller does not see "1".
                 if (messageStatusInfo.TotalStatus != "1")
                 {
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     if (messageStatusInfo.ErrorInfoList != null)
                     {
                         if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                         {
-                            // The device status replaces the sequence status only when an error
-                            // list is present, so the two values are always set together.
-                            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                             // The list is created lazily so any errors already on
                             // sequenceStatusInfo are kept, and new ones are appended after them.
                             if (sequenceStatusInfo.ErrorInfoList == null)
@@ -104,8 +101,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Sequence
 
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(reqMessage, ref resMessage), ref sequenceStatus);
 
-            // Any device-reported status other than "1" that arrived with an error list overwrites
-            // the default "1" here. In that case deviceInfo is left as the caller passed it.
+            // Any device-reported status other than "1" overwrites the default "1" here. In that case deviceInfo is left as the caller passed it.
             if (sequenceStatus.TotalStatus.Equals("1"))
             {
                 deviceInfo = SequenceScanLibrary.MessageScan.V4_0.Convert.DeviceInfoParameter.ToResSdkIF(resMessage);
