@@ -17,8 +17,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Sequence
         }
 
         /// <summary>
-        /// Copies errors only when the message status is present, is not "1" and carries an error
-        /// list; otherwise sequenceStatusInfo keeps the TotalStatus the caller set.
+        /// Copies the status only when the message status is present and is not "1", and its
+        /// errors when it carries an error list; otherwise sequenceStatusInfo keeps the
+        /// TotalStatus the caller set.
         /// </summary>
         private void AddErrorInfo(
             MessageScan4_5Library.IF.StatusInfoNS.StatusInfo messageStatusInfo,
@@ -26,13 +27,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Sequence
         {
 			CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
             if (messageStatusInfo != null &&
-                messageStatusInfo.TotalStatus != "1" &&
-                messageStatusInfo.ErrorInfoList != null &&
-                messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                messageStatusInfo.TotalStatus != "1")
             {
                 // The first non-"1" message status overwrites the caller's "1", which is what
                 // keeps the callers from converting the response.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null ||
+                    messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new IF.StatusInfoNS.ErrorInfoList();
