@@ -47,17 +47,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_6.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Errors are copied only when the reply status is present, is not "1" and carries an
-            // error list. A null reply or a "1" reply leaves the caller's status unchanged, so a
-            // null reply is reported as success.
+            // The status is copied only when the reply status is present and is not "1", and
+            // errors only when it carries an error list. A null reply or a "1" reply leaves the
+            // caller's status unchanged, so a null reply is reported as success.
             if (null != (object)messageStatusInfo
-                && "1" != messageStatusInfo.TotalStatus
-                && null != (object)messageStatusInfo.ErrorInfoList
-                && null != messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                && "1" != messageStatusInfo.TotalStatus)
             {
                 // Overwriting TotalStatus here is what turns the caller's status away from "1",
                 // which stops the callers from mapping the reply.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (null == (object)messageStatusInfo.ErrorInfoList
+                    || null == messageStatusInfo.ErrorInfoList.StatusErrorInfo)
+                {
+                    return;
+                }
 
                 // Errors are added to any list the caller already has, so the list is created only
                 // when it is absent.
