@@ -17,8 +17,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Sequence
         }
 
         /// <summary>
-        /// Copies device errors into the sequence status only when the message status is not "1"
-        /// and has an error entry list; otherwise the sequence status stays as passed in.
+        /// Copies a message status that is not "1" into the sequence status, with its device
+        /// errors when it has an error entry list; otherwise the sequence status stays as passed in.
         /// </summary>
         private void AddErrorInfo(SDK_IF_MSG.StatusInfoNS.StatusInfo messageStatusInfo, ref SDK_IF_SEQ.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
@@ -29,15 +29,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_9.Sequence
                 // Messageリターン値の場合
                 if (messageStatusInfo.TotalStatus != "1")
                 {
+                    // The message status replaces the sequence status even when there are no
+                    // entries to copy, so a failing status never leaves "1" in place.
+                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     if (messageStatusInfo.ErrorInfoList != null)
                     {
                         if (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                         {
-                            // The message status replaces the sequence status only when there are
-                            // entries to copy, so a failing status with no entry list leaves "1"
-                            // in place.
-                            sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
-
                             if (sequenceStatusInfo.ErrorInfoList == null)
                             {
                                 sequenceStatusInfo.ErrorInfoList = new SDK_IF_SEQ.StatusInfoNS.ErrorInfoList();
