@@ -31,15 +31,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Sequence
         /// </summary>
         private void AddErrorInfo(MessageScan.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref Out.StatusInfoNS.StatusInfo sequenceStatusInfo)
         {
-        // Copies error details only when the message status is not "1", which the callers treat as
-        // success, and only when it has an error list. Otherwise the caller's status is left
-        // unchanged.
+        // Copies the status only when the message status is not "1", which the callers treat as
+        // success, and error details only when it has an error list. Otherwise the caller's status
+        // is left unchanged.
         SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            if ( (messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1") && (messageStatusInfo.ErrorInfoList != null) && (messageStatusInfo.ErrorInfoList.StatusErrorInfo != null) )
+            if ( (messageStatusInfo != null) && (messageStatusInfo.TotalStatus != "1") )
             {
                 // Overwrites the caller's status with the device's failing status, so callers that
                 // started at "1" see the failure.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if ( (messageStatusInfo.ErrorInfoList == null) || (messageStatusInfo.ErrorInfoList.StatusErrorInfo == null) )
+                {
+                    return;
+                }
                 if (sequenceStatusInfo.ErrorInfoList == null)
                 {
                     sequenceStatusInfo.ErrorInfoList = new Out.StatusInfoNS.ErrorInfoList();
