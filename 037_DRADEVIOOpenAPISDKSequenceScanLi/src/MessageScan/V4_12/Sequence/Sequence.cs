@@ -36,17 +36,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_12.Sequence
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Errors are copied only when the device reports a non-"1" total status and supplies
-            // an error list; a null message status, a "1" status or a missing list leaves the
+            // The status is copied only when the device reports a non-"1" total status, and errors
+            // only when it supplies an error list; a null message status or a "1" status leaves the
             // caller's status unchanged, so it stays at the "1" each caller seeds it with.
             if (messageStatusInfo != null
-                && messageStatusInfo.TotalStatus != "1"
-                && messageStatusInfo.ErrorInfoList != null
-                && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+                && messageStatusInfo.TotalStatus != "1")
             {
                 // The device's total status overwrites the seeded "1", which is what makes the
                 // callers skip converting the reply.
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if (messageStatusInfo.ErrorInfoList == null
+                    || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+                {
+                    return;
+                }
 
                 // The list is created only when absent, so entries already on the caller's status
                 // are kept and the new ones are appended after them.
