@@ -76,8 +76,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
 
             // DeviceInformation
             request.DeviceInformation = new DeviceInformation();
-            // DeviceID and Node come from base-class state. Parse sets only the node, never the
-            // device ID, so a parsed instance sends whatever m_MacAddress already holds.
+            // DeviceID and Node come from base-class state, which Parse sets from the request.
             request.DeviceInformation.DeviceID = this.m_MacAddress;
 
             // ApplicationRegistration
@@ -117,6 +116,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
             // into it.
             this.m_BaseObject = source;
 
+            // DeviceInformation
+            if (source.DeviceInformation != null)
+            {
+                this.m_MacAddress = source.DeviceInformation.DeviceID;
+            }
             // ApplicationRegistration
             if (source.ApplicationRegistration != null)
             {
