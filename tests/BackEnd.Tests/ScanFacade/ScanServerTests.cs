@@ -5,6 +5,11 @@ using System.Text.RegularExpressions;
 using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests;
+using Chg = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS;
+using Get = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqGetScreenNS;
+using Ev = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.EventInfoNS;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -107,6 +112,37 @@ namespace BackEnd.Tests
             {
                 server.Dispose();
             }
+        }
+
+        [Fact]
+        public void PanelScreenRequestKeepsTheDeviceIdOfTheRequest()
+        {
+            var request = new PanelScreenRequest(new Get.ReqGetScreen
+            {
+                DeviceInformation = new Get.DeviceInformation { DeviceID = "0011223344AA" },
+                EventInfo = new Ev.EventInfo { Screen = new Ev.Screen { ID = "TOP" }, Source = new Ev.Source { ID = "OK" } },
+            });
+            Assert.Equal("0011223344AA", request.ToReqGetScreen().DeviceInformation.DeviceID);
+        }
+
+        [Fact]
+        public void ScanSettingRequestReadsSignatureTypeAndViewModeFromTheirOwnElements()
+        {
+            var request = new ChangeScreenToScanSettingRequest();
+            request.Parse(new Chg.ReqChangeScreen
+            {
+                ScanSetting = new Chg.ScanSetting
+                {
+                    FileTypeSetting = new Chg.FileTypeSetting
+                    {
+                        Value = "1",
+                        Signature = new Chg.Signature { Value = "1", Type = "2" },
+                        PdfViewModeSetting = new Chg.PdfViewModeSetting { Value = "1", ViewMode = "2" },
+                    },
+                },
+            });
+            Assert.Equal(ScanSignatureType.SHA256, request.ScanSetting.FileType.Signature.SignatureType);
+            Assert.Equal(ScanPdfViewModeType.PdfOrA_1b, request.ScanSetting.FileType.PdfViewMode.PdfViewMode);
         }
     }
 }
