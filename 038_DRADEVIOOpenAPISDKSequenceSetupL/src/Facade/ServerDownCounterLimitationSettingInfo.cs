@@ -145,9 +145,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                     m_Charge.Enabled = OAPConvert.ONOFF(source.AccountLimitation.Entry);
                     if (m_Charge.Enabled)
                     {
-                        // The account limit is read as a whole number and widened to decimal, so
-                        // "2.5" throws a FormatException.
-                        m_Charge.Rental = (decimal)long.Parse(source.AccountLimitation.AccountLimit);
+                        // The account limit is read as a decimal, so a limit such as "2.5" keeps its
+                        // fractional part.
+                        m_Charge.Rental = decimal.Parse(source.AccountLimitation.AccountLimit, System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
             }
