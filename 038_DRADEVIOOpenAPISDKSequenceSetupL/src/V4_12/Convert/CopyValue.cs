@@ -234,12 +234,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             else if ( 0 <= s.IndexOf( strMessageHeader + "AppResExtGetRestrictionListNS" ) )
             {
                 return s.Replace( strMessageHeader + "AppResExtGetRestrictionListNS",
-                    strSdkIFHeader + "ResGetRestrictionListpNS" );
+                    strSdkIFHeader + "ResGetRestrictionListNS" );
             }
             else if ( 0 <= s.IndexOf( strSdkIFHeader + "ResGetRestrictionListNS" ) )
             {
                 return s.Replace( strSdkIFHeader + "ResGetRestrictionListNS",
-                    strMessageHeader + "AppResExtGetRestrictionListpNS" );
+                    strMessageHeader + "AppResExtGetRestrictionListNS" );
             }
             else if ( 0 <= s.IndexOf( strMessageHeader + "AppReqExtSetRestrictionListNS" ) )
             {
