@@ -199,10 +199,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             }
 
             if ( s.IndexOf( strMessageHeader + "AppResExtGetRestrictionListNS" ) >= 0 ) {
-                return s.Replace( strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS" );
+                return s.Replace( strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS" );
             }
             if ( s.IndexOf( strSdkIFHeader + "ResGetRestrictionListNS" ) >= 0 ) {
-                return s.Replace( strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS" );
+                return s.Replace( strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS" );
             }
 
             if ( s.IndexOf( strMessageHeader + "AppReqExtSetRestrictionListNS" ) >= 0 ) {
