@@ -213,10 +213,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                     strMessageHeader + "AppReqExtGetRestrictionListNS");
             if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
                 return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS",
-                    strSdkIFHeader + "ResGetRestrictionListpNS");
+                    strSdkIFHeader + "ResGetRestrictionListNS");
             if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
                 return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS",
-                    strMessageHeader + "AppResExtGetRestrictionListpNS");
+                    strMessageHeader + "AppResExtGetRestrictionListNS");
 
             if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
                 return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS",
