@@ -202,11 +202,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             }
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
             {
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             }
             else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
             {
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             }
 
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
