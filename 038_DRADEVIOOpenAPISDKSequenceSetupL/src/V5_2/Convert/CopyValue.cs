@@ -147,9 +147,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
             else if (0 <= s.IndexOf(strSdkIFHeader + "ReqGetRestrictionListNS"))
                 return s.Replace(strSdkIFHeader + "ReqGetRestrictionListNS", strMessageHeader + "AppReqExtGetRestrictionListNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppResExtGetRestrictionListNS"))
-                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListpNS");
+                return s.Replace(strMessageHeader + "AppResExtGetRestrictionListNS", strSdkIFHeader + "ResGetRestrictionListNS");
             else if (0 <= s.IndexOf(strSdkIFHeader + "ResGetRestrictionListNS"))
-                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListpNS");
+                return s.Replace(strSdkIFHeader + "ResGetRestrictionListNS", strMessageHeader + "AppResExtGetRestrictionListNS");
             else if (0 <= s.IndexOf(strMessageHeader + "AppReqExtSetRestrictionListNS"))
                 return s.Replace(strMessageHeader + "AppReqExtSetRestrictionListNS", strSdkIFHeader + "ReqSetRestrictionListNS");
             else if (0 <= s.IndexOf(strSdkIFHeader + "ReqSetRestrictionListNS"))
