@@ -104,7 +104,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             // match.
             if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtSetAccountMapConfigurationNS")) return s.Replace(this.strMessageHeader + "AppReqExtSetAccountMapConfigurationNS", this.strSdkIFHeader + "ReqSetAccountMapConfigurationNS");  
             if (0 <= s.IndexOf(this.strSdkIFHeader + "ReqSetAccountMapConfigurationNS"))               return s.Replace(this.strSdkIFHeader + "ReqSetAccountMapConfigurationNS", this.strMessageHeader + "AppReqExtSetAccountMapConfigurationNS"); 
-            if (0 <= s.IndexOf(this.strMessageHeader + "AppResExtSetAccountMapConfigurationNS")) return s.Replace(this.strMessageHeader + "AppResExtSetDeviceSettingNS", this.strSdkIFHeader + "ResGetAccountMapConfigurationNS");  
+            if (0 <= s.IndexOf(this.strMessageHeader + "AppResExtSetAccountMapConfigurationNS")) return s.Replace(this.strMessageHeader + "AppResExtSetAccountMapConfigurationNS", this.strSdkIFHeader + "ResSetAccountMapConfigurationNS");  
             if (0 <= s.IndexOf(this.strSdkIFHeader + "ResSetAccountMapConfigurationNS"))                return s.Replace(this.strSdkIFHeader + "ResSetAccountMapConfigurationNS", this.strMessageHeader + "AppResExtSetAccountMapConfigurationNS");  
             if (0 <= s.IndexOf(this.strMessageHeader + "AppReqExtGetAccountMapConfigurationNS"))    return s.Replace(this.strMessageHeader + "AppReqExtGetAccountMapConfigurationNS", this.strSdkIFHeader + "ReqGetAccountMapConfigurationNS");  
             if (0 <= s.IndexOf(this.strSdkIFHeader + "ReqGetAccountMapConfigurationNS"))                return s.Replace(this.strSdkIFHeader + "ReqGetAccountMapConfigurationNS", this.strMessageHeader + "AppReqExtGetAccountMapConfigurationNS"); 
