@@ -767,6 +767,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                     }
                 }
 
+                if (obj == null)
+                {
+                    return null;
+                }
                 // The switch compares the full type name, so only the listed types can be rebuilt.
                 // Any other element type falls through to the final null, which AToB reports as a
                 // failed copy.
