@@ -754,6 +754,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                         break;
                     }
                 }
+                if (obj == null)
+                {
+                    return null;
+                }
                 // Switches on the full type name of an element, so a renamed or newly added item
                 // type needs its own case. Both library variants are listed because conversion
                 // runs in both directions.
