@@ -610,6 +610,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 						break;
 					}
 				}
+				if (obj == null)
+				{
+					return null;
+				}
 				switch (obj.GetType().FullName)
 				{
 					case "System.String":
