@@ -653,6 +653,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                     }
                 }
 
+                if (obj == null)
+                {
+                    return null;
+                }
                 // Each supported element type needs its own case because the array must be created
                 // with the exact element type. A plain object[] would not fit a typed property. A
                 // new element type added to either library must get a case here, or its arrays
