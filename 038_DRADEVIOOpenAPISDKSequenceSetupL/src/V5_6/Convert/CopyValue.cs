@@ -723,6 +723,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 						break;
 					}
 				}
+				if (a == null)
+				{
+					return null;
+				}
 
 				{
 
