@@ -83,9 +83,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
                     conv.DetailSetting.Scan.TypeS.CustomSettingList = new SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
-                // The loop is bounded by the SDK CustomSetting array, not by input2. Index i
-                // addresses both arrays.
-                for (int i = 0; i < conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop is bounded by the shorter of the SDK CustomSetting array and input2,
+                // and stops at once when that array is null. Index i addresses both arrays.
+                for (int i = 0; conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Entries with no message or no control list are skipped, and their
                     // CustomSetting keeps whatever the first pass set.
