@@ -269,5 +269,25 @@ namespace BackEnd.Tests
             Assert.Equal(FinalConnectionServerResult.CommunicationSuccess, tested.PrimaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
             Assert.Equal(FinalConnectionServerResult.OtherError, tested.SecondaryAddressCommunicationResult.CommunicationConfirmationResultInfo.FinalConnectionServerResult);
         }
+
+        [Fact]
+        public void FractionalChargeLimitIsReadBack()
+        {
+            var limit = new ChargeLimitInfo();
+            limit.Parse(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.AccountLimitationNS.AccountLimitation { Entry = "1", AccountLimit = "2.5" });
+            Assert.True(limit.Enabled);
+            Assert.Equal(2.5m, limit.Rental);
+        }
+
+        [Fact]
+        public void CommonIconRegistrationTypeIsReadBack()
+        {
+            var icon = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CommonIcon { AutoNumbering = true };
+            icon.ToCommonIcon(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CommonIcon { AllowOverwrite = true, IconNo = 7 }.ToCommonIcon());
+            Assert.False(icon.AutoNumbering);
+            Assert.Equal(7, icon.IconNo);
+            icon.ToCommonIcon(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CommonIcon { IconNo = 8 }.ToCommonIcon());
+            Assert.Equal("3", icon.ToCommonIcon().RegistrationType.Type);
+        }
     }
 }
