@@ -29,11 +29,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
             // "1" leaves sequenceStatusInfo as it was, so the caller's preset "1" stands.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
-                // TotalStatus is copied only when an error list is present, so a failing status
-                // that carries no error list is still reported as "1" to the caller.
+                // TotalStatus is copied even when no error list is present, so a failing status
+                // is never reported as "1" to the caller.
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
 
                     // The list is created lazily so that errors already present on the status are
                     // kept and new ones are appended after them.
@@ -78,7 +78,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V1_0.Sequen
 
             SequenceScanLibrary.IF.StatusInfoNS.StatusInfo statusInfo = new SequenceScanLibrary.IF.StatusInfoNS.StatusInfo();
             // The status starts as success ("1") and is overwritten only by AddErrorInfo, so the
-            // check below sees "1" unless the device reported an error list.
+            // check below sees "1" unless the device reported a failure.
             statusInfo.TotalStatus = "1";
 
             this.AddErrorInfo(this.m_Main.AppReqExtConfirm(appReqExtConfirm, ref appResExtConfirm),
