@@ -36,16 +36,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V3_7.Sequen
             CommonLibrary.Logging.SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // A null status or a TotalStatus of "1" is taken as success and leaves the result
-            // untouched. Any other value is only copied over when an error list is present, so a
-            // failing status with no error list still reads as "1" to the caller.
+            // untouched. Any other value is copied over, even when no error list is present.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // The device's TotalStatus replaces the caller's value only here, so the
-                    // caller's success check sees a failure only when error details came back with
-                    // it.
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                     // The list is created on first use so that errors already in the result are
                     // kept and new ones are appended after them.
                     if (sequenceStatusInfo.ErrorInfoList == null)
