@@ -46,15 +46,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_0.Sequen
 		private void AddErrorInfo(DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.StatusInfoNS.StatusInfo messageStatusInfo, ref SequenceScanLibrary.IF.StatusInfoNS.StatusInfo sequenceStatusInfo)
 		{
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", this.m_MFPLogInfo);
-			// Errors are merged only when the device call returned a status whose TotalStatus is
-			// not "1" and that carries an error list. A null status, a status of "1" or a missing
-			// list leaves sequenceStatusInfo untouched, so the caller keeps its "1" and takes the
-			// success path.
-			if( messageStatusInfo != null && messageStatusInfo.TotalStatus != "1" && messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
+			// The status is copied whenever the device call returned a TotalStatus other than
+			// "1"; errors are merged only when it also carries an error list. A null status or a
+			// status of "1" leaves sequenceStatusInfo untouched, so the caller keeps its "1" and
+			// takes the success path.
+			if( messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
 			{
 				// The device's own TotalStatus replaces the caller's "1", so any value other than
 				// "1" makes the caller skip converting the response.
 				sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+				if( messageStatusInfo.ErrorInfoList == null || messageStatusInfo.ErrorInfoList.StatusErrorInfo == null)
+					return;
 
 				// ErrorInfoList may already hold entries, so it is created only when absent and
 				// existing errors are appended to, not replaced.
