@@ -61,16 +61,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             // Traces the class and method name on entry. The same line opens each public method,
             // so the trace shows which sequence step ran.
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // Errors are copied only when the reply status exists, is not "1", and carries an
-            // error list. A null reply status, or a non-"1" status with no error list, leaves the
-            // caller's status untouched, so it stays "1" and the call looks successful.
+            // The status is copied when the reply status exists and is not "1"; errors only when
+            // it also carries an error list. A null reply status leaves the caller's status
+            // untouched, so it stays "1".
             if ((null != messageStatusInfo) &&
-                    (messageStatusInfo.TotalStatus != "1") &&
-                        (null != messageStatusInfo.ErrorInfoList) &&
-                        (null != messageStatusInfo.ErrorInfoList.StatusErrorInfo))
+                    (messageStatusInfo.TotalStatus != "1"))
             {
                 // ステータス情報
                 sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
+                if ((null == messageStatusInfo.ErrorInfoList) ||
+                        (null == messageStatusInfo.ErrorInfoList.StatusErrorInfo))
+                {
+                    return;
+                }
 
                 // ErrorInfoList 取得
                 if (null == sequenceStatusInfo.ErrorInfoList)
@@ -227,8 +230,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             statusInfo.TotalStatus = "1";
             AddErrorInfo(info, ref statusInfo);
 
-            // Returned status is "1" unless the device reply carried a non-"1" status together
-            // with an error list.
+            // Returned status is "1" unless the device reply carried a non-"1" status.
             return statusInfo;
         }
 
@@ -258,7 +260,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Sequen
             AddErrorInfo(info, ref statusInfo);
 
             // As with the other status-only calls, a failure without an error list still comes
-            // back as "1".
+            // back with the device's status.
             return statusInfo;
         }
 
