@@ -42,12 +42,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Seque
             // status or "1" leaves the caller's preset success untouched.
             if (messageStatusInfo != null && messageStatusInfo.TotalStatus != "1")
             {
-                // A non-"1" status with no error list is ignored, so the result still reads "1"
-                // and the caller treats the call as successful.
+                // 総合結果コード設定 (also for a non-"1" status with no error list)
+                sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
                 if (messageStatusInfo.ErrorInfoList != null && messageStatusInfo.ErrorInfoList.StatusErrorInfo != null)
                 {
-                    // 総合結果コード設定
-                    sequenceStatusInfo.TotalStatus = messageStatusInfo.TotalStatus;
 
                     // The error list may already hold entries, so it is created only when absent
                     // and new errors are appended rather than replacing it.
@@ -100,7 +98,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_12.Seque
             IFCfm.StatusInfoNS.StatusInfo sequenceStatusInfo = new IFCfm.StatusInfoNS.StatusInfo();
 
             // The result starts as "1" and only AddErrorInfo can change it, so it stays "1" unless
-            // the device returned a non-"1" status carrying an error list.
+            // the device returned a non-"1" status.
             sequenceStatusInfo.TotalStatus = "1";
             AddErrorInfo(m_Main.AppReqExtConfirm(appReqExtConfirm, ref appResExtConfirm), ref sequenceStatusInfo);
             // The response is converted only on success; on failure resConfirm keeps whatever the
