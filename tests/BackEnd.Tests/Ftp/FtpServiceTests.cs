@@ -149,6 +149,7 @@ namespace BackEnd.Tests
             using (var ftp = Open())
             {
                 Assert.StartsWith("530", ftp.Login("scan", "bad"));
+                Assert.StartsWith("530", ftp.Login("scan", "PW1"));
                 Assert.StartsWith("230", ftp.Login("scan", "pw1"));
             }
             using (var ftp = new Ftp(port))
