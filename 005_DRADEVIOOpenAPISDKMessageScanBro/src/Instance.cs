@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library
@@ -47,18 +48,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library
 
             // An array of reference types is returned as is; other arrays, such as int[], are
             // copied element by element.
-            object[] objects = obj as object[];
-            if (objects == null)
-            {
-                Array array = (Array)obj;
-                objects = new object[array.Length];
-                int index = 0;
-                foreach (object item in array)
-                {
-                    objects[index++] = item;
-                }
-            }
-            return objects;
+            return obj as object[] ?? ((Array)obj).Cast<object>().ToArray();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 
 using DRADEVIO.OpenAPISDK.Common;
@@ -54,18 +55,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 
             // An array of reference types is returned as is; other arrays, such as int[], are
             // copied element by element.
-            Object[] objects = obj as Object[];
-            if (objects == null)
-            {
-                Array array = (Array)obj;
-                objects = new Object[array.Length];
-                int index = 0;
-                foreach (Object item in array)
-                {
-                    objects[index++] = item;
-                }
-            }
-            return objects;
+            return obj as Object[] ?? ((Array)obj).Cast<Object>().ToArray();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace DRADEVIO.OpenAPISDK.MessageScan4_0Library
 {
@@ -54,20 +55,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_0Library
                 return null;
             }
 
-            Object[] objects = obj as Object[];
-            if (objects != null)
-            {
-                return objects;
-            }
-
-            Array array = (Array)obj;
-            objects = new Object[array.Length];
-            int index = 0;
-            foreach (Object item in array)
-            {
-                objects[index++] = item;
-            }
-            return objects;
+            return obj as Object[] ?? ((Array)obj).Cast<Object>().ToArray();
         }
     }
 }

@@ -75,18 +75,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_0Library
                 return null;
             // An array of reference types is returned as is, so changes to its elements are seen
             // by the caller's object. Other arrays, such as int[], are copied element by element.
-            Object[] objects = obj as Object[];
-            if (objects == null)
-            {
-                Array array = (Array)obj;
-                objects = new Object[array.Length];
-                int index = 0;
-                foreach (Object item in array)
-                {
-                    objects[index++] = item;
-                }
-            }
-            return objects;
+            return obj as Object[] ?? ((Array)obj).Cast<Object>().ToArray();
         }
 
     }

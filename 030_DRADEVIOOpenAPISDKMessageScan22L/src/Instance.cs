@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library
 {
     /// <summary>  
@@ -41,18 +43,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_2Library
             if (!obj.GetType().IsArray) { return null; }
             // Reference-type arrays convert through covariance. A value-type array such as an
             // enum array is copied element by element into a new object array.
-            object[] objs = obj as object[];
-            if (objs == null)
-            {
-                System.Array arr = (System.Array)obj;
-                objs = new object[arr.Length];
-                int i = 0;
-                foreach (object item in arr)
-                {
-                    objs[i++] = item;
-                }
-            }
-            return objs;
+            return obj as object[] ?? ((System.Array)obj).Cast<object>().ToArray();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 namespace DRADEVIO.OpenAPISDK.MessageScan4_9Library
@@ -55,18 +56,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_9Library
             if (!obj.GetType().IsArray) { return null; }
             // Arrays of reference types convert through covariance; a value-type array such as
             // an enum array is copied element by element.
-            object[] objs = obj as object[];
-            if (objs == null)
-            {
-                Array arr = (Array)obj;
-                objs = new object[arr.Length];
-                int i = 0;
-                foreach (object item in arr)
-                {
-                    objs[i++] = item;
-                }
-            }
-            return objs;
+            return obj as object[] ?? ((Array)obj).Cast<object>().ToArray();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
@@ -42,18 +43,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             {
                 return null;
             }
-            object[] objs = obj as object[];
-            if (objs == null)
-            {
-                Array arr = (Array)obj;
-                objs = new object[arr.Length];
-                int i = 0;
-                foreach (object item in arr)
-                {
-                    objs[i++] = item;
-                }
-            }
-            return objs;
+            return obj as object[] ?? ((Array)obj).Cast<object>().ToArray();
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace DRADEVIO.OpenAPISDK.MessageScan4_10Library
 {
     public class Instance
@@ -55,18 +57,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_10Library
 
             // An array of reference types is returned as is; other arrays, such as int[], are
             // copied element by element.
-            object[] objects = obj as object[];
-            if (objects == null)
-            {
-                System.Array array = (System.Array)obj;
-                objects = new object[array.Length];
-                int index = 0;
-                foreach (object item in array)
-                {
-                    objects[index++] = item;
-                }
-            }
-            return objects;
+            return obj as object[] ?? ((System.Array)obj).Cast<object>().ToArray();
         }
     }
 }
