@@ -77,9 +77,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert
                 if (result.DetailSetting.Scan == null) result.DetailSetting.Scan = new SqIFCommonAlias.Common.DetailSettingNS.Scan();
                 if (result.DetailSetting.Scan.TypeS == null) result.DetailSetting.Scan.TypeS = new SqIFCommonAlias.Common.DetailSettingNS.TypeS();
                 if (result.DetailSetting.Scan.TypeS.CustomSettingList == null) result.DetailSetting.Scan.TypeS.CustomSettingList = new SqIFCommonAlias.Common.DetailSettingNS.CustomSettingList();
-                // The loop is driven by the number of custom settings in the converted result.
-                // Index i in the result pairs with index i in input2.
-                for (int i = 0; i < result.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                // The loop is driven by the number of custom settings in the converted result,
+                // bounded by the length of input2. Index i in the result pairs with index i in input2.
+                for (int i = 0; result.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting != null && i < result.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; i++)
                 {
                     // Entries whose source is null, or whose source has no control list, are left
                     // as CopyTo produced them.
