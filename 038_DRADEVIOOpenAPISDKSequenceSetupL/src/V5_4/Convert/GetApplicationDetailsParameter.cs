@@ -94,9 +94,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                 {
                     output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
-                // Entry i of input2 is merged into CustomSetting entry i. Entries whose custom
-                // control or ControlList is null are left as copied.
-                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; ++i)
+                // Entry i of input2 is merged into CustomSetting entry i, up to the shorter of the
+                // two arrays. Entries whose custom control or ControlList is null are left as copied.
+                for (int i = 0; null != output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting && i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length && i < input2.Length; ++i)
                 {
                     if (null != input2[i] && null != input2[i].ControlList)
                     {
