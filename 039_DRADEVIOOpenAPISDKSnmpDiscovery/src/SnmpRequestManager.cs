@@ -288,13 +288,14 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery {
                 using (MemoryStream s = new MemoryStream()) {
                     data.AppendBytesTo(s);
 
-                    // Skips the first two bytes written by AppendBytesTo as the tag and length.
-                    // This holds only for short-form lengths; values of 128 bytes or more keep
-                    // extra length bytes.
+                    // Skips the tag and length bytes written by AppendBytesTo, including any
+                    // long-form length bytes.
                     if (s.Length > 2) {
-                        val = new byte[s.Length - 2];
-                        s.Position = 2;
-                        s.Read(val, 0, Convert.ToInt32(s.Length - 2));
+                        byte[] all = s.ToArray();
+                        int offset = 2 + ((all[1] & 0x80) != 0 ? (all[1] & 0x7F) : 0);
+                        val = new byte[s.Length - offset];
+                        s.Position = offset;
+                        s.Read(val, 0, Convert.ToInt32(s.Length - offset));
                     }
                     s.Close();
                 }
@@ -572,7 +573,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery {
         }
 
         /// <summary>
-        /// Same two-byte header stripping as GetOidRAW.
+        /// Strips a two-byte tag and short-form length header from the MAC value.
         /// </summary>
         public byte[] GetMacAddressRAW(IPAddress ipaddress, SnmpReceiveStateObject state, ref byte valueType) {
             byte[] val = null;
