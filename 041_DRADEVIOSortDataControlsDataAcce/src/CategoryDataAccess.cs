@@ -70,10 +70,10 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 // ファイルを追編集する場合はlockNameに入れているファイルは削除しない。
 
                 // Save先
-                saveFile = "*" + node + "*";
+                saveFile = "*_" + node + "_*";
 
-                // The pattern *node* matches any file whose name contains node, so a short node
-                // can delete files that belong to other nodes or sessions.
+                // The pattern *_node_* matches any file whose name contains node between
+                // underscores, so files of that node in every session are deleted.
                 foreach (string s in Directory.GetFiles(cateSaveFolder, saveFile, SearchOption.TopDirectoryOnly))
                 {
                     // パス名にロックファイルが含まれている場合と、存在しない場合、無視する。
@@ -270,9 +270,9 @@ namespace DRADEVIO.SortDataControls.DataAccess
         public void LockCategoryPathFile(string sessionID, string node)
         {
             string targetFolder = "";
-            // Matches every file whose name contains sessionID_node, so all category files of that
+            // Matches every file whose name contains sessionID_node_, so all category files of that
             // session and node are renamed together.
-            string tranFileName = sessionID + "_" + node;
+            string tranFileName = sessionID + "_" + node + "_";
 
             // 保存先の場所
             targetFolder = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.CategoryPath.ToString();
@@ -328,7 +328,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
         public void UnLockCategoryPathFile(string sessionID, string node)
         {
             string targetFolder = "";
-            string tranFileName = sessionID + "_" + node;
+            string tranFileName = sessionID + "_" + node + "_";
             string faildedFileName = "";
 
             // 保存先の場所
