@@ -1196,16 +1196,20 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         mfp.AdminPass = PasswordCriptAccess.RegSetStrCrypto(strAdminPass);
                     }
 
-                    serializer.Serialize(fstream, m_PanelSetting);
-
-                    // The plain passwords are put back by list position, so the MFP list must not
-                    // be added to, removed from or reordered between the encrypt loop and this
-                    // loop. If Serialize throws, this loop is skipped and the in-memory passwords
-                    // stay encrypted.
-                    for (int count = 0; count < m_PanelSetting.MFPList.Count; count++)
+                    try
                     {
-                        //元の値に戻す
-                        m_PanelSetting.MFPList[count].AdminPass = adminPassList[count];
+                        serializer.Serialize(fstream, m_PanelSetting);
+                    }
+                    finally
+                    {
+                        // The plain passwords are put back by list position, so the MFP list must not
+                        // be added to, removed from or reordered between the encrypt loop and this
+                        // loop. This loop runs even if Serialize throws.
+                        for (int count = 0; count < m_PanelSetting.MFPList.Count; count++)
+                        {
+                            //元の値に戻す
+                            m_PanelSetting.MFPList[count].AdminPass = adminPassList[count];
+                        }
                     }
                 }
             }
