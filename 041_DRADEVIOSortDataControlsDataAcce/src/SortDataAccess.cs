@@ -52,6 +52,12 @@ namespace DRADEVIO.SortDataControls.DataAccess
             m_SortSetting = new SortSetting();
             
             m_OtherSortSetting = new OtherSortSetting();
+
+            m_BoxSortSetting = new BoxSortSetting();
+
+            m_FAXTSISortSetting = new FAXTSISortSetting();
+
+            m_FAXTransferSortSetting = new FAXTransferSortSetting();
         }
 
         /// <summary>
