@@ -349,8 +349,8 @@ namespace DRADEVIO.SortManager.Controls
                         }
                         else
                         {
-                            // Retries every 500 ms until the move succeeds or the source is gone.
-                            // If the file stays locked and present, this loop never ends.
+                            // Retries every 500 ms until the move succeeds, the source is gone or
+                            // a stop is requested.
                             while (true)
                             {
                                 try
@@ -361,8 +361,7 @@ namespace DRADEVIO.SortManager.Controls
                                 }
                                 catch
                                 {
-                                    System.Threading.Thread.Sleep(500);
-                                    if (!File.Exists(srcPath))
+                                    if (m_boxEventExitHandle.WaitOne(500) || !File.Exists(srcPath))
                                     {
                                         break;
                                     }
@@ -427,7 +426,7 @@ namespace DRADEVIO.SortManager.Controls
                             boxLogRow.MfpIPAddress = eventMap.IPAddress;
                             boxLogRow.FileName = fileName;
                             // This row is written from the exception path.
-                            boxLogRow.Result = "Success";
+                            boxLogRow.Result = "N.G.";
                             boxLogRow.SaveFilename = "";
 
                             FileInfo fileInfo = new FileInfo(Path.Combine(pollingPath, fileName));
