@@ -817,6 +817,8 @@ namespace DRADEVIO.SortManager.Controls
             // One timeout ends every tracked job at once. The scan files of each job are removed
             // from the SCAN root folder, the list is emptied, and a single log record with Result
             // 1 is written.
+            lock (m_LockObject2)
+            {
             if (m_JobIDList.Count > 0)
             {
                 //処理の終了
@@ -847,6 +849,7 @@ namespace DRADEVIO.SortManager.Controls
                     sortLogControl.LogOutput(logSetting, logData);
                 }
                 Output(EnumSortApLogOutputType.Error, "SessionWatchTimeout()\r\n[メッセージ]セッションタイムアウトが発生しました。");
+            }
             }
         }
 
