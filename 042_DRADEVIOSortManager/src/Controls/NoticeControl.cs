@@ -189,7 +189,7 @@ namespace DRADEVIO.SortManager.Controls
                             sendPopupPath += "/";
                         }
 
-                        if (sortSettingInfo.FTPInfo.IsAnonymous)
+                        if (!sortSettingInfo.FTPInfo.IsAnonymous)
                         {
                             userName = sortSettingInfo.FTPInfo.UserName;
                             password = sortSettingInfo.FTPInfo.Password;
@@ -233,7 +233,7 @@ namespace DRADEVIO.SortManager.Controls
                                 if (sortSettingInfo.ProtocolType == 2)
                                 {
                                     string folderpath = noticeInfo.FolderPath.Replace(@"\", "/");
-                                    if (String.Compare(categoryFullPath, folderpath, true) == 0)
+                                    if (String.Compare(categoryFullPath.Replace(@"\", "/"), folderpath, true) == 0)
                                     {
                                         popupList.Add(accessor.NoticeDataAccess.SelectNoticeFolderInfo(noticeInfo.NoticeInfoID));
                                     }
@@ -1174,6 +1174,7 @@ namespace DRADEVIO.SortManager.Controls
                             catch (Exception ex)
                             {
                                 InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.Warn, ex.StackTrace + "\r\n[メッセージ]" + ex.Message);
+                                popupList.Add("");
                             }
                         }
                         else
