@@ -885,11 +885,12 @@ namespace DRADEVIO.SortManager.Controls
                                 //2.4.3.3．BOX情報取得処理
                                 foreach (BOXInfo objBOXInfoWork in objMFPInfo.BOXList)
                                 {
-                                    // There is no break here, so the last box with this BOXUsed
-                                    // value wins.
+                                    // The box is the first one used for FAX transfer
+                                    // (BOXUsed 2), as in the file rename and the box log.
                                     if (objBOXInfoWork.BOXUsed == 2)
                                     {
                                         objBOXInfo = objBOXInfoWork;
+                                        break;
                                     }
                                 }
                             }
@@ -2609,13 +2610,13 @@ namespace DRADEVIO.SortManager.Controls
                     }
 
                     // The box is looked up only for a known sender on a MFP that transfers into a
-                    // box. It is matched by the sender's FAXSenderID.
+                    // box. It is the first box used for FAX transfer (BOXUsed 2).
                     if (boolFaxSenderInfo && (mfpinfo.FAXTransferSetting.FAXTransferType == (int)EnumFAXTransferType.Box))
                     {
                         //BOX情報取得処理
                         foreach (BOXInfo objBOXInfoWork in mfpinfo.BOXList)
                         {
-                            if (objBOXInfoWork.FAXSenderID.Equals(objFAXSenderInfo.FAXSenderID))
+                            if (objBOXInfoWork.BOXUsed == 2)
                             {
                                 objBOXInfo = objBOXInfoWork;
                                 break;
