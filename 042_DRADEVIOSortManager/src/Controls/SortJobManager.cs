@@ -157,6 +157,10 @@ namespace DRADEVIO.SortManager.Controls
                 {
                     //監視フォルダが取得できない場合はエラーログを出力して終了
                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.Error, "[メッセージ]監視フォルダがみつかりません。");
+                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                    {
+                        idc.CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
+                    }
                     return;
                 }
                 //監視フォルダの文字列修正
@@ -177,6 +181,10 @@ namespace DRADEVIO.SortManager.Controls
                 {
                     // AnalyzeScanFiles has already logged the reason. The files stay in the watch
                     // folder and workPath is still empty, so the catch block does no cleanup.
+                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                    {
+                        idc.CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
+                    }
                     return;
                 }
                 info.CtrlFile2 = control2;
@@ -476,6 +484,10 @@ namespace DRADEVIO.SortManager.Controls
             {
                 // The job is unregistered first, as in JobEnd.
                 InternalDataControlSingleton.GetInstance().StopJob(e.Report.JobInformation.BasicInformation.JobID);
+                if (InternalDataControlSingleton.GetInstance().SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                {
+                    InternalDataControlSingleton.GetInstance().CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
+                }
 
                 //エラーログ出力
                 InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.Error, "JobErrorEnd()\r\n[メッセージ]ジョブエラー終了通知を受け取りました。JobID = " + e.Report.JobInformation.BasicInformation.JobID);
