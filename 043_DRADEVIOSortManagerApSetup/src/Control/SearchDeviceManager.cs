@@ -30,8 +30,8 @@ namespace DRADEVIO.SortManagerApSetup.Control {
         private DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceManager m_SearchDeviceMain;
 
         /// <summary>
-        /// Subscribes to the SDK event once per instance, so results from every search on this
-        /// instance land in the same two lists.
+        /// Subscribes to the SDK event once per instance; each search on this instance collects
+        /// its results into a fresh pair of lists.
         /// </summary>
         public SearchDeviceManager() {
             m_SearchDeviceMain = new DRADEVIO.OpenAPISDK.SequenceCommonLibrary.SearchDeviceManager();
@@ -71,6 +71,8 @@ namespace DRADEVIO.SortManagerApSetup.Control {
         /// </summary>
         public bool SearchDevice(MFPSearchSetting searchSetting, string startIP, string endIP, ref ArrayList ipAddress, ref ArrayList macAddress) {
 
+            m_IpAddress = new ArrayList();
+            m_MacAddress = new ArrayList();
             // Cleared before starting so an end event raised during the SDK call is not
             // overwritten afterwards.
             m_FinishFLG = false;
