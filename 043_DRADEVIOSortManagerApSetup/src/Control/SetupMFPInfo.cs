@@ -409,17 +409,19 @@ namespace DRADEVIO.SortManagerApSetup.Control
             m_DeviceCommunicationSetting.SendSetting = new SendSetting();
             // OpenAPIバージョン
             m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion = new OpenAPIVersion();
-            // ProtocolVersion and ImplementVersion are read without null checks.
-            // GetDeviceDescription can leave ImplementVersion unset when the chosen entry lacks
-            // it, and then this block throws.
+            // ProtocolVersion is read without a null check. ImplementVersion values are copied
+            // only when GetDeviceDescription set them.
             if (m_OpenAPIVersion != null)
             {
                 m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new ProtocolVersion();
                 m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = m_OpenAPIVersion.ProtocolVersion.Major;
                 m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Minor = m_OpenAPIVersion.ProtocolVersion.Minor;
                 m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion = new ImplementVersion();
-                m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = m_OpenAPIVersion.ImplementVersion.Core;
-                m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = m_OpenAPIVersion.ImplementVersion.DeviceCustomize;
+                if (m_OpenAPIVersion.ImplementVersion != null)
+                {
+                    m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = m_OpenAPIVersion.ImplementVersion.Core;
+                    m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = m_OpenAPIVersion.ImplementVersion.DeviceCustomize;
+                }
             }
             // ポート番号
             m_DeviceCommunicationSetting.SendSetting.Port = openAPISetting.Port;
@@ -680,7 +682,7 @@ namespace DRADEVIO.SortManagerApSetup.Control
             reqIcon.theSignedForm = ContentIDCreater.CreateContentID(serverIP);
 
             // 画像の設定
-            reqIcon.FileStream = new FileStream(AppDomain.CurrentDomain.BaseDirectory + @"/" + EnumFolderName.Icon.ToString() + @"/" + mfpIconInfo.IconFileName, FileMode.Open);
+            reqIcon.FileStream = new FileStream(AppDomain.CurrentDomain.BaseDirectory + @"/" + EnumFolderName.Icon.ToString() + @"/" + mfpIconInfo.IconFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             return reqIcon;
         }
@@ -716,7 +718,7 @@ namespace DRADEVIO.SortManagerApSetup.Control
             reqIcon.theSignedForm = ContentIDCreater.CreateContentID(serverIP);
 
             // 画像の設定
-            reqIcon.FileStream = new FileStream(AppDomain.CurrentDomain.BaseDirectory + @"/" + EnumFolderName.Icon.ToString() + @"/" + mfpIconInfo.IconFileName, FileMode.Open);
+            reqIcon.FileStream = new FileStream(AppDomain.CurrentDomain.BaseDirectory + @"/" + EnumFolderName.Icon.ToString() + @"/" + mfpIconInfo.IconFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             return reqIcon;
         }
