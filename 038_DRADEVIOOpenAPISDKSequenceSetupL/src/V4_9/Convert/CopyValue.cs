@@ -1508,7 +1508,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 		/// <summary>
 		/// Writes Value to the last property named in the dotted path. Segment 0 is the root type
 		/// name and is skipped, as in GetTargetObject. Returns false when a property in the path
-		/// does not exist on the current object.
+		/// does not exist on the current object, or when a value along the path is null.
 		/// </summary>
 		private bool SetValue(object obj, string[] str, object Value)
 		{
@@ -1532,6 +1532,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_9.Convert
 				{
 					object get_Object = pi.GetValue(list[i-1], null);
 					
+					if(get_Object == null)
+					{
+						return false;
+					}
 					list.Add(get_Object);
 				}
 			}
