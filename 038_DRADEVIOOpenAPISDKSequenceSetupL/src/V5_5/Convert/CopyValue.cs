@@ -1569,10 +1569,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
+                Instance instance = new Instance();
                 return instance.Create(ConvertFullName(typeName));
             }
-            // Any other name is also passed to Instance.Create after mapping. Names that
+            // Any other name is passed to the message library's Instance.Create after mapping. Names that
             // ConvertFullName does not touch are passed through as they are.
             return new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance().Create(ConvertFullName(typeName));
         }
