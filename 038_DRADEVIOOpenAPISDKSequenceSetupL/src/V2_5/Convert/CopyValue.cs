@@ -568,7 +568,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             else if (typeName == "System.Net.NetworkCredential") return new System.Net.NetworkCredential();
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup5_2Library.Instance inst = new MessageSetup5_2Library.Instance();
+                Instance inst = new Instance();
                 return inst.Create(ConvertFullName(typeName));
             }
             else
