@@ -1557,7 +1557,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                MessageSetup5_2Library.Instance instanceClass = new MessageSetup5_2Library.Instance();
+                Instance instanceClass = new Instance();
                 return instanceClass.Create(ConvertFullName(typeName));
             }
             else
