@@ -1421,11 +1421,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
             {
                 return new NetworkCredential();
             }
-            // Both branches use the same Instance factory with the already converted name. The
-            // branch only decides when a new factory instance is created.
+            // A message-library name maps to an SDK type, which this library's Instance factory
+            // creates; any other name is created by the message library's factory.
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                SSL_V4_7_A a = new SSL_V4_7_A();
+                Instance a = new Instance();
                 return a.Create(ConvertFullName(typeName));
             }
             else
