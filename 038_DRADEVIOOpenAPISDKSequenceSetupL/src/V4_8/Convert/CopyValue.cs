@@ -1498,7 +1498,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_8.Convert
             }
             else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageSetup5_2Library"))
             {
-                DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance instance = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.Instance();
+                Instance instance = new Instance();
                 return instance.Create(this.ConvertFullName(typeName));
             }
             else
