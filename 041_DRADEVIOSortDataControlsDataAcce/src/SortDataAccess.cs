@@ -1744,15 +1744,21 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         sortInfo.SMBInfo.Password = PasswordCriptAccess.RegSetStrCrypto(sortPw);
                     }
                     
-                    serializer.Serialize(fs, m_SortSetting);
-                    
-                    // The two saved lists were filled in the same order as SortList, so index i
-                    // restores the entry at position i. Adding or removing items between the
-                    // encrypt loops and this loop would break that pairing.
-                    for (int index = 0; index < m_SortSetting.SortList.Count; index++)
+                    try
                     {
-                        m_SortSetting.SortList[index].FTPInfo.Password = sortPwList[index];
-                        m_SortSetting.SortList[index].SMBInfo.Password = smbPwList[index];
+                        serializer.Serialize(fs, m_SortSetting);
+                    }
+                    finally
+                    {
+                        // The two saved lists were filled in the same order as SortList, so index i
+                        // restores the entry at position i. Adding or removing items between the
+                        // encrypt loops and this loop would break that pairing. This loop runs even
+                        // if Serialize throws.
+                        for (int index = 0; index < m_SortSetting.SortList.Count; index++)
+                        {
+                            m_SortSetting.SortList[index].FTPInfo.Password = sortPwList[index];
+                            m_SortSetting.SortList[index].SMBInfo.Password = smbPwList[index];
+                        }
                     }
                 }
             }
@@ -1813,11 +1819,16 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         otherInfo.SMBInfo.Password = PasswordCriptAccess.RegSetStrCrypto(otherInfo.SMBInfo.Password);
                     }
 
-                    serializer.Serialize(fs, m_OtherSortSetting);
-                    
-                    for (int index = 0; index < m_OtherSortSetting.OtherFileList.Count; index++)
+                    try
                     {
-                        m_OtherSortSetting.OtherFileList[index].SMBInfo.Password = smbPwList[index];
+                        serializer.Serialize(fs, m_OtherSortSetting);
+                    }
+                    finally
+                    {
+                        for (int index = 0; index < m_OtherSortSetting.OtherFileList.Count; index++)
+                        {
+                            m_OtherSortSetting.OtherFileList[index].SMBInfo.Password = smbPwList[index];
+                        }
                     }
                 }
             }
