@@ -198,8 +198,14 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 {
                     string password = m_ProfessionalSetting.BackupInfo.SMBInfo.Password;// 文字化けの対策
                     m_ProfessionalSetting.BackupInfo.SMBInfo.Password = DRADEVIO.SortDataControls.DataAccess.PasswordCriptAccess.RegSetStrCrypto(password);
-                    ser.Serialize(fs, m_ProfessionalSetting);
-                    m_ProfessionalSetting.BackupInfo.SMBInfo.Password = password;
+                    try
+                    {
+                        ser.Serialize(fs, m_ProfessionalSetting);
+                    }
+                    finally
+                    {
+                        m_ProfessionalSetting.BackupInfo.SMBInfo.Password = password;
+                    }
                 }
             }
             catch
