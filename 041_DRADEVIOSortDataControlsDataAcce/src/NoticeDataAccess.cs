@@ -452,9 +452,8 @@ namespace DRADEVIO.SortDataControls.DataAccess
             }
             catch
             {
-                // Only restores when encryption already replaced the value. When the original
-                // password is empty, the in-memory value is left as it stands after the failure.
-                if ((m_NoticeSetting.SMTPInfo.SMTPPassword != orgSmtpPass) && orgSmtpPass != string.Empty)
+                // Only restores when encryption already replaced the value.
+                if (m_NoticeSetting.SMTPInfo.SMTPPassword != orgSmtpPass)
                 {
                     m_NoticeSetting.SMTPInfo.SMTPPassword = orgSmtpPass;
                 }
