@@ -52,6 +52,24 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SettingsSave_DiskFull_KeepsThePlainPasswordsInMemory()
+        {
+            var panel = new PanelControlDataAccess();
+            var mfp = new MFPInfo { MFPName = "mfp1", AdminPass = "secret" };
+            panel.PanelSetting.MFPList.Add(mfp);
+            var sort = new SortDataAccess();
+            var target = new SortInfo { ID = "S1" };
+            target.FTPInfo.Password = "ftppw";
+            sort.SortSetting.SortList.Add(target);
+
+            // /dev/full: every write fails as on a full disk, so Serialize throws
+            Assert.False(panel.PanelDataSave("/dev/full"));
+            Assert.False(sort.SortDataSave("/dev/full"));
+            Assert.Equal("secret", mfp.AdminPass);
+            Assert.Equal("ftppw", target.FTPInfo.Password);
+        }
+
+        [Fact]
         public void CategoryPath_JoinsTheChosenFolderNamesAndIds()
         {
             var session = new SessionInfo(null, new ConnectEventArgs { Request = new ReqConnect() });
