@@ -68,6 +68,21 @@ namespace BackEnd.Tests
             }
         }
 
+        [Fact]
+        public void BoxAndFaxSortSettingsMissing_TheServiceRunsOnceTheirDefaultsAreWritten()
+        {
+            using (var host = new SortManagerHost())
+            {
+                new LisenceCommon().InstallDate = DateTime.Now;
+                foreach (string f in new[] { "BOXSortSetting.xml", "FAXTSISortSetting.xml", "FAXTransferSortSetting.xml" })
+                {
+                    File.Delete(Path.Combine(host.Exe, "Setting", f));
+                }
+                // a start that finds them missing writes their defaults and stops; the next one runs
+                Assert.True(host.Start() || host.Start(), host.ApLog);
+            }
+        }
+
         /// <summary>The sort settings of one MFP with one use button whose files go to a local folder, renamed by rule R1.</summary>
         static void WriteScanSort(SortManagerHost host)
         {
