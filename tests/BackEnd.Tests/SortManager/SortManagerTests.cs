@@ -161,6 +161,30 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ScanJob_ErrorEndOrAnEndWithoutItsFilesUnlocksTheCategoryPathFile()
+        {
+            using (var host = new SortManagerHost())
+            {
+                new LisenceCommon().InstallDate = DateTime.Now;
+                WriteScanSort(host);
+                Assert.True(host.Start(), host.ApLog);
+                string category = Path.Combine(host.Exe, "CategoryPath/S100_" + Mac + "_03_Category.xml");
+
+                Upload(host, "44");
+                host.JobStatus("44", 1);
+                Assert.True(SortManagerHost.WaitFor(() => !File.Exists(category)), host.ApLog);   // JobStart renamed it to lck01_...
+                host.JobStatus("44", 3);
+                Assert.True(SortManagerHost.WaitFor(() => File.Exists(category)), host.ApLog);
+
+                // the files of job 45 never reach the FTP root
+                host.JobStatus("45", 1);
+                Assert.True(SortManagerHost.WaitFor(() => !File.Exists(category)), host.ApLog);
+                host.JobStatus("45", 2);
+                Assert.True(SortManagerHost.WaitFor(() => File.Exists(category)), host.ApLog);
+            }
+        }
+
+        [Fact]
         public void ScanJobOfTheMfp_PagesUploadedToTheFtpServiceAreSortedRenamedIntoTheChosenFolder()
         {
             using (var host = new SortManagerHost())
