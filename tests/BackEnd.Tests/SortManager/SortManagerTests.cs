@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.AccessControl;
 using System.Threading;
 using DRADEVIO.BestDataModels;
@@ -12,6 +14,7 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.SortDataControls.DataAccess;
+using DRADEVIO.SortDataModels.Notice;
 using DRADEVIO.SortDataModels.Panel;
 using DRADEVIO.SortDataModels.Professional;
 using DRADEVIO.SortDataModels.ReName;
@@ -181,6 +184,64 @@ namespace BackEnd.Tests
                 Assert.True(SortManagerHost.WaitFor(() => !File.Exists(category)), host.ApLog);
                 host.JobStatus("45", 2);
                 Assert.True(SortManagerHost.WaitFor(() => File.Exists(category)), host.ApLog);
+            }
+        }
+
+        [Fact]
+        public void ScanJobToAnFtpTarget_ThePopupOfTheCategoryFolderCarriesTheFtpLogin()
+        {
+            using (var host = new SortManagerHost())
+            {
+                new LisenceCommon().InstallDate = DateTime.Now;
+                WriteScanSort(host);
+                int ftpPort = AppRequestTests.FreePort();
+                Assert.True(new RegCommon().SetAnonymous(false) && new RegCommon().SetPortNo(ftpPort.ToString()) && new RegCommon().SetUserName("scan") && new RegCommon().SetPassword("pw1"));
+                // the sort target is the FTP service (its root is the scan drop folder), with a login
+                var sort = new SortSetting();
+                sort.SortList.Add(new SortInfo { ID = "S1", SortName = "Target", ProtocolType = 2,
+                    FTPInfo = new FTPInfo { HostName = "127.0.0.1", PortNo = ftpPort, IsPassive = true, UserName = "scan", Password = PasswordCriptAccess.RegSetStrCrypto("pw1") } });
+                host.Write(Path.Combine(host.Exe, "Setting/SortSetting.xml"), sort);
+                var panel = new PanelSetting();
+                var mfp = new MFPInfo { MFPName = "MFP1", IPAddress = "127.0.0.1", MACAddress = Mac, DeviceID = "DEV1" };
+                mfp.ScanSetting.IsNoticeEnable = true;
+                mfp.RegistrationList.Add(new RegistrationInfo { MACAddress = Mac, APID = "SORT", APNo = 3, UseButtonList = new List<string> { "Invoice" } });
+                panel.MFPList.Add(mfp);
+                panel.UseButtonList.Add(new UseButton { ScanBtnName = "Invoice", SortInfoID = "S1", ReNameIDFile = "R1" });
+                host.Write(Path.Combine(host.Exe, "PANEL/PanelSetting.xml"), panel);
+                // a popup for the category folder Customers/ACME to a listener of this test
+                var listener = new TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                var notice = new NoticeSetting();
+                notice.NoticeGroupList.Add(new NoticeGroupInfo { GroupID = "G1", Port = ((IPEndPoint)listener.LocalEndpoint).Port, PopupList = new List<string> { "127.0.0.1" } });
+                notice.NoticeList.Add(new NoticeFolderSetting { NoticeInfoID = "N1", MessageTitle = "Sorted", GroupIDList = new List<string> { "G1" } });
+                host.Write(Path.Combine(host.Exe, "SettingFolder/NoticeSetting.xml"), notice);
+                var scan = new ScanSortSetting();
+                scan.ScanSortList.Add(new ScanSortInfo { DeviceID = "DEV1", SortInfoID = "S1" });
+                scan.ScanSortList[0].NoticeList.Add(new NoticeInfo { FolderPath = "ftp://127.0.0.1:" + ftpPort + "/Customers/ACME", NoticeInfoID = "N1" });
+                host.Write(Path.Combine(host.Exe, "Setting/ScanSortSetting.xml"), scan);
+                Directory.CreateDirectory(Path.Combine(host.Ftp, "Customers/ACME"));
+                var ftp = new FtpServiceTests.Service();
+                ftp.Start();
+                try
+                {
+                    Assert.True(host.Start(), host.ApLog);
+                    Upload(host, "46");
+                    host.JobStatus("46", 1);
+                    host.JobStatus("46", 2);
+                    var popup = listener.AcceptTcpClientAsync();
+                    Assert.True(popup.Wait(30000), host.ApLog);
+                    using (var reader = new StreamReader(popup.Result.GetStream()))
+                    {
+                        // title, folder, file names, user, password
+                        string[] lines = reader.ReadToEnd().Split(new[] { "\r\n" }, StringSplitOptions.None);
+                        Assert.Equal(new[] { "Sorted", "Invoice_46.pdf", "scan", "pw1" }, lines.Where((line, i) => i != 1));
+                    }
+                }
+                finally
+                {
+                    ftp.Halt();
+                    listener.Stop();
+                }
             }
         }
 
