@@ -322,16 +322,19 @@ namespace DRADEVIO.ApSetup.Control
                 m_DeviceCommunicationSetting.SendSetting = new SendSetting();
                 m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion = new DeviceCommunicationSettingNS.OpenAPIVersion();
                 // If no version was chosen, the OpenAPIVersion is sent empty. If one was chosen,
-                // both its ProtocolVersion and ImplementVersion must be set, or the exception
-                // below makes the method return false.
+                // its ProtocolVersion must be set, or the exception below makes the method return
+                // false. ImplementVersion values are copied only when GetDeviceDescription set them.
                 if (m_OpenAPIVersion != null)
                 {
                     m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new DeviceCommunicationSettingNS.ProtocolVersion();
                     m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = m_OpenAPIVersion.ProtocolVersion.Major;
                     m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Minor = m_OpenAPIVersion.ProtocolVersion.Minor;
                     m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion = new DeviceCommunicationSettingNS.ImplementVersion();
-                    m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = m_OpenAPIVersion.ImplementVersion.Core;
-                    m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = m_OpenAPIVersion.ImplementVersion.DeviceCustomize;
+                    if (m_OpenAPIVersion.ImplementVersion != null)
+                    {
+                        m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = m_OpenAPIVersion.ImplementVersion.Core;
+                        m_DeviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = m_OpenAPIVersion.ImplementVersion.DeviceCustomize;
+                    }
                 }
 
                 // Port Settings
