@@ -220,6 +220,24 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void SortManagerApSetup_SecondSearchOnSameInstanceReturnsOnlyItsOwnDevices()
+        {
+            int snmpPort = FreeUdpPort();
+            string ip = StartDevice("6:5.2", snmpPort);
+            string[] parts = ip.Split('.');
+            string empty = parts[0] + "." + parts[1] + "." + parts[2] + "." + (int.Parse(parts[3]) + 1);
+            var setting = new SortApSetup.DataModels.MFPSearchSetting { IsUpnp = false, IsBroadcastSearch = false, IsVerison1 = true, Port = (ushort)snmpPort, RetryCount = 0, SessionTime = 1000000 };
+            var search = new SortApSetup.Control.SearchDeviceManager();
+            ArrayList ips = null, macs = null;
+            Assert.True(search.SearchDevice(setting, ip, ip, ref ips, ref macs));
+            Assert.Equal(ip, Assert.Single(ips));
+
+            Assert.True(search.SearchDevice(setting, empty, empty, ref ips, ref macs));
+            Assert.Empty(ips);
+            Assert.Empty(macs);
+        }
+
+        [Fact]
         public void SetupFunctionVersion_HighestSupportedIsChosenAndSetupIsCappedAt35()
         {
             // 4.3 and 9.9 are no setup versions of FunctionVersionManager; of the others 4.2 is the highest
