@@ -46,7 +46,7 @@ namespace BackEnd.Tests
         }
 
         /// <summary>Starts the stand-in on port 80 of a free 127.0.x.y; returns that address.</summary>
-        string StartDevice(string functions, int snmpPort = 0)
+        string StartDevice(string functions, int snmpPort = 0, string openApiVersion = "3.0")
         {
             var random = new Random();
             for (int attempt = 0; ; attempt++)
@@ -58,7 +58,7 @@ namespace BackEnd.Tests
                 var mfp = new Process
                 {
                     StartInfo = new ProcessStartInfo("mono", "Mfp.exe --ip " + ip + " --http 80 --snmp " + snmpPort + " --ssdp 0 --functions " + functions
-                        + " --admin-pass " + AdminPass + " --dav \"" + Path.Combine(dir, ip) + "\"")
+                        + " --openapi-version " + openApiVersion + " --admin-pass " + AdminPass + " --dav \"" + Path.Combine(dir, ip) + "\"")
                     { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false, RedirectStandardOutput = true },
                 };
                 mfp.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("MFP ")) ready.Set(); };
@@ -235,6 +235,23 @@ namespace BackEnd.Tests
             Assert.True(search.SearchDevice(setting, empty, empty, ref ips, ref macs));
             Assert.Empty(ips);
             Assert.Empty(macs);
+        }
+
+        [Fact]
+        public void DescriptionWithoutImplementVersion_StillInitializesCommunication()
+        {
+            // the only OpenAPI version listed is 0.0, so the chosen version is the search's start value, which has no ImplementVersion
+            string ip = StartDevice("6:5.2", openApiVersion: "0.0");
+            Assert.Empty(List(Connect013(ip, Setting013())));
+
+            var setting = new SortApSetup.DataModels.SetupOpenAPISetting { Port = 80, OpenAPILogOutputType = 1, UserName = "Admin", UserPassword = AdminPass };
+            var mfp = new SortApSetup.Control.SetupMFPInfo(ip, "");
+            DeviceDescription description = null;
+            Assert.True(mfp.GetDeviceDescription(ref description));
+            mfp.InitCommonLibrarySetting(setting);
+            mfp.InitDeviceCommunicationSetting(setting, new APInfo { SETUP_FunctionVer_Major = 5, SETUP_FunctionVer_Minor = 2 });
+            ResGetApplicationList list = null;
+            Assert.Equal("1", mfp.GetApplicationList(ref list).TotalStatus);
         }
 
         [Fact]
