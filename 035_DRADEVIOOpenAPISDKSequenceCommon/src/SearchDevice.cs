@@ -83,6 +83,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             this.m_ThreadFlg = true;
             this.m_CancelFlg = false;
 
+            // A search that fails here queues no thread, so the running flag is cleared again
+            // before Search returns or throws.
+            try
+            {
             // Protocol 1 is Upnp and protocol 2 is Snmp. Under Snmp, SearchType 1 is broadcast, 2
             // is an IPv4 range sweep and 3 is a single IPv6 address. SnmpVerison 1 selects the
             // community-based V1 threads and 2 selects the user/context-based V3 threads.
@@ -97,9 +101,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                         }
                         else//Command error
                         {
-                            // No thread is queued to clear the running flag, so it is cleared
-                            // here before this exception leaves Search.
-                            this.m_ThreadFlg = false;
                             throw new SDKLibraryException("IPv6 is not supported. ");
 
                         }
@@ -116,7 +117,6 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     if ((searchDeviceSetting.SnmpSetting.SearchType != 1 && searchDeviceSetting.SnmpSetting.SearchType != 2 && searchDeviceSetting.SnmpSetting.SearchType != 3)
                         || (searchDeviceSetting.SnmpSetting.SnmpVerison != 1 && searchDeviceSetting.SnmpSetting.SnmpVerison != 2))
                     {
-                        this.m_ThreadFlg = false;
                         resultData.ResultStatusInfo = "2";
                         resultData.Error = new IF.ResultStatusNS.Error();
                         resultData.Error.Code = "4"; //Parameter Error
@@ -137,22 +137,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     {
                         // IPAddress.Parse throws on text that is not an address, and that
                         // exception reaches the caller from here.
-                        try
+                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
                         {
-                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
-                            {
-                                throw new SDKLibraryException("StartIPAddress Error");
-                            }
-
-                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
-                            {
-                                throw new SDKLibraryException("EndIPAddress Error");
-                            }
+                            throw new SDKLibraryException("StartIPAddress Error");
                         }
-                        catch
+
+                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress).AddressFamily == AddressFamily.InterNetworkV6)
                         {
-                            this.m_ThreadFlg = false;
-                            throw;
+                            throw new SDKLibraryException("EndIPAddress Error");
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -166,19 +158,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     }
                     else if (searchDeviceSetting.SnmpSetting.SearchType == 3)
                     {
-                        try
+                        if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != AddressFamily.InterNetworkV6)
                         {
-                            if (IPAddress.Parse(searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress).AddressFamily != AddressFamily.InterNetworkV6)
-                            {
-                                new SDKLibraryException("IPAddress Error");
-                            }
-                        }
-                        catch
-                        {
-                            // A parse failure leaves Search here, so the running flag is cleared
-                            // first.
-                            this.m_ThreadFlg = false;
-                            throw;
+                            new SDKLibraryException("IPAddress Error");
                         }
 
                         if (searchDeviceSetting.SnmpSetting.SnmpVerison == 1)
@@ -198,6 +180,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
                     resultData.Error = new IF.ResultStatusNS.Error();
                     resultData.Error.Code = "4"; //Parameter Error
                     break;
+            }
+            }
+            catch
+            {
+                this.m_ThreadFlg = false;
+                throw;
+            }
+            if (resultData.ResultStatusInfo != "1")
+            {
+                this.m_ThreadFlg = false;
             }
             return resultData;
         }

@@ -1603,10 +1603,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                                 // サーバ証明書の検証コールバックはこの要求だけに設定する
                                 objReq.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
                             }
-                            if (m_UseSSL && (m_InstanceClientCertificate ?? m_ClientCertificate) != null)
+                            if (m_UseSSL && m_InstanceClientCertificate != null)
                             {
                                 // クライアント証明書の追加
-                                objReq.ClientCertificates.Add(m_InstanceClientCertificate ?? m_ClientCertificate);
+                                objReq.ClientCertificates.Add(m_InstanceClientCertificate);
                             }
                             using (Stream writer = objReq.GetRequestStream())
                             {
@@ -2042,10 +2042,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                         // サーバ証明書の検証コールバックはこの要求だけに設定する
                         objReq.ServerCertificateValidationCallback = RemoteCertificateValidationCallback;
                     }
-                    if (m_UseSSL && (m_InstanceClientCertificate ?? m_ClientCertificate) != null)
+                    if (m_UseSSL && m_InstanceClientCertificate != null)
                     {
                         // クライアント証明書の追加
-                        objReq.ClientCertificates.Add(m_InstanceClientCertificate ?? m_ClientCertificate);
+                        objReq.ClientCertificates.Add(m_InstanceClientCertificate);
                     }
                     using (Stream writer = objReq.GetRequestStream())
                     {
