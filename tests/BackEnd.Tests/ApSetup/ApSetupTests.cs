@@ -85,6 +85,17 @@ namespace BackEnd.Tests
             return mfp;
         }
 
+        static SortApSetup.Control.SetupMFPInfo Connect043(string ip, int major, int minor)
+        {
+            var setting = new SortApSetup.DataModels.SetupOpenAPISetting { Port = 80, OpenAPILogOutputType = 1, UserName = "Admin", UserPassword = AdminPass };
+            var mfp = new SortApSetup.Control.SetupMFPInfo(ip, "");
+            DeviceDescription description = null;
+            Assert.True(mfp.GetDeviceDescription(ref description));
+            mfp.InitCommonLibrarySetting(setting);
+            mfp.InitDeviceCommunicationSetting(setting, new APInfo { SETUP_FunctionVer_Major = major, SETUP_FunctionVer_Minor = minor });
+            return mfp;
+        }
+
         static string Register(ApSetup.Control.SetupMFPInfo mfp, string name, FunctionVersion version)
         {
             ResApplicationRegistration res = null;
@@ -126,12 +137,7 @@ namespace BackEnd.Tests
         public void SortManagerApSetup_RegistersWithButtonNameAndIconAndReadsDetailsBack()
         {
             string ip = StartDevice("6:4.5");
-            var setting = new SortApSetup.DataModels.SetupOpenAPISetting { Port = 80, OpenAPILogOutputType = 1, UserName = "Admin", UserPassword = AdminPass };
-            var mfp = new SortApSetup.Control.SetupMFPInfo(ip, "");
-            DeviceDescription description = null;
-            Assert.True(mfp.GetDeviceDescription(ref description));
-            mfp.InitCommonLibrarySetting(setting);
-            mfp.InitDeviceCommunicationSetting(setting, new APInfo { SETUP_FunctionVer_Major = 3, SETUP_FunctionVer_Minor = 5 });
+            var mfp = Connect043(ip, 3, 5);
 
             ResApplicationRegistration res = null;
             var req = new ReqApplicationRegistration
@@ -244,12 +250,7 @@ namespace BackEnd.Tests
             string ip = StartDevice("6:5.2", openApiVersion: "0.0");
             Assert.Empty(List(Connect013(ip, Setting013())));
 
-            var setting = new SortApSetup.DataModels.SetupOpenAPISetting { Port = 80, OpenAPILogOutputType = 1, UserName = "Admin", UserPassword = AdminPass };
-            var mfp = new SortApSetup.Control.SetupMFPInfo(ip, "");
-            DeviceDescription description = null;
-            Assert.True(mfp.GetDeviceDescription(ref description));
-            mfp.InitCommonLibrarySetting(setting);
-            mfp.InitDeviceCommunicationSetting(setting, new APInfo { SETUP_FunctionVer_Major = 5, SETUP_FunctionVer_Minor = 2 });
+            var mfp = Connect043(ip, 5, 2);
             ResGetApplicationList list = null;
             Assert.Equal("1", mfp.GetApplicationList(ref list).TotalStatus);
         }
