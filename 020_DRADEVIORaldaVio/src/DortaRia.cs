@@ -89,7 +89,7 @@ namespace DRADEVIO.RaldaVio
             {
                 ServiceUtil.StartSortManager();
                 ServiceUtil.StartFTPService();
-                ServiceUtil.Startm_PanelManager();
+                ServiceUtil.StartPanelManager();
                 ServiceUtil.StartBoxService();
 
                 // The individual start results are ignored. Only this combined check decides
@@ -116,7 +116,7 @@ namespace DRADEVIO.RaldaVio
 
                         ServiceUtil.StartSortManager();
                         ServiceUtil.StartFTPService();
-                        ServiceUtil.Startm_PanelManager();
+                        ServiceUtil.StartPanelManager();
                         ServiceUtil.StartBoxService();
 
                         if (ServiceUtil.IsServiceAlive() == true)

@@ -84,7 +84,7 @@ namespace DRADEVIO.RaldaVio.Controls
         /// パネル起動
         /// </summary>
         /// <returns></returns>
-        public static bool Startm_PanelManager()
+        public static bool StartPanelManager()
         {
             // 管理サービスを起動し、起動完了まで待つ
             return StartService(m_PanelService);

@@ -89,7 +89,7 @@ namespace DRADEVIO.KmMonitorApp.Controls
         /// 監視プロセス起動
         /// </summary>
         /// <returns>サービス実行結果</returns>
-        static public bool Startm_PanelManager()
+        static public bool StartPanelManager()
         {
             return StartService(m_PanelService);
         }
