@@ -31,8 +31,8 @@ namespace DRADEVIO
         /// Sweep period in milliseconds: 10000 means stopped client threads are removed from
         /// m_clients every 10 seconds.
         /// </summary>
-        private readonly int m_CheckInterbal = 10000;
-        private bool m_IsListerStopping = false;
+        private readonly int m_CheckInterval = 10000;
+        private bool m_IsListenerStopping = false;
 
         public const string GLOBAL_MUTEX_STRING_FTP_SESSION = "Global\\FTP_SESSION_MUTEX";
         public const string MUTEX_RELEASE_NOTIFY_EVENT_NAME = "DRADEVIO.FtpServerListener";
@@ -52,13 +52,13 @@ namespace DRADEVIO
 
         private void InitializeListener()
         {
-            m_IsListerStopping = false;
+            m_IsListenerStopping = false;
 
             m_clients = new ArrayList();
             m_logOutput = new LogOutput(this.m_regAccess.GetLogOutPut());
 
             this.m_CheckTimer = new System.Timers.Timer();
-            this.m_CheckTimer.Interval = m_CheckInterbal;
+            this.m_CheckTimer.Interval = m_CheckInterval;
             this.m_CheckTimer.AutoReset = true;
             // With AutoReset set, DeleteListen runs again every interval on a thread-pool thread,
             // at the same time as the accept loop.
@@ -169,7 +169,7 @@ namespace DRADEVIO
 
                 // StopListen sets this flag before stopping the listener, so the socket error from
                 // a normal shutdown is not logged as an error.
-                if (!m_IsListerStopping)
+                if (!m_IsListenerStopping)
                 {
                     m_logOutput.WriteErrorOutput("Unable to attach to socket, it is currently in use");
                 }
@@ -217,7 +217,7 @@ namespace DRADEVIO
         {
             // Set the flag first. Stop wakes the blocked AcceptTcpClient with a SocketException,
             // and the handler reads the flag to tell shutdown from failure.
-            m_IsListerStopping = true;
+            m_IsListenerStopping = true;
 
             if (this.serverListener != null)
             {
