@@ -36,7 +36,7 @@ namespace DRADEVIO
 
         const int m_nMaxCount = 3;
 
-        AccountManger m_clientAuthenticationToken;
+        AccountManager m_clientAuthenticationToken;
         LogOutput m_logOutput;
         DRADEVIO.CommonControl.Access.RegCommon m_regAccess;
 
@@ -101,7 +101,7 @@ namespace DRADEVIO
 
 
             // Get the account auth token by authenticating with the username and password
-            m_clientAuthenticationToken = AccountManger.Authenticate(username, password, m_regAccess);
+            m_clientAuthenticationToken = AccountManager.Authenticate(username, password, m_regAccess);
 
 
 

@@ -4,7 +4,7 @@ using DRADEVIO.CommonControl.Access;
 
 namespace DRADEVIO
 {
-    public class AccountManger
+    public class AccountManager
     {
         private string username;
         private string homeDirectory;
@@ -13,7 +13,7 @@ namespace DRADEVIO
         /// <summary>
         /// Creates a new account manager object for the specified user.
         /// </summary>
-        private AccountManger(string username, string homedirectory)
+        private AccountManager(string username, string homedirectory)
         {
             this.username = username;
             this.homeDirectory = homedirectory;
@@ -50,20 +50,20 @@ namespace DRADEVIO
         ///<returns>
         /// An AccountManager object for the current login.  Returns null if the login fails.
         /// </returns>
-        public static AccountManger Authenticate(string username, string password,RegCommon regObj)
+        public static AccountManager Authenticate(string username, string password,RegCommon regObj)
         {
             if (regObj.GetAnonymous())
             {
                 if (regObj.GetUserName().ToUpper() == username.ToUpper())
                 {
-                    return new AccountManger(username, regObj.GetRootFolder().Replace('\\', '/'));
+                    return new AccountManager(username, regObj.GetRootFolder().Replace('\\', '/'));
                 }
             }
             else
             {
                 if (regObj.GetUserName().ToUpper() == username.ToUpper() && regObj.GetPassword() == password)
                 {
-                    return new AccountManger(username, regObj.GetRootFolder().Replace('\\', '/'));
+                    return new AccountManager(username, regObj.GetRootFolder().Replace('\\', '/'));
                 }
             }
             return null;
