@@ -121,23 +121,23 @@ namespace DRADEVIO.Convert
         /// <summary>
         /// PanelSettingファイルの変換
         /// </summary>
-        /// <param name="dataFilder">ファイルを格納してあるフォルダのパス。</param>
-        private void TransPanelSetting(string dataFilder)
+        /// <param name="dataFolder">ファイルを格納してあるフォルダのパス。</param>
+        private void TransPanelSetting(string dataFolder)
         {
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransPanelSetting start.");
 
             XmlDocument doc1 = new XmlDocument();
-            doc1.Load(dataFilder + @"ReNameSetting.xml");
+            doc1.Load(dataFolder + @"ReNameSetting.xml");
             // A null result here means the old file has no such flag. The code below then defaults
             // it to "true".
             XmlNode reNameFunction = doc1.SelectSingleNode("/ReNameSetting/IsReNameFunction");
             XmlDocument doc2 = new XmlDocument();
-            doc2.Load(dataFilder + @"NoticeSetting.xml");
+            doc2.Load(dataFolder + @"NoticeSetting.xml");
             XmlNode notice = doc2.SelectSingleNode("/NoticeSetting/IsNoticeEnable");
             XmlDocument doc3 = new XmlDocument();
-            doc3.Load(dataFilder + @"SortSetting.xml");
+            doc3.Load(dataFolder + @"SortSetting.xml");
             XmlDocument doc4 = new XmlDocument();
-            doc4.Load(dataFilder + @"PanelSetting.xml");
+            doc4.Load(dataFolder + @"PanelSetting.xml");
             XmlNodeList mfpinfoNodeList = doc4.SelectNodes("/PanelSetting/MFPList/MFPInfo");
 
             // Appended to the timestamp so that devices converted within the same second still get
@@ -145,7 +145,7 @@ namespace DRADEVIO.Convert
             int count = 0;
 
             XmlDocument doc5 = new XmlDocument();
-            doc5.Load(dataFilder + @"OtherSortSetting.xml");
+            doc5.Load(dataFolder + @"OtherSortSetting.xml");
             XmlNode other = doc5.SelectSingleNode("/OtherSortSetting");
             XmlNodeList informList = doc5.SelectNodes("/OtherSortSetting/OtherFileList/OtherFileinfo");
 
@@ -214,8 +214,8 @@ namespace DRADEVIO.Convert
                 SetInnerText(doc5, informNode, "NoticeInfoID", noticeInfoID);
             }
 
-            doc4.Save(dataFilder + @"PanelSetting.xml");
-            doc5.Save(dataFilder + @"OtherSortSetting.xml");
+            doc4.Save(dataFolder + @"PanelSetting.xml");
+            doc5.Save(dataFolder + @"OtherSortSetting.xml");
 
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransPanelSetting end.");
         }
@@ -223,19 +223,19 @@ namespace DRADEVIO.Convert
         /// <summary>
         /// 読込専用ファイルの変換
         /// </summary>
-        /// <param name="dataFilder">ファイルを格納してあるフォルダのパス。</param>
-        private void TransScanSortSetting(string dataFilder)
+        /// <param name="dataFolder">ファイルを格納してあるフォルダのパス。</param>
+        private void TransScanSortSetting(string dataFolder)
         {
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransScanSortSetting start.");
 
             XmlDocument doc1 = new XmlDocument();
-            doc1.Load(dataFilder + @"PanelSetting.xml");
+            doc1.Load(dataFolder + @"PanelSetting.xml");
             XmlDocument doc2 = new XmlDocument();
-            doc2.Load(dataFilder + @"ScanSortSetting.xml");
+            doc2.Load(dataFolder + @"ScanSortSetting.xml");
             XmlDocument doc4 = new XmlDocument();
-            doc4.Load(dataFilder + @"ScanSortSetting.xml");
+            doc4.Load(dataFolder + @"ScanSortSetting.xml");
             XmlDocument doc3 = new XmlDocument();
-            doc3.Load(dataFilder + @"SortSetting.xml");
+            doc3.Load(dataFolder + @"SortSetting.xml");
 
             // Conversion happens only when ScanSortDisplay is "0". A missing element also yields
             // null here and skips the conversion.
@@ -287,7 +287,7 @@ namespace DRADEVIO.Convert
 
             XmlNode rootNode = doc4.SelectSingleNode(@"/ScanSortSetting");
             rootNode.AppendChild(e1);
-            doc4.Save(dataFilder + @"ScanSortSetting.xml");
+            doc4.Save(dataFolder + @"ScanSortSetting.xml");
 
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransScanSortSetting end.");
         }
@@ -295,17 +295,17 @@ namespace DRADEVIO.Convert
         /// <summary>
         /// ReNameSettingファイルの変換
         /// </summary>
-        /// <param name="dataFilder">ファイルを格納してあるフォルダのパス。</param>
-        private void TransReNameSetting(string dataFilder)
+        /// <param name="dataFolder">ファイルを格納してあるフォルダのパス。</param>
+        private void TransReNameSetting(string dataFolder)
         {
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransReNameSetting start.");
 
             XmlDocument doc1 = new XmlDocument();
-            doc1.Load(dataFilder + @"ReNameSetting.xml");
+            doc1.Load(dataFolder + @"ReNameSetting.xml");
             XmlDocument doc2 = new XmlDocument();
-            doc2.Load(dataFilder + @"OtherSortSetting.xml");
+            doc2.Load(dataFolder + @"OtherSortSetting.xml");
             XmlDocument doc5 = new XmlDocument();
-            doc5.Load(dataFilder + @"PanelSetting.xml");
+            doc5.Load(dataFolder + @"PanelSetting.xml");
             int count = 0;
 
             // Makes sure a RenameRelationList element exists under the root before relations are
@@ -384,14 +384,14 @@ namespace DRADEVIO.Convert
                 this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, string.Format("RenameElement modified. {0}", reNameSettingRootNode.InnerXml));
             }
 
-            doc1.Save(dataFilder + @"ReNameSetting.xml");
+            doc1.Save(dataFolder + @"ReNameSetting.xml");
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "ReNameSetting saved.");
 
             // The target nodes belong to doc2 and doc5, so they are saved as well. That persists
             // the rename IDs rewritten on them.
-            doc2.Save(dataFilder + @"OtherSortSetting.xml");
+            doc2.Save(dataFolder + @"OtherSortSetting.xml");
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "OtherSortSetting saved.");
-            doc5.Save(dataFilder + @"PanelSetting.xml");
+            doc5.Save(dataFolder + @"PanelSetting.xml");
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "PanelSetting saved.");
 
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransReNameSetting end.");
@@ -400,13 +400,13 @@ namespace DRADEVIO.Convert
         /// <summary>
         /// ProfessionalSettingファイルの変換
         /// </summary>
-        /// <param name="dataFilder">ファイルを格納してあるフォルダのパス。</param>
-        private void TransProfessionalSetting(string dataFilder)
+        /// <param name="dataFolder">ファイルを格納してあるフォルダのパス。</param>
+        private void TransProfessionalSetting(string dataFolder)
         {
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransProfessionalSetting start.");
 
             XmlDocument doc = new XmlDocument();
-            doc.Load(dataFilder + @"ProfessionalSetting.xml");
+            doc.Load(dataFolder + @"ProfessionalSetting.xml");
             XmlNode rootNode = doc.SelectSingleNode("/ProfessionalSetting");
 
             XmlDocument doc2 = new XmlDocument();
@@ -426,7 +426,7 @@ namespace DRADEVIO.Convert
                 APButtonName.InnerText = "仕分け名人";
             }
 
-            doc.Save(dataFilder + @"ProfessionalSetting.xml");
+            doc.Save(dataFolder + @"ProfessionalSetting.xml");
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransProfessionalSetting saved.");
 
             this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, "TransProfessionalSetting end.");
