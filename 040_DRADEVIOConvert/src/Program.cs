@@ -44,11 +44,11 @@ namespace DRADEVIO.Convert
                 // 変換実行
                 smConvertor.Invoke(args[0]);
             }
-            catch (BackupFaildException)
+            catch (BackupFailedException)
             {
                 return (int)EnumResult.faildBackup;
             }
-            catch (ConvertFaildException)
+            catch (ConvertFailedException)
             {
                 return (int)EnumResult.faildConvert;
             }
@@ -60,10 +60,10 @@ namespace DRADEVIO.Convert
     /// <summary>
     /// Backup失敗例外
     /// </summary>
-    public class BackupFaildException : ApplicationException
+    public class BackupFailedException : ApplicationException
     {
         /// <summary/>
-        public BackupFaildException(Exception e)
+        public BackupFailedException(Exception e)
             :
             base(e.ToString(), e)
         { }
@@ -72,10 +72,10 @@ namespace DRADEVIO.Convert
     /// <summary>
     /// 変換失敗例外
     /// </summary>
-    public class ConvertFaildException : ApplicationException
+    public class ConvertFailedException : ApplicationException
     {
         /// <summary/>
-        public ConvertFaildException(Exception e)
+        public ConvertFailedException(Exception e)
             :
             base(e.ToString(), e)
         { }

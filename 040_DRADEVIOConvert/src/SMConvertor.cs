@@ -46,7 +46,7 @@ namespace DRADEVIO.Convert
             catch (Exception e)
             {
                 this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Error, e.ToString());
-                throw new BackupFaildException(e);
+                throw new BackupFailedException(e);
             }
 
             // The files are saved one step at a time. A failure part-way leaves earlier steps
@@ -66,7 +66,7 @@ namespace DRADEVIO.Convert
             catch (Exception e)
             {
                 this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Error, e.ToString());
-                throw new ConvertFaildException(e);
+                throw new ConvertFailedException(e);
             }
         }
 

@@ -68,7 +68,7 @@ namespace BackEnd.Tests
         public void MissingInputFile_FailsTheConversion()
         {
             File.Delete(Path.Combine(m_Dir, "ScanSortSetting.xml"));
-            var e = Assert.Throws<ConvertFaildException>(() => new SMConvertor().Invoke(m_Dir));
+            var e = Assert.Throws<ConvertFailedException>(() => new SMConvertor().Invoke(m_Dir));
             Assert.IsType<FileNotFoundException>(e.InnerException);
         }
     }
