@@ -154,18 +154,18 @@ namespace DRADEVIO.Convert
             {
                 this.LogOutput(global::DRADEVIO.Convert.EnumApLogOutputType.Info, string.Format("MfpInfo converting. {0}", node.InnerXml));
 
-                XmlElement ext1 = doc4.CreateElement("ScanSetting");
+                XmlElement scanSetting = doc4.CreateElement("ScanSetting");
                 // Every MFPInfo gets the global rename and notice flags, defaulting to "true" when
                 // the old file lacks them.
-                SetInnerText(doc4, ext1, "IsRenameEnable", reNameFunction == null ? "true" : reNameFunction.InnerText);
-                SetInnerText(doc4, ext1, "IsNoticeEnable", notice == null ? "true" : notice.InnerText);
-                node.AppendChild(ext1);
+                SetInnerText(doc4, scanSetting, "IsRenameEnable", reNameFunction == null ? "true" : reNameFunction.InnerText);
+                SetInnerText(doc4, scanSetting, "IsNoticeEnable", notice == null ? "true" : notice.InnerText);
+                node.AppendChild(scanSetting);
 
                 string deviceId = GetInnerText(node, "DeviceID");
                 // The new ID has the form DEV_ followed by a 14-digit timestamp and the running
                 // count, for example DEV_…0, DEV_…1. The old value is kept as MFPDeviceID.
-                string deviceId2 = string.Format("DEV_{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), count++);
-                SetInnerText(doc4, node, "DeviceID", deviceId2);
+                string newDeviceId = string.Format("DEV_{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), count++);
+                SetInnerText(doc4, node, "DeviceID", newDeviceId);
                 XmlElement mfpdeviceId = doc4.CreateElement("MFPDeviceID");
                 mfpdeviceId.InnerText = deviceId;
                 node.AppendChild(mfpdeviceId);
