@@ -753,8 +753,7 @@ namespace DRADEVIO.Convert
                     switch (protocol)
                     {
                         case "0": // ローカル
-                            string path0 = GetInnerText(node, "LocalPath");
-                            return path0;
+                            return GetInnerText(node, "LocalPath");
 
                         case "1": // SMB
                             string hostName1 = GetInnerText(node, "SMBInfo/HostName");
