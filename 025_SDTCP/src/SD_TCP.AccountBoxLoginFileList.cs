@@ -156,7 +156,7 @@ namespace SD_TCP
 			if(_sAccountPass.Length > 0) 
 			{
 				//CHAP認証用
-				int	nPassLen = ((String)(_sAccountPass)).Length;
+				int	nPassLen = _sAccountPass.Length;
 
 				if(m_bSSLConn) 
 				{
@@ -442,7 +442,7 @@ namespace SD_TCP
 			if(_sBoxPass.Length > 0) 
 			{
 				//CHAP認証用
-				int nPassLen = ((String)(_sBoxPass)).Length;
+				int nPassLen = _sBoxPass.Length;
 
 				if(m_bSSLConn) 
 				{
