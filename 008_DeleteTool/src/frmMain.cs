@@ -310,62 +310,62 @@ namespace DeleteTool
             try
             {
                 // 装置検索設定情報
-                SearchDeviceSetting NBSearchDeviseSetting = new SearchDeviceSetting();
+                SearchDeviceSetting searchDeviceSetting = new SearchDeviceSetting();
 
                 // UPnP検索の場合
                 if (searchSetting.IsUpnp)
                 {
                     // The SDK protocol code is 1 for UPnP and 2 for SNMP, as set below.
-                    NBSearchDeviseSetting.Protocol = 1;
+                    searchDeviceSetting.Protocol = 1;
                     // UPnP検索設定情報
-                    NBSearchDeviseSetting.UpnpSetting = new UpnpSetting();
+                    searchDeviceSetting.UpnpSetting = new UpnpSetting();
 
-                    NBSearchDeviseSetting.UpnpSetting.IsSearchTargetDefault = searchSetting.IsSearchTargetDefault;
+                    searchDeviceSetting.UpnpSetting.IsSearchTargetDefault = searchSetting.IsSearchTargetDefault;
 
-                    NBSearchDeviseSetting.UpnpSetting.SearchTarget = searchSetting.SearchTarget.Trim();
-                    NBSearchDeviseSetting.UpnpSetting.Timeout = searchSetting.Timeout;
-                    NBSearchDeviseSetting.UpnpSetting.Ttl = searchSetting.Ttl;
-                    NBSearchDeviseSetting.UpnpSetting.IsIPv6 = searchSetting.IsUpnpIPv6;
-                    NBSearchDeviseSetting.UpnpSetting.IsSiteLocal = searchSetting.IsUpnpSiteLocal;
+                    searchDeviceSetting.UpnpSetting.SearchTarget = searchSetting.SearchTarget.Trim();
+                    searchDeviceSetting.UpnpSetting.Timeout = searchSetting.Timeout;
+                    searchDeviceSetting.UpnpSetting.Ttl = searchSetting.Ttl;
+                    searchDeviceSetting.UpnpSetting.IsIPv6 = searchSetting.IsUpnpIPv6;
+                    searchDeviceSetting.UpnpSetting.IsSiteLocal = searchSetting.IsUpnpSiteLocal;
                 }
                 // SNMP検索の場合
                 else
                 {
-                    NBSearchDeviseSetting.Protocol = 2;
+                    searchDeviceSetting.Protocol = 2;
                     // SNMP検索設定情報
-                    NBSearchDeviseSetting.SnmpSetting = new SnmpSetting();
+                    searchDeviceSetting.SnmpSetting = new SnmpSetting();
 
-                    NBSearchDeviseSetting.SnmpSetting.Port = searchSetting.Port;
-                    NBSearchDeviseSetting.SnmpSetting.RetryCount = searchSetting.RetryCount;
-                    NBSearchDeviseSetting.SnmpSetting.SessionTime = searchSetting.SessionTime;
+                    searchDeviceSetting.SnmpSetting.Port = searchSetting.Port;
+                    searchDeviceSetting.SnmpSetting.RetryCount = searchSetting.RetryCount;
+                    searchDeviceSetting.SnmpSetting.SessionTime = searchSetting.SessionTime;
                     // SNMPバージョンはバージョン1の場合
                     if (searchSetting.IsVerison1)
                     {
-                        NBSearchDeviseSetting.SnmpSetting.SnmpVerison = 1;
+                        searchDeviceSetting.SnmpSetting.SnmpVerison = 1;
                         // SNMPバージョンはバージョン1設定情報
-                        NBSearchDeviseSetting.SnmpSetting.Verison1Setting = new Verison1Setting();
+                        searchDeviceSetting.SnmpSetting.Verison1Setting = new Verison1Setting();
 
-                        NBSearchDeviseSetting.SnmpSetting.Verison1Setting.Community = searchSetting.Community.Trim();
+                        searchDeviceSetting.SnmpSetting.Verison1Setting.Community = searchSetting.Community.Trim();
                     }
                     // バージョン3の場合
                     else
                     {
-                        NBSearchDeviseSetting.SnmpSetting.SnmpVerison = 2;
+                        searchDeviceSetting.SnmpSetting.SnmpVerison = 2;
                         // SNMPバージョンはバージョン3設定情報
-                        NBSearchDeviseSetting.SnmpSetting.Verison3Setting = new Verison3Setting();
+                        searchDeviceSetting.SnmpSetting.Verison3Setting = new Verison3Setting();
 
-                        NBSearchDeviseSetting.SnmpSetting.Verison3Setting.UserName = searchSetting.UserName.Trim();
-                        NBSearchDeviseSetting.SnmpSetting.Verison3Setting.ContextName = searchSetting.ContextName.Trim();
+                        searchDeviceSetting.SnmpSetting.Verison3Setting.UserName = searchSetting.UserName.Trim();
+                        searchDeviceSetting.SnmpSetting.Verison3Setting.ContextName = searchSetting.ContextName.Trim();
                     }
                     // ブロードキャスト検索の場合
                     if (searchSetting.IsBroadcastSearch)
                     {
-                        NBSearchDeviseSetting.SnmpSetting.SearchType = 1;
+                        searchDeviceSetting.SnmpSetting.SearchType = 1;
                         // ブロードキャスト検索設定情報
-                        NBSearchDeviseSetting.SnmpSetting.BroadcastSetting = new BroadcastSetting();
+                        searchDeviceSetting.SnmpSetting.BroadcastSetting = new BroadcastSetting();
 
-                        NBSearchDeviseSetting.SnmpSetting.BroadcastSetting.BroadCastTime = searchSetting.BroadCastTime;
-                        NBSearchDeviseSetting.SnmpSetting.BroadcastSetting.BroadcastList = searchSetting.BroadCastList;
+                        searchDeviceSetting.SnmpSetting.BroadcastSetting.BroadCastTime = searchSetting.BroadCastTime;
+                        searchDeviceSetting.SnmpSetting.BroadcastSetting.BroadcastList = searchSetting.BroadCastList;
 
                     }
                     // Ping検索の場合
@@ -375,26 +375,26 @@ namespace DeleteTool
                         if (System.Net.IPAddress.Parse(startIP.Trim()).AddressFamily == AddressFamily.InterNetworkV6)
                         {
                             // In the IPv6 ping case only startIP is sent. endIP is not used.
-                            NBSearchDeviseSetting.SnmpSetting.SearchType = 3;
+                            searchDeviceSetting.SnmpSetting.SearchType = 3;
                             // Ping検索設定情報
-                            NBSearchDeviseSetting.SnmpSetting.PingSettingIPv6 = new PingSettingIPv6();
+                            searchDeviceSetting.SnmpSetting.PingSettingIPv6 = new PingSettingIPv6();
 
-                            NBSearchDeviseSetting.SnmpSetting.PingSettingIPv6.IPAddress = startIP.Trim();
+                            searchDeviceSetting.SnmpSetting.PingSettingIPv6.IPAddress = startIP.Trim();
                         }
                         else
                         {
-                            NBSearchDeviseSetting.SnmpSetting.SearchType = 2;
+                            searchDeviceSetting.SnmpSetting.SearchType = 2;
                             // Ping検索設定情報
-                            NBSearchDeviseSetting.SnmpSetting.PingSetting = new PingSetting();
+                            searchDeviceSetting.SnmpSetting.PingSetting = new PingSetting();
 
-                            NBSearchDeviseSetting.SnmpSetting.PingSetting.StartIPAddress = startIP.Trim();
-                            NBSearchDeviseSetting.SnmpSetting.PingSetting.EndIPAddress = endIP.Trim();
+                            searchDeviceSetting.SnmpSetting.PingSetting.StartIPAddress = startIP.Trim();
+                            searchDeviceSetting.SnmpSetting.PingSetting.EndIPAddress = endIP.Trim();
                         }
                     }
                 }
 
                 // 装置検索
-                m_SearchDeviceMain.SearchDevice(NBSearchDeviseSetting);
+                m_SearchDeviceMain.SearchDevice(searchDeviceSetting);
 
                 // intCount counts one-second passes with no new address. totalCount holds the
                 // address count seen on the last pass that had a change.
