@@ -51,7 +51,7 @@ namespace DeleteTool
             this.lblAddress3 = new System.Windows.Forms.Label();
             this.txtEndAddress2 = new System.Windows.Forms.TextBox();
             this.txtEndAddress1 = new System.Windows.Forms.TextBox();
-            this.ｇrbSNMPSetting = new System.Windows.Forms.GroupBox();
+            this.grbSNMPSetting = new System.Windows.Forms.GroupBox();
             this.rdbVersion1 = new System.Windows.Forms.RadioButton();
             this.rdbVersion3 = new System.Windows.Forms.RadioButton();
             this.lblCommunity = new System.Windows.Forms.Label();
@@ -64,13 +64,13 @@ namespace DeleteTool
             this.btnOK = new System.Windows.Forms.Button();
             this.grbSearchSetting.SuspendLayout();
             this.grbPingRange.SuspendLayout();
-            this.ｇrbSNMPSetting.SuspendLayout();
+            this.grbSNMPSetting.SuspendLayout();
             this.SuspendLayout();
             // 
             // grbSearchSetting
             // 
             this.grbSearchSetting.Controls.Add(this.grbPingRange);
-            this.grbSearchSetting.Controls.Add(this.ｇrbSNMPSetting);
+            this.grbSearchSetting.Controls.Add(this.grbSNMPSetting);
             this.grbSearchSetting.Location = new System.Drawing.Point(23, 12);
             this.grbSearchSetting.Name = "grbSearchSetting";
             this.grbSearchSetting.Size = new System.Drawing.Size(481, 415);
@@ -295,22 +295,22 @@ namespace DeleteTool
             this.txtEndAddress1.TabIndex = 4;
             this.txtEndAddress1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtEndAddress1_KeyPress);
             // 
-            // ｇrbSNMPSetting
+            // grbSNMPSetting
             // 
-            this.ｇrbSNMPSetting.Controls.Add(this.rdbVersion1);
-            this.ｇrbSNMPSetting.Controls.Add(this.rdbVersion3);
-            this.ｇrbSNMPSetting.Controls.Add(this.lblCommunity);
-            this.ｇrbSNMPSetting.Controls.Add(this.lblUserName);
-            this.ｇrbSNMPSetting.Controls.Add(this.lblConTextName);
-            this.ｇrbSNMPSetting.Controls.Add(this.txtCommunity);
-            this.ｇrbSNMPSetting.Controls.Add(this.txtUserName);
-            this.ｇrbSNMPSetting.Controls.Add(this.txtConTextName);
-            this.ｇrbSNMPSetting.Location = new System.Drawing.Point(25, 18);
-            this.ｇrbSNMPSetting.Name = "ｇrbSNMPSetting";
-            this.ｇrbSNMPSetting.Size = new System.Drawing.Size(427, 160);
-            this.ｇrbSNMPSetting.TabIndex = 1;
-            this.ｇrbSNMPSetting.TabStop = false;
-            this.ｇrbSNMPSetting.Text = "SNMP設定";
+            this.grbSNMPSetting.Controls.Add(this.rdbVersion1);
+            this.grbSNMPSetting.Controls.Add(this.rdbVersion3);
+            this.grbSNMPSetting.Controls.Add(this.lblCommunity);
+            this.grbSNMPSetting.Controls.Add(this.lblUserName);
+            this.grbSNMPSetting.Controls.Add(this.lblConTextName);
+            this.grbSNMPSetting.Controls.Add(this.txtCommunity);
+            this.grbSNMPSetting.Controls.Add(this.txtUserName);
+            this.grbSNMPSetting.Controls.Add(this.txtConTextName);
+            this.grbSNMPSetting.Location = new System.Drawing.Point(25, 18);
+            this.grbSNMPSetting.Name = "grbSNMPSetting";
+            this.grbSNMPSetting.Size = new System.Drawing.Size(427, 160);
+            this.grbSNMPSetting.TabIndex = 1;
+            this.grbSNMPSetting.TabStop = false;
+            this.grbSNMPSetting.Text = "SNMP設定";
             // 
             // rdbVersion1
             // 
@@ -425,8 +425,8 @@ namespace DeleteTool
             this.grbSearchSetting.ResumeLayout(false);
             this.grbPingRange.ResumeLayout(false);
             this.grbPingRange.PerformLayout();
-            this.ｇrbSNMPSetting.ResumeLayout(false);
-            this.ｇrbSNMPSetting.PerformLayout();
+            this.grbSNMPSetting.ResumeLayout(false);
+            this.grbSNMPSetting.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -454,7 +454,7 @@ namespace DeleteTool
         private System.Windows.Forms.Label lblAddress3;
         private System.Windows.Forms.TextBox txtEndAddress2;
         private System.Windows.Forms.TextBox txtEndAddress1;
-        private System.Windows.Forms.GroupBox ｇrbSNMPSetting;
+        private System.Windows.Forms.GroupBox grbSNMPSetting;
         private System.Windows.Forms.RadioButton rdbVersion1;
         private System.Windows.Forms.RadioButton rdbVersion3;
         private System.Windows.Forms.Label lblCommunity;
