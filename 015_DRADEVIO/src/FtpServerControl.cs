@@ -48,10 +48,10 @@ namespace DRADEVIO
         /// Creates a new FTP server control that handles FTP protocol requests from the specfied client.
         /// </summary>
         /// <param name="client">The TCP connection for client.</param>
-        public FtpServerControl(TcpClient client, LogOutput loggingAssembly, DRADEVIO.CommonControl.Access.RegCommon regObj)
+        public FtpServerControl(TcpClient client, LogOutput logOutput, DRADEVIO.CommonControl.Access.RegCommon regObj)
         {
             m_client = client;
-            m_logOutput = loggingAssembly;
+            m_logOutput = logOutput;
             m_regAccess = regObj;
         }
 
