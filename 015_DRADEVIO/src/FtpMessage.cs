@@ -11,7 +11,7 @@ namespace DRADEVIO
         public const string strExp = "The Exception was generated. \n";
         public const string strExpNoListen = "Unable to listen. \n";
         public const string strExpPortNo = "The port number is in used.";
-        public const string strExpTheadEnd = "It was assumed that the thread was ended.";
+        public const string strExpThreadEnd = "It was assumed that the thread was ended.";
         public const string strRegIniFailed = "The registry initialization failed.";
         public const string strStartListenErr = "FTP listener start failed \n";
         /// <summary>
