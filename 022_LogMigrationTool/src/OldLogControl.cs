@@ -39,8 +39,7 @@ namespace LogMigrationTool
                 SqlCeCommand cmd = new SqlCeCommand(cmdText, con);
                 // The cast assumes COUNT returns a 32-bit int; a different scalar type would throw
                 // an InvalidCastException.
-                int result = (int)cmd.ExecuteScalar();
-                return result;
+                return (int)cmd.ExecuteScalar();
             }
         }
 
@@ -78,8 +77,7 @@ namespace LogMigrationTool
 
                 string cmdText = "select count(1) from FaxLog";
                 SqlCeCommand cmd = new SqlCeCommand(cmdText, con);
-                int result = (int)cmd.ExecuteScalar();
-                return result;
+                return (int)cmd.ExecuteScalar();
             }
         }
 
