@@ -91,7 +91,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_ACNTLOGINTYPE2;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ResAccountLoginType2(byte[] lpBuf, int nBufLen)
@@ -341,7 +341,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_ACNTLOGIN;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ResLoginAccount(byte[] lpBuf, int nBufLen)
@@ -388,7 +388,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_ACNTFORBIDDEN;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ResAccountforbiddenFunction(byte[] lpBuf, int nBufLen)
@@ -521,7 +521,7 @@ namespace SD_TCP
 			SendRREQ(25);
 
 			m_dwStatus = 50;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		private void ResLoginBox(byte[] lpBuf, int nBufLen)
@@ -560,7 +560,7 @@ namespace SD_TCP
 
 			m_dwStatus = STATUS_REQ_DOCINFO5;
 
-			Wait_For_Recive();	
+			Wait_For_Receive();	
 		}
 
 		private void ReqFileList4()
@@ -575,7 +575,7 @@ namespace SD_TCP
 
 			m_dwStatus = STATUS_REQ_DOCINFO4;
 
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ReqFileList3()
@@ -589,7 +589,7 @@ namespace SD_TCP
 
 			m_dwStatus = STATUS_REQ_DOCINFO3;
 
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ReqFileList2()
@@ -603,7 +603,7 @@ namespace SD_TCP
 
 			m_dwStatus = STATUS_REQ_DOCINFO2;
 
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		private void ReqFileList()
@@ -617,7 +617,7 @@ namespace SD_TCP
 
 			m_dwStatus = STATUS_REQ_DOCINFO;
 
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}//end function
 
 		/// <param name="lpBuf"></param>
@@ -696,7 +696,7 @@ namespace SD_TCP
 
 				//文書(ﾌｧｲﾙ)情報取得2回目
 				m_dwStatus = STATUS_REQ_DOCINFO_2ND;
-				Wait_For_Recive();
+				Wait_For_Receive();
 			}
 		}//end function
 
@@ -940,7 +940,7 @@ namespace SD_TCP
 
 				//文書(ﾌｧｲﾙ)情報取得2回目
 				m_dwStatus = 64;
-				Wait_For_Recive();
+				Wait_For_Receive();
 			}
 		}//end function
 

@@ -80,7 +80,7 @@ namespace SD_TCP
         /// <summary>
         /// 要求した応答を受信し、現在の状態の応答処理に渡す
         /// </summary>
-        private void Wait_For_Recive()
+        private void Wait_For_Receive()
         {
             Stream s = GetCommStream();
             s.ReadTimeout = (_lTimeOut > 0) ? (int)_lTimeOut : Timeout.Infinite;
@@ -126,7 +126,7 @@ namespace SD_TCP
         private void ReqAgain(int nSize)
         {
             SendRREQ(nSize);
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace SD_TCP
                     break;
                 default:
                     // 応答で状態が進まなかった：次の受信を待つ
-                    Wait_For_Recive();
+                    Wait_For_Receive();
                     break;
             }
         }
@@ -640,7 +640,7 @@ namespace SD_TCP
             SendRREQ(nResSize);
 
             m_dwStatus = nReqStatus;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         /// <summary>
@@ -706,7 +706,7 @@ namespace SD_TCP
             SendRREQ(nReq);
 
             m_dwStatus = STATUS_REQ_GETFILE;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         /// <summary>
@@ -849,7 +849,7 @@ namespace SD_TCP
             SendRREQ(PACKET_SIZE_EXAUTHINFO);
 
             m_dwStatus = STATUS_REQ_EXAUTHINFO;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         /// <summary>

@@ -216,7 +216,7 @@ namespace SD_TCP
             //RREQ送信
             SendRREQ(nBoxNo);
             m_dwStatus = STATUS_REQ_DOCINFO3_2ND;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
 
@@ -440,7 +440,7 @@ namespace SD_TCP
             //RREQ送信
             SendRREQ(nBoxNo);
             m_dwStatus = STATUS_REQ_DOCINFO4_2ND;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
 
@@ -612,7 +612,7 @@ namespace SD_TCP
             //RREQ送信
             SendRREQ(nBoxNo);
             m_dwStatus = STATUS_REQ_DOCINFO5_2ND;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
 

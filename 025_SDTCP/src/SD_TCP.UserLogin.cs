@@ -68,7 +68,7 @@ namespace SD_TCP
 			SendRREQ(30);
 
 			m_dwStatus = 9;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// チャレンジ値取得(レスポンス)
@@ -130,7 +130,7 @@ namespace SD_TCP
 			SendRREQ(150);
 
 			m_dwStatus = STATUS_REQ_DEVICENAME;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// 機器名取得(レスポンス)
@@ -184,7 +184,7 @@ namespace SD_TCP
 			SendRREQ(150);
 
 			m_dwStatus = STATUS_REQ_DEVICENAME2;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// 機器名取得(レスポンス)
@@ -239,7 +239,7 @@ namespace SD_TCP
 			SendRREQ(25);
 
 			m_dwStatus = STATUS_REQ_SETUSERDIR;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// ディレクトリ設定（データ処理）（本体への認証方式を本体へ問い合わせ）（レスポンス）
@@ -331,7 +331,7 @@ namespace SD_TCP
 			SendRREQ(25);
 
 			m_dwStatus = STATUS_REQ_BOXLOGIN_POD;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// 認証方式の取得（本体への認証方式を本体へ問い合わせ）
@@ -352,7 +352,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_USERLOGINTYPE;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// 認証方式の取得（本体への認証方式を本体へ問い合わせ）（レスポンス）
@@ -470,7 +470,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_PUBLIC;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// Public認証の取得（本体へ本体への認証方式を本体へ問い合わせ）（レスポンス）
@@ -512,7 +512,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_BOXADMIN;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// ボックス管理者取得（本体へ本体への認証方式を本体へ問い合わせ）（レスポンス）
@@ -559,7 +559,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = 150;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// リモートコントローラログイン（リクエスト）
@@ -665,7 +665,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_USERLOGIN2;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// リモートコントローラログイン（動作モード用）（レスポンス）
@@ -857,7 +857,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_USERLOGIN;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// ログイン
@@ -942,7 +942,7 @@ namespace SD_TCP
 			SendRREQ(nRes - remainderLen);
 
 			m_dwStatus = STATUS_REQ_MIDAUTHINFO_2ND;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// 中間者認証情報取得(残りデータのレスポンス)
@@ -1093,7 +1093,7 @@ namespace SD_TCP
 			SendRREQ(PACKET_SIZE_CUSTOMIZEDLOGIN);
 
 			m_dwStatus = 30;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		// カスタマイズ認証ログイン（レスポンス）
@@ -1213,7 +1213,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = 32;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 
 		//ユーザー禁止機能取得(レスポンス)
@@ -1271,7 +1271,7 @@ namespace SD_TCP
 			SendRREQ(15);
 
 			m_dwStatus = STATUS_REQ_ACNTLOGINTYPE;
-			Wait_For_Recive();
+			Wait_For_Receive();
 		}
 	}
 }

@@ -804,7 +804,7 @@ namespace SD_TCP
             SendRREQ(PACKET_SIZE_TCPSOCKMAJORVER);
 
             m_dwStatus = STATUS_REQ_MAJORVERSION;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         private void ResTcpSockMajorVersion(byte[] lpBuf, int nBufLen)
@@ -854,7 +854,7 @@ namespace SD_TCP
             SendRREQ(PACKET_SIZE_TCPSOCKMINORVER);
 
             m_dwStatus = STATUS_REQ_MINORVERSION;
-            Wait_For_Recive();
+            Wait_For_Receive();
         }
 
         #endregion
