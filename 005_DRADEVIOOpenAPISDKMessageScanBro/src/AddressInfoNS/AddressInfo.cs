@@ -23,8 +23,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AddressInfoNS
 
         public AddressInfo Clone()
         {
-            AddressInfo copied = (AddressInfo)MemberwiseClone();
-            return copied;
+            return (AddressInfo)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public BackgroundRemovalTypeList Clone()
         {
-            BackgroundRemovalTypeList copied = (BackgroundRemovalTypeList)MemberwiseClone();
-            return copied;
+            return (BackgroundRemovalTypeList)MemberwiseClone();
         }
     }
 }

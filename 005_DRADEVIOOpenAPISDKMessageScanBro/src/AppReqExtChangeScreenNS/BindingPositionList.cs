@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public BindingPositionList Clone()
         {
-            BindingPositionList copied = (BindingPositionList)MemberwiseClone();
-            return copied;
+            return (BindingPositionList)MemberwiseClone();
         }
     }
 }

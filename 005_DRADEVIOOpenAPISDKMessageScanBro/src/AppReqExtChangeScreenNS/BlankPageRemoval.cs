@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public BlankPageRemoval Clone()
         {
-            BlankPageRemoval copied = (BlankPageRemoval)MemberwiseClone();
-            return copied;
+            return (BlankPageRemoval)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public BookOriginalList Clone()
         {
-            BookOriginalList copied = (BookOriginalList)MemberwiseClone();
-            return copied;
+            return (BookOriginalList)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Bottom Clone()
         {
-            Bottom copied = (Bottom)MemberwiseClone();
-            return copied;
+            return (Bottom)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public ChangePermissionLevelList Clone()
         {
-            ChangePermissionLevelList copied = (ChangePermissionLevelList)MemberwiseClone();
-            return copied;
+            return (ChangePermissionLevelList)MemberwiseClone();
         }
     }
 }

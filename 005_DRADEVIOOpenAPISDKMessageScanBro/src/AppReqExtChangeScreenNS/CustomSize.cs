@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public CustomSize Clone()
         {
-            CustomSize copied = (CustomSize)MemberwiseClone();
-            return copied;
+            return (CustomSize)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public DeleteBlankPageSetting Clone()
         {
-            DeleteBlankPageSetting copied = (DeleteBlankPageSetting)MemberwiseClone();
-            return copied;
+            return (DeleteBlankPageSetting)MemberwiseClone();
         }
     }
 }

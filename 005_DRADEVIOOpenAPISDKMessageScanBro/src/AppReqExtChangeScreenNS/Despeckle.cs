@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Despeckle Clone()
         {
-            Despeckle copied = (Despeckle)MemberwiseClone();
-            return copied;
+            return (Despeckle)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public DirectionList Clone()
         {
-            DirectionList copied = (DirectionList)MemberwiseClone();
-            return copied;
+            return (DirectionList)MemberwiseClone();
         }
     }
 }

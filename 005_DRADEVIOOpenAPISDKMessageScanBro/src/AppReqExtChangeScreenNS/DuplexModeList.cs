@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public DuplexModeList Clone()
         {
-            DuplexModeList copied = (DuplexModeList)MemberwiseClone();
-            return copied;
+            return (DuplexModeList)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public EncryptionLevelList Clone()
         {
-            EncryptionLevelList copied = (EncryptionLevelList)MemberwiseClone();
-            return copied;
+            return (EncryptionLevelList)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public EncryptionTarget Clone()
         {
-            EncryptionTarget copied = (EncryptionTarget)MemberwiseClone();
-            return copied;
+            return (EncryptionTarget)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public EntireFrame Clone()
         {
-            EntireFrame copied = (EntireFrame)MemberwiseClone();
-            return copied;
+            return (EntireFrame)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Extraction Clone()
         {
-            Extraction copied = (Extraction)MemberwiseClone();
-            return copied;
+            return (Extraction)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public FileTypeList Clone()
         {
-            FileTypeList copied = (FileTypeList)MemberwiseClone();
-            return copied;
+            return (FileTypeList)MemberwiseClone();
         }
     }
 }

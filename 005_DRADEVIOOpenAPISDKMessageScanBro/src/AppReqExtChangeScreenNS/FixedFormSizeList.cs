@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public FixedFormSizeList Clone()
         {
-            FixedFormSizeList copied = (FixedFormSizeList)MemberwiseClone();
-            return copied;
+            return (FixedFormSizeList)MemberwiseClone();
         }
     }
 }

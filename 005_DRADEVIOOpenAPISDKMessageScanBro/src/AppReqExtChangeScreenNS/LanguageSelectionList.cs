@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public LanguageSelectionList Clone()
         {
-            LanguageSelectionList copied = (LanguageSelectionList)MemberwiseClone();
-            return copied;
+            return (LanguageSelectionList)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Left Clone()
         {
-            Left copied = (Left)MemberwiseClone();
-            return copied;
+            return (Left)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public OptionalMessageInfo Clone()
         {
-            OptionalMessageInfo copied = (OptionalMessageInfo)MemberwiseClone();
-            return copied;
+            return (OptionalMessageInfo)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public OriginalTypeValueList Clone()
         {
-            OriginalTypeValueList copied = (OriginalTypeValueList)MemberwiseClone();
-            return copied;
+            return (OriginalTypeValueList)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public OriginalsSettingList Clone()
         {
-            OriginalsSettingList copied = (OriginalsSettingList)MemberwiseClone();
-            return copied;
+            return (OriginalsSettingList)MemberwiseClone();
         }
     }
 }

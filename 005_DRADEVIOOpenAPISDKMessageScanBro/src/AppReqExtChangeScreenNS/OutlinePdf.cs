@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public OutlinePdf Clone()
         {
-            OutlinePdf copied = (OutlinePdf)MemberwiseClone();
-            return copied;
+            return (OutlinePdf)MemberwiseClone();
         }
     }
 }

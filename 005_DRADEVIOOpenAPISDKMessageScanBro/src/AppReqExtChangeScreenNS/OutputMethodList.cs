@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public OutputMethodList Clone()
         {
-            OutputMethodList copied = (OutputMethodList)MemberwiseClone();
-            return copied;
+            return (OutputMethodList)MemberwiseClone();
         }
     }
 }

@@ -17,8 +17,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PDFDocumentProperties Clone()
         {
-            PDFDocumentProperties copied = (PDFDocumentProperties)MemberwiseClone();
-            return copied;
+            return (PDFDocumentProperties)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Password Clone()
         {
-            Password copied = (Password)MemberwiseClone();
-            return copied;
+            return (Password)MemberwiseClone();
         }
     }
 }

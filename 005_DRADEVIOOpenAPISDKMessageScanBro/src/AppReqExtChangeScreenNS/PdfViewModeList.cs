@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PdfViewModeList Clone()
         {
-            PdfViewModeList copied = (PdfViewModeList)MemberwiseClone();
-            return copied;
+            return (PdfViewModeList)MemberwiseClone();
         }
     }
 }

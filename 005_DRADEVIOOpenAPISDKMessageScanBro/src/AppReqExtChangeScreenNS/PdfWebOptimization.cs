@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PdfWebOptimization Clone()
         {
-            PdfWebOptimization copied = (PdfWebOptimization)MemberwiseClone();
-            return copied;
+            return (PdfWebOptimization)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PhotoSizeList Clone()
         {
-            PhotoSizeList copied = (PhotoSizeList)MemberwiseClone();
-            return copied;
+            return (PhotoSizeList)MemberwiseClone();
         }
     }
 }

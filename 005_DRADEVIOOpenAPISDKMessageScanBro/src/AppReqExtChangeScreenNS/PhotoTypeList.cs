@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PhotoTypeList Clone()
         {
-            PhotoTypeList copied = (PhotoTypeList)MemberwiseClone();
-            return copied;
+            return (PhotoTypeList)MemberwiseClone();
         }
     }
 }

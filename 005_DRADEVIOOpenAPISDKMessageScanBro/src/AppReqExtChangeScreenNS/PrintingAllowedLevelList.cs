@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public PrintingAllowedLevelList Clone()
         {
-            PrintingAllowedLevelList copied = (PrintingAllowedLevelList)MemberwiseClone();
-            return copied;
+            return (PrintingAllowedLevelList)MemberwiseClone();
         }
     }
 }

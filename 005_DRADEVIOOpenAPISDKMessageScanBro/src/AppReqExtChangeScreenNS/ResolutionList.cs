@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public ResolutionList Clone()
         {
-            ResolutionList copied = (ResolutionList)MemberwiseClone();
-            return copied;
+            return (ResolutionList)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public ScanSizeVaueList Clone()
         {
-            ScanSizeVaueList copied = (ScanSizeVaueList)MemberwiseClone();
-            return copied;
+            return (ScanSizeVaueList)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public SearchablePDFList Clone()
         {
-            SearchablePDFList copied = (SearchablePDFList)MemberwiseClone();
-            return copied;
+            return (SearchablePDFList)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public Sharpness Clone()
         {
-            Sharpness copied = (Sharpness)MemberwiseClone();
-            return copied;
+            return (Sharpness)MemberwiseClone();
         }
     }
 }

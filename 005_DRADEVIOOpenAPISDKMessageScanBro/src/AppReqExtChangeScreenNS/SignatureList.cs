@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtChangeScr
 
         public SignatureList Clone()
         {
-            SignatureList copied = (SignatureList)MemberwiseClone();
-            return copied;
+            return (SignatureList)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public BackgroundRemovalType Clone()
         {
-            BackgroundRemovalType copied = (BackgroundRemovalType)MemberwiseClone();
-            return copied;
+            return (BackgroundRemovalType)MemberwiseClone();
         }
     }
 }

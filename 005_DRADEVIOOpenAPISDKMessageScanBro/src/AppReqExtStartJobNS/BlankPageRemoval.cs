@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public BlankPageRemoval Clone()
         {
-            BlankPageRemoval copied = (BlankPageRemoval)MemberwiseClone();
-            return copied;
+            return (BlankPageRemoval)MemberwiseClone();
         }
     }
 }

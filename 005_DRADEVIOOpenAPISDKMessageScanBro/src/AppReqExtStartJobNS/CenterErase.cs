@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public CenterErase Clone()
         {
-            CenterErase copied = (CenterErase)MemberwiseClone();
-            return copied;
+            return (CenterErase)MemberwiseClone();
         }
     }
 }

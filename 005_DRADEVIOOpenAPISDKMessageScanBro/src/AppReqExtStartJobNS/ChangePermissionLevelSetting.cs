@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public ChangePermissionLevelSetting Clone()
         {
-            ChangePermissionLevelSetting copied = (ChangePermissionLevelSetting)MemberwiseClone();
-            return copied;
+            return (ChangePermissionLevelSetting)MemberwiseClone();
         }
     }
 }

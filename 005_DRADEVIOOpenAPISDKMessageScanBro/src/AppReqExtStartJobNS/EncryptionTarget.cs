@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public EncryptionTarget Clone()
         {
-            EncryptionTarget copied = (EncryptionTarget)MemberwiseClone();
-            return copied;
+            return (EncryptionTarget)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public Extraction Clone()
         {
-            Extraction copied = (Extraction)MemberwiseClone();
-            return copied;
+            return (Extraction)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public OutlinePdf Clone()
         {
-            OutlinePdf copied = (OutlinePdf)MemberwiseClone();
-            return copied;
+            return (OutlinePdf)MemberwiseClone();
         }
     }
 }

@@ -16,8 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public PDFDocumentProperties Clone()
         {
-            PDFDocumentProperties copied = (PDFDocumentProperties)MemberwiseClone();
-            return copied;
+            return (PDFDocumentProperties)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public PageSetting Clone()
         {
-            PageSetting copied = (PageSetting)MemberwiseClone();
-            return copied;
+            return (PageSetting)MemberwiseClone();
         }
     }
 }

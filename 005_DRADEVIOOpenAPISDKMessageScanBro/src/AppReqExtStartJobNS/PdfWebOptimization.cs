@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public PdfWebOptimization Clone()
         {
-            PdfWebOptimization copied = (PdfWebOptimization)MemberwiseClone();
-            return copied;
+            return (PdfWebOptimization)MemberwiseClone();
         }
     }
 }

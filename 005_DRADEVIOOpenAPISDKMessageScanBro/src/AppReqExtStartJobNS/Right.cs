@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public Right Clone()
         {
-            Right copied = (Right)MemberwiseClone();
-            return copied;
+            return (Right)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public SearchablePDF Clone()
         {
-            SearchablePDF copied = (SearchablePDF)MemberwiseClone();
-            return copied;
+            return (SearchablePDF)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public SettingDetails Clone()
         {
-            SettingDetails copied = (SettingDetails)MemberwiseClone();
-            return copied;
+            return (SettingDetails)MemberwiseClone();
         }
     }
 }

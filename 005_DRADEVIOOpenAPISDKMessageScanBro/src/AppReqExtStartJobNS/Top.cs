@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobN
 
         public Top Clone()
         {
-            Top copied = (Top)MemberwiseClone();
-            return copied;
+            return (Top)MemberwiseClone();
         }
     }
 }

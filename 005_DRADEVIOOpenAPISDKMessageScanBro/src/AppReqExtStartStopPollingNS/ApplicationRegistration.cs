@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartStop
 
         public ApplicationRegistration Clone()
         {
-            ApplicationRegistration copied = (ApplicationRegistration)MemberwiseClone();
-            return copied;
+            return (ApplicationRegistration)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartStop
 
         public UserDataScanInfo Clone()
         {
-            UserDataScanInfo copied = (UserDataScanInfo)MemberwiseClone();
-            return copied;
+            return (UserDataScanInfo)MemberwiseClone();
         }
     }
 }

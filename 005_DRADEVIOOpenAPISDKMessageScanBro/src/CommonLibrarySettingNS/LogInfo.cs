@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.CommonLibrarySetti
 
         public LogInfo Clone()
         {
-            LogInfo copied = (LogInfo)MemberwiseClone();
-            return copied;
+            return (LogInfo)MemberwiseClone();
         }
     }
 }

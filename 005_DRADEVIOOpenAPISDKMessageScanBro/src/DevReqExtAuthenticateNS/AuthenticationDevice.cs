@@ -16,8 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthentic
 
         public AuthenticationDevice Clone()
         {
-            AuthenticationDevice copied = (AuthenticationDevice)MemberwiseClone();
-            return copied;
+            return (AuthenticationDevice)MemberwiseClone();
         }
     }
 }

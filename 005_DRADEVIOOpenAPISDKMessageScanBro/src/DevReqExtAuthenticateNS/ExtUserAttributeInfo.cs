@@ -17,8 +17,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthentic
 
         public ExtUserAttributeInfo Clone()
         {
-            ExtUserAttributeInfo copied = (ExtUserAttributeInfo)MemberwiseClone();
-            return copied;
+            return (ExtUserAttributeInfo)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public ApplicationRegistration Clone()
         {
-            ApplicationRegistration copied = (ApplicationRegistration)MemberwiseClone();
-            return copied;
+            return (ApplicationRegistration)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public BindingPositionSetting Clone()
         {
-            BindingPositionSetting copied = (BindingPositionSetting)MemberwiseClone();
-            return copied;
+            return (BindingPositionSetting)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public ColorSetting Clone()
         {
-            ColorSetting copied = (ColorSetting)MemberwiseClone();
-            return copied;
+            return (ColorSetting)MemberwiseClone();
         }
     }
 }

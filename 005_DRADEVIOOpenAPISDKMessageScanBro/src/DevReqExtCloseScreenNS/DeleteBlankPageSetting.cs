@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public DeleteBlankPageSetting Clone()
         {
-            DeleteBlankPageSetting copied = (DeleteBlankPageSetting)MemberwiseClone();
-            return copied;
+            return (DeleteBlankPageSetting)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public DensitySetting Clone()
         {
-            DensitySetting copied = (DensitySetting)MemberwiseClone();
-            return copied;
+            return (DensitySetting)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Despeckle Clone()
         {
-            Despeckle copied = (Despeckle)MemberwiseClone();
-            return copied;
+            return (Despeckle)MemberwiseClone();
         }
     }
 }

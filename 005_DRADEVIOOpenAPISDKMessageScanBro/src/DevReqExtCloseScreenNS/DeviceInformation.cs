@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public DeviceInformation Clone()
         {
-            DeviceInformation copied = (DeviceInformation)MemberwiseClone();
-            return copied;
+            return (DeviceInformation)MemberwiseClone();
         }
     }
 }

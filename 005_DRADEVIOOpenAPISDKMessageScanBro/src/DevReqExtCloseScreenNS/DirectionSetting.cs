@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public DirectionSetting Clone()
         {
-            DirectionSetting copied = (DirectionSetting)MemberwiseClone();
-            return copied;
+            return (DirectionSetting)MemberwiseClone();
         }
     }
 }

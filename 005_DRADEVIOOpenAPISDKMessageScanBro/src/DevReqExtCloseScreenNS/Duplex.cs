@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Duplex Clone()
         {
-            Duplex copied = (Duplex)MemberwiseClone();
-            return copied;
+            return (Duplex)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public EncryptionLevelSetting Clone()
         {
-            EncryptionLevelSetting copied = (EncryptionLevelSetting)MemberwiseClone();
-            return copied;
+            return (EncryptionLevelSetting)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public EntireFrame Clone()
         {
-            EntireFrame copied = (EntireFrame)MemberwiseClone();
-            return copied;
+            return (EntireFrame)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Extraction Clone()
         {
-            Extraction copied = (Extraction)MemberwiseClone();
-            return copied;
+            return (Extraction)MemberwiseClone();
         }
     }
 }

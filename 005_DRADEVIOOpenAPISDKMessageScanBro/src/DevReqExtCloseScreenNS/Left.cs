@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Left Clone()
         {
-            Left copied = (Left)MemberwiseClone();
-            return copied;
+            return (Left)MemberwiseClone();
         }
     }
 }

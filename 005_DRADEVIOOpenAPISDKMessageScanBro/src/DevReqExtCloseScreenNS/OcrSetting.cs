@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public OcrSetting Clone()
         {
-            OcrSetting copied = (OcrSetting)MemberwiseClone();
-            return copied;
+            return (OcrSetting)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public OriginalTypeSetting Clone()
         {
-            OriginalTypeSetting copied = (OriginalTypeSetting)MemberwiseClone();
-            return copied;
+            return (OriginalTypeSetting)MemberwiseClone();
         }
     }
 }

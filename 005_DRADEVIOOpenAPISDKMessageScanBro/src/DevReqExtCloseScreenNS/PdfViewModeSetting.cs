@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public PdfViewModeSetting Clone()
         {
-            PdfViewModeSetting copied = (PdfViewModeSetting)MemberwiseClone();
-            return copied;
+            return (PdfViewModeSetting)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public PrintingAllowedLevelSetting Clone()
         {
-            PrintingAllowedLevelSetting copied = (PrintingAllowedLevelSetting)MemberwiseClone();
-            return copied;
+            return (PrintingAllowedLevelSetting)MemberwiseClone();
         }
     }
 }

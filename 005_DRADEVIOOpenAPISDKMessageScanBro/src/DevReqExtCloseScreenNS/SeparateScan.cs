@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public SeparateScan Clone()
         {
-            SeparateScan copied = (SeparateScan)MemberwiseClone();
-            return copied;
+            return (SeparateScan)MemberwiseClone();
         }
     }
 }

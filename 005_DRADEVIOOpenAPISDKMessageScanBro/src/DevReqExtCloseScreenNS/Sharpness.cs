@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Sharpness Clone()
         {
-            Sharpness copied = (Sharpness)MemberwiseClone();
-            return copied;
+            return (Sharpness)MemberwiseClone();
         }
     }
 }

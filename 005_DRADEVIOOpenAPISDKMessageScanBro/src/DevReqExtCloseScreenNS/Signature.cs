@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScre
 
         public Signature Clone()
         {
-            Signature copied = (Signature)MemberwiseClone();
-            return copied;
+            return (Signature)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtConnectNS
 
         public ApplicationRegistration Clone()
         {
-            ApplicationRegistration copied = (ApplicationRegistration)MemberwiseClone();
-            return copied;
+            return (ApplicationRegistration)MemberwiseClone();
         }
     }
 }

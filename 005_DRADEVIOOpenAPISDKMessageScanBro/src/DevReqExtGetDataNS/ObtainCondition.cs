@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS
 
         public ObtainCondition Clone()
         {
-            ObtainCondition copied = (ObtainCondition)MemberwiseClone();
-            return copied;
+            return (ObtainCondition)MemberwiseClone();
         }
     }
 }

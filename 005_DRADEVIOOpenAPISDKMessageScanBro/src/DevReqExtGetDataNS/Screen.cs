@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtGetDataNS
 
         public Screen Clone()
         {
-            Screen copied = (Screen)MemberwiseClone();
-            return copied;
+            return (Screen)MemberwiseClone();
         }
     }
 }

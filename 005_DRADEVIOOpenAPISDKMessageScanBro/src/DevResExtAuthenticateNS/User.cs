@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtAuthentic
 
         public User Clone()
         {
-            User copied = (User)MemberwiseClone();
-            return copied;
+            return (User)MemberwiseClone();
         }
     }
 }

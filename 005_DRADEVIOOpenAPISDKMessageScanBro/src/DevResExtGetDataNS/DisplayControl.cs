@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
 
         public DisplayControl Clone()
         {
-            DisplayControl copied = (DisplayControl)MemberwiseClone();
-            return copied;
+            return (DisplayControl)MemberwiseClone();
         }
     }
 }

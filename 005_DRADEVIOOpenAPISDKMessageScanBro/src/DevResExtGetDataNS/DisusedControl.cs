@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
 
         public DisusedControl Clone()
         {
-            DisusedControl copied = (DisusedControl)MemberwiseClone();
-            return copied;
+            return (DisusedControl)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
 
         public MessageButton Clone()
         {
-            MessageButton copied = (MessageButton)MemberwiseClone();
-            return copied;
+            return (MessageButton)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
 
         public MustUsedControl Clone()
         {
-            MustUsedControl copied = (MustUsedControl)MemberwiseClone();
-            return copied;
+            return (MustUsedControl)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetDataNS
 
         public ReturnScreen Clone()
         {
-            ReturnScreen copied = (ReturnScreen)MemberwiseClone();
-            return copied;
+            return (ReturnScreen)MemberwiseClone();
         }
     }
 }

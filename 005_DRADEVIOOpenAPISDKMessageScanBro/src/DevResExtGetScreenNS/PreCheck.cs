@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevResExtGetScreen
 
         public PreCheck Clone()
         {
-            PreCheck copied = (PreCheck)MemberwiseClone();
-            return copied;
+            return (PreCheck)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtJobStatus
 
         public BasicInformation Clone()
         {
-            BasicInformation copied = (BasicInformation)MemberwiseClone();
-            return copied;
+            return (BasicInformation)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtJobStatus
 
         public Configuration Clone()
         {
-            Configuration copied = (Configuration)MemberwiseClone();
-            return copied;
+            return (Configuration)MemberwiseClone();
         }
     }
 }

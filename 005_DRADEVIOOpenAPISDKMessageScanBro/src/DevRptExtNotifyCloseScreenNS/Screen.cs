@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevRptExtNotifyClo
 
         public Screen Clone()
         {
-            Screen copied = (Screen)MemberwiseClone();
-            return copied;
+            return (Screen)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public ImplementVersion Clone()
         {
-            ImplementVersion copied = (ImplementVersion)MemberwiseClone();
-            return copied;
+            return (ImplementVersion)MemberwiseClone();
         }
     }
 }

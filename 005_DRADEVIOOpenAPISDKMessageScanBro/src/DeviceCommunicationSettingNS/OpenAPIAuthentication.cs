@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public OpenAPIAuthentication Clone()
         {
-            OpenAPIAuthentication copied = (OpenAPIAuthentication)MemberwiseClone();
-            return copied;
+            return (OpenAPIAuthentication)MemberwiseClone();
         }
     }
 }

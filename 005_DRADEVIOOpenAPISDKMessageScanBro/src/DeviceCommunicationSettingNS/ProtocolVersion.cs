@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public ProtocolVersion Clone()
         {
-            ProtocolVersion copied = (ProtocolVersion)MemberwiseClone();
-            return copied;
+            return (ProtocolVersion)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public ProxySetting Clone()
         {
-            ProxySetting copied = (ProxySetting)MemberwiseClone();
-            return copied;
+            return (ProxySetting)MemberwiseClone();
         }
     }
 }

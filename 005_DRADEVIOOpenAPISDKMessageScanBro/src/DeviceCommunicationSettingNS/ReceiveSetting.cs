@@ -19,8 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public ReceiveSetting Clone()
         {
-            ReceiveSetting copied = (ReceiveSetting)MemberwiseClone();
-            return copied;
+            return (ReceiveSetting)MemberwiseClone();
         }
     }
 }

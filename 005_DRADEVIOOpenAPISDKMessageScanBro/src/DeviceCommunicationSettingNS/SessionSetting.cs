@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicatio
 
         public SessionSetting Clone()
         {
-            SessionSetting copied = (SessionSetting)MemberwiseClone();
-            return copied;
+            return (SessionSetting)MemberwiseClone();
         }
     }
 }

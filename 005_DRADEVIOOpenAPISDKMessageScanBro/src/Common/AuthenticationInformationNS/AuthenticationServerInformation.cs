@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.Authenticat
 
         public AuthenticationServerInformation Clone()
         {
-            AuthenticationServerInformation copied = (AuthenticationServerInformation)MemberwiseClone();
-            return copied;
+            return (AuthenticationServerInformation)MemberwiseClone();
         }
     }
 }

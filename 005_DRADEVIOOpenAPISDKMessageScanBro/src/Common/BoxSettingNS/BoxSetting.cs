@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.BoxSettingN
 
         public BoxSetting Clone()
         {
-            BoxSetting copied = (BoxSetting)MemberwiseClone();
-            return copied;
+            return (BoxSetting)MemberwiseClone();
         }
     }
 }

@@ -11,8 +11,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.CapabilityN
 
         public Capability Clone()
         {
-            Capability copied = (Capability)MemberwiseClone();
-            return copied;
+            return (Capability)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public CustomScreenUpdateSetting Clone()
         {
-            CustomScreenUpdateSetting copied = (CustomScreenUpdateSetting)MemberwiseClone();
-            return copied;
+            return (CustomScreenUpdateSetting)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public DynamicSelection Clone()
         {
-            DynamicSelection copied = (DynamicSelection)MemberwiseClone();
-            return copied;
+            return (DynamicSelection)MemberwiseClone();
         }
     }
 }

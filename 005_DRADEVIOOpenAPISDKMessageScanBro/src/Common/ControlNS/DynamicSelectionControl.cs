@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public DynamicSelectionControl Clone()
         {
-            DynamicSelectionControl copied = (DynamicSelectionControl)MemberwiseClone();
-            return copied;
+            return (DynamicSelectionControl)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public ListButton Clone()
         {
-            ListButton copied = (ListButton)MemberwiseClone();
-            return copied;
+            return (ListButton)MemberwiseClone();
         }
     }
 }

@@ -16,8 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public NumericControl Clone()
         {
-            NumericControl copied = (NumericControl)MemberwiseClone();
-            return copied;
+            return (NumericControl)MemberwiseClone();
         }
     }
 }

@@ -16,8 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public StringControl Clone()
         {
-            StringControl copied = (StringControl)MemberwiseClone();
-            return copied;
+            return (StringControl)MemberwiseClone();
         }
     }
 }

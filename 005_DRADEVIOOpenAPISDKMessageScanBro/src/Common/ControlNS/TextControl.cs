@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public TextControl Clone()
         {
-            TextControl copied = (TextControl)MemberwiseClone();
-            return copied;
+            return (TextControl)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public TimeZone2 Clone()
         {
-            TimeZone2 copied = (TimeZone2)MemberwiseClone();
-            return copied;
+            return (TimeZone2)MemberwiseClone();
         }
     }
 }

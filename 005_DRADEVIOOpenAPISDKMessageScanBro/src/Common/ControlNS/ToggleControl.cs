@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ControlNS
 
         public ToggleControl Clone()
         {
-            ToggleControl copied = (ToggleControl)MemberwiseClone();
-            return copied;
+            return (ToggleControl)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.DeviceInfor
 
         public DeviceInformation Clone()
         {
-            DeviceInformation copied = (DeviceInformation)MemberwiseClone();
-            return copied;
+            return (DeviceInformation)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.EventInfoNS
 
         public Screen Clone()
         {
-            Screen copied = (Screen)MemberwiseClone();
-            return copied;
+            return (Screen)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.EventInfoNS
 
         public Source Clone()
         {
-            Source copied = (Source)MemberwiseClone();
-            return copied;
+            return (Source)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.FaultNS
 
         public FaultResult Clone()
         {
-            FaultResult copied = (FaultResult)MemberwiseClone();
-            return copied;
+            return (FaultResult)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.FunctionVer
 
         public FunctionVersion Clone()
         {
-            FunctionVersion copied = (FunctionVersion)MemberwiseClone();
-            return copied;
+            return (FunctionVersion)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.HDDNS
 
         public HDD Clone()
         {
-            HDD copied = (HDD)MemberwiseClone();
-            return copied;
+            return (HDD)MemberwiseClone();
         }
     }
 }

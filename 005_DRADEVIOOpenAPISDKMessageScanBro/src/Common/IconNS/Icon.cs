@@ -16,8 +16,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.IconNS
 
         public Icon Clone()
         {
-            Icon copied = (Icon)MemberwiseClone();
-            return copied;
+            return (Icon)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ImageTransf
 
         public Encription Clone()
         {
-            Encription copied = (Encription)MemberwiseClone();
-            return copied;
+            return (Encription)MemberwiseClone();
         }
     }
 }

@@ -19,8 +19,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ImageTransf
 
         public FtpConfiguration Clone()
         {
-            FtpConfiguration copied = (FtpConfiguration)MemberwiseClone();
-            return copied;
+            return (FtpConfiguration)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ImageTransf
 
         public WebDavSslSetting Clone()
         {
-            WebDavSslSetting copied = (WebDavSslSetting)MemberwiseClone();
-            return copied;
+            return (WebDavSslSetting)MemberwiseClone();
         }
     }
 }

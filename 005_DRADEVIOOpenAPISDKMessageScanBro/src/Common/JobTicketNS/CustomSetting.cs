@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.JobTicketNS
 
         public CustomSetting Clone()
         {
-            CustomSetting copied = (CustomSetting)MemberwiseClone();
-            return copied;
+            return (CustomSetting)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.LinkButtonN
 
         public LinkButton Clone()
         {
-            LinkButton copied = (LinkButton)MemberwiseClone();
-            return copied;
+            return (LinkButton)MemberwiseClone();
         }
     }
 }

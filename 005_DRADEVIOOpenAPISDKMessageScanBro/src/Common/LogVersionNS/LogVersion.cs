@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.LogVersionN
 
         public LogVersion Clone()
         {
-            LogVersion copied = (LogVersion)MemberwiseClone();
-            return copied;
+            return (LogVersion)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.MessageNS
 
         public Message Clone()
         {
-            Message copied = (Message)MemberwiseClone();
-            return copied;
+            return (Message)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.NetworkInfo
 
         public NetworkInformation Clone()
         {
-            NetworkInformation copied = (NetworkInformation)MemberwiseClone();
-            return copied;
+            return (NetworkInformation)MemberwiseClone();
         }
     }
 }

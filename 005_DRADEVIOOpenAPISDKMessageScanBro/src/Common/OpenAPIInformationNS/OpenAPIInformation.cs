@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.OpenAPIInfo
 
         public OpenAPIInformation Clone()
         {
-            OpenAPIInformation copied = (OpenAPIInformation)MemberwiseClone();
-            return copied;
+            return (OpenAPIInformation)MemberwiseClone();
         }
     }
 }

@@ -17,8 +17,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PanelInform
 
         public PanelInformation Clone()
         {
-            PanelInformation copied = (PanelInformation)MemberwiseClone();
-            return copied;
+            return (PanelInformation)MemberwiseClone();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFuncti
 
         public InterpreterInfo Clone()
         {
-            InterpreterInfo copied = (InterpreterInfo)MemberwiseClone();
-            return copied;
+            return (InterpreterInfo)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFuncti
 
         public Operation Clone()
         {
-            Operation copied = (Operation)MemberwiseClone();
-            return copied;
+            return (Operation)MemberwiseClone();
         }
     }
 }

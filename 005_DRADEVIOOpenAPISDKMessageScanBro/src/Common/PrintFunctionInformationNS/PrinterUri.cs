@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFuncti
 
         public PrinterUri Clone()
         {
-            PrinterUri copied = (PrinterUri)MemberwiseClone();
-            return copied;
+            return (PrinterUri)MemberwiseClone();
         }
     }
 }

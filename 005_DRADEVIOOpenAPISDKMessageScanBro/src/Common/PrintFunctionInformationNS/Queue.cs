@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFuncti
 
         public Queue Clone()
         {
-            Queue copied = (Queue)MemberwiseClone();
-            return copied;
+            return (Queue)MemberwiseClone();
         }
     }
 }

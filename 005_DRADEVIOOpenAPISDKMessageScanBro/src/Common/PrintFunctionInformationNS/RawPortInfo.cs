@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.PrintFuncti
 
         public RawPortInfo Clone()
         {
-            RawPortInfo copied = (RawPortInfo)MemberwiseClone();
-            return copied;
+            return (RawPortInfo)MemberwiseClone();
         }
     }
 }

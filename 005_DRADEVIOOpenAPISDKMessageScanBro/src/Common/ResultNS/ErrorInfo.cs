@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ResultNS
 
         public ErrorInfo Clone()
         {
-            ErrorInfo copied = (ErrorInfo)MemberwiseClone();
-            return copied;
+            return (ErrorInfo)MemberwiseClone();
         }
     }
 }

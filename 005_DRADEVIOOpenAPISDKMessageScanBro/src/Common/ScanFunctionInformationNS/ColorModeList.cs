@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanFunctio
 
         public ColorModeList Clone()
         {
-            ColorModeList copied = (ColorModeList)MemberwiseClone();
-            return copied;
+            return (ColorModeList)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanFunctio
 
         public FileTypeList Clone()
         {
-            FileTypeList copied = (FileTypeList)MemberwiseClone();
-            return copied;
+            return (FileTypeList)MemberwiseClone();
         }
     }
 }

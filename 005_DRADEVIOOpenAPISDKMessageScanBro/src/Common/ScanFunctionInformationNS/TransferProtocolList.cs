@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanFunctio
 
         public TransferProtocolList Clone()
         {
-            TransferProtocolList copied = (TransferProtocolList)MemberwiseClone();
-            return copied;
+            return (TransferProtocolList)MemberwiseClone();
         }
     }
 }

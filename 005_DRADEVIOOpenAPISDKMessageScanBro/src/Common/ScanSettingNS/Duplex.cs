@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSetting
 
         public Duplex Clone()
         {
-            Duplex copied = (Duplex)MemberwiseClone();
-            return copied;
+            return (Duplex)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSetting
 
         public OriginalTypeSetting Clone()
         {
-            OriginalTypeSetting copied = (OriginalTypeSetting)MemberwiseClone();
-            return copied;
+            return (OriginalTypeSetting)MemberwiseClone();
         }
     }
 }

@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSetting
 
         public PageSetting Clone()
         {
-            PageSetting copied = (PageSetting)MemberwiseClone();
-            return copied;
+            return (PageSetting)MemberwiseClone();
         }
     }
 }

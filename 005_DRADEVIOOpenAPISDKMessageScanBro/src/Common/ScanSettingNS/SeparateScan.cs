@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScanSetting
 
         public SeparateScan Clone()
         {
-            SeparateScan copied = (SeparateScan)MemberwiseClone();
-            return copied;
+            return (SeparateScan)MemberwiseClone();
         }
     }
 }

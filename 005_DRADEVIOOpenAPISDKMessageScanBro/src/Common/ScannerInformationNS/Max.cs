@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScannerInfo
 
         public Max Clone()
         {
-            Max copied = (Max)MemberwiseClone();
-            return copied;
+            return (Max)MemberwiseClone();
         }
     }
 }

@@ -13,8 +13,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScannerInfo
 
         public Min Clone()
         {
-            Min copied = (Min)MemberwiseClone();
-            return copied;
+            return (Min)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScreenNS
 
         public Category Clone()
         {
-            Category copied = (Category)MemberwiseClone();
-            return copied;
+            return (Category)MemberwiseClone();
         }
     }
 }

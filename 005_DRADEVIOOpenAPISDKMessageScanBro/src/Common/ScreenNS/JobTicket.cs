@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ScreenNS
 
         public JobTicket Clone()
         {
-            JobTicket copied = (JobTicket)MemberwiseClone();
-            return copied;
+            return (JobTicket)MemberwiseClone();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SessionNS
 
         public Session Clone()
         {
-            Session copied = (Session)MemberwiseClone();
-            return copied;
+            return (Session)MemberwiseClone();
         }
     }
 }

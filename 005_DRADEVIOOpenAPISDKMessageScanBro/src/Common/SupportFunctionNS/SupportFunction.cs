@@ -20,8 +20,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.SupportFunc
 
         public SupportFunction Clone()
         {
-            SupportFunction copied = (SupportFunction)MemberwiseClone();
-            return copied;
+            return (SupportFunction)MemberwiseClone();
         }
     }
 }

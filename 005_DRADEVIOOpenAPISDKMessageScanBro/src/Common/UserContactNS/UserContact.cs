@@ -15,8 +15,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.UserContact
 
         public UserContact Clone()
         {
-            UserContact copied = (UserContact)MemberwiseClone();
-            return copied;
+            return (UserContact)MemberwiseClone();
         }
     }
 }

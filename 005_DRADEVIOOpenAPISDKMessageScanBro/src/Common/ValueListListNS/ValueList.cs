@@ -14,8 +14,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListLi
 
         public ValueList Clone()
         {
-            ValueList copied = (ValueList)MemberwiseClone();
-            return copied;
+            return (ValueList)MemberwiseClone();
         }
     }
 }
