@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
         public const string MSGNAME_REQEXTCONNECT = "DevReqExtConnect";
 
         /// <summary>アプリケーションの情報要求メッセージ名</summary>
-        public const string MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION = "DevReqExtGetApplicationConfiguration";
+        public const string MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION = "DevReqExtGetApplicationConfiguration";
 
         /// <summary>切断通知メッセージ名</summary>
         public const string MSGNAME_RPTEXTDISCONNECT = "DevRptExtDisconnect";
@@ -136,7 +136,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan4_5Library
             m_EventDataList.Add(MSGNAME_REQEXTGETDATA, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetData));
             m_EventDataList.Add(MSGNAME_REQEXTGETSCREEN, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetScreen));
             m_EventDataList.Add(MSGNAME_REQEXTCONNECT, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventConnect));
-            m_EventDataList.Add(MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetApplicationConfiguration));
+            m_EventDataList.Add(MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION, MessageInfo.enumMessageType.DevReq, new DevReqMessageEventHandler(OnEventGetApplicationConfiguration));
             // Disconnect, JobStatus and NotifyCloseScreen are reports. Their handlers only log
             // failures and do not write a response.
             m_EventDataList.Add(MSGNAME_RPTEXTDISCONNECT, MessageInfo.enumMessageType.DevRpt, new DevRptMessageEventHandler(OnEventDisconnect));
