@@ -97,7 +97,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 				new MessageInfo() { MessageName = MSGNAME_REQEXTGETDATA, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTGETSCREEN, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTCONNECT, MessageType = MessageInfo.enumMessageType.DevReq},
-				new MessageInfo() { MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION, MessageType = MessageInfo.enumMessageType.DevReq},
+				new MessageInfo() { MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_RPTEXTDISCONNECT, MessageType = MessageInfo.enumMessageType.DevRpt},
 				new MessageInfo() { MessageName = MSGNAME_RPTEXTJOBSTATUS, MessageType = MessageInfo.enumMessageType.DevRpt},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTCONFIRMSETTING, MessageType = MessageInfo.enumMessageType.DevReq}
@@ -159,7 +159,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 				receiveEventInfo006.Event = new DevRptMessageEventHandler(OnEventDisconnect);
 				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo006);
 				ReceiveEventInfo receiveEventInfo007 = receiveEventInfo.Clone();
-				receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION;
+				receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
 				receiveEventInfo007.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
 				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo007);
 				ReceiveEventInfo receiveEventInfo008 = receiveEventInfo.Clone();
@@ -220,7 +220,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 			receiveEventInfo006.Event = new DevRptMessageEventHandler(OnEventDisconnect);
 			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo006);
 			ReceiveEventInfo receiveEventInfo007 = receiveEventInfo.Clone();
-			receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION;
+			receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
 			receiveEventInfo007.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
 			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo007);
 			ReceiveEventInfo receiveEventInfo008 = receiveEventInfo.Clone();
@@ -244,7 +244,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 				new MessageInfo() { MessageName = MSGNAME_REQEXTGETDATA, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTGETSCREEN, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTCONNECT, MessageType = MessageInfo.enumMessageType.DevReq},
-				new MessageInfo() { MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION, MessageType = MessageInfo.enumMessageType.DevReq},
+				new MessageInfo() { MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION, MessageType = MessageInfo.enumMessageType.DevReq},
 				new MessageInfo() { MessageName = MSGNAME_RPTEXTDISCONNECT, MessageType = MessageInfo.enumMessageType.DevRpt},
 				new MessageInfo() { MessageName = MSGNAME_RPTEXTJOBSTATUS, MessageType = MessageInfo.enumMessageType.DevRpt},
 				new MessageInfo() { MessageName = MSGNAME_REQEXTCONFIRMSETTING, MessageType = MessageInfo.enumMessageType.DevReq}
@@ -652,7 +652,7 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
         /// <summary>
         /// The application information request message names.
         /// </summary>
-		public const string MSGNAME_REQEXTGETAPPLICATIONCONFIGRATION = "DevReqExtGetApplicationConfiguration";
+		public const string MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION = "DevReqExtGetApplicationConfiguration";
         /// <summary>
         /// Disconnect the message name.
         /// </summary>
