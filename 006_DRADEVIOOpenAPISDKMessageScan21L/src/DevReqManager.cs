@@ -124,48 +124,48 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 
 				// Cloning keeps each registration a separate object, so setting MessageName and
 				// Event on one leaves the template and the others untouched.
-				ReceiveEventInfo receiveEventInfo001 = receiveEventInfo.Clone();
-				receiveEventInfo001.MessageName = MSGNAME_REQEXTAUTHENTICATE;
+				ReceiveEventInfo authenticateEventInfo = receiveEventInfo.Clone();
+				authenticateEventInfo.MessageName = MSGNAME_REQEXTAUTHENTICATE;
 				// Each handler is a delegate to an instance method of this object. A delegate
 				// built again from the same method and target compares equal, which is what allows
 				// StopReceiveEventControl to remove it with a new delegate.
-				receiveEventInfo001.Event = new DevReqMessageEventHandler(OnEventAuthenticate);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo001);
-				ReceiveEventInfo receiveEventInfo002 = receiveEventInfo.Clone();
-				receiveEventInfo002.MessageName = MSGNAME_REQEXTGETCONTROLDATA;
-				receiveEventInfo002.Event = new DevReqMessageEventHandler(OnEventGetControlData);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo002);
-				ReceiveEventInfo receiveEventInfo003 = receiveEventInfo.Clone();
-				receiveEventInfo003.MessageName = MSGNAME_REQEXTGETDATA;
-				receiveEventInfo003.Event = new DevReqMessageEventHandler(OnEventGetData);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo003);
-				ReceiveEventInfo receiveEventInfo004 = receiveEventInfo.Clone();
-				receiveEventInfo004.MessageName = MSGNAME_REQEXTGETSCREEN;
-				receiveEventInfo004.Event = new DevReqMessageEventHandler(OnEventGetScreen);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo004);
-				ReceiveEventInfo receiveEventInfo012 = receiveEventInfo.Clone();
-				receiveEventInfo012.MessageName = MSGNAME_REQEXTCONFIRMSETTING;
-				receiveEventInfo012.Event = new DevReqMessageEventHandler(OnEventConfirmSetting);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo012);
-				ReceiveEventInfo receiveEventInfo005 = receiveEventInfo.Clone();
-				receiveEventInfo005.MessageName = MSGNAME_REQEXTCONNECT;
-				receiveEventInfo005.Event = new DevReqMessageEventHandler(OnEventConnect);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo005);
-				ReceiveEventInfo receiveEventInfo006 = receiveEventInfo.Clone();
-				receiveEventInfo006.MessageName = MSGNAME_RPTEXTDISCONNECT;
+				authenticateEventInfo.Event = new DevReqMessageEventHandler(OnEventAuthenticate);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(authenticateEventInfo);
+				ReceiveEventInfo getControlDataEventInfo = receiveEventInfo.Clone();
+				getControlDataEventInfo.MessageName = MSGNAME_REQEXTGETCONTROLDATA;
+				getControlDataEventInfo.Event = new DevReqMessageEventHandler(OnEventGetControlData);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(getControlDataEventInfo);
+				ReceiveEventInfo getDataEventInfo = receiveEventInfo.Clone();
+				getDataEventInfo.MessageName = MSGNAME_REQEXTGETDATA;
+				getDataEventInfo.Event = new DevReqMessageEventHandler(OnEventGetData);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(getDataEventInfo);
+				ReceiveEventInfo getScreenEventInfo = receiveEventInfo.Clone();
+				getScreenEventInfo.MessageName = MSGNAME_REQEXTGETSCREEN;
+				getScreenEventInfo.Event = new DevReqMessageEventHandler(OnEventGetScreen);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(getScreenEventInfo);
+				ReceiveEventInfo confirmSettingEventInfo = receiveEventInfo.Clone();
+				confirmSettingEventInfo.MessageName = MSGNAME_REQEXTCONFIRMSETTING;
+				confirmSettingEventInfo.Event = new DevReqMessageEventHandler(OnEventConfirmSetting);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(confirmSettingEventInfo);
+				ReceiveEventInfo connectEventInfo = receiveEventInfo.Clone();
+				connectEventInfo.MessageName = MSGNAME_REQEXTCONNECT;
+				connectEventInfo.Event = new DevReqMessageEventHandler(OnEventConnect);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(connectEventInfo);
+				ReceiveEventInfo disconnectEventInfo = receiveEventInfo.Clone();
+				disconnectEventInfo.MessageName = MSGNAME_RPTEXTDISCONNECT;
 				// The two report messages use DevRptMessageEventHandler, and the requests use
 				// DevReqMessageEventHandler. Pairing a message name with the wrong delegate type
 				// would give its handler the wrong kind of event arguments.
-				receiveEventInfo006.Event = new DevRptMessageEventHandler(OnEventDisconnect);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo006);
-				ReceiveEventInfo receiveEventInfo007 = receiveEventInfo.Clone();
-				receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
-				receiveEventInfo007.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo007);
-				ReceiveEventInfo receiveEventInfo008 = receiveEventInfo.Clone();
-				receiveEventInfo008.MessageName = MSGNAME_RPTEXTJOBSTATUS;
-				receiveEventInfo008.Event = new DevRptMessageEventHandler(OnEventJobStatus);
-				m_ReceiveMain.ReceiveEventInfoList.SetEvent(receiveEventInfo008);
+				disconnectEventInfo.Event = new DevRptMessageEventHandler(OnEventDisconnect);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(disconnectEventInfo);
+				ReceiveEventInfo getApplicationConfigurationEventInfo = receiveEventInfo.Clone();
+				getApplicationConfigurationEventInfo.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
+				getApplicationConfigurationEventInfo.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(getApplicationConfigurationEventInfo);
+				ReceiveEventInfo jobStatusEventInfo = receiveEventInfo.Clone();
+				jobStatusEventInfo.MessageName = MSGNAME_RPTEXTJOBSTATUS;
+				jobStatusEventInfo.Event = new DevRptMessageEventHandler(OnEventJobStatus);
+				m_ReceiveMain.ReceiveEventInfoList.SetEvent(jobStatusEventInfo);
 			}
 			catch
 			{
@@ -191,42 +191,42 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_1Library
 			receiveEventInfo.FunctionVersion.Minor = m_DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion.Minor;
 			receiveEventInfo.FunctionVersion.Special = m_DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion.Special;
 
-			ReceiveEventInfo receiveEventInfo001 = receiveEventInfo.Clone();
-			receiveEventInfo001.MessageName = MSGNAME_REQEXTAUTHENTICATE;
-			receiveEventInfo001.Event = new DevReqMessageEventHandler(OnEventAuthenticate);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo001);
-			ReceiveEventInfo receiveEventInfo002 = receiveEventInfo.Clone();
-			receiveEventInfo002.MessageName = MSGNAME_REQEXTGETCONTROLDATA;
-			receiveEventInfo002.Event = new DevReqMessageEventHandler(OnEventGetControlData);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo002);
-			ReceiveEventInfo receiveEventInfo003 = receiveEventInfo.Clone();
-			receiveEventInfo003.MessageName = MSGNAME_REQEXTGETDATA;
-			receiveEventInfo003.Event = new DevReqMessageEventHandler(OnEventGetData);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo003);
-			ReceiveEventInfo receiveEventInfo004 = receiveEventInfo.Clone();
-			receiveEventInfo004.MessageName = MSGNAME_REQEXTGETSCREEN;
-			receiveEventInfo004.Event = new DevReqMessageEventHandler(OnEventGetScreen);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo004);
-			ReceiveEventInfo receiveEventInfo012 = receiveEventInfo.Clone();
-			receiveEventInfo012.MessageName = MSGNAME_REQEXTCONFIRMSETTING;
-			receiveEventInfo012.Event = new DevReqMessageEventHandler(OnEventConfirmSetting);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo012);
-			ReceiveEventInfo receiveEventInfo005 = receiveEventInfo.Clone();
-			receiveEventInfo005.MessageName = MSGNAME_REQEXTCONNECT;
-			receiveEventInfo005.Event = new DevReqMessageEventHandler(OnEventConnect);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo005);
-			ReceiveEventInfo receiveEventInfo006 = receiveEventInfo.Clone();
-			receiveEventInfo006.MessageName = MSGNAME_RPTEXTDISCONNECT;
-			receiveEventInfo006.Event = new DevRptMessageEventHandler(OnEventDisconnect);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo006);
-			ReceiveEventInfo receiveEventInfo007 = receiveEventInfo.Clone();
-			receiveEventInfo007.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
-			receiveEventInfo007.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo007);
-			ReceiveEventInfo receiveEventInfo008 = receiveEventInfo.Clone();
-			receiveEventInfo008.MessageName = MSGNAME_RPTEXTJOBSTATUS;
-			receiveEventInfo008.Event = new DevRptMessageEventHandler(OnEventJobStatus);
-			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(receiveEventInfo008);
+			ReceiveEventInfo authenticateEventInfo = receiveEventInfo.Clone();
+			authenticateEventInfo.MessageName = MSGNAME_REQEXTAUTHENTICATE;
+			authenticateEventInfo.Event = new DevReqMessageEventHandler(OnEventAuthenticate);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(authenticateEventInfo);
+			ReceiveEventInfo getControlDataEventInfo = receiveEventInfo.Clone();
+			getControlDataEventInfo.MessageName = MSGNAME_REQEXTGETCONTROLDATA;
+			getControlDataEventInfo.Event = new DevReqMessageEventHandler(OnEventGetControlData);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(getControlDataEventInfo);
+			ReceiveEventInfo getDataEventInfo = receiveEventInfo.Clone();
+			getDataEventInfo.MessageName = MSGNAME_REQEXTGETDATA;
+			getDataEventInfo.Event = new DevReqMessageEventHandler(OnEventGetData);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(getDataEventInfo);
+			ReceiveEventInfo getScreenEventInfo = receiveEventInfo.Clone();
+			getScreenEventInfo.MessageName = MSGNAME_REQEXTGETSCREEN;
+			getScreenEventInfo.Event = new DevReqMessageEventHandler(OnEventGetScreen);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(getScreenEventInfo);
+			ReceiveEventInfo confirmSettingEventInfo = receiveEventInfo.Clone();
+			confirmSettingEventInfo.MessageName = MSGNAME_REQEXTCONFIRMSETTING;
+			confirmSettingEventInfo.Event = new DevReqMessageEventHandler(OnEventConfirmSetting);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(confirmSettingEventInfo);
+			ReceiveEventInfo connectEventInfo = receiveEventInfo.Clone();
+			connectEventInfo.MessageName = MSGNAME_REQEXTCONNECT;
+			connectEventInfo.Event = new DevReqMessageEventHandler(OnEventConnect);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(connectEventInfo);
+			ReceiveEventInfo disconnectEventInfo = receiveEventInfo.Clone();
+			disconnectEventInfo.MessageName = MSGNAME_RPTEXTDISCONNECT;
+			disconnectEventInfo.Event = new DevRptMessageEventHandler(OnEventDisconnect);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(disconnectEventInfo);
+			ReceiveEventInfo getApplicationConfigurationEventInfo = receiveEventInfo.Clone();
+			getApplicationConfigurationEventInfo.MessageName = MSGNAME_REQEXTGETAPPLICATIONCONFIGURATION;
+			getApplicationConfigurationEventInfo.Event = new DevReqMessageEventHandler(OnEventGetApplicationConfiguration);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(getApplicationConfigurationEventInfo);
+			ReceiveEventInfo jobStatusEventInfo = receiveEventInfo.Clone();
+			jobStatusEventInfo.MessageName = MSGNAME_RPTEXTJOBSTATUS;
+			jobStatusEventInfo.Event = new DevRptMessageEventHandler(OnEventJobStatus);
+			m_ReceiveMain.ReceiveEventInfoList.RemoveEvent(jobStatusEventInfo);
 
 			//Delete listen refers to the port and the MFP to stop the reception manager main.
 			ReceiveSetting receiveSetting = new ReceiveSetting();
