@@ -2,9 +2,10 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.AppReqExtStartJobNS
 {
-    // Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.BackgroundRemovalSetting: the members the existing class lacks.
     /// <summary>
-    /// Rest of BackgroundRemovalSetting: the members 037's BackgroundRemovalSetting has and the browser adapters copy by name.
+    /// Rest of BackgroundRemovalSetting: the members of 037's
+    /// DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqStartJobNS.BackgroundRemovalSetting
+    /// that the main declaration lacks; the browser adapters copy them by name.
     /// </summary>
     public partial class BackgroundRemovalSetting
     {

@@ -2,9 +2,10 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtAuthenticateNS
 {
-    // Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate: the members the existing class lacks.
     /// <summary>
-    /// Rest of DevReqExtAuthenticate: the members 037's ReqAuthenticate has and the browser adapters copy by name.
+    /// Rest of DevReqExtAuthenticate: the members of 037's
+    /// DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqAuthenticateNS.ReqAuthenticate
+    /// that the main declaration lacks; the browser adapters copy them by name.
     /// </summary>
     public partial class DevReqExtAuthenticate
     {

@@ -2,9 +2,10 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DevReqExtCloseScreenNS
 {
-    // Mirror of the 037 type DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ScanSetting: the members the existing class lacks.
     /// <summary>
-    /// Rest of ScanSetting: the members 037's ScanSetting has and the browser adapters copy by name.
+    /// Rest of ScanSetting: the members of 037's
+    /// DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqCloseScreenNS.ScanSetting
+    /// that the main declaration lacks; the browser adapters copy them by name.
     /// </summary>
     public partial class ScanSetting
     {
