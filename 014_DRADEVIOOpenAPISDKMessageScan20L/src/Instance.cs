@@ -30,7 +30,6 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_0Library
         public Object Create(String name)
         {
             Type type;
-            Object retval;
             try
             {
                 // Without an assembly-qualified name, only the calling assembly and mscorlib are
@@ -40,13 +39,12 @@ namespace DRADEVIO.OpenAPISDK.MessageScan2_0Library
                     return null;
                 // This needs a parameterless constructor; if there is none, or the constructor
                 // throws, the exception is caught below and null is returned.
-                retval = type.InvokeMember(
+                return type.InvokeMember(
                     null,                  // No member name needed since it's a default constructor
                     BindingFlags.CreateInstance,
                     null,                  // No binder
                     null,                  // No target object (for static members)
                     null);                 // No arguments for the default constructor
-                return retval;
             }
             catch
             {
