@@ -15,13 +15,13 @@ namespace DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library
             {
                 // Without an assembly-qualified name, only the calling assembly and mscorlib are
                 // searched, so other types come back null.
-                Type MyClassType = Type.GetType(name);
-                if (MyClassType == null)
+                Type type = Type.GetType(name);
+                if (type == null)
                 {
                     return null;
                 }
                 //クラスを作る
-                return MyClassType.InvokeMember(null,
+                return type.InvokeMember(null,
                            BindingFlags.CreateInstance,
                            null,
                            null,
