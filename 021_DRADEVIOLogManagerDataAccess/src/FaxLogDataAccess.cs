@@ -212,7 +212,7 @@ namespace DRADEVIO.LogManager.DataAccess
                     if (faxLog == null)
                     {
                         // ログが存在しないためエラー。
-                        result.Result = 2;
+                        result.Result = ConfirmResult.RESULT_NOT_FOUND;
                         // Returning before Complete rolls the scope back, so nothing is written.
                         return result;
                     }
@@ -229,7 +229,7 @@ namespace DRADEVIO.LogManager.DataAccess
                     s.Setup(user, faxLog);
                     this.UpdateFaxLog(con, faxLog);
 
-                    result.Result = 0;
+                    result.Result = ConfirmResult.RESULT_SUCCESS;
                     tran.Complete();
                     return result;
                 }
@@ -434,7 +434,7 @@ namespace DRADEVIO.LogManager.DataAccess
             /// </summary>
             public bool CanUpdateStatus(string user, FaxLogDataSet.FaxLogRow row, ref int reason)
             {
-                reason = 0;
+                reason = ConfirmResult.RESULT_SUCCESS;
                 return true;
             }
 
@@ -442,7 +442,7 @@ namespace DRADEVIO.LogManager.DataAccess
             {
                 row.SetOpUserNull();
                 row.SetConfirmDateNull();
-                row.Status = 0;
+                row.Status = (int)EnumFaxConfirmStatus.NotRead;
             }
         }
         /// <summary>
@@ -463,15 +463,15 @@ namespace DRADEVIO.LogManager.DataAccess
                     // operator.
                     if (row.OpUser.Equals(user))
                     {
-                        reason = 5;
+                        reason = ConfirmResult.RESULT_ALREADYREAD_TO_CONFIRM_ERROR;
                     }
                     else
                     {
-                        reason = 6;
+                        reason = ConfirmResult.RESULT_ALREADYREAD_TO_CONFIRM_OTHER_ERROR;
                     }
                     return false;
                 }
-                reason = 0;
+                reason = ConfirmResult.RESULT_SUCCESS;
                 return true;
             }
 
@@ -496,26 +496,26 @@ namespace DRADEVIO.LogManager.DataAccess
             {
                 if ((row.Status == (int)EnumFaxConfirmStatus.Confirm) && row.OpUser.Equals(user))
                 {
-                    reason = 0;
+                    reason = ConfirmResult.RESULT_SUCCESS;
                     return true;
                 }
                 else if (row.Status == (int)EnumFaxConfirmStatus.NotRead)
                 {
-                    reason = 3;
+                    reason = ConfirmResult.RESULT_NOTREAD_TO_ALREADYREAD_ERROR;
                 }
                 else if (row.Status == (int)EnumFaxConfirmStatus.Confirm)
                 {
-                    reason = 4;
+                    reason = ConfirmResult.RESULT_CONFIRM_TO_ALREADYREAD_OTHER_ERROR;
                 }
                 else if (row.Status == (int)EnumFaxConfirmStatus.AlreadyRead)
                 {
                     if (row.OpUser.Equals(user))
                     {
-                        reason = 7;
+                        reason = ConfirmResult.RESULT_ALREADYREAD_TO_ALREADYREAD_ERROR;
                     }
                     else
                     {
-                        reason = 8;
+                        reason = ConfirmResult.RESULT_ALREADYREAD_TO_ALREADYREAD_OTHER_ERROR;
                     }                    
                 }
                 return false;
