@@ -311,12 +311,12 @@ namespace DRADEVIO.BestControls.Manager
                     {
                         SessionInfo session = (SessionInfo)m_SessionTable[sessionID];
                         // Disconnect is always requested, but the entry stays in the table unless
-                        // the session then reports status 0. Otherwise a later call or the timeout
+                        // the session then reports Disconnect. Otherwise a later call or the timeout
                         // is what removes it.
                         session.Disconnect();
 
                         // Disable状態になったタイミングでHashTableからの消去を行う
-                        if ((int)session.Status == 0)
+                        if (session.Status == SessionInfo.EnumSessionStatus.Disconnect)
                         {
                             ApplicationLogControl.Output(EnumApLogOutputType.C_LOGFORM_INFO, "DeleteSessionInfo() :" +
                                string.Format("SessionInfo削除：SessionID={0} IPAddress={1}", sessionID, session.MfpIpAddress));
