@@ -154,7 +154,7 @@ namespace DRADEVIO.BestControls
             m_SelectedCategoryNode = "";
             m_ConnectEventArgs = new ConnectEventArgs();
             m_ConnectEventArgs.IPAddress = eventParam.IPAddress;
-            m_ConnectEventArgs.Request = (ReqConnect)eventParam.Request.Clone();
+            m_ConnectEventArgs.Request = eventParam.Request.Clone();
             m_ScreenTable = new Hashtable();
             m_CategoryList = new Hashtable();
             m_JobTicketData = new Hashtable();
@@ -486,7 +486,7 @@ namespace DRADEVIO.BestControls
             string jobId = "";
             foreach (JobTicketData data in jobTicketList)
             {
-                jobId = ((JobTicket)data).ID; 
+                jobId = data.ID; 
                 m_JobTicketData.Add(jobId, data);
             }
         }
