@@ -89,7 +89,7 @@ namespace DRADEVIO.BestDataModels.PanelScreen
 				}
 				// Each stored item is converted to the SDK JobTicket type through a cast from
 				// JobTicketData.
-				jobTicketData.JobTicketList.Add((DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS.JobTicket)(JobTicketData)m_JobTicketList[i]);
+				jobTicketData.JobTicketList.Add((JobTicketData)m_JobTicketList[i]);
 			}
 			// 要求範囲がJobTicketListの最後まで達した場合
 			if((start+length)-1 >= total)
