@@ -1294,7 +1294,7 @@ namespace DRADEVIO.CommonControl.Access
 
         public bool SetTempFileRootPath(string data)
         {
-            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorSystem, m_conStrTempFileRootPath, (Object)data, RegistryValueKind.String);
+            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorSystem, m_conStrTempFileRootPath, data, RegistryValueKind.String);
 
         }
         //SetFileDelate
@@ -1309,19 +1309,19 @@ namespace DRADEVIO.CommonControl.Access
         //レジストリ： 　キー：m_conStrKeyBoxConnectorFtp　名前：Port　への書込み
         public bool SetFTPPort(int data)
         {
-            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorFtp, "Port", (Object)data, RegistryValueKind.DWord);
+            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorFtp, "Port", data, RegistryValueKind.DWord);
         }
         //SetTCPPort
         //レジストリ： 　キー：m_conStrKeyBoxConnectorTcp　名前：Port　への書込み
         public bool SetTCPPort(int data)
         {
-            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorTcp, "Port", (Object)data, RegistryValueKind.DWord);
+            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorTcp, "Port", data, RegistryValueKind.DWord);
         }
         //SetSSLPort
         //レジストリ： 　キー：m_conStrKeyBoxConnectorTcp　名前：m_conStrSSLPort　への書込み
         public bool SetSSLPort(int data)
         {
-            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorTcp, m_conStrSSLPort, (Object)data, RegistryValueKind.DWord);
+            return SetRegistryData(Registry.LocalMachine, m_conStrKeyBoxConnectorTcp, m_conStrSSLPort, data, RegistryValueKind.DWord);
         }
         /// <summary>
         /// The subkey must already exist; this method does not create it and returns false if it is
@@ -1359,11 +1359,11 @@ namespace DRADEVIO.CommonControl.Access
             {
                 // The string is converted by SetValue into a DWORD, so readers see the integer 1
                 // or 0.
-                return SetRegistryData(Registry.LocalMachine, conStrKey, name, (Object)"1", RegistryValueKind.DWord);
+                return SetRegistryData(Registry.LocalMachine, conStrKey, name, "1", RegistryValueKind.DWord);
             }
             else
             {
-                return SetRegistryData(Registry.LocalMachine, conStrKey, name, (Object)"0", RegistryValueKind.DWord);
+                return SetRegistryData(Registry.LocalMachine, conStrKey, name, "0", RegistryValueKind.DWord);
             }
         }
 
