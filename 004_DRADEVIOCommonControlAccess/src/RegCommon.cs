@@ -98,44 +98,44 @@ namespace DRADEVIO.CommonControl.Access
                 if (rk != null)
                 {
                     //各レジストリ項目が無ければデフォルトを登録
-                    if (IsRegeditExit(m_conStrAnonymousKeyName) == false)
+                    if (IsRegeditExist(m_conStrAnonymousKeyName) == false)
                     {
                         rk.SetValue(m_conStrAnonymousKeyName, 0);
                     }
-                    if (IsRegeditExit(m_conStrControlPortKeyName) == false)
+                    if (IsRegeditExist(m_conStrControlPortKeyName) == false)
                     {
                         rk.SetValue(m_conStrControlPortKeyName, 21);
                     }
-                    if (IsRegeditExit(m_conStrUserKeyName) == false)
+                    if (IsRegeditExist(m_conStrUserKeyName) == false)
                     {
                         // The user and password defaults are both encoded from the same constant.
                         string strUserInfo = RegSetStrCrypto(m_strUserInfo);
                         rk.SetValue(m_conStrUserKeyName, strUserInfo);
                     }
-                    if (IsRegeditExit(m_conStrPassKeyName) == false)
+                    if (IsRegeditExist(m_conStrPassKeyName) == false)
                     {
                         string strPassInfo = RegSetStrCrypto(m_strUserInfo);
                         rk.SetValue(m_conStrPassKeyName, strPassInfo);
                     }
-                    if (IsRegeditExit(m_conStrRootFolderKeyName) == false)
+                    if (IsRegeditExist(m_conStrRootFolderKeyName) == false)
                     {
                         rk.SetValue(m_conStrRootFolderKeyName, m_strRootPath);
                     }
-                    if (IsRegeditExit(m_conStrIsProx) == false)
+                    if (IsRegeditExist(m_conStrIsProx) == false)
                     {
                         rk.SetValue(m_conStrIsProx, 0);
                     }
-                    if (IsRegeditExit(m_conStrLogOut) == false)
+                    if (IsRegeditExist(m_conStrLogOut) == false)
                     {
                         // When the key already exists, a missing LogOutPut is written as 1; the
                         // freshly created key below gets 0.
                         rk.SetValue(m_conStrLogOut, 1);
                     }
-                    if (IsRegeditExit(m_conStrLogSaveDays) == false)
+                    if (IsRegeditExist(m_conStrLogSaveDays) == false)
                     {
                         rk.SetValue(m_conStrLogSaveDays, 30);       //30日
                     }
-                    if (IsRegeditExit(REGVALUE_FTP_PASSIVE) == false)
+                    if (IsRegeditExist(REGVALUE_FTP_PASSIVE) == false)
                     {
                         rk.SetValue(REGVALUE_FTP_PASSIVE, 1);
                     }
@@ -180,33 +180,33 @@ namespace DRADEVIO.CommonControl.Access
                     rk = Registry.LocalMachine.CreateSubKey(m_conStrKeyBoxConnectorSystem);
                 }
                 // The two-argument check opens its own handle on the key path, separate from rk.
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrPollingBox) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrPollingBox) == false)
                 {
                     rk.SetValue(m_conStrPollingBox, 10);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrAcquireFileNumLimit) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrAcquireFileNumLimit) == false)
                 {
                     rk.SetValue(m_conStrAcquireFileNumLimit, 5);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrHDDLimit) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrHDDLimit) == false)
                 {
                     rk.SetValue(m_conStrHDDLimit, 150);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrTempFileRootPath) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrTempFileRootPath) == false)
                 {
                     rk.SetValue(m_conStrTempFileRootPath, "C:\\TEMP");
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrIsMfpFileDelete) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrIsMfpFileDelete) == false)
                 {
                     // These two flags are stored as strings "1"/"0". Their getters compare through
                     // ToString, which also accepts a DWORD 1 written by SetIsMfpFileDelete.
                     rk.SetValue(m_conStrIsMfpFileDelete, "1");
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrIsProtocolLogEnable) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrIsProtocolLogEnable) == false)
                 {
                     rk.SetValue(m_conStrIsProtocolLogEnable, "0");
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorSystem, m_conStrMutexTimeout) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorSystem, m_conStrMutexTimeout) == false)
                 {
                     rk.SetValue(m_conStrMutexTimeout, 60);
                 }
@@ -217,19 +217,19 @@ namespace DRADEVIO.CommonControl.Access
                 {
                     rk = Registry.LocalMachine.CreateSubKey(m_conStrKeyBoxConnectorFtp);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorFtp, m_conStrFTPGetWaitTime) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorFtp, m_conStrFTPGetWaitTime) == false)
                 {
                     rk.SetValue(m_conStrFTPGetWaitTime, 60);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorFtp, m_conStrRecvBufSize) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorFtp, m_conStrRecvBufSize) == false)
                 {
                     rk.SetValue(m_conStrRecvBufSize, 8);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorFtp, m_conStrWriteUnit) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorFtp, m_conStrWriteUnit) == false)
                 {
                     rk.SetValue(m_conStrWriteUnit, 8);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorFtp, m_conStrFTPPort) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorFtp, m_conStrFTPPort) == false)
                 {
                     rk.SetValue(m_conStrFTPPort, 21);
                 }
@@ -241,19 +241,19 @@ namespace DRADEVIO.CommonControl.Access
                 {
                     rk = Registry.LocalMachine.CreateSubKey(m_conStrKeyBoxConnectorTcp);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorTcp, m_conStrTCPGetWaitTime) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorTcp, m_conStrTCPGetWaitTime) == false)
                 {
                     rk.SetValue(m_conStrTCPGetWaitTime, 15);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorTcp, m_conStrReqDataSize) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorTcp, m_conStrReqDataSize) == false)
                 {
                     rk.SetValue(m_conStrReqDataSize, 8);
                 }   
-                if (IsRegeditExit(m_conStrKeyBoxConnectorTcp, m_conStrTCPPort) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorTcp, m_conStrTCPPort) == false)
                 {
                     rk.SetValue(m_conStrTCPPort, 59158);
                 }
-                if (IsRegeditExit(m_conStrKeyBoxConnectorTcp, m_conStrSSLPort) == false)
+                if (IsRegeditExist(m_conStrKeyBoxConnectorTcp, m_conStrSSLPort) == false)
                 {
                     rk.SetValue(m_conStrSSLPort, 59159);
                 }
@@ -275,7 +275,7 @@ namespace DRADEVIO.CommonControl.Access
         /// </summary>
         /// <param name="name">要素名</param>
         /// <returns>存在する場合：ture 存在しない場合：false</returns>
-        private bool IsRegeditExit(string name)
+        private bool IsRegeditExist(string name)
         {
             bool blRet = false;
 
@@ -302,7 +302,7 @@ namespace DRADEVIO.CommonControl.Access
 
             return blRet;
         }
-        private bool IsRegeditExit(string key, string name)
+        private bool IsRegeditExist(string key, string name)
         {
             bool blRet = false;
 
