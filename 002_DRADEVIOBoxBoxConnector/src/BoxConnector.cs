@@ -307,7 +307,7 @@ namespace DRADEVIO.Box.BoxConnector
             }
             catch (Exception ex)
             {
-                logMessage = LogOutputErorr(boxIndex, ex);
+                logMessage = LogOutputError(boxIndex, ex);
             }
             finally
             {
@@ -356,7 +356,7 @@ namespace DRADEVIO.Box.BoxConnector
             }
             catch (Exception ex)
             {
-                logMessage = LogOutputErorr(-1, ex);
+                logMessage = LogOutputError(-1, ex);
             }
             finally
             {
@@ -407,7 +407,7 @@ namespace DRADEVIO.Box.BoxConnector
             }
             catch (Exception ex)
             {
-                logMessage = LogOutputErorr(-1, ex);
+                logMessage = LogOutputError(-1, ex);
             }
             finally
             {
@@ -1694,7 +1694,7 @@ namespace DRADEVIO.Box.BoxConnector
             return logMessage;
         }
 
-        protected internal string LogOutputErorr(int bindex, Exception ex)
+        protected internal string LogOutputError(int bindex, Exception ex)
         {
             string logMessage = "";    //ログ出力文字列
             string logLine = this.makeLogLine(bindex);
@@ -1906,7 +1906,7 @@ namespace DRADEVIO.Box.BoxConnector
             }
             catch (Exception ex)
             {
-                LogOutputErorr(this._boxIndex, ex);
+                LogOutputError(this._boxIndex, ex);
             }
         }
 
