@@ -1296,13 +1296,13 @@ namespace DRADEVIO.Box.BoxConnector
         /// 一時フォルダから一時ファイル名に該当するファイル一覧を取得する
         /// </summary>
         /// <param name="tempPath">一時フォルダ</param>
-        /// <param name="param_m_strTempFileName">一時ファイル名</param>
+        /// <param name="tempFileName">一時ファイル名</param>
         /// <returns>該当ファイルのフルパス一覧</returns>
-        protected string[] GetFileListOfTempPath(string tempPath, string param_m_strTempFileName)
+        protected string[] GetFileListOfTempPath(string tempPath, string tempFileName)
         {
             string[] fileList = null;
-            string fileNameBase = Path.GetFileNameWithoutExtension(param_m_strTempFileName);
-            string fileExt = Path.GetExtension(param_m_strTempFileName);
+            string fileNameBase = Path.GetFileNameWithoutExtension(tempFileName);
+            string fileExt = Path.GetExtension(tempFileName);
             // For SCAN.TMP the pattern is "SCAN*.TMP". It matches SCAN.TMP, SCAN(1).TMP and any
             // longer name with the same start and extension.
             string searchPattern = fileNameBase + "*" + fileExt;
@@ -2034,10 +2034,10 @@ namespace DRADEVIO.Box.BoxConnector
                 // box number. It is one event per MFP and box.
                 string eventname = BOXEVENT_HEADER + this._mfpInfo.IPAddress + "_" + this._boxNo.ToString();
 
-                bool cretedNew;
+                bool createdNew;
                 // The event is manual-reset and only set here. Waiters on the same name stay
                 // released until something resets it.
-                using (EventWaitHandle terminate = new EventWaitHandle(false, EventResetMode.ManualReset, eventname, out cretedNew, security))
+                using (EventWaitHandle terminate = new EventWaitHandle(false, EventResetMode.ManualReset, eventname, out createdNew, security))
                 {
                     terminate.Set();
                 }
