@@ -19,21 +19,21 @@ namespace DRADEVIO.Box.BoxManager
 			bool blnRet = false;
 
 			// Services are checked on the local machine, addressed by its DNS host name.
-			string ism_HostName = Dns.GetHostName();
+			string hostName = Dns.GetHostName();
 
-			ServiceController isc = new ServiceController(m_SortService, ism_HostName);
-			ServiceController panelSc = new ServiceController(m_PanelService, ism_HostName);
-			ServiceController ftpSc = new ServiceController(m_FTPService, ism_HostName);
-			ServiceController boxCs = new ServiceController(m_BoxService, ism_HostName);
+			ServiceController sortSc = new ServiceController(m_SortService, hostName);
+			ServiceController panelSc = new ServiceController(m_PanelService, hostName);
+			ServiceController ftpSc = new ServiceController(m_FTPService, hostName);
+			ServiceController boxSc = new ServiceController(m_BoxService, hostName);
 
 			// Mono has no service control manager (Status throws NotImplementedException): there the
 			// services can't be asked and count as running, so the caller polls on every tick.
-			try { isc.Status.ToString(); } catch (System.NotImplementedException) { return true; }
+			try { sortSc.Status.ToString(); } catch (System.NotImplementedException) { return true; }
 
 			// All four must be Running; any other status, including start or stop pending, gives
 			// false. Status throws if a service is not installed, and the caller's catch handles
 			// that.
-			if (isc.Status != ServiceControllerStatus.Running || panelSc.Status != ServiceControllerStatus.Running || ftpSc.Status != ServiceControllerStatus.Running || boxCs.Status != ServiceControllerStatus.Running)
+			if (sortSc.Status != ServiceControllerStatus.Running || panelSc.Status != ServiceControllerStatus.Running || ftpSc.Status != ServiceControllerStatus.Running || boxSc.Status != ServiceControllerStatus.Running)
 			{
 				blnRet = false;
 			}
