@@ -173,8 +173,8 @@ namespace DRADEVIO.BestControls.Manager
                     // The session is told about the timeout before it is removed and disposed, so
                     // it can still act on its own state.
                     session.SessionWatchTimeOut();
-                    string sesionID = session.SessionID;
-                    m_SessionTable.Remove(sesionID);
+                    string sessionID = session.SessionID;
+                    m_SessionTable.Remove(sessionID);
 
                     session.Dispose();
                     session = null;
