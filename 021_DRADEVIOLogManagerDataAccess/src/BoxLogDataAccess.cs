@@ -232,8 +232,8 @@ namespace DRADEVIO.LogManager.DataAccess
         private string m_connectionString;
 
         #region SQL文字列
-        private const string SQL_FIND_BY_CONDITON = "SELECT LogNo, MfpIPAddress, BoxNo, FileName, Result, SaveFilename, FileDate, FileSize, ProtocolType, HostName, User, Password, FtpPassive, Port, RegistDate FROM BoxLog {0} ORDER BY LogNo ASC LIMIT {1} OFFSET {2}";
-        private const string SQL_COUNT_BY_CONDITON = "SELECT COUNT(*) FROM BoxLog {0}";
+        private const string SQL_FIND_BY_CONDITION = "SELECT LogNo, MfpIPAddress, BoxNo, FileName, Result, SaveFilename, FileDate, FileSize, ProtocolType, HostName, User, Password, FtpPassive, Port, RegistDate FROM BoxLog {0} ORDER BY LogNo ASC LIMIT {1} OFFSET {2}";
+        private const string SQL_COUNT_BY_CONDITION = "SELECT COUNT(*) FROM BoxLog {0}";
         private const string SQL_SELECT_TOTAL = "SELECT COUNT(*) FROM BoxLog";
         private const string SQL_DELETE_BY_LOG_NO = "DELETE FROM BoxLog WHERE LogNo = @LogNo";
         private const string SQL_DELETE_BY_REGIST_DATE = "DELETE FROM BoxLog where datetime(RegistDate) <= datetime('now', 'localtime', '-{0} days')";
@@ -338,14 +338,14 @@ namespace DRADEVIO.LogManager.DataAccess
             if (where.Length > 0) where = $"WHERE {where}";
 
             // ログ件数を取得
-            cmd.CommandText = string.Format(SQL_COUNT_BY_CONDITON, where);
+            cmd.CommandText = string.Format(SQL_COUNT_BY_CONDITION, where);
             cmd.Connection = con;
             var l = (long)cmd.ExecuteScalar();
             total = (int)l;
 
             // ページ単位にログを取得
             // OFFSETを使って飛び越えよう
-            cmd.CommandText = string.Format(SQL_FIND_BY_CONDITON, where, condition.CountParPage, (condition.Page - 1) * condition.CountParPage);
+            cmd.CommandText = string.Format(SQL_FIND_BY_CONDITION, where, condition.CountParPage, (condition.Page - 1) * condition.CountParPage);
 
             var dataTable = new BoxLogDataSet.BoxLogDataTable();
             var adapter = new SQLiteDataAdapter(cmd);

@@ -22,12 +22,12 @@ namespace DRADEVIO.LogManager.DataAccess
         /// {0} is the WHERE clause or empty, {1} the page size, {2} the row offset; ordering by
         /// LogNo keeps pages stable between calls.
         /// </summary>
-        const string SQL_FILL_FAXLOG_BY_CONDITON = "SELECT FaxLog.LogNo, Status, OpUser, ConfirmDate, ReceivedDate, SenderFaxId, SenderCompany, SenderName, ReceiverFaxId, ReceiverMfpIP, SortFilePath, FolderUser, FolderPass, SenderSection, RegistDate FROM FaxLog {0} ORDER BY FaxLog.LogNo ASC  LIMIT {1} OFFSET {2}";
+        const string SQL_FILL_FAXLOG_BY_CONDITION = "SELECT FaxLog.LogNo, Status, OpUser, ConfirmDate, ReceivedDate, SenderFaxId, SenderCompany, SenderName, ReceiverFaxId, ReceiverMfpIP, SortFilePath, FolderUser, FolderPass, SenderSection, RegistDate FROM FaxLog {0} ORDER BY FaxLog.LogNo ASC  LIMIT {1} OFFSET {2}";
         /// <summary>
         /// Takes the same WHERE clause as the page query, so the total matches the filter and
         /// ignores paging.
         /// </summary>
-        const string SQL_COUNT_FAXLOG_BY_CONDITON = "SELECT COUNT(*) FROM FaxLog {0}";
+        const string SQL_COUNT_FAXLOG_BY_CONDITION = "SELECT COUNT(*) FROM FaxLog {0}";
         const string SQL_FILL_FAXLOG_BY_LOG_NO = "SELECT ConfirmDate, FolderPass, FolderUser, LogNo, OpUser, ReceivedDate, ReceiverFaxId, ReceiverMfpIP, RegistDate, SenderCompany, SenderFaxId, SenderName, SenderSection, SortFilePath, Status FROM FaxLog WHERE (LogNo = @LogNo)";
         const string SQL_INSERT_FAX_LOG = "INSERT INTO FaxLog (Status, OpUser, ConfirmDate, ReceivedDate, SenderFaxId, SenderCompany, SenderName, ReceiverFaxId, ReceiverMfpIP, SortFilePath, FolderUser, FolderPass, SenderSection, RegistDate) VALUES (@Status,@OpUser,@ConfirmDate,@ReceivedDate,@SenderFaxId,@SenderCompany,@SenderName,@ReceiverFaxId,@ReceiverMfpIP,@SortFilePath,@FolderUser,@FolderPass,@SenderSection,@RegistDate)";
         const string SQL_UPDATE_FAX_LOG = "UPDATE FaxLog SET Status = @Status, OpUser = @OpUser, ConfirmDate = @ConfirmDate, ReceivedDate = @ReceivedDate, SenderFaxId = @SenderFaxId, SenderCompany = @SenderCompany, SenderName = @SenderName, ReceiverFaxId = @ReceiverFaxId, ReceiverMfpIP = @ReceiverMfpIP, SortFilePath = @SortFilePath, FolderUser = @FolderUser, FolderPass = @FolderPass, SenderSection = @SenderSection WHERE LogNo = @LogNo";
@@ -41,7 +41,7 @@ namespace DRADEVIO.LogManager.DataAccess
         /// Reads back the key of the row just inserted on the same connection.
         /// </summary>
         const string SQL_GET_FAXLOG_LAST_LOG_NO = "SELECT LogNo FROM FaxLog where ROWID = last_insert_rowid()";
-        const string SQL_INSER_NOTICE_GROUP = "INSERT INTO NoticeGroup (LogNo, NoticeGroupId, NoticeGroup) VALUES (@LogNo, @NoticeGroupId, @NoticeGroup)";
+        const string SQL_INSERT_NOTICE_GROUP = "INSERT INTO NoticeGroup (LogNo, NoticeGroupId, NoticeGroup) VALUES (@LogNo, @NoticeGroupId, @NoticeGroup)";
         #endregion
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace DRADEVIO.LogManager.DataAccess
             //
             // 該当するデータの件数を求める。
             // 
-            cmd.CommandText = string.Format(SQL_COUNT_FAXLOG_BY_CONDITON, where);
+            cmd.CommandText = string.Format(SQL_COUNT_FAXLOG_BY_CONDITION, where);
             cmd.Connection = con;
             // SQLite returns COUNT(*) as a 64-bit integer, so it must be unboxed as long before
             // narrowing.
@@ -159,7 +159,7 @@ namespace DRADEVIO.LogManager.DataAccess
             total = (int)n;
 
             // ページングを付与。
-            cmd.CommandText = string.Format(SQL_FILL_FAXLOG_BY_CONDITON,
+            cmd.CommandText = string.Format(SQL_FILL_FAXLOG_BY_CONDITION,
 													where,
 													condition.CountParPage,
 													(condition.Page - 1) * condition.CountParPage);
@@ -382,7 +382,7 @@ namespace DRADEVIO.LogManager.DataAccess
         private void InsertNoticeGroup(SQLiteConnection con, FaxLogDataSet.NoticeGroupRow row)
         {
             SQLiteCommand cmd = new SQLiteCommand(con);
-            cmd.CommandText = SQL_INSER_NOTICE_GROUP;
+            cmd.CommandText = SQL_INSERT_NOTICE_GROUP;
             cmd.Parameters.Add(new SQLiteParameter("@LogNo", row.LogNo));
             cmd.Parameters.Add(new SQLiteParameter("@NoticeGroupId", row.NoticeGroupId));
             cmd.Parameters.Add(new SQLiteParameter("@NoticeGroup", row.NoticeGroup));
