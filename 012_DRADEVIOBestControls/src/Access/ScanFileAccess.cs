@@ -141,7 +141,7 @@ namespace DRADEVIO.BestControls.Access
         /// .endファイルの存在を確認します
         /// </summary>
         /// <param name="fileList">同じprefix名を持つファイルのリスト</param>
-        public Boolean IsExsistEndFile(List<string> fileList)
+        public Boolean IsExistEndFile(List<string> fileList)
         {
             foreach (string file in fileList)
             {

@@ -408,7 +408,7 @@ namespace DRADEVIO.SortManager.Controls
                 fileList = sfile.SearchSamePrefixFiles(jcfjobID, watchFolder, false);    //ジョブ毎のデータ(全体制御)
 
                 //終了フラグファイルがみつからない場合はエラー
-                if (!sfile.IsExsistEndFile(fileList))
+                if (!sfile.IsExistEndFile(fileList))
                 {
                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.Error, "[メッセージ]終了フラグファイルがみつかりません。jcfID:= " + jcfjobID + " watchFolder:=" + watchFolder);
                     return false;

@@ -35,7 +35,7 @@ namespace BackEnd.Tests
                 var files = new ScanFileAccess();
                 Ctrl1 = files.CreateControlFile1(e.Report.JobInformation.BasicInformation.JobID, files.SearchSamePrefixFiles(Mac, Folder, true));
                 List<string> jobFiles = files.SearchSamePrefixFiles(Ctrl1.JobInformation.BasicInformation.JcfJobID, Folder, false);
-                if (files.IsExsistEndFile(jobFiles)) Ctrl2 = files.CreateControlFile2(jobFiles, Folder);
+                if (files.IsExistEndFile(jobFiles)) Ctrl2 = files.CreateControlFile2(jobFiles, Folder);
             }
         }
 
