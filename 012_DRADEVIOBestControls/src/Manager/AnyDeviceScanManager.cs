@@ -147,8 +147,7 @@ namespace DRADEVIO.BestControls.Manager
         /// <returns>ユーザID</returns>
         public string GetUserID(SessionInfo session)
         {
-            string returnValue = "";
-            return returnValue;
+            return "";
         }
 
         /// <summary>
