@@ -1,172 +1,153 @@
-using DRADEVIO.OpenAPISDK.CommonLibrary.Facade;
+using System;
 
 namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 {
     /// <summary>
-    /// Scan color selectable setting information.<br />
+    /// The setting control infomation of "ColorType" 
+    /// on Scan Pdf Settings screen of SequencePanelLayout.
     /// </summary>
-    public class ScanColorSelectable
+    public class ScanColorSetting
     {
         /// <summary>
-        /// "FullColor" member variable. (True/False)
-        /// </summary> 
-        private bool m_FullColor; 
+        /// "true" if this setting can be edited.
+        /// </summary>
+        private bool m_AllowEdit;
         /// <summary>
-        /// "Black" member variable. (True/False)
-        /// </summary> 
-        private bool m_Black; 
+        /// "true" if this setting should be visible.
+        /// </summary>
+        private bool m_Visible;
         /// <summary>
-        /// "BiColor" member variable. (True/False)
-        /// </summary> 
-        private bool m_BiColor; 
+        /// Indiciates the default value of this setting.
+        /// </summary>
+        private DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType m_Default;
         /// <summary>
-        /// "GrayScale" member variable. (True/False)
-        /// </summary> 
-        private bool m_GrayScale; 
+        /// Instance of "ScanColorSelectable" class.
+        /// </summary>
+        private ScanColorSelectable m_Selectable;
         /// <summary>
-        /// "MonoColor" member variable. (True/False)
-        /// </summary> 
-        private bool m_MonoColor; 
-        /// <summary>
-        /// "AutoColor" member variable. (True/False)
-        /// </summary> 
-        private bool m_AutoColor; 
-        /// <summary>
-        /// "Undefined" member variable. (True/False)
-        /// </summary> 
-        private bool m_Undefined;
+        /// "true" if this setting should be grayout.
+        /// </summary>
+        private bool m_GrayOut;
+
 
         /// <summary>
-        /// Constructor of "ScanColorSelectable".
+        /// Default constructor
         /// </summary>
-        public ScanColorSelectable()
+        public ScanColorSetting()
         {
-            // All colour choices start unselectable, so a panel that fills none of these flags
-            // offers no colour option at all.
-            this.m_FullColor = false; //"FullColor" OFF at initialization
-            this.m_Black = false; //"Black" OFF at initialization
-            this.m_BiColor = false; //"BiColor" OFF at initialization
-            this.m_GrayScale = false; //"GrayScale" OFF at initialization
-            this.m_MonoColor = false; //"MonoColor" OFF at initialization
-            this.m_AutoColor = false; //"AutoColor" OFF at initialization
-            this.m_Undefined = false; //"Undefined" OFF at initialization
+            // The item starts hidden and not editable, with FULLCOLOR as the default.
+            m_AllowEdit = false;
+            m_Visible = false;
+            m_Default = DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FullColor;
+            // The selectable object is created before any Default setter call can run, so the
+            // switch there always has an object to write to unless Selectable has been set to
+            // null.
+            m_Selectable = new ScanColorSelectable();
+            m_GrayOut = false;
         }
-
         /// <summary>
-        /// "FullColor" member of ScanColorSelectable variable setter and getter. (True/False)
+        /// Gets or sets "AllowEdit" of this setting.
         /// </summary>
-        public bool FullColor
+        public bool AllowEdit
         {
-            get { return this.m_FullColor; }
-            set
+            get
             {
-                this.m_FullColor = value;
+                return m_AllowEdit;
             }
-        }
-
-        /// <summary>
-        /// "Black" member of ScanColorSelectable variable setter and getter. (True/False)
-        /// </summary>
-        public bool Black
-        {
-            get { return this.m_Black; }
             set
             {
-                this.m_Black = value;
-            }
-        }
-
-        /// <summary>
-        /// "BiColor" member of ScanColorSelectable variable setter and getter. (True/False)
-        /// </summary>
-        public bool BiColor
-        {
-            get { return this.m_BiColor; }
-            set
-            {
-                this.m_BiColor = value;
-            }
-        }
-
-        /// <summary>
-        /// "GrayScale" member of ScanColorSelectable variable setter and getter. (True/False)
-        /// </summary>
-        public bool GrayScale
-        {
-            get { return this.m_GrayScale; }
-            set
-            {
-                this.m_GrayScale = value;
-            }
-        }
-
-        /// <summary>
-        /// "MonoColor" member of ScanColorSelectable variable setter and getter. (True/False)
-        /// </summary>
-        public bool MonoColor
-        {
-            get { return this.m_MonoColor; }
-            set
-            {
-                this.m_MonoColor = value;
-            }
-        }
-
-        /// <summary>
-        /// "AutoColor" member of ScanColorSelectable variable setter and getter. (True/False)
-        /// </summary>
-        public bool AutoColor
-        {
-            get { return this.m_AutoColor; }
-            set
-            {
-                this.m_AutoColor = value;
+                m_AllowEdit = value;
             }
         }
         /// <summary>
-        /// "Undefined" member of ScanColorSelectable variable setter and getter. (True/False)
+        /// Gets or sets "Visible" of this setting.
         /// </summary>
-        public bool Undefined
+        public bool Visible
         {
-            get { return this.m_Undefined; }
+            get
+            {
+                return m_Visible;
+            }
             set
             {
-                // Undefined stands for a colour choice the enum cannot name; it is kept as a plain
-                // flag with no check.
-                this.m_Undefined = value;
+                m_Visible = value;
             }
         }
-    }
-
-    /// <summary>
-    /// Information of selected options for scanning.
-    /// </summary>
-    public class SelectedScanColorSetting
-    {
         /// <summary>
-        /// "Value" member variable.
+        /// Gets or sets "Default" as the default value of this setting on SequencePanelLayout.
         /// </summary>
-        private ScanColorType m_Value;
-
-        /// <summary>
-        /// Constructor of "SelectedScanColorSetting".
-        /// </summary>
-        public SelectedScanColorSetting()
+        /// <exception cref="System.ArgumentOutOfRangeException">
+        /// The value you tried to set 'value' has an undefined enum value.
+        /// Undefined enum value can be gotten by getter as the return value of this setting item during the case that an MFPs' API version is more advanced than this SDK has.
+        /// </exception>
+        public DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType Default
         {
-            // FullColor is the chosen value until a caller or Parse replaces it; unlike the
-            // setting Default setters, this setter accepts any value, Undefined included.
-            this.m_Value = ScanColorType.FullColor;
-        }
-
-        /// <summary>
-        /// "Value" member of "SelectedScanColorSetting" variable setter and getter.
-        /// </summary>
-        public ScanColorType Value
-        {
-            get { return this.m_Value; }
+            get
+            {
+                return m_Default;
+            }
             set
             {
-                this.m_Value = value;
+                // Setting a default also marks that colour as selectable, so the default is always
+                // one the panel offers; flags for other colours are left as they were.
+                switch (value)
+                {   // Unsupporting getter exterface
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.Undefined:
+                        // UNDEF throws before m_Default is written, so the old default is kept.
+                        throw new System.ArgumentOutOfRangeException(value.ToString() + " cannot be set. Undefined enum property can be used in getters during the use of higher version MFPs.");
+                    // Selscting
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.FullColor:
+                        m_Selectable.FullColor = true;
+                        break;
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.Black:
+                        m_Selectable.Black = true;
+                        break;
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.BiColor:
+                        m_Selectable.BiColor = true;
+                        break;
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.GrayScale:
+                        m_Selectable.GrayScale = true;
+                        break;
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.MonoColor:
+                        m_Selectable.MonoColor = true;
+                        break;
+                    case DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanColorType.AutoColor:
+                        m_Selectable.AutoColor = true;
+                        break;
+                }
+                // A value that matches no case, such as one outside the named members, is stored
+                // without touching any selectable flag.
+                m_Default = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets "Selectable" which contains items that this setting can accept.
+        /// </summary>
+        public ScanColorSelectable Selectable
+        {
+            get
+            {
+                return m_Selectable;
+            }
+            // Replacing the selectable object drops any flags the Default setter turned on in the
+            // old one; set Default again afterwards if the default must stay selectable.
+            set
+            {
+                m_Selectable = value;
+            }
+        }
+        /// <summary>
+        /// Gets or sets "GrayOut" of this setting.
+        /// </summary>
+        public bool GrayOut
+        {
+            get
+            {
+                return m_GrayOut;
+            }
+            set
+            {
+                m_GrayOut = value;
             }
         }
     }
