@@ -1,51 +1,161 @@
 using System;
+using System.Xml.Serialization;
+using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ValueListListNS;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS
 {
     /// <summary>
-    /// Class define ApplicationRegistration element
+    /// This class represents API request for NotifyScreenData.
     /// </summary>
-    public class ApplicationRegistration
+    public class ReqNotifyScreenData : DataModelsBase
     {
-        /// <summary>
-        /// Member value of ApplicationRegistration.Node
-        /// </summary>
-        private string m_Node;
+        // ---------------------------------------------------------
+        // Attributes definition
+        // ---------------------------------------------------------
+        private ApplicationRegistration m_ApplicationRegistration;
+        private DeviceInformation m_DeviceInformation;
+        private Session m_Session;
+        private User m_User;
+        private Screen m_Screen;
+        private ValueListList m_ControlValueList;
+
+        // ---------------------------------------------------------
+        // Method definition
+        // ---------------------------------------------------------
 
         /// <summary>
         /// Constructor
         /// </summary>
-        public ApplicationRegistration()
+        public ReqNotifyScreenData()
         {
         }
 
         /// <summary>
-        /// Clone
+        /// This method serializes the object as XML.
         /// </summary>
-        /// <returns>Copy object of ApplicationRegistration</returns>
-        public ApplicationRegistration Clone()
+        /// <returns>XML string</returns>
+        public new string XmlSerialize()
         {
-            // Node is an immutable string, so the copy shares it safely.
-            ApplicationRegistration clone = new ApplicationRegistration();
-            clone.Node = m_Node;
-            return clone;
+            return base.XmlSerialize();
         }
 
         /// <summary>
-        /// An ordinal comparison of Node. Null equals only null, and a null argument gives false.
+        /// This method deserializes the object from XmlString.
         /// </summary>
-        public bool Equals(ApplicationRegistration obj)
+        /// <param name="s">XmlString</param>
+        /// <returns>Self object</returns>
+        public new ReqNotifyScreenData XmlDeserialize(string s)
+        {
+            return (ReqNotifyScreenData)base.XmlDeserialize(s);
+        }
+
+        /// <summary>
+        /// This method gets self instance copied.
+        /// </summary>
+        /// <returns>Object clone</returns>
+        public ReqNotifyScreenData Clone()
+        {
+            ReqNotifyScreenData copied = new ReqNotifyScreenData();
+            if (m_ApplicationRegistration != null)
+            {
+                copied.ApplicationRegistration = m_ApplicationRegistration.Clone();
+            }
+            if (m_DeviceInformation != null)
+            {
+                copied.DeviceInformation = m_DeviceInformation.Clone();
+            }
+            if (m_Session != null)
+            {
+                copied.Session = m_Session.Clone();
+            }
+            if (m_User != null)
+            {
+                copied.User = m_User.Clone();
+            }
+            if (m_Screen != null)
+            {
+                copied.Screen = m_Screen.Clone();
+            }
+            if (m_ControlValueList != null)
+            {
+                copied.ControlValueList = m_ControlValueList.Clone();
+            }
+            return copied;
+        }
+
+        /// <summary>
+        /// This method verifies self instance equals parameter obj or not.
+        /// </summary>
+        /// <param name="obj">Object to be verified</param>
+        /// <returns>True: equal, False: unequal</returns>
+        public bool Equals(ReqNotifyScreenData obj)
         {
             if (obj != null)
             {
-                // Null on exactly one side fails.
-                if ((m_Node == null && obj.Node != null) || (m_Node != null && obj.Node == null))
+                if ((m_ApplicationRegistration == null && obj.ApplicationRegistration != null) || (m_ApplicationRegistration != null && obj.ApplicationRegistration == null))
                 {
                     return false;
                 }
-                else if ((m_Node != null) && (obj.Node != null))
+                else if (m_ApplicationRegistration != null && obj.ApplicationRegistration != null)
                 {
-                    if (!obj.Node.Equals(m_Node))
+                    if (!obj.ApplicationRegistration.Equals(m_ApplicationRegistration))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_DeviceInformation == null && obj.DeviceInformation != null) || (m_DeviceInformation != null && obj.DeviceInformation == null))
+                {
+                    return false;
+                }
+                else if (m_DeviceInformation != null && obj.DeviceInformation != null)
+                {
+                    if (!obj.DeviceInformation.Equals(m_DeviceInformation))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_Session == null && obj.Session != null) || (m_Session != null && obj.Session == null))
+                {
+                    return false;
+                }
+                else if (m_Session != null && obj.Session != null)
+                {
+                    if (!obj.Session.Equals(m_Session))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_User == null && obj.User != null) || (m_User != null && obj.User == null))
+                {
+                    return false;
+                }
+                else if (m_User != null && obj.User != null)
+                {
+                    if (!obj.User.Equals(m_User))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_Screen == null && obj.Screen != null) || (m_Screen != null && obj.Screen == null))
+                {
+                    return false;
+                }
+                else if (m_Screen != null && obj.Screen != null)
+                {
+                    if (!obj.Screen.Equals(m_Screen))
+                    {
+                        return false;
+                    }
+                }
+                if ((m_ControlValueList == null && obj.ControlValueList != null) || (m_ControlValueList != null && obj.ControlValueList == null))
+                {
+                    return false;
+                }
+                else if (m_ControlValueList != null && obj.ControlValueList != null)
+                {
+                    if (!obj.ControlValueList.Equals(m_ControlValueList))
                     {
                         return false;
                     }
@@ -55,78 +165,61 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqNotifyScreenDataNS
             return false;
         }
 
+        // ---------------------------------------------------------
+        // Properties
+        // ---------------------------------------------------------
         /// <summary>
-        /// Gets and sets Node
+        /// ApplicationRegistration
         /// </summary>
-        /// <returns>Type:string</returns>
-        /// <remarks></remarks>
-        public string Node
+        public ApplicationRegistration ApplicationRegistration
         {
-            get { return m_Node; }
-            set { m_Node = value; }
-        }
-    }
-
-    /// <summary>
-    /// Class define DeviceInformation Element
-    /// </summary>
-    public class DeviceInformation
-    {
-        private string m_DeviceID;
-
-        /// <summary>
-        /// Constructor
-        /// </summary>
-        public DeviceInformation()
-        {
+            get { return m_ApplicationRegistration; }
+            set { m_ApplicationRegistration = value; }
         }
 
         /// <summary>
-        /// Clone
+        /// DeviceInformation
         /// </summary>
-        /// <returns>Copy object of DeviceInformation</returns>
-        public DeviceInformation Clone()
+        public DeviceInformation DeviceInformation
         {
-            // DeviceID is an immutable string, so the copy shares it safely.
-            DeviceInformation clone = new DeviceInformation();
-            clone.DeviceID = m_DeviceID;
-            return clone;
+            get { return m_DeviceInformation; }
+            set { m_DeviceInformation = value; }
         }
 
         /// <summary>
-        /// An ordinal, case-sensitive comparison of DeviceID. Null equals only null, and a null
-        /// argument gives false.
+        /// Session
         /// </summary>
-        public bool Equals(DeviceInformation obj)
+        public Session Session
         {
-            if (obj != null)
-            {
-                // Exactly one side null means a mismatch.
-                if ((m_DeviceID == null && obj.DeviceID != null) || (m_DeviceID != null && obj.DeviceID == null))
-                {
-                    return false;
-                }
-                else if ((m_DeviceID != null) && (obj.DeviceID != null))
-                {
-                    if (!obj.DeviceID.Equals(m_DeviceID))
-                    {
-                        return false;
-                    }
-                }
-                return true;
-            }
-            return false;
+            get { return m_Session; }
+            set { m_Session = value; }
         }
 
         /// <summary>
-        /// Gets and sets DeviceID
+        /// User
         /// </summary>
-        /// <returns>Type:string</returns>
-        /// <remarks></remarks>
-        public string DeviceID
+        public User User
         {
-            get { return m_DeviceID; }
-            set { m_DeviceID = value; }
+            get { return m_User; }
+            set { m_User = value; }
+        }
+
+        /// <summary>
+        /// Screen
+        /// </summary>
+        public Screen Screen
+        {
+            get { return m_Screen; }
+            set { m_Screen = value; }
+        }
+
+        /// <summary>
+        /// ControlValueList
+        /// </summary>
+        public ValueListList ControlValueList
+        {
+            get { return m_ControlValueList; }
+            set { m_ControlValueList = value; }
         }
     }
 }
