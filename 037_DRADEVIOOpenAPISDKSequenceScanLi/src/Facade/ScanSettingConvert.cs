@@ -87,7 +87,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
             }
             if (source.ColorSetting != null)
             {
-                result.Color = ToScanColoSetting(source.ColorSetting);
+                result.Color = ToScanColorSetting(source.ColorSetting);
             }
             if (source.ScanSizeSetting != null)
             {
@@ -841,7 +841,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
             return result;
         }
 
-        private static SequencePanelLibrary.IF.Controls.ScanSettings.ScanColorSetting ToScanColoSetting(ColorSetting source)
+        private static SequencePanelLibrary.IF.Controls.ScanSettings.ScanColorSetting ToScanColorSetting(ColorSetting source)
         {
             if (source == null)
             {

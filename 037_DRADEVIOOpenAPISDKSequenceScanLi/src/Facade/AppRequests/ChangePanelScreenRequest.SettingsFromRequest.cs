@@ -197,7 +197,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
         /// Converts the colour-mode request. Every colour mode starts unselectable and only listed
         /// codes are enabled.
         /// </summary>
-        private static ScanColorSetting ToScanColoSetting(ColorSetting source)
+        private static ScanColorSetting ToScanColorSetting(ColorSetting source)
         {
             if (source == null)
             {

@@ -308,7 +308,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
 			if (source.ColorSetting != null)
 			{
-				dst.Color = ToScanColoSetting(source.ColorSetting);
+				dst.Color = ToScanColorSetting(source.ColorSetting);
 			}
 
 			if (source.ScanSizeSetting != null)

@@ -624,7 +624,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
             if (null != source.ColorSetting)
             {
-                result.Color = ToScanColoSetting(source.ColorSetting);
+                result.Color = ToScanColorSetting(source.ColorSetting);
             }
 
             if (null != source.ScanSizeSetting)
@@ -1090,7 +1090,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
             return result;
         }
 
-        private static SelectedScanColorSetting ToScanColoSetting(ColorSetting source)
+        private static SelectedScanColorSetting ToScanColorSetting(ColorSetting source)
         {
             if (null == source)
             {
