@@ -373,7 +373,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// <param name="sender">Event issuing source</param>
         /// <param name="e">Event arguments</param>
         /// <returns>Result boolean</returns>
-        private bool OnEventSessionConfirm(Object sender, SessionConrirmEventArgs e)
+        private bool OnEventSessionConfirm(Object sender, SessionConfirmEventArgs e)
         {
             //Start of the trace of method.
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);

@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
     /// Unlike the other handlers, this one returns a bool, so the caller can act on the handler's
     /// answer. It is internal and cannot be subscribed to from outside the assembly.
     /// </summary>
-    internal delegate bool SessionConfirmEventHandler(object sender, SessionConrirmEventArgs e);
+    internal delegate bool SessionConfirmEventHandler(object sender, SessionConfirmEventArgs e);
 }
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
 {

@@ -12,7 +12,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
     /// <summary>
     /// Class that has a session ID
     /// </summary>
-    class SessionConrirmEventArgs : EventArgs
+    class SessionConfirmEventArgs : EventArgs
     {
         /// <summary>
         /// Session ID
@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// </summary>
         /// <param name="sessionID"></param>
         /// <param name="applicationNo"></param>
-        public SessionConrirmEventArgs(string sessionID, string applicationNo)
+        public SessionConfirmEventArgs(string sessionID, string applicationNo)
         {
             // Carries the session ID and application number passed to the confirm handler when a
             // session has been idle too long.
@@ -365,7 +365,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
                     if (session.IsElapsed(m_IntervalTime))
                     {
                         //- if there is the session that doesn't respond against Confirm Event request, delete session from the table
-                        if (!EventSessionConfirm(this, new SessionConrirmEventArgs(session.SessionID, session.ApplicationNo)))
+                        if (!EventSessionConfirm(this, new SessionConfirmEventArgs(session.SessionID, session.ApplicationNo)))
                         {
                             m_SessionDataDictionary.Remove(session.SessionID);
 
