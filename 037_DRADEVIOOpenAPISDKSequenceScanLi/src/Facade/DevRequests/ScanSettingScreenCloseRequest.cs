@@ -655,11 +655,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.DevRequests
             }
 
             // 変換
-            BindingPositionSetting bindingPostionSetting = new BindingPositionSetting();
+            BindingPositionSetting bindingPositionSetting = new BindingPositionSetting();
             
-            bindingPostionSetting.Value = ((int)source.Value).ToString();
+            bindingPositionSetting.Value = ((int)source.Value).ToString();
 
-            return bindingPostionSetting;
+            return bindingPositionSetting;
         }
 
         /// <summary>
