@@ -67,7 +67,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
         /// This stays null when the constructor gets a null setting, and Version then reports
         /// Undefine.
         /// </summary>
-        private FunctionVersion m_FuncsionVersion; //!< 定義ファイル[OpenAPIConfig.xml]に記載した、FunctionVersionのRoot要素
+        private FunctionVersion m_FunctionVersion; //!< 定義ファイル[OpenAPIConfig.xml]に記載した、FunctionVersionのRoot要素
 
         #endregion
 
@@ -89,7 +89,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             {
                 // Only the FunctionVersion root is kept from the setting, so later changes to the
                 // setting object reach this instance only through that shared reference.
-                m_FuncsionVersion = functionVersionSetting.FunctionVersion;
+                m_FunctionVersion = functionVersionSetting.FunctionVersion;
             }
         }
 
@@ -574,7 +574,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             {
                 // This is recomputed on every read from the stored element, so it reflects any
                 // change made to that shared object since construction.
-                return ToEnumVersion(m_FuncsionVersion);
+                return ToEnumVersion(m_FunctionVersion);
             }
         }
 
