@@ -371,8 +371,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Convert
 
             if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
-                Instance SenquenceInstance = new Instance();
-                return SenquenceInstance.Create(ConvertFullName(typeName));
+                Instance sequenceInstance = new Instance();
+                return sequenceInstance.Create(ConvertFullName(typeName));
             }
 
             DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance MessageInstance = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();
@@ -406,8 +406,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_5.Convert
             // the Message library's Instance.
             if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScan4_5Library"))
             {
-                Instance SenquenceInstance = new Instance();
-                return SenquenceInstance.Separate(obj);
+                Instance sequenceInstance = new Instance();
+                return sequenceInstance.Separate(obj);
             }
 
             DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance MessageInstance = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.Instance();

@@ -504,9 +504,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 			}
 			else if (0 <= typeName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
 			{
-				Instance sequenceInstnce = new Instance();
+				Instance sequenceInstance = new Instance();
 
-				return sequenceInstnce.Create(ConvertFullName(typeName));
+				return sequenceInstance.Create(ConvertFullName(typeName));
 			}
 
 			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
@@ -530,9 +530,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_5.Conver
 			}
 			else if (0 <= obj.GetType().FullName.IndexOf("DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library"))
 			{
-				Instance sequenceInstnce = new Instance();
+				Instance sequenceInstance = new Instance();
 
-				return sequenceInstnce.Separate(obj);
+				return sequenceInstance.Separate(obj);
 			}
 
 			DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance messageInstance = new DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.Instance();
