@@ -213,12 +213,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                 switch( o.GetType().FullName )
                 {
                     case "System.String":
-                        string[] sarry = new string[ar.Count];
+                        string[] stringArray = new string[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
                         {
-                            sarry[i] = (string)ar[i];
+                            stringArray[i] = (string)ar[i];
                         }
-                        return sarry;	
+                        return stringArray;	
                     case "DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList":
                         MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[] Ar0 = new MessageScanBrowser3_6Library.IF.Common.ValueListListNS.ValueList[ar.Count];
                         for (int i = 0; i < ar.Count; i++)
@@ -227,12 +227,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_7.Conver
                         }
                         return Ar0;
 					case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Selection":
-						IF.Common.ControlNS.Selection[] selecList = new IF.Common.ControlNS.Selection[ar.Count];
+						IF.Common.ControlNS.Selection[] selectionList = new IF.Common.ControlNS.Selection[ar.Count];
 						for (int i = 0; i < ar.Count; i++)
 						{
-							selecList[i] = (IF.Common.ControlNS.Selection)ar[i];
+							selectionList[i] = (IF.Common.ControlNS.Selection)ar[i];
 						}
-						return selecList;
+						return selectionList;
 
                     case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.LinkButtonNS.LinkButton":
                         IF.Common.LinkButtonNS.LinkButton[] LinkButtonAr1 = new IF.Common.LinkButtonNS.LinkButton[ar.Count];
