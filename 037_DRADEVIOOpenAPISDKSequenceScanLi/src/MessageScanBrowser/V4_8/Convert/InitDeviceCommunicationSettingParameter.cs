@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.DeviceCommunicationSettingNS;
-using MessagelSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
+using MessageSdkIFParameter = DRADEVIO.OpenAPISDK.MessageScanBrowser3_6Library.IF.DeviceCommunicationSettingNS.DeviceCommunicationSetting;
 
 namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Convert
 {
@@ -20,11 +20,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
     /// <summary>MESSAGEリクエストIFへの型変換</summary>
     /// <param name="input">入力元</param>
     /// <returns>MESSAGEリクエストIF</returns>
-    public static MessagelSdkIFParameter ToMessage(DeviceCommunicationSetting input)
+    public static MessageSdkIFParameter ToMessage(DeviceCommunicationSetting input)
     {
       #region コピーペアの定義
       //1行目：入力元のクラス名(DeviceCommunicationSetting)
-      //2行目：出力先のクラス名(MessagelSdkIFParameter)
+      //2行目：出力先のクラス名(MessageSdkIFParameter)
       string[,] MemberList = {
         {"DeviceCommunicationSetting.SendSetting", "DeviceCommunicationSetting.SendSetting"},
         {"DeviceCommunicationSetting.ReceiveSetting", "DeviceCommunicationSetting.ReceiveSetting"},
@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_8.Conver
 
       // Both columns name the same class and the flag is true, as in the other methods that
       // convert to message types.
-      MessagelSdkIFParameter output = new MessagelSdkIFParameter();    //出力用
+      MessageSdkIFParameter output = new MessageSdkIFParameter();    //出力用
 
       //コピー
       new CopyValue().CopyTo(true, MemberList, input, output);
