@@ -45,11 +45,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V2_2.Sequence
                     statusInfo.ErrorInfoList = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.ErrorInfoList();
                 }
                 if (null != errorInfo.ErrorInfoList && null != errorInfo.ErrorInfoList.StatusErrorInfo)
-                foreach (var errorinfor in errorInfo.ErrorInfoList.StatusErrorInfo)
+                foreach (var statusErrorInfo in errorInfo.ErrorInfoList.StatusErrorInfo)
                 {
                     object tmp = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.StatusInfoNS.StatusErrorInfo();
                     // An entry that cannot be converted is skipped rather than stopping the loop.
-                    if (new Convert.CopyValue().AToB(errorinfor, ref tmp))
+                    if (new Convert.CopyValue().AToB(statusErrorInfo, ref tmp))
                     {
                         // A clone is stored so the list does not share the object that was used
                         // during conversion.
