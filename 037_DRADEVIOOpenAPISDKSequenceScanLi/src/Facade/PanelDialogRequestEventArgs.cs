@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
         } //constructor
 
         #endregion
-        #region Propoperties
+        #region Properties
 
         /// <summary>
         /// Get request target.

@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         /// </summary>
         private const string SEQUENCE_HEADER = "SequenceScanLibrary";
 
-        #region Memberes
+        #region Members
 
         /// <summary>
         /// KeyPair entries that map an internal namespace segment (Key1) to a protocol namespace
@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScanBrowser.V4_1.Conver
         /// </summary>
         private ArrayList m_NameSpaceKeyList = new ArrayList();
 
-        #endregion Memberes
+        #endregion Members
 
         #region Constructor
 
