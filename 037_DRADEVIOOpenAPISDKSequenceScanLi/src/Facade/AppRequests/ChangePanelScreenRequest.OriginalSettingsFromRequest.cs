@@ -721,9 +721,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
             if (source.Protect != null)
             {
-                int value1 = int.Parse(source.Protect);
-
-                switch (value1)
+                switch (int.Parse(source.Protect))
                 {
                     case 1:
                         result.AllowEdit = false;
