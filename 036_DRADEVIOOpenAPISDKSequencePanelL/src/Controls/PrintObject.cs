@@ -162,8 +162,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls
         {
             // The caller owns the returned stream and must dispose it; the file is opened
             // read-only and other readers are still allowed.
-            Stream ret = new FileStream(m_FilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
-            return ret;
+            return new FileStream(m_FilePath, FileMode.Open, FileAccess.Read, FileShare.Read);
         }
 
         /// <summary>
