@@ -29,8 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.CapabilityNS
         /// <returns>Object clone</returns>
         public Capability Clone()
         {
-            Capability copied = new Capability();
-            return copied;
+            return new Capability();
         }
 
         /// <summary>

@@ -117,8 +117,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanFunctionInformat
             // The entry is appended with no check for duplicates or null.
             sTmp[m_BackgroundRemoval.Length] = target;
             m_BackgroundRemoval = sTmp;
-            int ret = m_BackgroundRemoval.Length - 1;
-            return ret;
+            return m_BackgroundRemoval.Length - 1;
         }
 
         /// <summary>

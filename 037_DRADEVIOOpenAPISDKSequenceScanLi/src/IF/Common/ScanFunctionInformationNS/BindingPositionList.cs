@@ -114,8 +114,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanFunctionInformat
             // The entry is appended with no check for duplicates or null.
             sTmp[m_BindingPosition.Length] = target;
             m_BindingPosition = sTmp;
-            int ret = m_BindingPosition.Length - 1;
-            return ret;
+            return m_BindingPosition.Length - 1;
         }
 
         /// <summary>

@@ -125,8 +125,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
             m_Value = sTmp;
             // The returned index is the new element's position, for example 2 after adding to a
             // list of two.
-            int ret = m_Value.Length - 1;
-            return ret;
+            return m_Value.Length - 1;
         }
 
         /// <summary>

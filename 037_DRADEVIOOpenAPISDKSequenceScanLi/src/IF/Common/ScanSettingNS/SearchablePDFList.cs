@@ -118,8 +118,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
             // Null and duplicate values are appended without any check.
             sTmp[m_LanguageSelection.Length] = target;
             m_LanguageSelection = sTmp;
-            int ret = m_LanguageSelection.Length - 1;
-            return ret;
+            return m_LanguageSelection.Length - 1;
         }
 
         /// <summary>

@@ -116,8 +116,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
             // The new entry is appended at the end, with no check for duplicates or null.
             sTmp[m_SignatureType.Length] = target;
             m_SignatureType = sTmp;
-            int ret = m_SignatureType.Length - 1;
-            return ret;
+            return m_SignatureType.Length - 1;
         }
 
         /// <summary>
