@@ -328,19 +328,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_0.Convert
                     }
                     return Ms_JT;
                 case "DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control":
-                    DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[] Contorl = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[ar.Count];
-                    for (int i = 0; i < Contorl.Length; i++)
+                    DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[] controls = new DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control[ar.Count];
+                    for (int i = 0; i < controls.Length; i++)
                     {
-                        Contorl[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
+                        controls[i] = (DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ControlNS.Control)ar[i];
                     }
-                    return Contorl;
+                    return controls;
                 case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control":
-                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] MsContorl = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
-                    for (int i = 0; i < MsContorl.Length; i++)
+                    DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[] msControls = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control[ar.Count];
+                    for (int i = 0; i < msControls.Length; i++)
                     {
-                        MsContorl[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
+                        msControls[i] = (DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.Common.ControlNS.Control)ar[i];
                     }
-                    return MsContorl;
+                    return msControls;
                 case "DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo":
                     DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[] StatusError = new DRADEVIO.OpenAPISDK.MessageScan4_5Library.IF.StatusInfoNS.StatusErrorInfo[ar.Count];
                     for (int i = 0; i < StatusError.Length; i++)
