@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             //Check if AddressInfoIFClass.IPAddress is "_@_ANY_DEVICE_@_"
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_") == true)
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE) == true)
             {
                 // This check runs before the initialisation check. An instance bound to the
                 // any-device address always fails here, whether or not communication has been set
@@ -112,7 +112,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             //Check if AddressInfoIFClass.IPAddress is "_@_ANY_DEVICE_@_"
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_") == true)
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE) == true)
             {
                 SDKLibraryInvalidOperationException sdkEx = new SDKLibraryInvalidOperationException(CANNOT_BE_USE_METHOD_WHEN_ANY_DEVICE);
                 SDKTrace.Fatal(sdkEx.Message, m_MFPLogInfo);
@@ -169,7 +169,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             //Check if AddressInfoIFClass.IPAddress is "_@_ANY_DEVICE_@_"
-            if (this.AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_") == true)
+            if (this.AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE) == true)
             {
                 SDKLibraryInvalidOperationException sdkEx = new SDKLibraryInvalidOperationException(CANNOT_BE_USE_METHOD_WHEN_ANY_DEVICE);
                 SDKTrace.Fatal(sdkEx.Message, m_MFPLogInfo);

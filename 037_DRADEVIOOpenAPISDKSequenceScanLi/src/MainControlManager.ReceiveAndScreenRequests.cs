@@ -372,7 +372,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // _@_ANY_DEVICE_@_を指定した場合以外の複合機のIPアドレスを取ること
-            if (AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 // The "_@_ANY_DEVICE_@_" address accepts any device, but this request has to go to
                 // one specific device, so it is refused. This check reads AddressInfo.IPAddress
@@ -437,7 +437,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // _@_ANY_DEVICE_@_を指定した場合以外の複合機のIPアドレスを取ること
-            if (AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 // Confirm must go to a single, concrete device, so the any-device address is
                 // rejected before anything else is checked.
@@ -503,7 +503,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // _@_ANY_DEVICE_@_を指定した場合以外の複合機のIPアドレスを取ること
-            if (AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 // Screen changes need a concrete device address, as with Confirm and
                 // GetDeviceInfo.
@@ -563,7 +563,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary
             SDKTrace.Trace("Call " + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
             // _@_ANY_DEVICE_@_を指定した場合以外の複合機のIPアドレスを取ること
-            if (AddressInfo.IPAddress.Equals("_@_ANY_DEVICE_@_"))
+            if (AddressInfo.IPAddress.Equals(AddressInfo.ANY_DEVICE))
             {
                 // Starting or stopping polling also needs a concrete device, not the any-device
                 // address.

@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
             // Only an address other than this value gets its device description parameters
             // applied. For this value no device description is read, and send and session settings
             // are cleared instead.
-            if (this.AddressInfo.IPAddress != "_@_ANY_DEVICE_@_") {
+            if (this.AddressInfo.IPAddress != IF.AddressInfoNS.AddressInfo.ANY_DEVICE) {
                 // The setting is passed by ref, so this call may replace the clone with a
                 // different instance. Every later step reads the returned object.
                 this.SetDeviceDescriptionParameter(ref setting);
