@@ -56,30 +56,30 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
 
         public override string ToString()
         {
-            string text1 = this.GetType().FullName + ": " + Message;
+            string text = this.GetType().FullName + ": " + Message;
             if ((this.m_FileName != null) && (this.m_FileName.Length != 0))
             {
-                text1 = text1 + Environment.NewLine + "File name: " + this.m_FileName;
+                text = text + Environment.NewLine + "File name: " + this.m_FileName;
             }
             if (base.InnerException != null)
             {
-                text1 = text1 + " ---> " + base.InnerException.ToString();
+                text = text + " ---> " + base.InnerException.ToString();
             }
             if (this.StackTrace != null)
             {
-                text1 = text1 + Environment.NewLine + this.StackTrace;
+                text = text + Environment.NewLine + this.StackTrace;
             }
             if (this.FusionLog == null)
             {
-                return text1;
+                return text;
             }
-            if (text1 == null)
+            if (text == null)
             {
-                text1 = " ";
+                text = " ";
             }
-            text1 = text1 + Environment.NewLine;
-            text1 = text1 + Environment.NewLine;
-            return (text1 + this.FusionLog);
+            text = text + Environment.NewLine;
+            text = text + Environment.NewLine;
+            return (text + this.FusionLog);
         }
 
         public string FileName
