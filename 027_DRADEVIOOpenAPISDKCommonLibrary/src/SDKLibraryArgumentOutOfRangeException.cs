@@ -107,14 +107,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
                     return baseMessage;
                 }
                 // No space follows "was". A value of 5 gives "Actual value was5.".
-                string str2 = "Actual value was" + this.m_ActualValue.ToString() + ".";
+                string valueMessage = "Actual value was" + this.m_ActualValue.ToString() + ".";
                 if (baseMessage == null)
                 {
-                    return str2;
+                    return valueMessage;
                 }
                 // The value line comes after the base message, which already includes the
                 // parameter name line when one is set.
-                return baseMessage + Environment.NewLine + str2;
+                return baseMessage + Environment.NewLine + valueMessage;
             }
         }
     }
