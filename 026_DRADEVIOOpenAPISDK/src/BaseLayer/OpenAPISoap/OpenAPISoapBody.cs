@@ -285,22 +285,22 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
                 // Throws when the node is null, for example a Body element with no children; the
                 // exception is wrapped into an SdkException below.
-                string str1 = xn2.OuterXml;
-                string str2 = "";
+                string outerXml = xn2.OuterXml;
+                string bodyXml = "";
 
                 // Throws for XML shorter than six characters. A Body that has attributes fails
                 // this test and gets a second Body wrapper.
-                if (str1.Substring(0, 6) != "<Body>")
+                if (outerXml.Substring(0, 6) != "<Body>")
                 {
-                    str2 = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Body>" + str1 + "</Body>";
+                    bodyXml = "<?xml version=\"1.0\" encoding=\"utf-8\"?><Body>" + outerXml + "</Body>";
                 }
                 else
                 {
-                    str2 = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + str1;
+                    bodyXml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + outerXml;
                 }
 
 
-                return str2;
+                return bodyXml;
             }
             catch (Exception e)
             {
