@@ -25,7 +25,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
         {
 			// The numbers match the values of the Level enum. 1 (NoLog) and any other value give
 			// an empty string.
-			m_OutputType  = ConvertTypeSeting( outputType );
+			m_OutputType  = ConvertTypeSetting( outputType );
 			m_LibraryName = libraryName;
 			m_Address     = address;
 			m_LogDetails  = detail;		
@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 		/// </summary>
 		/// <param name="outputType">ログ出力設定</param>
 		/// <returns>アルファベット一文字で表した設定</returns>
-		private string ConvertTypeSeting( int outputType )
+		private string ConvertTypeSetting( int outputType )
 		{
 			string str = "";
 			
