@@ -23,7 +23,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         public SDKLogData(int outputType, string libraryName, string address, LogDetails detail)
         {
             // The level is turned into a one-letter tag once, when the entry is built.
-            this.m_OutputType = ConvertTypeSeting(outputType);
+            this.m_OutputType = ConvertTypeSetting(outputType);
             this.m_LibraryName = libraryName;
             this.m_Address = address;
             this.m_LogDetails = detail;
@@ -38,7 +38,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// </summary>
         /// <param name="outputType">出力タイプ</param>
         /// <returns>出力タイプに対応したTrace出力時の文字列を返します</returns>
-        private string ConvertTypeSeting(int outputType)
+        private string ConvertTypeSetting(int outputType)
         {
             string typeValue = "";
 
