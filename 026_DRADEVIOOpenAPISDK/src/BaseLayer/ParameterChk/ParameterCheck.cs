@@ -1577,7 +1577,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 			try
 			{
 				ArrayList ar_Array = new ArrayList();				//配列判定内蔵Array
-				ArrayList ar_Cheak = new ArrayList();
+				ArrayList ar_Check = new ArrayList();
 
 				//Messageデータへのループ
 				foreach(MsgParameter msg in arMessageLst)
@@ -1599,7 +1599,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 
 					bool isAdd = false;
 					
-					foreach( string inAr in ar_Cheak)
+					foreach( string inAr in ar_Check)
 					{
 						if(inAr == Cur)
 						{
@@ -1610,7 +1610,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 
 					if(!isAdd)
 					{
-						ar_Cheak.Add(Cur);
+						ar_Check.Add(Cur);
 		
 						//一階層上の検索メッセージに値が入っていない時、その値を格納。
 						if(0 <= Cur.LastIndexOf('/'))  
@@ -1619,11 +1619,11 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 
 							//一階層上の親データが指定データと同じか判定
 							isAdd = false;
-							if(0 < ar_Cheak.Count)
+							if(0 < ar_Check.Count)
 							{
-								for(int loop1 = ar_Cheak.Count-1;loop1 >= 0;loop1--)
+								for(int loop1 = ar_Check.Count-1;loop1 >= 0;loop1--)
 								{
-									if((string)ar_Cheak[loop1] == Cur)
+									if((string)ar_Check[loop1] == Cur)
 									{
 										isAdd = true;
 										break;
@@ -1633,7 +1633,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 								//指定データと違った親データの場合のみ登録
 								if(!isAdd)
 								{
-									ar_Cheak.Add(Cur);
+									ar_Check.Add(Cur);
 									isAdd = false;
 								}
 							}
@@ -1645,7 +1645,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 					{
 						isAdd = false;
 
-						foreach(string inAr2 in ar_Cheak)
+						foreach(string inAr2 in ar_Check)
 						{
 							if(inAr2 == msg.StrMember)
 							{
@@ -1658,7 +1658,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 					//同じデータが未登録の場合
 					if(!isAdd)
 					{	//現在のデータ未登録だった場合登録
-						ar_Cheak.Add(msg.StrMember);
+						ar_Check.Add(msg.StrMember);
 					}
 				}
 			
@@ -1679,7 +1679,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.ParameterChk
 							//最底辺のWSDLメンバー名を抜出
 							string strBtm = Wp.StrMember.Substring(0,Wp.StrMember.LastIndexOf('/'));
 
-							foreach(string inAr in ar_Cheak)
+							foreach(string inAr in ar_Check)
 							{	//最底辺のメンバー名とメッセージパラを比較して一致していたら必須項目として登録
 
 								if(RemoveArrayStr(RemoveAbbrStr(strBtm)) == RemoveArrayStr("Type" + inAr))
