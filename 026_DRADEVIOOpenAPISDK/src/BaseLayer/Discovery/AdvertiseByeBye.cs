@@ -345,7 +345,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 				}
 
 				// Recieve Object Define
-				EndPoint tempRemoteEp = new IPEndPoint( IPAddress.Any, 0 ) as EndPoint;
+				EndPoint tempRemoteEp = new IPEndPoint( IPAddress.Any, 0 );
 				IPAddress localIP = IPAddress.Any;
 				EndPoint ep = new IPEndPoint( localIP, MULTICAST_PORT );
 				// The group is joined on the default interface, as localIP is Any.

@@ -184,7 +184,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 					return;
 				}
 				// Recieve Object Define
-				EndPoint tempRemoteEp = new IPEndPoint( IPAddress.IPv6Any, 0 ) as EndPoint;
+				EndPoint tempRemoteEp = new IPEndPoint( IPAddress.IPv6Any, 0 );
 				EndPoint ep = new IPEndPoint( IPAddress.IPv6Any, MULTICAST_PORT );
 				IPv6MulticastOption mcast;
 				// Multicast join

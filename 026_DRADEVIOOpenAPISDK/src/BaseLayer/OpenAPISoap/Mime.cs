@@ -961,7 +961,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
     {
       if ((address == null) || (address.Length == 0))
       {
-        throw new SdkException("The parameter of address is not available", (Exception)new System.NullReferenceException());
+        throw new SdkException("The parameter of address is not available", new System.NullReferenceException());
       }
       // Time is kept only to the second, so two IDs made for the same address in the same second
       // are equal.
