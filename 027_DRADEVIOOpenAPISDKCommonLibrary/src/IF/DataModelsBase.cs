@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             }
 
             //Create Xml Text Writer
-            XmlTextWriter writer = new XmlTextWriter(memoryStream, Encoding.UTF8) as XmlTextWriter;
+            XmlTextWriter writer = new XmlTextWriter(memoryStream, Encoding.UTF8);
             if (writer == null)
             {
                 //Error termination
@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.IF
             // Rewind so the reader starts at the first serialized byte rather than at the end of
             // the stream.
             memoryStream.Seek(0, SeekOrigin.Begin);
-            StreamReader reader = new StreamReader(memoryStream, Encoding.UTF8) as StreamReader;
+            StreamReader reader = new StreamReader(memoryStream, Encoding.UTF8);
             if (reader == null)
             {
                 //Error termination
