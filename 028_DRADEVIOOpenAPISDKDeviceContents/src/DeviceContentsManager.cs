@@ -134,7 +134,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         string filename = Path.GetFileName( filepath); 
 
-                        return UploadContent( applicationID, URIIPv6Normalize( url), filename, (Stream)fs);
+                        return UploadContent( applicationID, URIIPv6Normalize( url), filename, fs);
                     }
                 }
                 else
@@ -665,7 +665,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
                     {
                         // An explicit proxy replaces the system default; an empty or null address
                         // keeps the default.
-                        httpWebRequest.Proxy = ( IWebProxy)new WebProxy( proxyAddress);
+                        httpWebRequest.Proxy = new WebProxy( proxyAddress);
                     }
                     else
                     {
