@@ -343,7 +343,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
                 // The Snmp object is sized by the number of broadcast addresses, so BroadcastList
                 // must not be null.
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, (int)snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
                 snmp.SearchCallback += this.SearchCallback;
 
                 // Set of ScopeId for only for IPv6
@@ -386,7 +386,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             {
                 IF.SearchDeviceSettingNS.SnmpSetting snmpSetting = (IF.SearchDeviceSettingNS.SnmpSetting)state;
 
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, (int)snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
                 snmp.SearchCallback += this.SearchCallback;
 
                 // Set ScopeId for only for IPv6
