@@ -76,8 +76,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             // The XML part gets a "0001@" id and the attachment keeps "0002@". The start parameter
             // must name the XML part's id, as GetSoapBobyWithMime does.
             string tempId = contentID.Replace("0002@", "0001@");
-            string ret = HTTP_HEADER_CONTENTTYPE.Replace(HTTP_HEADER_DUMMY_CONTENTID, tempId);
-            return ret;
+            return HTTP_HEADER_CONTENTTYPE.Replace(HTTP_HEADER_DUMMY_CONTENTID, tempId);
         }
 
         /// <summary>
