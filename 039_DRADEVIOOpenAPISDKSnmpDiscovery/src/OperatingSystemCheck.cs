@@ -103,9 +103,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
                     var proc = System.Diagnostics.Process.Start(startInfo);
                     // The first line of output is taken and trimmed so that it matches the case
                     // labels exactly.
-                    var kernelName = proc.StandardOutput.ReadLine().Trim();
-
-                    return kernelName;
+                    return proc.StandardOutput.ReadLine().Trim();
                 }
                 catch (Exception)
                 {
