@@ -74,8 +74,7 @@ namespace DRADEVIO.OpenAPISDK.ReceiveMessageLibrary
         {
             set
             {
-                // The cast throws InvalidCastException if the Logger is not a LoggingAbstract.
-                m_DevReqManager.Log = (LoggingAbstract)value;
+                m_DevReqManager.Log = value;
             }
         }
 
