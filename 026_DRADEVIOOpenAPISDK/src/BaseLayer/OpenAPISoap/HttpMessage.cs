@@ -159,10 +159,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             }
             if ((strHead != null) && (strHead != ""))
             {
-                string strBaundary = GetMimeValues(strHead);
-                if (!string.IsNullOrEmpty(strBaundary))
+                string strBoundary = GetMimeValues(strHead);
+                if (!string.IsNullOrEmpty(strBoundary))
                 {
-                    strBase = strBaundary;
+                    strBase = strBoundary;
                 }
             }
 
@@ -197,9 +197,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
         /// </summary>
         /// <param name="strBody">String Body.</param>
         /// <param name="byteBody">Byte Body.</param>
-        /// <param name="baundary">The boundary string.</param>
+        /// <param name="boundary">The boundary string.</param>
         /// <returns>The void.</returns>
-        public void ParseBody(string strBody, byte[] byteBody, string baundary)
+        public void ParseBody(string strBody, byte[] byteBody, string boundary)
         {
             m_bMime = false;
             m_bdText = null;
@@ -215,10 +215,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 SdkMime sdkmime = new SdkMime();
                 // The SOAP part and the attachment are both taken from the same body with the same
                 // boundary.
-                m_bdText = sdkmime.GetOpenAPIMessage(strBody, baundary);
+                m_bdText = sdkmime.GetOpenAPIMessage(strBody, boundary);
 
                 //Byte processing
-                m_AttachmentStream = sdkmime.GetMimeStream(strBody, byteBody, baundary);
+                m_AttachmentStream = sdkmime.GetMimeStream(strBody, byteBody, boundary);
 
                 // OpenAPI SOAP Body section (Body section) is masterful
                 // Schemas.xmlsoap.org/soap/envelope/(Body of the respective tag)
@@ -254,9 +254,9 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
         /// </summary>
         /// <param name="strBody">String body.</param>
         /// <param name="filePath">Path of file.</param>
-        /// <param name="baundary">The boundary string.</param>
+        /// <param name="boundary">The boundary string.</param>
         /// <returns>The void.</returns>
-        public void ParseBody(string strBody, string filePath, string baundary)
+        public void ParseBody(string strBody, string filePath, string boundary)
         {
             m_bMime = false;
             m_bdText = null;
@@ -274,10 +274,10 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 {
                     //Method changed for Parse
                     SdkMime sdkmime = new SdkMime();
-                    m_bdText = sdkmime.GetOpenAPIMessage(strBody, baundary);
+                    m_bdText = sdkmime.GetOpenAPIMessage(strBody, boundary);
 
                     //Byte procesing
-                    m_AttachmentStream = sdkmime.GetMimeStream(filePath, baundary);
+                    m_AttachmentStream = sdkmime.GetMimeStream(filePath, boundary);
                 }
 
                 // OpenAPI SOAP Body section (Body section) is masterful
