@@ -363,7 +363,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 case DataType.Attachment:
                   if (changeBinaryData)
                   {
-                    int binarySeparitorIndex = 0;
+                    int binarySeparatorIndex = 0;
                     // Counts line breaks; the attachment bytes start right after the line break
                     // whose count equals the line number of the blank line before the body.
                     int retCRLFCounter = 0;
@@ -388,7 +388,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         retCRLFCounter++;
                         if (bodyStartLine == retCRLFCounter)
                         {
-                          binarySeparitorIndex = lind + 1;
+                          binarySeparatorIndex = lind + 1;
                           break;
                         }
                       }
@@ -397,7 +397,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                     // With binary transfer encoding the attachment is copied straight from the raw
                     // bytes, using the size from the Content-Disposition header, not the decoded
                     // text lines.
-                    DettachmentsStream = BinaryExtract(SoapBodyByte, binarySeparitorIndex, attachmentDataSize);
+                    DettachmentsStream = BinaryExtract(SoapBodyByte, binarySeparatorIndex, attachmentDataSize);
                   }
                   else if (buf.IndexOf("--" + boundaryStr + "--") == 0)
                   {
@@ -580,7 +580,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                   break;
 
                 case DataType.Attachment:
-                  int binarySepatateBytePos = 0;
+                  int binarySeparateBytePos = 0;
                   int attachmentDataBytePos = 0;
                   bool crlfFlag = false;
                   int retCRLFCounter = 0;
@@ -638,7 +638,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
                       if (attachmentDataBytePos >= 1)
                       {
-                        binarySepatateBytePos = lind + 1;
+                        binarySeparateBytePos = lind + 1;
                         break;
                       }
                     }
@@ -661,7 +661,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                   {
                     using (BinaryReader reader = new BinaryReader(File.OpenRead(tempFilePathName)))
                     {
-                      reader.BaseStream.Seek(binarySepatateBytePos, SeekOrigin.Begin);
+                      reader.BaseStream.Seek(binarySeparateBytePos, SeekOrigin.Begin);
 
                       while ((readSize = reader.Read(readBuf, 0, BUFFER_SIZE_SMALL)) > 0)
                       {
