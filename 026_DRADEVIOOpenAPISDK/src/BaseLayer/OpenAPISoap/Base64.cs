@@ -86,7 +86,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             byte[] buffer = new byte[BUFFER_SIZE_SMALL];        // To be read in the file
             // Output goes to a side file that later replaces the input, so the input is never read
             // and written at once.
-            string tempObsolutePath = tempFilePathName + "_Decoded";     //Name of the temporary file which is used during Decode processing.
+            string tempDecodedPath = tempFilePathName + "_Decoded";     //Name of the temporary file which is used during Decode processing.
 
             using (BinaryReader reader = new BinaryReader(File.OpenRead(tempFilePathName)))
             {
@@ -98,7 +98,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
 
                 // Opened with truncation, so a leftover "_Decoded" file keeps none of its
                 // old bytes after this output.
-                BinaryWriter writer = new BinaryWriter(File.Create(tempObsolutePath));
+                BinaryWriter writer = new BinaryWriter(File.Create(tempDecodedPath));
 
                 try
                 {
@@ -235,7 +235,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
             // Replaces the input in place: the original is deleted, then the decoded file takes
             // its name.
             File.Delete(tempFilePathName);
-            File.Move(tempObsolutePath, tempFilePathName);
+            File.Move(tempDecodedPath, tempFilePathName);
 
             if (m_Log != null)
             {
