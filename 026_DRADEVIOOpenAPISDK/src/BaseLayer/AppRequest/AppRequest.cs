@@ -62,7 +62,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
         private int m_Timeout = 5000;
 
         // KeepAliveに失敗した場合のリトライ回数
-        protected const int KEEP_ALIVE_FAILER_RETRY_COUNT = 1;
+        protected const int KEEP_ALIVE_FAILURE_RETRY_COUNT = 1;
 
         private NetworkCredential m_ProxyCredentials;
         private SecurityProtocolType m_SslProtocolType;
@@ -1502,7 +1502,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.AppRequest
                 }
 
                 // KeepAlive失敗のための再接続用ループ
-                for (int keepAliveLoopCount = 0; keepAliveLoopCount <= KEEP_ALIVE_FAILER_RETRY_COUNT; keepAliveLoopCount++)
+                for (int keepAliveLoopCount = 0; keepAliveLoopCount <= KEEP_ALIVE_FAILURE_RETRY_COUNT; keepAliveLoopCount++)
                 {
                     // リクエスト送信 & レスポンス受信(WebException対応)
                     try

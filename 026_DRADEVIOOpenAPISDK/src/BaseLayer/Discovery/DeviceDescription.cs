@@ -15,7 +15,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
     public class DeviceDescription
     {
         #region Constant definition
-        protected const int KEEP_ALIVE_FAILER_RETRY_COUNT = 1;
+        protected const int KEEP_ALIVE_FAILURE_RETRY_COUNT = 1;
 #pragma warning disable 0618
         protected const SecurityProtocolType SecurityProtocolType_DotNET2_0 = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls;
 #pragma warning restore 0618
@@ -171,7 +171,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 
                 #region sendSoap
                 int retryCount = 0;
-                while (retryCount <= KEEP_ALIVE_FAILER_RETRY_COUNT)
+                while (retryCount <= KEEP_ALIVE_FAILURE_RETRY_COUNT)
                 {
                     try
                     {
@@ -258,7 +258,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
                                         xmlDocument.LoadXml(xmlText);
                                     }
                                 }
-                                retryCount = KEEP_ALIVE_FAILER_RETRY_COUNT + 1;
+                                retryCount = KEEP_ALIVE_FAILURE_RETRY_COUNT + 1;
                                 continue;
                             }
                         }
