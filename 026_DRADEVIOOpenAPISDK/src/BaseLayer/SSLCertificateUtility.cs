@@ -42,7 +42,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer
 		/// <returns>RSA private key</returns>
 		public static AsymmetricAlgorithm GeneratePrivateKey(string path, LoggingAbstract log)
 		{
-			if(log!=null) { log.Trace(LoggingAbstract.UNKOWN_HOST,"-> public static AsymmetricAlgorithm GeneratePrivateKey(string path, LoggingAbstract log)"); }
+			if(log!=null) { log.Trace(LoggingAbstract.UNKNOWN_HOST,"-> public static AsymmetricAlgorithm GeneratePrivateKey(string path, LoggingAbstract log)"); }
 			try
 			{
 				string pem = File.ReadAllText(path, Encoding.ASCII);
@@ -89,12 +89,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer
 			}
 			catch (Exception e)
 			{
-				if(log!=null) { log.Fatal(LoggingAbstract.UNKOWN_HOST,"SSLCertificateUtility.GeneratePrivateKey() catch Exception",e); }
+				if(log!=null) { log.Fatal(LoggingAbstract.UNKNOWN_HOST,"SSLCertificateUtility.GeneratePrivateKey() catch Exception",e); }
 				throw;
 			}
 			finally
 			{
-				if(log!=null) { log.Trace(LoggingAbstract.UNKOWN_HOST,"<- public static AsymmetricAlgorithm GeneratePrivateKey(string path, LoggingAbstract log)"); }
+				if(log!=null) { log.Trace(LoggingAbstract.UNKNOWN_HOST,"<- public static AsymmetricAlgorithm GeneratePrivateKey(string path, LoggingAbstract log)"); }
 			}
 		}
 

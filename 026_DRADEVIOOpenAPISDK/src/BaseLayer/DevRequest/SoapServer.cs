@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.DevRequest
 			m_DevReqList = new DevReqDatList();
 			m_CallbackTimeout = DevReqManager.DEFAULT_CALLBACK_TIMEOUT;
 			m_KeepAliveTimeout = DevReqManager.DEFAULT_KEEPALIVE_TIMEOUT;
-			m_HostIpAddr = LoggingAbstract.UNKOWN_HOST;
+			m_HostIpAddr = LoggingAbstract.UNKNOWN_HOST;
 			m_SslProtocolType = SslProtocols.None;
 		}
 

@@ -18,7 +18,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
         /// <summary>
         /// 取得情報のデフォフォルト値
         /// </summary>
-        public const string UNKOWN_HOST = "UnkownHost";
+        public const string UNKNOWN_HOST = "UnkownHost";
 
         #endregion
 
