@@ -17,7 +17,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
     public class OpenAPISoapHeader
     {
 
-        #region Fieled
+        #region Field
 
         private string m_OpenAPIName;
         private ExVersion m_OpenAPIVer;
