@@ -170,7 +170,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             m_SDKWriter.WriteLine(o.ToString());
         }
 
-        #region overrided mthods
+        #region overridden methods
         /// <summary>
         /// OpenAPIMessageのログを出力
         /// </summary>
