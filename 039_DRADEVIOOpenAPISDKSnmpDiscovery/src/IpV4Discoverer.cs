@@ -81,7 +81,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
         }
         #endregion
 
-		#region Proerty
+		#region Property
         /// <summary>
         /// SnmpReceiveStateObject
         /// </summary>

@@ -160,7 +160,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
         }
 
         #endregion
-        #region Proerty
+        #region Property
         /// <summary>
         /// SnmpReceiveStateObject
         /// </summary>
