@@ -30,24 +30,24 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
         {
             // Each entry pairs a tag pattern with its masked form. Password entries mask at both
             // levels, CustomValue entries only at PasswordAndCustomValue.
-            List<StringMatchPatternInfo> paternList = new List<StringMatchPatternInfo>();
+            List<StringMatchPatternInfo> patternList = new List<StringMatchPatternInfo>();
             StringMatchPatternInfo pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             // The second alternative catches the self-closing empty tag, so "<Password />" is also
             // logged as "<Password>****</Password>".
             pattern.Pattern = "<Password>([^<>]*)</Password>|<Password />";
             pattern.Replace = "<Password>****</Password>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<UserPassword>([^<>]*)</UserPassword>|<UserPassword />";
             pattern.Replace = "<UserPassword>****</UserPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<TrackPassword>([^<>]*)</TrackPassword>|<TrackPassword />";
             pattern.Replace = "<TrackPassword>****</TrackPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
 
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.CustomValue;
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
             // The sub-pattern masks only the inner Value elements inside the matched block.
             pattern.SubPattern = "<Value>([^<>]*)</Value>|<Value />";
             pattern.SubReplace = "<Value>****</Value>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
 
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.CustomValue;
@@ -70,22 +70,22 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
             pattern.SubPattern = "<Value>([^<>]*)</Value>|<Value />";
             pattern.SubReplace = "<Value>****</Value>";
 
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<EncryptedPassword>([^<>]*)</EncryptedPassword>|<EncryptedPassword />";
             pattern.Replace = "<EncryptedPassword>****</EncryptedPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<DocumentPermissionPassword>([^<>]*)</DocumentPermissionPassword>|<DocumentPermissionPassword />";
             pattern.Replace = "<DocumentPermissionPassword>****</DocumentPermissionPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<PrintServerPassword>([^<>]*)</PrintServerPassword>|<PrintServerPassword />";
             pattern.Replace = "<PrintServerPassword>****</PrintServerPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.HasSubPattern = true;
@@ -94,14 +94,14 @@ namespace DRADEVIO.OpenAPISDK.Common.StringReplace
             pattern.SubPattern = "<Value>([^<>]*)</Value>|<Value />";
             pattern.SubReplace = "<Value>****</Value>";
 
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             pattern = new StringMatchPatternInfo();
             pattern.PatternType = PatternType.Password;
             pattern.Pattern = "<FileuploadPassword>([^<>]*)</FileuploadPassword>|<FileuploadPassword />";
             pattern.Replace = "<FileuploadPassword>****</FileuploadPassword>";
-            paternList.Add(pattern);
+            patternList.Add(pattern);
             // This replaces the whole pattern list with the defaults built above.
-            this.InitializeStringPattern(paternList);
+            this.InitializeStringPattern(patternList);
         }
 
         /// <summary>
