@@ -93,15 +93,15 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
                     sdkEx = new SDKLibraryProtocolViolationException(protocolViolationEx.Message);
                     break;
                 case ("SecurityException"):
-                    SecurityException secrityEx = (SecurityException)ex;
+                    SecurityException securityEx = (SecurityException)ex;
                     // The granted set, refused set and permission state are copied over by the
                     // internal setters after construction.
-                    SDKLibrarySecurityException sdkSecrityEx = new SDKLibrarySecurityException(secrityEx.Message, secrityEx.PermissionType);
+                    SDKLibrarySecurityException sdkSecurityEx = new SDKLibrarySecurityException(securityEx.Message, securityEx.PermissionType);
 
-                    sdkSecrityEx.SetGrantedSet(secrityEx.GrantedSet);
-                    sdkSecrityEx.SetRefusedSet(secrityEx.RefusedSet);
-                    sdkSecrityEx.SetPermissionState(secrityEx.PermissionState);
-                    sdkEx = sdkSecrityEx;
+                    sdkSecurityEx.SetGrantedSet(securityEx.GrantedSet);
+                    sdkSecurityEx.SetRefusedSet(securityEx.RefusedSet);
+                    sdkSecurityEx.SetPermissionState(securityEx.PermissionState);
+                    sdkEx = sdkSecurityEx;
                     break;
                 case ("SocketException"):
                     SocketException socketEx = (SocketException)ex;
