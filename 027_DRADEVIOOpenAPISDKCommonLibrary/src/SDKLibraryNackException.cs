@@ -8,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <summary>
         /// The field name keeps its spelling because the public property shares it.
         /// </summary>
-        string m_OpenAPIMesaageName;
+        string m_OpenAPIMessageName;
         string m_ErrorCode;
         string m_Description;
         string m_InvalidCombination1;
@@ -24,8 +24,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <summary>
         ///    Initializes a new instance of the <see cref="SDKLibraryNackException" />
         /// </summary>
-        /// <param name="openAPIMesaageName">
-        ///    Set MFP Api executed.(<see cref="OpenAPIMesaageName" />)
+        /// <param name="openAPIMessageName">
+        ///    Set MFP Api executed.(<see cref="OpenAPIMessageName" />)
         /// </param>
         /// <param name="errorCode">
         ///    Set ErrorCode.(<see cref="ErrorCode" />)
@@ -33,14 +33,14 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <param name="description">
         ///    Set Description.(<see cref="Description" />)
         /// </param>
-        public SDKLibraryNackException(string openAPIMesaageName, string errorCode,
+        public SDKLibraryNackException(string openAPIMessageName, string errorCode,
                                     string description)
             : base(string.Format("{0} returns NACK. ErrorCode :{1}. " +
-            "Description :{2}. ", openAPIMesaageName, errorCode, description))
+            "Description :{2}. ", openAPIMessageName, errorCode, description))
         {
             // The three-part form leaves both invalid-combination fields null, and the conversion
             // operator relies on that to choose its shape.
-            m_OpenAPIMesaageName = openAPIMesaageName;
+            m_OpenAPIMessageName = openAPIMessageName;
             m_ErrorCode = errorCode;
             m_Description = description;
         }
@@ -48,8 +48,8 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <summary>
         ///    Initializes a new instance of the <see cref="SDKLibraryNackException" />
         /// </summary>
-        /// <param name="openAPIMesaageName">
-        ///    Set MFP Api executed.(<see cref="OpenAPIMesaageName" />)
+        /// <param name="openAPIMessageName">
+        ///    Set MFP Api executed.(<see cref="OpenAPIMessageName" />)
         /// </param>
         /// <param name="errorCode">
         ///    Set ErrorCode.(<see cref="ErrorCode" />)
@@ -63,16 +63,16 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <param name="invalidCombination2">
         ///    Set the second item of InvalidCombination.(<see cref="InvalidCombination2" />)
         /// </param>
-        public SDKLibraryNackException(string openAPIMesaageName, string errorCode,
+        public SDKLibraryNackException(string openAPIMessageName, string errorCode,
                                     string description, string invalidCombination1,
                                     string invalidCombination2)
             : base(string.Format("{0} returns NACK. ErrorCode :{1}. " +
             "Description :{2}. InvalidCombination1 :{3}. InvalidCombination2 :{4}. ", 
-            openAPIMesaageName, errorCode, description, invalidCombination1, invalidCombination2))
+            openAPIMessageName, errorCode, description, invalidCombination1, invalidCombination2))
         {
             // Either combination value may be null. The message still prints both, showing an
             // empty slot for null.
-            m_OpenAPIMesaageName = openAPIMesaageName;
+            m_OpenAPIMessageName = openAPIMessageName;
             m_ErrorCode = errorCode;
             m_Description = description;
             m_InvalidCombination1 = invalidCombination1;
@@ -90,11 +90,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
                 if ((exception.InvalidCombination1 != null)
                     || (exception.InvalidCombination2 != null))
                 {
-                    return new DRADEVIO.OpenAPISDK.CommonLibrary.Facade.NackError(exception.OpenAPIMesaageName, exception.ErrorCode,
+                    return new DRADEVIO.OpenAPISDK.CommonLibrary.Facade.NackError(exception.OpenAPIMessageName, exception.ErrorCode,
                         exception.Description, exception.InvalidCombination1, exception.InvalidCombination2);
                 }
 
-                return new DRADEVIO.OpenAPISDK.CommonLibrary.Facade.NackError(exception.OpenAPIMesaageName, exception.ErrorCode,
+                return new DRADEVIO.OpenAPISDK.CommonLibrary.Facade.NackError(exception.OpenAPIMessageName, exception.ErrorCode,
                                exception.Description);
             }
             // A null exception converts to null.
@@ -104,11 +104,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary
         /// <summary>
         ///    Get the OpenAPI Api name executed.
         /// </summary>
-        public string OpenAPIMesaageName
+        public string OpenAPIMessageName
         {
             get
             {
-                return m_OpenAPIMesaageName;
+                return m_OpenAPIMessageName;
             }
         }
 

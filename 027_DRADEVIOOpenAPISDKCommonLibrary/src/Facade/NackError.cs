@@ -8,7 +8,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
     /// </summary>
     public class NackError
     {
-        private String m_OpenAPIMesaageName;
+        private String m_OpenAPIMessageName;
         private String m_ErrorCode;
         private String m_Description;
         private String m_InvalidCombination1;
@@ -17,15 +17,15 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>
         /// Constructor
         /// </summary>
-        public NackError(String openAPIMesaageName, String errorCode, String description)
+        public NackError(String openAPIMessageName, String errorCode, String description)
         {
             // All arguments are required; the two invalid-combination values stay null with this
             // constructor.
-            if(openAPIMesaageName == null )throw new ArgumentNullException("openAPIMesaageName");
+            if(openAPIMessageName == null )throw new ArgumentNullException("openAPIMessageName");
             if(errorCode == null) throw new ArgumentNullException("errorCode"); 
             if(description == null) throw new ArgumentNullException("description"); 
 
-            this.m_OpenAPIMesaageName = openAPIMesaageName;
+            this.m_OpenAPIMessageName = openAPIMessageName;
             this.m_ErrorCode = errorCode;
             this.m_Description = description;
         }
@@ -33,9 +33,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>
         /// Constructor
         /// </summary>
-        public NackError(String openAPIMesaageName, String errorCode, String description, String invalidCombination1, String invalidCombination2)
+        public NackError(String openAPIMessageName, String errorCode, String description, String invalidCombination1, String invalidCombination2)
         {
-            if(openAPIMesaageName == null )throw new ArgumentNullException("openAPIMesaageName");
+            if(openAPIMessageName == null )throw new ArgumentNullException("openAPIMessageName");
             if(errorCode == null) throw new ArgumentNullException("errorCode"); 
             if(description == null) throw new ArgumentNullException("description");
             // Both combination values are required here, even when only one is meaningful.
@@ -43,7 +43,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             if(invalidCombination2 == null) throw new ArgumentNullException("invalidCombination2"); 
             
 
-            this.m_OpenAPIMesaageName = openAPIMesaageName;
+            this.m_OpenAPIMessageName = openAPIMessageName;
             this.m_ErrorCode = errorCode;
             this.m_Description = description;
             this.m_InvalidCombination1 = invalidCombination1;
@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             if (this.InvalidCombination1 != null || this.InvalidCombination2 != null)
             {
                 return String.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. InvalidCombination1 :{3}. InvalidCombination2 :{4}. ",
-                                                                 this.m_OpenAPIMesaageName,
+                                                                 this.m_OpenAPIMessageName,
                                                                  this.m_ErrorCode,
                                                                  this.m_Description,
                                                                  this.m_InvalidCombination1,
@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
             }
 
             return String.Format("MFP returns NACK message to {0} message. ErrorCode :{1}. Description :{2}. ",
-                                                                 this.m_OpenAPIMesaageName,
+                                                                 this.m_OpenAPIMessageName,
                                                                  this.m_ErrorCode,
                                                                  this.m_Description);
         }
@@ -79,11 +79,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
         /// <summary>
         /// OpenAPI Message Name.
         /// </summary>
-        public String OpenAPIMesaageName 
+        public String OpenAPIMessageName 
         {
             get
             {
-                return this.m_OpenAPIMesaageName;
+                return this.m_OpenAPIMessageName;
             }
         }
 
