@@ -10,17 +10,17 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 		/// <summary>
 		/// Both fields can only be set through the properties and are read only in ToString.
 		/// </summary>
-		private string m_CommondName;
+		private string m_CommandName;
 		private string m_Message;
 
 		/// <summary>
 		/// OpenAPIメッセージのDetailsを生成する
 		/// </summary>
-		/// <param name="commondName">コマンド名</param>
+		/// <param name="commandName">コマンド名</param>
 		/// <param name="message">メッセージ</param>
-		public OpenAPIMessageDetails(  string commondName, string message  )
+		public OpenAPIMessageDetails(  string commandName, string message  )
 		{
-			m_CommondName = commondName;
+			m_CommandName = commandName;
 			m_Message     = message;		
 		}
 
@@ -28,11 +28,11 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
         /// <summary>
         /// コマンド名
         /// </summary>
-        public string CommondName
+        public string CommandName
         {
             set
             {
-                m_CommondName = value;
+                m_CommandName = value;
             }
         }
 
@@ -58,7 +58,7 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 			// The output is the command name, then a tab and the message if the message is not
 			// null. For ("Get", "ok") the result is "Get\tok".
 			StringBuilder strbld = new StringBuilder();
-            strbld.Append( m_CommondName );
+            strbld.Append( m_CommandName );
 
             if ( m_Message != null )
             {
