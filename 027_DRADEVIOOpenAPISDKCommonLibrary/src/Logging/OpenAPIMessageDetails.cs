@@ -5,7 +5,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 {
     internal class OpenAPIMessageDetails : LogDetails
     {
-        private string m_CommondName = null;
+        private string m_CommandName = null;
         private string m_Message = null;
 
         #region コンストラクタ
@@ -13,13 +13,13 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// <summary>
         /// OpenAPIMessageDetailsのコンストラクタ
         /// </summary>
-        /// <param name="commondName"></param>
+        /// <param name="commandName"></param>
         /// <param name="message"></param>
-        public OpenAPIMessageDetails(string commondName, string message)
+        public OpenAPIMessageDetails(string commandName, string message)
         {
             // The command name fills the first column; the message may be null and then appends
             // nothing.
-            this.m_CommondName = commondName;
+            this.m_CommandName = commandName;
             this.m_Message = message;
         }
 
@@ -30,11 +30,11 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// <summary>
         /// コマンド名を取得もしくは設定
         /// </summary>
-        public string CommondName
+        public string CommandName
         {
             set
             {
-                this.m_CommondName = value;
+                this.m_CommandName = value;
             }
         }
 
@@ -60,7 +60,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         {
             // Output is the command name, a tab, then the message, with no trailing tab.
             StringBuilder detailsString = new StringBuilder();
-            detailsString.Append(this.m_CommondName);
+            detailsString.Append(this.m_CommandName);
             detailsString.Append("\t");
             detailsString.Append(this.m_Message);
             return detailsString.ToString();
