@@ -16,7 +16,7 @@ namespace DRADEVIO.OpenAPISDK.DeviceContentsLibrary
     {
         #region [MEMBER VARIABLES]
         public const int DEFAULT_PORT_NO = 80;
-        private const string CONTEXETPATH_BASE = "/DAV/Browser/Application/";
+        private const string CONTEXTPATH_BASE = "/DAV/Browser/Application/";
 
         private string m_pxyAddress = null;
         private int m_timeout = 0;
