@@ -343,7 +343,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
                 // The Snmp object is sized by the number of broadcast addresses, so BroadcastList
                 // must not be null.
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
                 snmp.SearchCallback += this.SearchCallback;
 
                 // Set of ScopeId for only for IPv6
@@ -386,7 +386,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             {
                 IF.SearchDeviceSettingNS.SnmpSetting snmpSetting = (IF.SearchDeviceSettingNS.SnmpSetting)state;
 
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, snmpSetting.BroadcastSetting.BroadCastTime, snmpSetting.BroadcastSetting.BroadcastList.Length, snmpSetting.SessionTime);
                 snmp.SearchCallback += this.SearchCallback;
 
                 // Set ScopeId for only for IPv6
@@ -441,7 +441,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
 
                 // The broadcast time is 0 and the count is 1 because this Snmp instance only sends
                 // single directed probes, one address at a time.
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
                 DeviceNetDescription desDevice = null;
 
                 // Both addresses are split into at most four dot-separated parts and parsed as
@@ -554,7 +554,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             {
                 IF.SearchDeviceSettingNS.SnmpSetting snmpSetting = (IF.SearchDeviceSettingNS.SnmpSetting)state;
 
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
                 DeviceNetDescription desDevice = null;
 
                 string[] ipAddress_Start = snmpSetting.PingSetting.StartIPAddress.Split(".".ToCharArray(), 4);
@@ -671,7 +671,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             {
                 IF.SearchDeviceSettingNS.SnmpSetting snmpSetting = (IF.SearchDeviceSettingNS.SnmpSetting)state;
 
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
 
                 DeviceNetDescription desDevice = null;
 
@@ -714,7 +714,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceCommonLibrary
             {
                 IF.SearchDeviceSettingNS.SnmpSetting snmpSetting = (IF.SearchDeviceSettingNS.SnmpSetting)state;
 
-                Snmp snmp = new Snmp((int)snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
+                Snmp snmp = new Snmp(snmpSetting.Port, snmpSetting.RetryCount, 0, 1, snmpSetting.SessionTime);
                 DeviceNetDescription desDevice = null;
 
 
