@@ -55,13 +55,13 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
                 {
                     discoverer.Discover(
                        VersionCode.V3,
-                        new IPEndPoint(broadcastAddress, (int)m_setting.PortNo),
+                        new IPEndPoint(broadcastAddress, m_setting.PortNo),
                         new OctetString(m_setting.ContextName),
                         Convert.ToInt32(m_setting.BroadCastTime));
                 } else {
                     discoverer.Discover(
                         VersionCode.V1,
-                        new IPEndPoint(broadcastAddress, (int)m_setting.PortNo),
+                        new IPEndPoint(broadcastAddress, m_setting.PortNo),
                         new OctetString(m_setting.CommunityName),
                         Convert.ToInt32(m_setting.BroadCastTime));
                 }

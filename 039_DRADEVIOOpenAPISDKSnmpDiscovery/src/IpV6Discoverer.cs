@@ -192,7 +192,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
                 {
                     Discover(
                        VersionCode.V3,
-                       new IPEndPoint(broadcastAddress, (int)m_setting.PortNo),
+                       new IPEndPoint(broadcastAddress, m_setting.PortNo),
                        new OctetString(m_setting.ContextName),
                        Convert.ToInt32(m_setting.BroadCastTime));
                 }
@@ -200,7 +200,7 @@ namespace DRADEVIO.OpenAPISDK.SnmpDiscovery
                 {
                     Discover(
                        VersionCode.V1,
-                       new IPEndPoint(broadcastAddress, (int)m_setting.PortNo),
+                       new IPEndPoint(broadcastAddress, m_setting.PortNo),
                        new OctetString(m_setting.CommunityName),
                        Convert.ToInt32(m_setting.BroadCastTime));
                 }
