@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         /// <param name="folderPath">出力フォルダパス</param>
         /// <param name="outputType">出力タイプ</param>
         public Logger(string folderPath, int outputType) 
-            : this(folderPath, outputType, (long)10)
+            : this(folderPath, outputType, 10)
         {
         }
 
