@@ -194,7 +194,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 
 		#region property
 
-		// AddressInfo and CommonLibrarySetting stand in MainControlManager.8.cs (they return clones).
+		// AddressInfo and CommonLibrarySetting stand in MainControlManager.ContentsAndProperties.cs (they return clones).
 
 		#endregion
 
