@@ -98,17 +98,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
                             // This flag is set before every AToB call in the reply direction.
                             copyValue.bOutFlg2 = true;
-                            object src2 = (object)input2[i].ControlList;
-                            object dst2 = (object)res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                            object sourceControlList = (object)input2[i].ControlList;
+                            object targetControlList = (object)res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                             // A failed control conversion stops the whole reply with an exception
                             // instead of returning partial details.
-                            if (!copyValue.AToB(src2, ref dst2))
+                            if (!copyValue.AToB(sourceControlList, ref targetControlList))
                             {
                                 throw new InvalidOperationException("AToB Error");
                             }
                             // The stored list is a clone of the converted object, not the object
                             // AToB filled.
-                            res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)dst2).Clone();
+                            res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
                         }
                     }
                 }

@@ -61,17 +61,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                         // The direction flag is set again before AToB so control lists are copied
                         // in the same direction as the table rows.
                         tCopy.bOutFlg = true;
-                        Object input3 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        Object output3 = output2[i].ControlList;
+                        Object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        Object targetControlList = output2[i].ControlList;
                         // A failed control-list conversion aborts the whole request instead of
                         // sending a partial set of custom controls.
-                        if (!tCopy.AToB(input3, ref output3))
+                        if (!tCopy.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // Stores a clone of the converted list, so output2[i] does not share the
                         // object that AToB produced.
-                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output3).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -41,15 +41,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                     {
                         output2[cnt] = new AppReqExtSetCustomControl();
                         copy.bOutFlg = true;
-                        object input2 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[cnt].ControlList;
-                        object output3 = output2[cnt].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[cnt].ControlList;
+                        object targetControlList = output2[cnt].ControlList;
                         // A failed conversion throws rather than leaving a partly filled control
                         // list in the array.
-                        if (copy.AToB(input2, ref output3) == false)
+                        if (copy.AToB(sourceControlList, ref targetControlList) == false)
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
-                        output2[cnt].ControlList = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output3;
+                        output2[cnt].ControlList = (DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList;
                         // The cast result is cloned so the stored list does not share the object
                         // that AToB returned.
                         output2[cnt].ControlList = output2[cnt].ControlList.Clone();

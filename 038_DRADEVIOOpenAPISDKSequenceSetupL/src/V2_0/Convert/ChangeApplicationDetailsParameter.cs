@@ -47,17 +47,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                     {
                         output2[index] = new AppReqExtSetCustomControl();
                         copy.bOutFlg = true;
-                        object obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[index].ControlList;
-                        object obj2 = output2[index].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[index].ControlList;
+                        object targetControlList = output2[index].ControlList;
                         // A failed conversion stops the whole request rather than leaving a
                         // partial control list in that slot.
-                        if (!copy.AToB(obj1, ref obj2))
+                        if (!copy.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored, so output2 gets its
                         // own copy of the ControlList built by AToB.
-                        output2[index].ControlList = ((ControlList)obj2).Clone();
+                        output2[index].ControlList = ((ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -112,10 +112,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
 
                         // AToB takes its target by ref as object, so both sides are held in object
                         // locals.
-                        object dummy0 = input2[i].ControlList;
-                        object dummy1 = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object sourceControlList = input2[i].ControlList;
+                        object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                         //Copy the parameter to the SDK I/F
-                        if (!cv.AToB(dummy0, ref dummy1))
+                        if (!cv.AToB(sourceControlList, ref targetControlList))
                         {
                             // A failed copy aborts the whole conversion instead of returning a
                             // partially filled result.
@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_0.Convert
                         }
 
                         //Because it will be a parameter overwriting the original setting,Perform deep copy.
-                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)(((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)dummy1).Clone());
+                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = (DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)(((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone());
                     }
                 }
             }

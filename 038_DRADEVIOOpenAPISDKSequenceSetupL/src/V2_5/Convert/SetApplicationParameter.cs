@@ -50,16 +50,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                     {
                         output3[i] = new MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         copyValue.bOutFlg = true;
-                        object obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object obj2 = output3[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output3[i].ControlList;
                         // A failed copy aborts the whole conversion rather than sending a partial
                         // control list.
-                        if (!copyValue.AToB(obj1, ref obj2))
+                        if (!copyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The copied result is cloned before it is stored in output3[i].
-                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

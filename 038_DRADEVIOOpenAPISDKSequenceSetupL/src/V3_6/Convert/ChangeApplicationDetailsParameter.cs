@@ -55,17 +55,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_6.Convert
                        // The flag is set again for each entry so every conversion runs in the same
                        // mode as the CopyTo call above.
                        cCopy.bOutFlg = true;
-                       object obj = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[j].ControlList;
-                       object obj2 = output2[j].ControlList;
+                       object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[j].ControlList;
+                       object targetControlList = output2[j].ControlList;
                        // A failed conversion aborts the whole request rather than sending a
                        // partial control list.
-                       if(!cCopy.AToB(obj, ref obj2)){
+                       if(!cCopy.AToB(sourceControlList, ref targetControlList)){
                            throw new System.InvalidOperationException("AToB Error");
                        }
 
                        // The converted list is stored as a clone, so the message holds its own
                        // copy and not the object the converter filled.
-                       output2[j].ControlList = ((ClassLib.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                       output2[j].ControlList = ((ClassLib.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                    }
                }
             }

@@ -61,17 +61,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
                     {
                         output2[i] = new AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         copyValue.bOutFlg = true;
-                        object obj = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object obj2 = output2[i].ControlList;
-                        // AToB fills obj2 by reference; a false result stops the conversion with
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output2[i].ControlList;
+                        // AToB fills targetControlList by reference; a false result stops the conversion with
                         // an exception instead of leaving a partly filled entry.
-                        if (!copyValue.AToB(obj, ref obj2))
+                        if (!copyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The cast assumes AToB produced an
                         // AppReqExtSetCustomControlNS.ControlList; the entry keeps a clone of it.
-                        output2[i].ControlList = ((AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -77,18 +77,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
                         // bOutFlg is set before AToB to match the true flag used in the table
                         // copies.
                         cp.bOutFlg = true;
-                        object input5 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object output5 = output3[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output3[i].ControlList;
                         // A failed element conversion stops the whole conversion instead of
                         // leaving a partly filled control.
-                        if (!cp.AToB(input5, ref output5))
+                        if (!cp.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
 
                         // The result is cloned, so the message does not share the converted object
                         // with the copier.
-                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)output5).Clone();
+                        output3[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

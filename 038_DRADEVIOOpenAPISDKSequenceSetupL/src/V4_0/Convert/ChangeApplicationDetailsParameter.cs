@@ -58,17 +58,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         // Set before each AToB call so the copy runs in the request direction, as
                         // with the true passed to CopyTo.
                         cv.bOutFlg = true;
-                        object obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object obj2 = output2[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output2[i].ControlList;
                         //CustomSetting.CustomControlParam.ControlList
-                        if (!cv.AToB(obj1, ref obj2))
+                        if (!cv.AToB(sourceControlList, ref targetControlList))
                         {
                             // A failed list copy stops the whole conversion instead of sending a
                             // partial control message.
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored in the message.
-                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -71,15 +71,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_1.Convert
                         output3[j] = new ReqMessageSetCusCon.AppReqExtSetCustomControl();
 
                         ClassCopyVal.bOutFlg = true;
-                        object AObj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[j].ControlList;
-                        object BObj2 = output3[j].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[j].ControlList;
+                        object targetControlList = output3[j].ControlList;
                         // A failed control list conversion aborts the whole conversion, even
                         // though output and output2 have already been filled.
-                        if (!(ClassCopyVal.AToB(AObj1, ref BObj2)))
+                        if (!(ClassCopyVal.AToB(sourceControlList, ref targetControlList)))
                             throw new InvalidOperationException("AToB Error");
                         // The result is stored as a clone of the converted list rather than the
                         // converted object itself.
-                        output3[j].ControlList = ((ReqMessageSetCusCon.ControlList)BObj2).Clone();
+                        output3[j].ControlList = ((ReqMessageSetCusCon.ControlList)targetControlList).Clone();
 
                     }
                 }

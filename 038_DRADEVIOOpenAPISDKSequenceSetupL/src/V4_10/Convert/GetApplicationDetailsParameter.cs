@@ -107,18 +107,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Convert
 						// bOutFlg2 is set on the shared instance before AToB and stays set for
 						// later iterations.
 						cpValue.bOutFlg2 = true;
-						object clone1 = input2[i].ControlList;
-						object clone2 = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+						object sourceControlList = input2[i].ControlList;
+						object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
 						// AToB takes the target through ref, so the result is read back from
-						// clone2 rather than from the original reference.
-						if (!cpValue.AToB(clone1, ref clone2))
+						// targetControlList rather than from the original reference.
+						if (!cpValue.AToB(sourceControlList, ref targetControlList))
 						{
 							// A failed entry stops the whole conversion; no partly merged response
 							// is returned.
 							throw new InvalidOperationException("AToB Error");
 						}
 						// The stored ControlList is the Clone of what AToB produced.
-						output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)clone2).Clone();
+						output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
 					}
 				}
 			}

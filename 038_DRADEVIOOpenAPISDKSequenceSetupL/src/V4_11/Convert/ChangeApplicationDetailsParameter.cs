@@ -49,17 +49,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                     {
                         output2[i] = new AppReqExtSetCustomControl();
                         copyValue.bOutFlg = true;
-                        Object outClass = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        Object inClass = output2[i].ControlList;
+                        Object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        Object targetControlList = output2[i].ControlList;
                         // The copy direction is from the app's ControlList into the message's; a
                         // failed copy aborts the whole conversion.
-                        if (!copyValue.AToB(outClass, ref inClass))
+                        if (!copyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
                         // The copied list is cloned before storing, so the stored list does not
                         // share the instance the copy produced.
-                        output2[i].ControlList = ((ControlList)inClass).Clone();
+                        output2[i].ControlList = ((ControlList)targetControlList).Clone();
                     }
                 }
             }

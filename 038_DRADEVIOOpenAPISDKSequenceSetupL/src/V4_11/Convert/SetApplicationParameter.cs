@@ -87,11 +87,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                                         // This flag is set before each AToB call, as AToB's copy
                                         // here depends on it.
                                         cp.bOutFlg = true;
-                                        object paramOut = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList;
+                                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList;
                                         // output3[idx].ControlList is passed in as the target
                                         // object for AToB to fill in through the ref.
-                                        object paramIn = output3[idx].ControlList;
-                                        if (!cp.AToB(paramOut, ref paramIn))
+                                        object targetControlList = output3[idx].ControlList;
+                                        if (!cp.AToB(sourceControlList, ref targetControlList))
                                         {
                                             // A failed conversion aborts the whole registration.
                                             // output and output2 have already been filled at that
@@ -100,7 +100,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                                         }
                                         // The result is cloned so that the stored ControlList is
                                         // separate from the object AToB handed back.
-                                        output3[idx].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)paramIn).Clone();
+                                        output3[idx].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                                     }
                                 }
                             }

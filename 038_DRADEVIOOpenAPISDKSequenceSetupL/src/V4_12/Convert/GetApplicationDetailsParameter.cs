@@ -100,12 +100,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
 
                         // This flag on the shared copier is set before each per-entry conversion.
                         copyValue.bOutFlg2 = true;
-                        object resInputCtrl = input2[i].ControlList;
-                        object ctrl2 = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object sourceControlList = input2[i].ControlList;
+                        object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
 
                         // A failed conversion aborts the whole reply with
                         // InvalidOperationException instead of returning partly merged details.
-                        if (!copyValue.AToB(resInputCtrl, ref ctrl2))
+                        if (!copyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
@@ -113,7 +113,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                         // A clone of the converted list is stored, not the object that AToB wrote
                         // into.
                         output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList =
-                            ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)ctrl2).Clone();
+                            ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -70,12 +70,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                                         // The flag is set before every AToB call because the same
                                         // CopyValue instance is reused for each item.
                                         comClass.bOutFlg = true;
-                                        object target8 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[iCount].ControlList;
-                                        object target9 = output2[iCount].ControlList;
+                                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[iCount].ControlList;
+                                        object targetControlList = output2[iCount].ControlList;
                                         // A false result aborts the whole conversion, so output
                                         // may already be filled while output2 is left partly
                                         // built.
-                                        if (comClass.AToB(target8, ref target9) == false)
+                                        if (comClass.AToB(sourceControlList, ref targetControlList) == false)
                                         {
                                             throw new InvalidOperationException("AToB Error");
                                         }
@@ -85,7 +85,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                                             // it must be cast back to the message ControlList
                                             // type. A different type here throws
                                             // InvalidCastException.
-                                            output2[iCount].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)target9).Clone();
+                                            output2[iCount].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                                         }
                                     }
                                 }

@@ -116,18 +116,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         // bOutFlg2 is set before AToB on every entry. Keep it set before each
                         // call.
                         val.bOutFlg2 = true;
-                        object temp2 = input2[i].ControlList;
-                        object temp3 = temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object sourceControlList = input2[i].ControlList;
+                        object targetControlList = temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
 
                         // A failed copy of one control list fails the whole conversion with an
                         // exception, not a partial result.
-                        if (!val.AToB(temp2, ref temp3))
+                        if (!val.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new System.InvalidOperationException("AToB Error");
                         }
 
                         // A clone of the filled list is stored, not the object AToB wrote into.
-                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)temp3).Clone();
+                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

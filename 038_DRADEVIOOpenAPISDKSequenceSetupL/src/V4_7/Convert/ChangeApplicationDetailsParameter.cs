@@ -54,17 +54,17 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                     {
                         output2[ii] = new AppReqExtSetCustomControlNS.AppReqExtSetCustomControl();
                         obj_CopyValue.bOutFlg = true;
-                        object oNext = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[ii].ControlList;
-                        object oBefore = output2[ii].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[ii].ControlList;
+                        object targetControlList = output2[ii].ControlList;
                         // A failed conversion throws with output already filled and output2 only
                         // filled up to this index.
-                        if (!obj_CopyValue.AToB(oNext, ref oBefore))
+                        if (!obj_CopyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // Stores a clone of the converted list rather than the object AToB handed
                         // back.
-                        output2[ii].ControlList = ((AppReqExtSetCustomControlNS.ControlList)oBefore).Clone();
+                        output2[ii].ControlList = ((AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

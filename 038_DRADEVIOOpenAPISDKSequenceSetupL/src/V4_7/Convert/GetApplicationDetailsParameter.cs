@@ -105,20 +105,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                         // This flag is set on the shared CopyValue before AToB, and it stays set
                         // for the later iterations.
                         CV.bOutFlg2 = true;
-                        object ControlList2 = input2[idx].ControlList;
-                        object ControlList1 = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList;
+                        object sourceControlList = input2[idx].ControlList;
+                        object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList;
                         // AToB works through object and ref, so the filled target is read back
-                        // from ControlList1 and not from the property.
-                        if (!CV.AToB(ControlList2, ref ControlList1))
+                        // from targetControlList and not from the property.
+                        if (!CV.AToB(sourceControlList, ref targetControlList))
                         {
                             // A failed control-list conversion aborts the whole response
                             // conversion rather than returning partial details.
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The stored value is the result of Clone on the converted list, not
-                        // ControlList1 itself.
+                        // targetControlList itself.
                         output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList
-                            = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)ControlList1).Clone();
+                            = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

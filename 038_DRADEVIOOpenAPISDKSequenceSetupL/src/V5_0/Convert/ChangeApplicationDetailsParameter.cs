@@ -49,16 +49,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Convert
                     {//ControlList
                         output2[i] = new AppReqExtSetCustomControl();
                         copyValue.bOutFlg = true;
-                        object obj1 = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object obj2 = output2[i].ControlList;
+                        object sourceControlList = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output2[i].ControlList;
                         // A failed element conversion aborts the whole request instead of sending
                         // a partial control list.
-                        if (!copyValue.AToB(obj1, ref obj2))
+                        if (!copyValue.AToB(sourceControlList, ref targetControlList))
                         {
                             throw new InvalidOperationException("AToB Error");
                         }
                         // The converted list is cloned before it is stored in the output.
-                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)obj2).Clone();
+                        output2[i].ControlList = ((DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtSetCustomControlNS.ControlList)targetControlList).Clone();
                     }
                 }
             }

@@ -101,15 +101,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
 
                         // Set before every AToB call, so that call runs with the flag raised.
                         copy.bOutFlg2 = true;
-                        // AToB takes object references; obj2 is passed by ref so the copied result
+                        // AToB takes object references; targetControlList is passed by ref so the copied result
                         // can come back through it.
-                        object obj = input2[i].ControlList;
-                        object obj2 = conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        if (copy.AToB(obj, ref obj2))
+                        object sourceControlList = input2[i].ControlList;
+                        object targetControlList = conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        if (copy.AToB(sourceControlList, ref targetControlList))
                         {
                             // The stored list is a clone of the copy result, not the object AToB
                             // returned.
-                            conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((ControlList)obj2).Clone();
+                            conv.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((ControlList)targetControlList).Clone();
                         }
                         else
                         {
