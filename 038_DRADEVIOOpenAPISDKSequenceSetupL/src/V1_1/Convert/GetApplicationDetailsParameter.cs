@@ -98,8 +98,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                             res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
                             // This flag is set before every AToB call in the reply direction.
                             copyValue.bOutFlg2 = true;
-                            object sourceControlList = (object)input2[i].ControlList;
-                            object targetControlList = (object)res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                            object sourceControlList = input2[i].ControlList;
+                            object targetControlList = res.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                             // A failed control conversion stops the whole reply with an exception
                             // instead of returning partial details.
                             if (!copyValue.AToB(sourceControlList, ref targetControlList))

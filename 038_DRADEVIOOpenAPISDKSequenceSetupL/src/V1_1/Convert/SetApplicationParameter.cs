@@ -76,8 +76,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_1.Convert
                         output3[i] = new AppReqExtSetCustomControl();
                         // This flag is set before every AToB call in the request direction.
                         copyValue.bOutFlg = true;
-                        object src = (object)input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object dst = (object)output3[i].ControlList;
+                        object src = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object dst = output3[i].ControlList;
                         if (!copyValue.AToB(src, ref dst))//入力用変換        
                         {
                             // A failed control conversion aborts the whole request with an

@@ -118,8 +118,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                             // bOutFlg2 is set before AToB; this path uses it where the request
                             // path uses bOutFlg.
                             copyValue.bOutFlg2 = true;
-                            object inObj = (object)input2[i].ControlList;
-                            object outObj = (object)(output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList);
+                            object inObj = input2[i].ControlList;
+                            object outObj = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                             // AToB fills outObj by reference; a false result aborts the whole
                             // conversion rather than returning a partial result.
                             if (!copyValue.AToB(inObj, ref outObj))

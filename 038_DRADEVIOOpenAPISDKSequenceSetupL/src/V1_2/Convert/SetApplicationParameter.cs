@@ -85,8 +85,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_2.Convert
                         output3[i] = new AppReqSetCustomControl();
                         // bOutFlg is set before AToB and stays set for the remaining iterations.
                         copyValue.bOutFlg = true;
-                        object inObj = (object)(input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList);
-                        object outObj = (object)(output3[i].ControlList);
+                        object inObj = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object outObj = output3[i].ControlList;
                         // AToB fills outObj by reference; a false result aborts the conversion,
                         // leaving output, output2 and the earlier output3 entries already filled.
                         if (!copyValue.AToB(inObj, ref outObj))

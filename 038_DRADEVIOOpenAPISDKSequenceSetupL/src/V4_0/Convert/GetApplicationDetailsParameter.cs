@@ -84,8 +84,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
                         // This flag is set on the shared CopyValue before AToB runs and stays set
                         // for later iterations.
                         copyValue.bOutFlg2 = true;
-                        object sourceControlList = (object)controlInput[i].ControlList;
-                        object dstControlList = (object)output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object sourceControlList = controlInput[i].ControlList;
+                        object dstControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                         // A failed copy aborts the whole conversion with an exception, so the
                         // caller never receives a partly merged result.
                         if (!copyValue.AToB(sourceControlList, ref dstControlList))

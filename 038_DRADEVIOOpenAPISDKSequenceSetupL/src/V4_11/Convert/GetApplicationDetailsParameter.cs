@@ -91,8 +91,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                         // The flag is set on the same CopyValue instance before AToB; it is passed
                         // into each call through that instance.
                         copyValue_GetApplicationDetails.bOutFlg2 = true;
-                        object objInput = (object)input2[index].ControlList;
-                        object objOutput = (object)ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[index].ControlList;
+                        object objInput = input2[index].ControlList;
+                        object objOutput = ret.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[index].ControlList;
                         // A failed element copy stops the whole conversion with
                         // InvalidOperationException instead of returning a partly filled result.
                         if (!copyValue_GetApplicationDetails.AToB(objInput, ref objOutput))

@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtDeleteApplication output = new AppReqExtDeleteApplication();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             };
             ResDeleteApplication output = new ResDeleteApplication();
 
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
             return output;
         }
     }

@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtDeleteBrowserCertificate output = new AppReqExtDeleteBrowserCertificate();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 

@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtDeleteIcon output = new AppReqExtDeleteIcon();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 

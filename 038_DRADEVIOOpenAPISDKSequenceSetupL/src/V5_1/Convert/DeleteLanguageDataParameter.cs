@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtDeleteLanguageData output = new AppReqExtDeleteLanguageData();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
     }

@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             // A fresh DeviceInfo is filled on every call, so nothing is shared between replies
             // through this object.
             DeviceInfo output = new DeviceInfo();
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
             return output;
         }
     }

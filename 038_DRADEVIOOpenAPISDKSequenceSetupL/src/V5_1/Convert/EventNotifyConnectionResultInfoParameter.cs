@@ -29,7 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             RptNotifyConnectionResultInfo output = new RptNotifyConnectionResultInfo();
 
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
             return output;
         }
 

@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtExecuteConnect output = new AppReqExtExecuteConnect();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 
@@ -52,7 +52,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             ResExecuteConnect output = new ResExecuteConnect();
 
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
             return output;
         }
     }

@@ -32,7 +32,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtGetAccountMapConfiguration output = new AppReqExtGetAccountMapConfiguration();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 
@@ -54,7 +54,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             ResGetAccountMapConfiguration output = new ResGetAccountMapConfiguration();
 
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
             return output;
         }
     }

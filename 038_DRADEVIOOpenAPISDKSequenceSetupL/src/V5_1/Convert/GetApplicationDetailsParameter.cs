@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
 
             AppReqExtGetApplicationDetails output = new AppReqExtGetApplicationDetails();
 
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
 
@@ -56,7 +56,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             // below.
             ResGetApplicationDetails output = new ResGetApplicationDetails();
             CopyValue swapBufferAndOut = new CopyValue();
-            swapBufferAndOut.CopyTo(false, translationTable, (object)input, (object)output);
+            swapBufferAndOut.CopyTo(false, translationTable, input, output);
 
             // The path down to CustomSettingList is created on demand, so the loop can index into
             // it even when the table copy left parts null.
@@ -103,8 +103,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                         = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
                     // The flag is set on the shared CopyValue before every AToB call in this loop.
                     swapBufferAndOut.bOutFlg2 = true;
-                    object buf = (object)input2[i].ControlList;
-                    object ret = (object)output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                    object buf = input2[i].ControlList;
+                    object ret = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                     // A failed conversion aborts the whole response with InvalidOperationException
                     // instead of returning partial details.
                     if (!swapBufferAndOut.AToB(buf, ref ret))

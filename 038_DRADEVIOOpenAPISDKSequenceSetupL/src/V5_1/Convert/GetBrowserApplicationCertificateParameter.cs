@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                      {typeof(AppReqExtGetBrowserApplicationCertificate).Name + @".ApplicationRegistration",typeof(ReqGetBrowserApplicationCertificate).Name + @".ApplicationRegistration"}
             };
             AppReqExtGetBrowserApplicationCertificate output = new AppReqExtGetBrowserApplicationCertificate();
-            (new CopyValue()).CopyTo(true, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(true, translationTable, input, output);
             return output;
         }
         /// <summary>
@@ -51,7 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             // copy.
             ResGetBrowserApplicationCertificate output = new ResGetBrowserApplicationCertificate();
 
-            (new CopyValue()).CopyTo(false, translationTable, (object)input, (object)output);
+            (new CopyValue()).CopyTo(false, translationTable, input, output);
 
             //明示的にコピー
             output.FileStream = input.FileStream;

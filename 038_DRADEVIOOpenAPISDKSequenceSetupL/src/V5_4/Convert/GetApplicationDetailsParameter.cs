@@ -112,8 +112,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
                         // bOutFlg2 is set on the shared CopyValue before AToB; the flag stays set
                         // for any later use of this instance in the loop.
                         copyValue.bOutFlg2 = true;
-                        object src = (object)input2[i].ControlList;
-                        object dst = (object)output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object src = input2[i].ControlList;
+                        object dst = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
                         // A failed conversion stops the whole method with an exception rather than
                         // leaving a partly filled entry.
                         if (false == copyValue.AToB(src, ref dst))

@@ -1642,7 +1642,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                 {
                     // An intermediate member that is null is added as null. The next lookup then
                     // calls GetType on it, so paths must not pass through null members.
-                    object getObj = (object)pi.GetValue(testOBJ[add - 1], null);
+                    object getObj = pi.GetValue(testOBJ[add - 1], null);
                     testOBJ.Add(getObj);
                 }
              }

@@ -84,7 +84,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                         // for AToB.
                         elem.bOutFlg = true;
                         object inputObj = input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
-                        object outputObj = (object)output3[i].ControlList;
+                        object outputObj = output3[i].ControlList;
 
                         // A failed conversion throws, leaving output3 only partly filled and the
                         // earlier outputs already changed.
