@@ -565,16 +565,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             SDKTrace.Trace(string.Format("The Specified Function Version is {0}-{1}.{2}.",
                 version.ApplicationType, version.Major, version.Minor), m_MFPLogInfo
                 );
-            bool flag = FunctionVersionManager.IsSupportedFunctionVersion(version);
-            if (flag)
+            bool isSupported = FunctionVersionManager.IsSupportedFunctionVersion(version);
+            if (isSupported)
             {
                 SDKTrace.Trace(SPECIFIED_VERSION_IS_SUPPORTED, m_MFPLogInfo);
-                return flag;
+                return isSupported;
             }
             else
             {
                 SDKTrace.Trace(SPECIFIED_VERSION_IS_NOT_SUPPORTED, m_MFPLogInfo);
-                return flag;
+                return isSupported;
             }
         }
 
@@ -605,16 +605,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             SDKTrace.Trace(string.Format("The Specified Function Version is {0}-{1}.{2}.",
                 info.Type, info.FunctionVersion.Major, info.FunctionVersion.Minor), m_MFPLogInfo
                 );
-            bool flag = FunctionVersionManager.IsSupportedFunctionVersion(info);
-            if (flag)
+            bool isSupported = FunctionVersionManager.IsSupportedFunctionVersion(info);
+            if (isSupported)
             {
                 SDKTrace.Trace(SPECIFIED_VERSION_IS_SUPPORTED, m_MFPLogInfo);
-                return flag;
+                return isSupported;
             }
             else
             {
                 SDKTrace.Trace(SPECIFIED_VERSION_IS_NOT_SUPPORTED, m_MFPLogInfo);
-                return flag;
+                return isSupported;
             }
         }
 

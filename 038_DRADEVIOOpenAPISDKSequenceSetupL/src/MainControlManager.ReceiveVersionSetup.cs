@@ -339,14 +339,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // default process
                 default:
                     // function version not supported exception.
-                    SDKLibraryNotSupportedException FnotSupportedException = new SDKLibraryNotSupportedException(NOT_SUPPORTED_FUNCTION_VERSION);
+                    SDKLibraryNotSupportedException notSupportedException = new SDKLibraryNotSupportedException(NOT_SUPPORTED_FUNCTION_VERSION);
 
                     // SDKTrace log.(Fatal)
-                    SDKTrace.Fatal(FnotSupportedException.Message, m_MFPLogInfo);
+                    SDKTrace.Fatal(notSupportedException.Message, m_MFPLogInfo);
 
                     // Thrown before any receiver is added. The caller's catch block disposes
                     // nothing here except what an earlier call left, which was already cleared.
-                    throw FnotSupportedException;
+                    throw notSupportedException;
                 #endregion
 
             }
