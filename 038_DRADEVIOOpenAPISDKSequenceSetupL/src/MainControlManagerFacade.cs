@@ -1886,14 +1886,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
                             // 共通アイコン登録処理
 
-                            int registedIconNo;
+                            int registeredIconNo;
                             // Common icons are registered with Automatic. The IconNumber an item
                             // carries is not sent, and the device picks the number.
-                            if (SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.Automatic, commonIcons[i].IconNumber, sr.BaseStream, out registedIconNo) == ConnectionResult.Nack) {
-                                // This runs only on failure, when registedIconNo is 0, so a failed
+                            if (SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.Automatic, commonIcons[i].IconNumber, sr.BaseStream, out registeredIconNo) == ConnectionResult.Nack) {
+                                // This runs only on failure, when registeredIconNo is 0, so a failed
                                 // item's IconNumber becomes 0. Items that succeed keep the number
                                 // they had.
-                                commonIcons[i].IconNumber = registedIconNo;
+                                commonIcons[i].IconNumber = registeredIconNo;
                                 commonIcons[i].IconRegistrationStatus = new StatusInfo();
                                 commonIcons[i].IconRegistrationStatus = m_ConnectionResultInfo;
                                 commonIconsTotalStatus = false;
@@ -2010,10 +2010,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                     throw new ArgumentNullException("fileStream");
                 }
 
-                int registedIconNo;
+                int registeredIconNo;
                 // The device's reply number is discarded. With NumberSpecified the caller already
                 // chose iconNo.
-                return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.NumberSpecified, iconNo, fileStream, out registedIconNo);
+                return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.NumberSpecified, iconNo, fileStream, out registeredIconNo);
 
             } catch (Exception ex) {
                 SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
@@ -2039,8 +2039,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 }
 
                 if (overWrite) {
-                    int registedIconNo;
-                    return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.OverWrite, iconNo, fileStream, out registedIconNo);
+                    int registeredIconNo;
+                    return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.OverWrite, iconNo, fileStream, out registeredIconNo);
                 } else {
                     // overWrite false falls back to plain NumberSpecified registration through the
                     // stream overload.
@@ -2104,8 +2104,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(filePath)) {
 
-                    int registedIconNo;
-                    return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.NumberSpecified, iconNo, sr.BaseStream, out registedIconNo);
+                    int registeredIconNo;
+                    return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.NumberSpecified, iconNo, sr.BaseStream, out registeredIconNo);
                 }
             } catch (Exception ex) {
                 SDKLibraryException sdkEx = SDKLibraryExceptionHelper.GetSDKLibraryException(ex);
@@ -2140,8 +2140,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(filePath)) {
 
                     if (overWrite) {
-                        int registedIconNo;
-                        return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.OverWrite, iconNo, sr.BaseStream, out registedIconNo);
+                        int registeredIconNo;
+                        return SetCommonIcon(applicationNo, applicationID, ApplicationRegistrationType.OverWrite, iconNo, sr.BaseStream, out registeredIconNo);
                     } else {
                         // When overWrite is false, the path overload opens the same file again
                         // while this reader is still open. Both readers open it for reading only.
@@ -2165,11 +2165,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
         /// <param name="registrationType">登録種別</param>
         /// <param name="iconNo">登録共通アイコン№</param>
         /// <param name="fileStream">登録共通アイコンファイルストリーム</param>
-        /// <param name="registedIconNo">正常に登録できた場合はその共通アイコンの番号：それ以外は 0</param>
+        /// <param name="registeredIconNo">正常に登録できた場合はその共通アイコンの番号：それ以外は 0</param>
         /// <returns>処理結果詳細</returns>
-        private ConnectionResult SetCommonIcon(int applicationNo, string applicationID, ApplicationRegistrationType registrationType, int iconNo, System.IO.Stream fileStream, out int registedIconNo) {
+        private ConnectionResult SetCommonIcon(int applicationNo, string applicationID, ApplicationRegistrationType registrationType, int iconNo, System.IO.Stream fileStream, out int registeredIconNo) {
             // The out value stays 0 unless the device returns Ack.
-            registedIconNo = 0;
+            registeredIconNo = 0;
 
             ReqSetIcon input = new ReqSetIcon();
             input.ApplicationRegistration = new IF.ReqSetIconNS.ApplicationRegistration(applicationNo.ToString(), applicationID);
@@ -2211,7 +2211,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
             // int.Parse throws if the reply has no valid number. The public overloads wrap that in
             // their catch blocks.
-            registedIconNo = int.Parse(output.Icon.No);
+            registeredIconNo = int.Parse(output.Icon.No);
 
             return ConnectionResult.Ack;
         }
