@@ -647,34 +647,34 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
         {
             if (input == null) throw new System.ArgumentNullException("input");
             if (output == null) throw new System.ArgumentNullException("output");
-            int itmp0 = 0;
-            int itmp1 = 0;
-            if (bTo) itmp0 = 1;
+            int sourceColumn = 0;
+            int targetColumn = 0;
+            if (bTo) sourceColumn = 1;
             else
-                itmp1 = 1;
+                targetColumn = 1;
 
             //引数はテーブルの0番目と１番目を入れ替える事で逆の処理になる
             for (int i = 0; i < table.Length / 2; i++)
             {
                 // A null result here means the source path is broken or holds a null. AToB then
                 // returns false, and the row writes nothing.
-                object obj = GetTargetObject(table[i, itmp0], input);
+                object obj = GetTargetObject(table[i, sourceColumn], input);
                 object obj2 = null;
                 // Rows whose destination root name differs from the output object's short type
                 // name are skipped. This lets one table serve several message types, with only the
                 // rows for the current output type applied. The comparison uses Type.Name, so
                 // namespaces are ignored and the match is case sensitive.
-                if (output.GetType().Name == table[i, itmp1].Split('.')[0])
+                if (output.GetType().Name == table[i, targetColumn].Split('.')[0])
                 {
                     // The current destination value is fetched only to pass it by ref. AToB always
                     // replaces it with a freshly built object, so any existing destination content
                     // at that path is dropped rather than merged.
-                    obj2 = GetTargetObject(table[i, itmp1], output);
+                    obj2 = GetTargetObject(table[i, targetColumn], output);
                     if (this.AToB(obj, ref obj2))
                     {
                         // The return value is ignored. A missing property on the destination path
                         // silently skips the row.
-                        SetValue(output, table[i, itmp1].Split('.'), obj2);
+                        SetValue(output, table[i, targetColumn].Split('.'), obj2);
                     }
                 }
             }

@@ -1530,34 +1530,34 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 
 			// The table has rows of two columns. bTo=true reads the input path from column 1 and
 			// writes the output path to column 0; bTo=false reads column 0 and writes column 1.
-			int iIndex1 = 0;
-			int iIndex2 = 0;
+			int sourceColumn = 0;
+			int targetColumn = 0;
 			if (bTo)
 			{
-				iIndex1 = 1;
+				sourceColumn = 1;
 			}
 			else
 			{
-				iIndex2 = 1;
+				targetColumn = 1;
 			}
 
 			// Length / 2 is the row count of the two-column table. For example, a 5×2 table has
 			// Length 10, which gives 5 rows.
 			for (int i = 0; i < (table.Length / 2); i++)
 			{
-				object obj1 = GetTargetObject(table[i, iIndex1], input);
+				object obj1 = GetTargetObject(table[i, sourceColumn], input);
 				object obj2 = null;
 				// Only rows whose path starts with the output object's short type name are
 				// applied. This lets one table hold mappings for several output classes.
-				if ( output.GetType().Name == table[i, iIndex2].Split('.')[0] )
+				if ( output.GetType().Name == table[i, targetColumn].Split('.')[0] )
 				{
-					obj2 = GetTargetObject(table[i, iIndex2], output);
+					obj2 = GetTargetObject(table[i, targetColumn], output);
 					// The current value at the output path is passed in, but AToB replaces it for
 					// any non-null source. It is written back only when the copy reports success,
 					// so a null or unconvertible source leaves the output value as it was.
 					if (AToB(obj1, ref obj2))
 					{
-						SetValue(output, table[i, iIndex2].Split('.'), obj2);
+						SetValue(output, table[i, targetColumn].Split('.'), obj2);
 					}
 				}
 			}

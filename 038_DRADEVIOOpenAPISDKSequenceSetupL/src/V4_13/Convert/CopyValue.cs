@@ -1300,8 +1300,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
         /// <param name="input"></param>
         /// <param name="output"></param>
         public void CopyTo( bool bTo, string[,] table, object input, object output ) {
-            int i = 0;
-            int j = 1;
+            int sourceColumn = 0;
+            int targetColumn = 1;
 
             if ( input == null ) {
                 throw new ArgumentNullException( "input" );
@@ -1316,8 +1316,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                 // The table's columns are swapped by direction. With bTo false, column 1 is read
                 // from input and column 0 is written to output. With bTo true, column 0 is read
                 // and column 1 is written.
-                i = 1;
-                j = 0;
+                sourceColumn = 1;
+                targetColumn = 0;
             }
 
             // table is read as rows of two paths, so Length / 2 is the row count: a [3,2] table
@@ -1326,7 +1326,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
             for ( int k = 0; k < table.Length / 2; k++ ) {
                 Object o;
                 //横方向を置き換えインデックスとして使用しているので変換内容の上下を変えた場合は見直しが必要
-                o = GetTargetObject( table[k, i], input );
+                o = GetTargetObject( table[k, sourceColumn], input );
 
                 Object s = null;
 
@@ -1334,13 +1334,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Convert {
                 // output's short type name. For example, "ResX.Body.Name" is written only into an
                 // object whose type Name is "ResX". One table can therefore hold rows for several
                 // root types.
-                if ( output.GetType().Name == table[k, j].Split( '.' )[0] ) {
-                    s = GetTargetObject( table[k, j], output );
+                if ( output.GetType().Name == table[k, targetColumn].Split( '.' )[0] ) {
+                    s = GetTargetObject( table[k, targetColumn], output );
                     // AToB replaces s with a fresh counterpart object. The write happens only on
                     // success, so a null source or an unknown array type keeps the output's
                     // current value.
                     if ( AToB( o, ref s ) ) {
-                        SetValue( output, table[k, j].Split( '.' ), s );
+                        SetValue( output, table[k, targetColumn].Split( '.' ), s );
                     }
                 }
             }

@@ -581,10 +581,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             if (input == null) throw new ArgumentNullException("input");
             if (output == null) throw new ArgumentNullException("output");
 
-            int v1 = 0, v2 = 0;
-            // v1 is the column read from input and v2 is the column written into output. For
+            int sourceColumn = 0, targetColumn = 0;
+            // sourceColumn is the column read from input and targetColumn is the column written into output. For
             // example, with bTo true, row {"Msg.X", "Req.Y"} reads input.Y and writes output.X.
-            if (bTo) v1 = 1; else v2 = 1;
+            if (bTo) sourceColumn = 1; else targetColumn = 1;
             // table.Length counts every cell, so for a table shaped [n,2] this gives n rows. For
             // example, 5 rows × 2 columns = 10 cells, and 10 / 2 = 5 iterations. The table must
             // have exactly two columns.
@@ -592,20 +592,20 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             {
                 // Read before the type check, so a source path that does not resolve gives null.
                 // AToB then returns false and that row leaves the output untouched.
-                object obj1 = GetTargetObject(table[i, v1], input);
+                object obj1 = GetTargetObject(table[i, sourceColumn], input);
                 object obj2 = null;
                 // A row is applied only when its write path starts with the output's simple type
                 // name. One table can therefore hold rows for several root types, and only the
                 // rows for this output take effect. The comparison uses Name, not FullName, and is
                 // case-sensitive.
-                if (output.GetType().Name == table[i, v2].Split('.')[0])
+                if (output.GetType().Name == table[i, targetColumn].Split('.')[0])
                 {
                     // The current target value is fetched and passed by ref. AToB replaces it with
                     // a newly built object rather than filling the existing one in place.
-                    obj2 = GetTargetObject(table[i, v2], output);
+                    obj2 = GetTargetObject(table[i, targetColumn], output);
                     // The result is written back only when AToB succeeded, so a failed conversion
                     // leaves the previous output value in place instead of writing null.
-                    if (this.AToB(obj1, ref obj2)) SetValue(output, table[i, v2].Split('.'), obj2);
+                    if (this.AToB(obj1, ref obj2)) SetValue(output, table[i, targetColumn].Split('.'), obj2);
                 }
             }
         }

@@ -1525,16 +1525,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                 throw new ArgumentNullException("output");
             }
 
-            int i = 0;
-            int j = 0;
+            int sourceColumn = 0;
+            int targetColumn = 0;
 
             if (bTo == true)
             {
-                i = 1;
+                sourceColumn = 1;
             }
             else
             {
-                j = 1;
+                targetColumn = 1;
             }
 
             // Because the table has exactly two columns, Length / 2 is the row count. A 5 x 2
@@ -1544,16 +1544,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                 // The source value may be null when a property is missing or any step on the path
                 // is null. AToB then returns false, so the target property keeps whatever value it
                 // already had.
-                object objSource = GetTargetObject(table[index, i], input);
+                object objSource = GetTargetObject(table[index, sourceColumn], input);
 
                 object objTarget = null;
                 // A row is applied only when the first segment of its target path equals output's
                 // short type name. This lets one table serve several output types: for an output
                 // of type ReqRebootNS-style root "ReqX", only rows whose target starts with
                 // "ReqX." are written and the rest are skipped silently.
-                if (output.GetType().Name == table[index, j].Split('.')[0])
+                if (output.GetType().Name == table[index, targetColumn].Split('.')[0])
                 {
-                    objTarget = GetTargetObject(table[index, j], output);
+                    objTarget = GetTargetObject(table[index, targetColumn], output);
                     // The existing target value is passed in, but AToB replaces it with a freshly
                     // created counterpart, so nothing of the old target object survives once the
                     // copy succeeds.
@@ -1561,7 +1561,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_7.Convert
                     {
                         // The converted value is written back along the split path. SetValue skips
                         // the root segment in the same way GetTargetObject does.
-                        SetValue(output, table[index, j].Split('.'), objTarget);
+                        SetValue(output, table[index, targetColumn].Split('.'), objTarget);
                     }
                 }
             }

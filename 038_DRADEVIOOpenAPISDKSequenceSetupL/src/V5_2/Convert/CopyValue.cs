@@ -1188,18 +1188,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
                 throw new ArgumentNullException("output");
             }
 
-            int i_0 = 0;
-            int i_1 = 0;
+            int sourceColumn = 0;
+            int targetColumn = 0;
             // bTo picks the direction. When true, values are read from column 1 and written
             // through column 0. When false, they are read from column 0 and written through column
             // 1.
             if (bTo)
             {
-                i_0 = 1;
+                sourceColumn = 1;
             }
             else
             {
-                i_1 = 1;
+                targetColumn = 1;
             }
 
             // A String[n,2] table has Length 2n, so this is the row count. For example, a 3x2
@@ -1210,21 +1210,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Convert
             {
                 // A is null when the path does not resolve on input. AToB then returns false and
                 // the row writes nothing.
-                Object A = GetTargetObject(table[i, i_0], input);
+                Object A = GetTargetObject(table[i, sourceColumn], input);
                 Object B = null;
                 // A row is used only when the root segment of its output path equals the short
                 // type name of output. Rows meant for other output types are skipped silently, so
                 // one table can serve several message types.
-                if (output.GetType().Name == table[i, i_1].Split('.')[0])
+                if (output.GetType().Name == table[i, targetColumn].Split('.')[0])
                 {
                     // The current value is fetched only to be passed by ref. AToB replaces it with
                     // a fresh object whenever it succeeds on a non-array value.
-                    B = GetTargetObject(table[i, i_1], output);
+                    B = GetTargetObject(table[i, targetColumn], output);
                     // The value is written only when the conversion succeeds. On failure, the
                     // existing output value stays as it was.
                     if (AToB(A, ref B))
                     {
-                        SetValue(output, table[i, i_1].Split('.'), B);
+                        SetValue(output, table[i, targetColumn].Split('.'), B);
                     }
                 }
             }

@@ -1526,35 +1526,35 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                 throw (new ArgumentNullException("output"));
             }
 
-            int array1 = 0;
-            int array2 = 0;
+            int sourceColumn = 0;
+            int targetColumn = 0;
 
             // When bTo is true, the path is read from column 1 of input and written to column 0 of
             // output. When bTo is false, the columns swap. Each row must therefore hold one path
             // per side, in the same order as the other rows.
             if (bTo)
             {
-                array1 = 1;
+                sourceColumn = 1;
             }
             else
             {
-                array2 = 1;
+                targetColumn = 1;
             }
 
             // The table has two columns, so Length / 2 is the row count. For example, a 5 x 2
             // table has Length 10, which gives 5 rows.
             for (int i = 0; i < table.Length / 2; i++)
             {
-                object Value = GetTargetObject(table[i, array1], input);
+                object Value = GetTargetObject(table[i, sourceColumn], input);
 
                 object Value2 = null;
                 // A row is applied only when the first segment of its output path equals the short
                 // type name of output. Rows for other root types are skipped silently, so one
                 // table can serve several message types.
-                if (output.GetType().Name == table[i, array2].Split(new Char[] { '.' })[0])
+                if (output.GetType().Name == table[i, targetColumn].Split(new Char[] { '.' })[0])
                 {
                     //古いアダプタの場合、SDK5.6の新規仕様はコピーしない
-                    Value2 = GetTargetObject(table[i, array2], output);
+                    Value2 = GetTargetObject(table[i, targetColumn], output);
                     // The current value at the target is looked up, but AToB replaces it with a
                     // fresh instance or array. The old target value is not merged into.
                     if (AToB(Value, ref Value2))
@@ -1562,7 +1562,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Convert
                         // The target is written only when AToB reports success. A null source
                         // value, or an array whose element type is not listed, leaves the target
                         // property as it was.
-                        SetValue(output, table[i, array2].Split(new Char[] { '.' }), Value2);
+                        SetValue(output, table[i, targetColumn].Split(new Char[] { '.' }), Value2);
                     }
                 }
             }

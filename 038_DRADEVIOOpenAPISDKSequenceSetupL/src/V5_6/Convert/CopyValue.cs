@@ -2154,37 +2154,37 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
                 throw new ArgumentNullException("output");
             }
 
-            int pos1 = 0;
-			int pos2 = 0;
+            int sourceColumn = 0;
+			int targetColumn = 0;
 			if (bTo)
 			{
-				pos1 = 1;
+				sourceColumn = 1;
 			}
 			else
 			{
-				pos2 = 1;
+				targetColumn = 1;
 			}
 
 			// table.Length counts every cell of the two-column array, so halving it gives the
 			// number of rows. For example, 3 rows give a Length of 6, which halves to 3.
 			for (int i = 0; i < table.Length / 2; i++)
 			{
-				object objA = this.GetTargetObject(table[i, pos1], input);
+				object objA = this.GetTargetObject(table[i, sourceColumn], input);
 
 				object objB = null;
 
 				// Rows are applied only when the destination path's root segment equals output's
 				// short type name. One table can then serve several message types, and the other
 				// rows are skipped.
-				if (output.GetType().Name == table[i, pos2].Split('.')[0])
+				if (output.GetType().Name == table[i, targetColumn].Split('.')[0])
 				{
-					objB = this.GetTargetObject(table[i, pos2], output);
+					objB = this.GetTargetObject(table[i, targetColumn], output);
 					// The existing destination value is passed in but replaced by AToB. The
 					// destination is written only when conversion succeeds, so a null source
 					// leaves the old value.
 					if (AToB(objA, ref objB))
 					{
-						this.SetValue(output, table[i, pos2].Split('.'), objB);
+						this.SetValue(output, table[i, targetColumn].Split('.'), objB);
 					}
 				}
 
