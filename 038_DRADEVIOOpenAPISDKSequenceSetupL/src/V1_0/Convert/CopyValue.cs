@@ -788,13 +788,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                     return(null);
                 }
 
-                object obj1 = pi.GetValue(TargetList[i - 1], null);
-                if (obj1 == null)
+                object memberValue = pi.GetValue(TargetList[i - 1], null);
+                if (memberValue == null)
                 {
                     return(null);
                 }
 
-                TargetList.Add(obj1);
+                TargetList.Add(memberValue);
             }
             return(TargetList[TargetList.Count - 1]);
         }
@@ -985,12 +985,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
 
                     // Each element is converted on its own. A failed element is added as null so
                     // that indices stay aligned with the source array.
-                    foreach (object obj1 in this.SeparateObject(objA))
+                    foreach (object element in this.SeparateObject(objA))
                     {
-                        object obj2 = null;
-                        if (this.AToB(obj1 ,ref obj2))
+                        object convertedElement = null;
+                        if (this.AToB(element ,ref convertedElement))
                         {
-                            arr.Add(obj2);
+                            arr.Add(convertedElement);
                         }
                         else
                         {
@@ -1052,11 +1052,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_0.Convert
                             // The current destination value is passed in, but the recursive call
                             // replaces it. A null source property returns false, so the
                             // destination property keeps its default.
-                            object obj1 = pro2.GetValue(objB,null);
+                            object targetValue = pro2.GetValue(objB,null);
 
-                            if ( this.AToB(pro1.GetValue(objA,null) ,ref obj1) == true)
+                            if ( this.AToB(pro1.GetValue(objA,null) ,ref targetValue) == true)
                             {
-                                pro2.SetValue(objB,obj1,null);
+                                pro2.SetValue(objB,targetValue,null);
                             }
                         }
                     }

@@ -1026,10 +1026,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V1_3.Convert
                     object[] vObj = (object[])SeparateObject(objA);
                     foreach (object obj in vObj)
                     {
-                        object obj2 = null;
-                        if (AToB(obj, ref obj2))
+                        object convertedElement = null;
+                        if (AToB(obj, ref convertedElement))
                         {
-                            ar.Add(obj2);                            
+                            ar.Add(convertedElement);                            
                         }
                         else
                         {

@@ -551,9 +551,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 System.Reflection.PropertyInfo prop = o[i - 1].GetType().GetProperty(s[i]);
                 if (prop == null) return null;
-                object obj2 = prop.GetValue(o[i - 1], null);
-                if (obj2 == null) return null;
-                o.Add(obj2);
+                object memberValue = prop.GetValue(o[i - 1], null);
+                if (memberValue == null) return null;
+                o.Add(memberValue);
             }
             return (object)o[o.Count - 1];
         }
@@ -626,8 +626,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 }
                 else
                 {
-                    object obj2 = prop.GetValue(o[i - 1], null);
-                    o.Add(obj2);
+                    object memberValue = prop.GetValue(o[i - 1], null);
+                    o.Add(memberValue);
                 }
             }
             return true;
@@ -658,8 +658,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
             {
                 // A null result here means the source path is broken or holds a null. AToB then
                 // returns false, and the row writes nothing.
-                object obj = GetTargetObject(table[i, sourceColumn], input);
-                object obj2 = null;
+                object sourceValue = GetTargetObject(table[i, sourceColumn], input);
+                object targetValue = null;
                 // Rows whose destination root name differs from the output object's short type
                 // name are skipped. This lets one table serve several message types, with only the
                 // rows for the current output type applied. The comparison uses Type.Name, so
@@ -669,12 +669,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                     // The current destination value is fetched only to pass it by ref. AToB always
                     // replaces it with a freshly built object, so any existing destination content
                     // at that path is dropped rather than merged.
-                    obj2 = GetTargetObject(table[i, targetColumn], output);
-                    if (this.AToB(obj, ref obj2))
+                    targetValue = GetTargetObject(table[i, targetColumn], output);
+                    if (this.AToB(sourceValue, ref targetValue))
                     {
                         // The return value is ignored. A missing property on the destination path
                         // silently skips the row.
-                        SetValue(output, table[i, targetColumn].Split('.'), obj2);
+                        SetValue(output, table[i, targetColumn].Split('.'), targetValue);
                     }
                 }
             }
@@ -696,11 +696,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                 if (objA.GetType().IsArray)
                 {
                     System.Collections.ArrayList o = new System.Collections.ArrayList();
-                    foreach (object obj3 in SeparateObject(objA))
+                    foreach (object element in SeparateObject(objA))
                     {
-                        object obj4 = null;
-                        if (AToB(obj3, ref obj4))
-                            o.Add(obj4);
+                        object convertedElement = null;
+                        if (AToB(element, ref convertedElement))
+                            o.Add(convertedElement);
                         else
                             o.Add(null);
                     }
@@ -744,12 +744,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_5.Convert
                             {
                                 // The current destination value is passed only to satisfy the ref
                                 // parameter. The recursive call replaces it.
-                                object obj2 = wprop.GetValue(objB, null);
+                                object targetValue = wprop.GetValue(objB, null);
 
                                 // A null source property returns false, so the destination
                                 // property keeps its default instead of being set to null.
-                                if (AToB(prop.GetValue(objA, null), ref obj2))
-                                    wprop.SetValue(objB, obj2, null);
+                                if (AToB(prop.GetValue(objA, null), ref targetValue))
+                                    wprop.SetValue(objB, targetValue, null);
                             }
                         }
                     }

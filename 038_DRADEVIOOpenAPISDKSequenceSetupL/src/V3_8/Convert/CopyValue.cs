@@ -1410,12 +1410,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 				{
 					return null;
 				}
-				object obj2 = pribobj.GetValue(ar[i - 1], null);
-				if (obj2 == null)
+				object memberValue = pribobj.GetValue(ar[i - 1], null);
+				if (memberValue == null)
 				{
 					return null;
 				}
-				ar.Add(obj2);
+				ar.Add(memberValue);
 			}
 			return ar[ar.Count - 1];
 		}
@@ -1503,8 +1503,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 				}
 				else
 				{
-					object obj2 = pri.GetValue(ar[i - 1], null);
-					ar.Add(obj2);
+					object memberValue = pri.GetValue(ar[i - 1], null);
+					ar.Add(memberValue);
 				}
 			}
 			return true;
@@ -1545,19 +1545,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_8.Convert
 			// Length 10, which gives 5 rows.
 			for (int i = 0; i < (table.Length / 2); i++)
 			{
-				object obj1 = GetTargetObject(table[i, sourceColumn], input);
-				object obj2 = null;
+				object sourceValue = GetTargetObject(table[i, sourceColumn], input);
+				object targetValue = null;
 				// Only rows whose path starts with the output object's short type name are
 				// applied. This lets one table hold mappings for several output classes.
 				if ( output.GetType().Name == table[i, targetColumn].Split('.')[0] )
 				{
-					obj2 = GetTargetObject(table[i, targetColumn], output);
+					targetValue = GetTargetObject(table[i, targetColumn], output);
 					// The current value at the output path is passed in, but AToB replaces it for
 					// any non-null source. It is written back only when the copy reports success,
 					// so a null or unconvertible source leaves the output value as it was.
-					if (AToB(obj1, ref obj2))
+					if (AToB(sourceValue, ref targetValue))
 					{
-						SetValue(output, table[i, targetColumn].Split('.'), obj2);
+						SetValue(output, table[i, targetColumn].Split('.'), targetValue);
 					}
 				}
 			}

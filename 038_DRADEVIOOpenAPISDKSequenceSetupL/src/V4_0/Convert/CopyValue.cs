@@ -1607,12 +1607,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_0.Convert
 
                     foreach (object obj in SeparateObject(objA))
                     {
-                        object obj2 = null;
+                        object convertedElement = null;
                         // An element that fails to copy becomes a null slot, so the array keeps
                         // its length and element positions.
-                        if (AToB(obj, ref obj2))
+                        if (AToB(obj, ref convertedElement))
                         {
-                            AR.Add(obj2);
+                            AR.Add(convertedElement);
                         }
                         else
                         {

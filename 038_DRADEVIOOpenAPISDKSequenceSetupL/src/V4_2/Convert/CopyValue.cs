@@ -592,8 +592,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
             {
                 // Read before the type check, so a source path that does not resolve gives null.
                 // AToB then returns false and that row leaves the output untouched.
-                object obj1 = GetTargetObject(table[i, sourceColumn], input);
-                object obj2 = null;
+                object sourceValue = GetTargetObject(table[i, sourceColumn], input);
+                object targetValue = null;
                 // A row is applied only when its write path starts with the output's simple type
                 // name. One table can therefore hold rows for several root types, and only the
                 // rows for this output take effect. The comparison uses Name, not FullName, and is
@@ -602,10 +602,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 {
                     // The current target value is fetched and passed by ref. AToB replaces it with
                     // a newly built object rather than filling the existing one in place.
-                    obj2 = GetTargetObject(table[i, targetColumn], output);
+                    targetValue = GetTargetObject(table[i, targetColumn], output);
                     // The result is written back only when AToB succeeded, so a failed conversion
                     // leaves the previous output value in place instead of writing null.
-                    if (this.AToB(obj1, ref obj2)) SetValue(output, table[i, targetColumn].Split('.'), obj2);
+                    if (this.AToB(sourceValue, ref targetValue)) SetValue(output, table[i, targetColumn].Split('.'), targetValue);
                 }
             }
         }

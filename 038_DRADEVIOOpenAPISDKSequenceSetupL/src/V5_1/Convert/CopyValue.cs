@@ -1879,10 +1879,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
                                 // the recursive call, which always builds a new object. The setter
                                 // runs only on success, so a null source property leaves the
                                 // destination default in place.
-                                Object obj1 = dep_p2.GetValue(objB, null);
-                                if (AToB(p.GetValue(objA, null), ref obj1))
+                                Object targetValue = dep_p2.GetValue(objB, null);
+                                if (AToB(p.GetValue(objA, null), ref targetValue))
                                 {
-                                    dep_p2.SetValue(objB, obj1, null);
+                                    dep_p2.SetValue(objB, targetValue, null);
                                 }
                             }
                         }

@@ -1805,12 +1805,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Convert
                             // The current target value is passed in, but AToB replaces it on
                             // success. On failure, such as a null source property, the target
                             // property is left as created.
-                            object dossu = piB.GetValue(objB, null);
-                            if (AToB(piA.GetValue(objA, null), ref dossu) == true)
+                            object targetValue = piB.GetValue(objB, null);
+                            if (AToB(piA.GetValue(objA, null), ref targetValue) == true)
                             {
                                 // This is written only after a successful conversion, so a null
                                 // source member never overwrites the target with null.
-                                piB.SetValue(objB, dossu, null);
+                                piB.SetValue(objB, targetValue, null);
                             }
                         }
                     }

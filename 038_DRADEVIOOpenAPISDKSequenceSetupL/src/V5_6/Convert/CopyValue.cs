@@ -2211,10 +2211,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 
 				foreach (object obj in this.SeparateObject(objA))
 				{
-					object obj2 = null;
-					if (AToB(obj, ref obj2))
+					object convertedElement = null;
+					if (AToB(obj, ref convertedElement))
 					{
-						ar.Add(obj2);
+						ar.Add(convertedElement);
 					}
 					else
 					{
@@ -2266,10 +2266,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Convert
 					PropertyInfo pi2 = objB.GetType().GetProperty(pi.Name);
 					if (pi2 != null)
 					{
-						object obj2 = pi2.GetValue(objB, null);
-						if (AToB(pi.GetValue(objA, null), ref obj2))
+						object targetValue = pi2.GetValue(objB, null);
+						if (AToB(pi.GetValue(objA, null), ref targetValue))
 						{
-							pi2.SetValue(objB, obj2, null);
+							pi2.SetValue(objB, targetValue, null);
 						}
 					}
 				}
