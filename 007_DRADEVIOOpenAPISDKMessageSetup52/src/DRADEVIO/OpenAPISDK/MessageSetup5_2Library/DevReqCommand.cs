@@ -100,10 +100,10 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library
 
             foreach (DevReqEventData data in this.InnerList)
             {
-                MessageInfo data2 = new MessageInfo();
-                data2.MessageName = data.MessageName;
-                data2.MessageType = data.MessageType;
-                info[i++] = data2;
+                MessageInfo messageInfo = new MessageInfo();
+                messageInfo.MessageName = data.MessageName;
+                messageInfo.MessageType = data.MessageType;
+                info[i++] = messageInfo;
             }
 
             return info;
