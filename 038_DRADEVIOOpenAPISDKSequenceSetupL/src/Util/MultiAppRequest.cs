@@ -354,7 +354,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     break;
                 }
 
-                int roopCount = 1;
+                int loopCount = 1;
                 bool isAddFirst = false;
                 setAppStateList = new List<SetAppState>();
                 foreach (MfpInfo mfpInfo in mfpInfoCollection)
@@ -367,18 +367,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                         continue;
                     }
 
-                    // Round-robin split of the devices after the first. roopCount is the device's
+                    // Round-robin split of the devices after the first. loopCount is the device's
                     // position in the collection, so worker list i takes positions p where i %
                     // threadNum == p % threadNum. For example, with threadNum 3 and 7 devices,
                     // list 1 gets positions 1 and 4, list 2 gets 2 and 5, and list 3 (3 % 3 == 0)
                     // gets 3 and 6.
-                    if (i % threadNum == roopCount % threadNum)
+                    if (i % threadNum == loopCount % threadNum)
                     {
                         setAppState = new SetAppState(applicationSetting, mfpInfo,
                                                       appRequestResultEvent);
                         setAppStateList.Add(setAppState);
                     }
-                    roopCount += 1;
+                    loopCount += 1;
                 }
 
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
@@ -411,7 +411,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     break;
                 }
 
-                int roopCount = 1;
+                int loopCount = 1;
                 bool isAddFirst = false;
                 deleteAppStateList = new List<DeleteAppState>();
                 foreach (MfpInfo mfpInfo in mfpInfoCollection)
@@ -425,12 +425,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     // Same round-robin rule as CreateSetAppStateList: the device at position p
                     // goes to list i when i % threadNum == p % threadNum, with position 0
                     // excluded.
-                    if (i % threadNum == roopCount % threadNum)
+                    if (i % threadNum == loopCount % threadNum)
                     {
                         deleteAppState = new DeleteAppState(applicationNo, mfpInfo, appRequestResultEvent);
                         deleteAppStateList.Add(deleteAppState);
                     }
-                    roopCount += 1;
+                    loopCount += 1;
                 }
 
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
@@ -462,7 +462,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     break;
                 }
 
-                int roopCount = 1;
+                int loopCount = 1;
                 bool isAddFirst = false;
                 setAccountMapConfigurationStateList = new List<SetAccountMapConfigurationState>();
                 foreach (MfpInfo mfpInfo in mfpInfoCollection)
@@ -475,12 +475,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
 
                     // Same round-robin rule as CreateSetAppStateList: position 0 is handled
                     // synchronously, and the rest are split by position modulo threadNum.
-                    if (i % threadNum == roopCount % threadNum)
+                    if (i % threadNum == loopCount % threadNum)
                     {
                         setAccountMapConfigurationState = new SetAccountMapConfigurationState(accountMapConfigurationSetting, mfpInfo, appRequestResultEvent);
                         setAccountMapConfigurationStateList.Add(setAccountMapConfigurationState);
                     }
-                    roopCount += 1;
+                    loopCount += 1;
                 }
 
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
@@ -512,7 +512,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                     break;
                 }
 
-                int roopCount = 1;
+                int loopCount = 1;
                 bool isAddFirst = false;
                 setAccountMapStateList = new List<SetAccountMapState>();
                 foreach (MfpInfo mfpInfo in mfpInfoCollection)
@@ -525,12 +525,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
 
                     // Same round-robin rule as CreateSetAppStateList: position 0 is handled
                     // synchronously, and the rest are split by position modulo threadNum.
-                    if (i % threadNum == roopCount % threadNum)
+                    if (i % threadNum == loopCount % threadNum)
                     {
                         setAccountMapState = new SetAccountMapState(accountMapSetting, mfpInfo, appRequestResultEvent);
                         setAccountMapStateList.Add(setAccountMapState);
                     }
-                    roopCount += 1;
+                    loopCount += 1;
                 }
 
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
