@@ -72,16 +72,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
             // Only the text after the last slash is kept, so the folder part of the URL is
             // dropped. A URL with no slash leaves the previous content name in place.
-            int wFlagIndex = source.PrimaryURL.LastIndexOf("/");
-            if (wFlagIndex >= 0)
+            int slashIndex = source.PrimaryURL.LastIndexOf("/");
+            if (slashIndex >= 0)
             {
-                this.m_PrimaryLocalContents = source.PrimaryURL.Substring(wFlagIndex + 1);
+                this.m_PrimaryLocalContents = source.PrimaryURL.Substring(slashIndex + 1);
             }
 
-            wFlagIndex = source.SecondaryURL.LastIndexOf("/");
-            if (wFlagIndex >= 0)
+            slashIndex = source.SecondaryURL.LastIndexOf("/");
+            if (slashIndex >= 0)
             {
-                m_SecondaryLocalContents = source.SecondaryURL.Substring(wFlagIndex + 1);
+                m_SecondaryLocalContents = source.SecondaryURL.Substring(slashIndex + 1);
             }
 
             // A missing status bar element is read as shown, which matches the constructor
