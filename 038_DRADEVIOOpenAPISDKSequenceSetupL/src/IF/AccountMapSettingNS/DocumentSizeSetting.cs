@@ -84,8 +84,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.AccountMapSettingNS
             // ArgumentException. The order is ascending by Size, so 100 comes before 250.
             if (obj is DocumentSizeSetting)
             {
-                DocumentSizeSetting obj2 = (DocumentSizeSetting)obj;
-                return this.m_Size.CompareTo(obj2.m_Size);
+                DocumentSizeSetting other = (DocumentSizeSetting)obj;
+                return this.m_Size.CompareTo(other.m_Size);
             }
             throw new ArgumentException("object is not a DocumentSizeSetting");
         }
