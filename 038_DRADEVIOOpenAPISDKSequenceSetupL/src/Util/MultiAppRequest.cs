@@ -336,13 +336,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                                                               MfpInfoCollection mfpInfoCollection,
                                                               AppRequestResultEventHandler appRequestResultEvent)
         {
-            List<List<SetAppState>> setAppStateColletion = new List<List<SetAppState>>();
+            List<List<SetAppState>> setAppStateCollection = new List<List<SetAppState>>();
             List<SetAppState> setAppStateList = new List<SetAppState>();
 
             // 初めのスレッドに同期処理するデバイスを登録
             SetAppState setAppState = new SetAppState(applicationSetting, mfpInfoCollection[0], appRequestResultEvent);
             setAppStateList.Add(setAppState);
-            setAppStateColletion.Add(setAppStateList);
+            setAppStateCollection.Add(setAppStateList);
 
             // One pass per worker builds that worker's list. With threadNum 0 or less this loop
             // does not run, so only the first device is handled.
@@ -384,24 +384,24 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
                 if (setAppStateList.Count != 0)
                 {
-                    setAppStateColletion.Add(setAppStateList);
+                    setAppStateCollection.Add(setAppStateList);
                 }
             }
-            return setAppStateColletion;
+            return setAppStateCollection;
         }
 
         private List<List<DeleteAppState>> CreateDeleteAppStateList(int threadNum, int applicationNo,
                                                                     MfpInfoCollection mfpInfoCollection,
                                                                     AppRequestResultEventHandler appRequestResultEvent)
         {
-            List<List<DeleteAppState>> deleteAppStateColletion = new List<List<DeleteAppState>>();
+            List<List<DeleteAppState>> deleteAppStateCollection = new List<List<DeleteAppState>>();
             List<DeleteAppState> deleteAppStateList = new List<DeleteAppState>();
 
             // 初めのスレッドに同期処理するデバイスを登録
             DeleteAppState deleteAppState = new DeleteAppState(applicationNo, mfpInfoCollection[0],
                 appRequestResultEvent);
             deleteAppStateList.Add(deleteAppState);
-            deleteAppStateColletion.Add(deleteAppStateList);
+            deleteAppStateCollection.Add(deleteAppStateList);
 
             for (int i = 1; i <= threadNum; i++)
             {
@@ -436,23 +436,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
                 if (deleteAppStateList.Count != 0)
                 {
-                    deleteAppStateColletion.Add(deleteAppStateList);
+                    deleteAppStateCollection.Add(deleteAppStateList);
                 }
             }
-            return deleteAppStateColletion;
+            return deleteAppStateCollection;
         }
 
         private List<List<SetAccountMapConfigurationState>> CreateSetAccountMapConfigurationStateList(int threadNum, AccountMapConfigurationSetting accountMapConfigurationSetting,
                                                               MfpInfoCollection mfpInfoCollection,
                                                               AppRequestResultEventHandler appRequestResultEvent)
         {
-            List<List<SetAccountMapConfigurationState>> setAccountMapConfigurationStateColletion = new List<List<SetAccountMapConfigurationState>>();
+            List<List<SetAccountMapConfigurationState>> setAccountMapConfigurationStateCollection = new List<List<SetAccountMapConfigurationState>>();
             List<SetAccountMapConfigurationState> setAccountMapConfigurationStateList = new List<SetAccountMapConfigurationState>();
 
             // 初めのスレッドに同期処理するデバイスを登録
             SetAccountMapConfigurationState setAccountMapConfigurationState = new SetAccountMapConfigurationState(accountMapConfigurationSetting, mfpInfoCollection[0], appRequestResultEvent);
             setAccountMapConfigurationStateList.Add(setAccountMapConfigurationState);
-            setAccountMapConfigurationStateColletion.Add(setAccountMapConfigurationStateList);
+            setAccountMapConfigurationStateCollection.Add(setAccountMapConfigurationStateList);
 
             for (int i = 1; i <= threadNum; i++)
             {
@@ -486,23 +486,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
                 if (setAccountMapConfigurationStateList.Count != 0)
                 {
-                    setAccountMapConfigurationStateColletion.Add(setAccountMapConfigurationStateList);
+                    setAccountMapConfigurationStateCollection.Add(setAccountMapConfigurationStateList);
                 }
             }
-            return setAccountMapConfigurationStateColletion;
+            return setAccountMapConfigurationStateCollection;
         }
 
         private List<List<SetAccountMapState>> CreateSetAccountMapStateList(int threadNum, AccountMapSetting accountMapSetting,
                                                               MfpInfoCollection mfpInfoCollection,
                                                               AppRequestResultEventHandler appRequestResultEvent)
         {
-            List<List<SetAccountMapState>> setAccountMapStateColletion = new List<List<SetAccountMapState>>();
+            List<List<SetAccountMapState>> setAccountMapStateCollection = new List<List<SetAccountMapState>>();
             List<SetAccountMapState> setAccountMapStateList = new List<SetAccountMapState>();
 
             // 初めのスレッドに同期処理するデバイスを登録
             SetAccountMapState setAccountMapState = new SetAccountMapState(accountMapSetting, mfpInfoCollection[0], appRequestResultEvent);
             setAccountMapStateList.Add(setAccountMapState);
-            setAccountMapStateColletion.Add(setAccountMapStateList);
+            setAccountMapStateCollection.Add(setAccountMapStateList);
 
             for (int i = 1; i <= threadNum; i++)
             {
@@ -536,10 +536,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Util
                 // 1件でも管理する複合機情報が存在すれば、管理リストに登録する。
                 if (setAccountMapStateList.Count != 0)
                 {
-                    setAccountMapStateColletion.Add(setAccountMapStateList);
+                    setAccountMapStateCollection.Add(setAccountMapStateList);
                 }
             }
-            return setAccountMapStateColletion;
+            return setAccountMapStateCollection;
         }
 
         /// <summary>
