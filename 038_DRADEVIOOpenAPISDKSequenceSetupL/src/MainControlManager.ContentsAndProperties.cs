@@ -237,11 +237,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
         /// 機器にContentをアップロードします。
         /// ファイル名はフルパスで指定した場合、ファイル名のみを使用し送信を行います。
         /// </summary>
-        /// <param name="applicatioinId">アプリケーションID(Register結果から取得)</param>
+        /// <param name="applicationID">アプリケーションID(Register結果から取得)</param>
         /// <param name="contextPath">ContextPath</param>
         /// <param name="filepath">ファイル名(フルパス可)</param>
         /// <returns>通信結果</returns>
-        public HttpResultInfo UploadContent(string applicatioinId, string contextPath, string filepath)
+        public HttpResultInfo UploadContent(string applicationID, string contextPath, string filepath)
         {
             SDKTrace.Trace("Call " + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
@@ -258,7 +258,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // The URL is built on each call from the current address and contents settings. A
                 // change in those settings applies to the next request.
                 return Convert(m_DeviceContentsManager.UploadContent(
-                    applicatioinId,
+                    applicationID,
                     GetUrl(AddressInfo.IPAddress, contextPath, DeviceContentsSetting),
                     filepath));
             }
