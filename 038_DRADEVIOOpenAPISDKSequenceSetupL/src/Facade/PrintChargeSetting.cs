@@ -52,9 +52,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             if (m_Documents != null && m_Documents.Count > 0)
             {
                 printMap.DocumentAccountList = new DocumentAccountList();
-                foreach (DocumentChargeSetting documnetChargeSetting in m_Documents)
+                foreach (DocumentChargeSetting documentChargeSetting in m_Documents)
                 {
-                    printMap.DocumentAccountList.Add(documnetChargeSetting.ToDocumentAccount());
+                    printMap.DocumentAccountList.Add(documentChargeSetting.ToDocumentAccount());
                 }
             }
             // Same rule as the document list: the general document list is created only when at
