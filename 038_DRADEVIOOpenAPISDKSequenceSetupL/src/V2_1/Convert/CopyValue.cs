@@ -1322,27 +1322,27 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
             {
                 throw new System.ArgumentNullException("output");
             }
-            int columFrom = 0;
-            int columTo = 0;
+            int sourceColumn = 0;
+            int targetColumn = 0;
             // bTo true reads column 1 and writes column 0; false reads column 0 and writes column
             // 1.
             if(bTo){
-                columFrom = 1;
+                sourceColumn = 1;
             }else{
-                columTo = 1;
+                targetColumn = 1;
             }
             // Length/2 equals the row count only because the table has exactly two columns. A
             // table with any other width would be walked wrongly.
             for (int i = 0; i < table.Length / 2; i++)
             {
                 //inputから文字列で取得したパスで
-                Object input2 = GetTargetObject(table[i, columFrom], input);
+                Object input2 = GetTargetObject(table[i, sourceColumn], input);
                 //outputへ値をコピー
                 Object output2 = null;
                 //型が大元のClass名と等しい場合のみOutputにコピーを行う。
-                if (output.GetType().Name == table[i, columTo].Split('.')[0] )
+                if (output.GetType().Name == table[i, targetColumn].Split('.')[0] )
                 {
-                    output2 = GetTargetObject(table[i, columTo], output);
+                    output2 = GetTargetObject(table[i, targetColumn], output);
                     // Nothing is written when the source path is missing, when its value is null,
                     // or when the conversion fails. In those cases the target keeps whatever value
                     // it already had.
@@ -1350,7 +1350,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V2_1.Convert
                     {
                         // The returned bool is ignored. A target path that cannot be resolved is
                         // simply not written.
-                        SetValue(output, table[i, columTo].Split('.'), output2);
+                        SetValue(output, table[i, targetColumn].Split('.'), output2);
                     }
                 }
             }
