@@ -209,7 +209,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // null. On that path outputData may still hold whatever the caller passed in, and
                 // is never serialized here. Serializing it unconditionally could fail on an output
                 // the sequence manager left unset.
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize() , m_MFPLogInfo);
                 }
@@ -407,7 +407,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(status.XmlSerialize(), m_MFPLogInfo);
                 // The same exact "1" comparison as the other output-returning methods. A different
                 // status leaves the response untraced.
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -456,7 +456,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo status = this.m_SequenceManager.GetBrowserCertificateList(inputData, ref outputData);
 
                 SDKTrace.Trace(status.XmlSerialize(), m_MFPLogInfo);
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -523,7 +523,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo status = this.m_SequenceManager.GetBrowserCertificateList(inputData, ref outputData);
 
                 SDKTrace.Trace(status.XmlSerialize(), m_MFPLogInfo);
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     // The output is traced only for a status of exactly "1", as in the other
                     // overload.
@@ -662,7 +662,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo status = this.m_SequenceManager.GetBrowserApplicationCertificate(inputData, ref outputData);
 
                 SDKTrace.Trace(status.XmlSerialize(), m_MFPLogInfo);
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -834,7 +834,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(status.XmlSerialize(), m_MFPLogInfo);
                 // Any status other than exactly "1" skips tracing of the connect result. On that
                 // path the caller should not rely on outputData having been filled.
-                if (status.TotalStatus == "1")
+                if (status.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }

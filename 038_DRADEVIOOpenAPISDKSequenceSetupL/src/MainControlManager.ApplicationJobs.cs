@@ -205,7 +205,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
                 // A TotalStatus of "1" is treated as success; any other value returns the status
                 // to the caller without touching the stored device info.
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(temp_deviceInfo.XmlSerialize(), m_MFPLogInfo);
                     // A clone is stored so later changes to the scratch object, or to what the
@@ -266,7 +266,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
                 // The output is only logged on success, because on failure outputData may be
                 // unfilled and serialising it could fail.
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -316,7 +316,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.SetApplication(inputData, ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -354,7 +354,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.GetApplicationList(ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -439,7 +439,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.GetCustomApplicationSetting(inputData, ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -476,7 +476,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.GetCustomApplicationSetting(ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -521,7 +521,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.GetApplicationDetails(inputData, ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -566,7 +566,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 StatusInfo statusInfo = m_SequenceManager.DeleteApplication(inputData, ref outputData);
 
                 SDKTrace.Trace(statusInfo.XmlSerialize(), m_MFPLogInfo);
-                if (statusInfo.TotalStatus == "1")
+                if (statusInfo.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }

@@ -55,7 +55,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // Only a TotalStatus of "1" is treated as success here, so outputData is traced
                 // only then. On any other status it may not have been filled, and the status
                 // object alone goes to the log.
-                if ("1" == statusInfo.TotalStatus)
+                if (StatusType.ACK == statusInfo.TotalStatus)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), m_MFPLogInfo);
                 }
@@ -126,9 +126,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             CommonErrorInfo.Result result = new CommonErrorInfo.Result();
             // ResultInfo "2" together with ErrorInfo code "1" marks an application error. The
             // caller's description is appended after the "[Detail]" heading.
-            result.ResultInfo = "2";
+            result.ResultInfo = StatusType.NACK;
             result.ErrorInfo = new CommonErrorInfo.ErrorInfo();
-            result.ErrorInfo.Code = "1";
+            result.ErrorInfo.Code = ERRORINFO_CODE;
             result.ErrorInfo.Description = "Application Error\\\\" +
                                             "Please try again later,\\" +
                                             "or contact a system administrator.\\\\" +

@@ -46,8 +46,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
             deviceCommunicationSetting.SendSetting.Ssl = false;
             deviceCommunicationSetting.SendSetting.OpenAPIVersion = new OpenAPIVersion();
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion = new ProtocolVersion();
-            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = "101";
-            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Minor = "0";
+            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Major = DefineClass.OPENAPI_VERSION_MAJOR;
+            deviceCommunicationSetting.SendSetting.OpenAPIVersion.ProtocolVersion.Minor = DefineClass.OPENAPI_VERSION_MINOR;
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion = new ImplementVersion();
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.Core = "";
             deviceCommunicationSetting.SendSetting.OpenAPIVersion.ImplementVersion.DeviceCustomize = "";

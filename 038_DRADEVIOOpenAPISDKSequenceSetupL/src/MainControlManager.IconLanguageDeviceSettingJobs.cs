@@ -118,7 +118,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // Only a status of exactly "1" logs the reply body. For any other status the
                 // output is not traced, so code here must not assume the sequence manager filled
                 // outputData.
-                if (retVal.TotalStatus == "1")
+                if (retVal.TotalStatus == StatusType.ACK)
                 {
                     // outputData is dereferenced here without a null check. This relies on the
                     // sequence manager leaving a non-null reply whenever it returns status "1".
@@ -174,7 +174,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(retVal.XmlSerialize(), this.m_MFPLogInfo);
                 // Same rule as SetIcon: the returned icon data is traced only when TotalStatus is
                 // exactly "1". Other values, including null, skip it.
-                if (retVal.TotalStatus == "1")
+                if (retVal.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), this.m_MFPLogInfo);
                 }
@@ -266,7 +266,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(retVal.XmlSerialize(), this.m_MFPLogInfo);
                 // The language data reply is logged only on status "1". On any other status the
                 // caller gets back whatever outputData holds after the call.
-                if (retVal.TotalStatus == "1")
+                if (retVal.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), this.m_MFPLogInfo);
                 }
@@ -399,7 +399,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 // Device settings are traced only when TotalStatus is "1". Keep this guard in
                 // front of outputData.XmlSerialize(), because other statuses are not shown to fill
                 // it.
-                if (retVal.TotalStatus == "1")
+                if (retVal.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), this.m_MFPLogInfo);
                 }
@@ -540,7 +540,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                 SDKTrace.Trace(retVal.XmlSerialize(), this.m_MFPLogInfo);
                 // The account map reply is serialized only on status "1". Other statuses return
                 // without touching outputData here.
-                if (retVal.TotalStatus == "1")
+                if (retVal.TotalStatus == StatusType.ACK)
                 {
                     SDKTrace.Trace(outputData.XmlSerialize(), this.m_MFPLogInfo);
                 }
