@@ -24,7 +24,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
 		///<summary>通信タイムアウト</summary>
 		public const int DEFAULT_TIMEOUT = 120;
 
-		#region 未使用
+		#region アイコン・OpenAPIバージョン
 		//-------------------------------
 		//ジョブへ登録するアイコン情報を設定
 		//-------------------------------

@@ -1857,10 +1857,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                         input.IconType = ((int)IconType.ApplicationLogo).ToString();
                         input.ApplicationLogoIcon = new IF.ReqSetIconNS.ApplicationLogoIcon();
                         input.ApplicationLogoIcon.Icon = new IF.Common.IconNS.Icon();
-                        input.ApplicationLogoIcon.Icon.Width = "48";
-                        input.ApplicationLogoIcon.Icon.Height = "48";
-                        input.ApplicationLogoIcon.Icon.ColorTone = "1";
-                        input.ApplicationLogoIcon.Icon.PaletteNo = "1";
+                        input.ApplicationLogoIcon.Icon.Width = DefineClass.ICON_WIDTH;
+                        input.ApplicationLogoIcon.Icon.Height = DefineClass.ICON_HEIGHT;
+                        input.ApplicationLogoIcon.Icon.ColorTone = DefineClass.ICON_COLOR_TONE;
+                        input.ApplicationLogoIcon.Icon.PaletteNo = DefineClass.ICON_PALETTE_NO;
                         input.FileName = "ApplicationLogIcon";
                         // A content ID is built from the device IP for each upload.
                         input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
@@ -2196,10 +2196,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
 
             // Common icons and logo icons are sent with the same fixed size, tone and palette
             // values.
-            input.CommonIcon.Icon.Width = "48";
-            input.CommonIcon.Icon.Height = "48";
-            input.CommonIcon.Icon.ColorTone = "1";
-            input.CommonIcon.Icon.PaletteNo = "1";
+            input.CommonIcon.Icon.Width = DefineClass.ICON_WIDTH;
+            input.CommonIcon.Icon.Height = DefineClass.ICON_HEIGHT;
+            input.CommonIcon.Icon.ColorTone = DefineClass.ICON_COLOR_TONE;
+            input.CommonIcon.Icon.PaletteNo = DefineClass.ICON_PALETTE_NO;
             input.FileName = "CommonIcon";
             input.FileStream = fileStream;
             input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
@@ -2292,10 +2292,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
                 input.IconType = ((int)IconType.ApplicationLogo).ToString();
                 input.ApplicationLogoIcon = new IF.ReqSetIconNS.ApplicationLogoIcon();
                 input.ApplicationLogoIcon.Icon = new IF.Common.IconNS.Icon();
-                input.ApplicationLogoIcon.Icon.Width = "48";
-                input.ApplicationLogoIcon.Icon.Height = "48";
-                input.ApplicationLogoIcon.Icon.ColorTone = "1";
-                input.ApplicationLogoIcon.Icon.PaletteNo = "1";
+                input.ApplicationLogoIcon.Icon.Width = DefineClass.ICON_WIDTH;
+                input.ApplicationLogoIcon.Icon.Height = DefineClass.ICON_HEIGHT;
+                input.ApplicationLogoIcon.Icon.ColorTone = DefineClass.ICON_COLOR_TONE;
+                input.ApplicationLogoIcon.Icon.PaletteNo = DefineClass.ICON_PALETTE_NO;
                 input.FileName = "ApplicationLogIcon";
                 input.theSignedForm = DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap.SdkMime.CreateContentID(m_Main.AddressInfo.IPAddress);
 
@@ -3179,7 +3179,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
         private ConnectionResult CheckError(StatusInfo statusInfo) {
 
             // エラーが発生しなければOK
-            if (statusInfo.TotalStatus.Equals("1")) {
+            if (statusInfo.TotalStatus.Equals(StatusType.ACK)) {
                 // Only a TotalStatus of "1" counts as success. Every other value stores a clone of
                 // the status in m_ConnectionResultInfo, which LastConnectionError and the icon and
                 // certificate status fields read. A success leaves the earlier stored error in
@@ -3193,7 +3193,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary {
             foreach (StatusErrorInfo status in m_ConnectionResultInfo.ErrorInfoList.StatusErrorInfo) {
                 // Device-side result errors are checked over the whole list before any SOAP fault.
                 // So a response that carries both kinds returns Nack instead of throwing.
-                if (status.Result != null && status.Result.ResultInfo == "2") {
+                if (status.Result != null && status.Result.ResultInfo == StatusType.NACK) {
                     return ConnectionResult.Nack;
                 }
             }
