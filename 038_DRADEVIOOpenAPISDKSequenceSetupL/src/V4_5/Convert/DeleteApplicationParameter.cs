@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The target message starts empty, so any field not listed in the name table above
             // keeps its default value when the message is sent.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteApplicationNS.AppReqExtDeleteApplication();
 
             // A fresh CopyValue is created on every call, so nothing is shared between
             // conversions.
@@ -41,9 +41,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             // The first argument is true in every request conversion in these files; keep it true
             // when adding request-side fields. The pairs in the table must name matching members
             // on both objects.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
-            return temp1;
+            return output;
         }
 
         /// <summary>
@@ -65,16 +65,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The result starts empty, so any field of the reply that is not listed in the table
             // is dropped.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication();
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication output = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResDeleteApplicationNS.ResDeleteApplication();
 
             CopyValue val = new CopyValue();
             // Every reply conversion in these files passes false here, which keeps the reply
             // direction apart from the request direction.
-            val.CopyTo(false, arrNA, input, temp1);
+            val.CopyTo(false, arrNA, input, output);
 
 
             // The header is not part of the table; only the listed body fields are carried over.
-            return temp1;
+            return output;
         }
 
 

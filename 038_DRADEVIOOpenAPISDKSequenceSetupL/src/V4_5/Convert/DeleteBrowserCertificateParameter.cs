@@ -33,16 +33,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // Only CertificateID is carried over, so any other field set on the request never
             // reaches the message.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteBrowserCertificateNS.AppReqExtDeleteBrowserCertificate();
 
             CopyValue val = new CopyValue();
             // This is a request conversion, so the flag is true, as in the other request
             // conversions.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
             // There is no reply conversion in this class; the delete reply is handled elsewhere or
             // not converted here.
-            return temp1;
+            return output;
         }
 
         #endregion

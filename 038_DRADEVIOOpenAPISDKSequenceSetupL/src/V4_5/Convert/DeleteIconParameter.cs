@@ -45,15 +45,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // Four fields are carried over. Each name pair must match a member on both the request
             // object and the message object.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteIconNS.AppReqExtDeleteIcon();
 
             CopyValue val = new CopyValue();
             // Copying follows the order of the table rows. Add new fields as new rows rather than
             // setting them after this call, so that all fields are filled the same way.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
             // The icon delete message is returned without a header; the header is not set here.
-            return temp1;
+            return output;
         }
 
         #endregion

@@ -32,14 +32,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // Only SpecifiedLanguage is copied. The message is otherwise left at its defaults.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtDeleteLanguageDataNS.AppReqExtDeleteLanguageData();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
             // There is no matching reply conversion in this class.
-            return temp1;
+            return output;
         }
 
         #endregion

@@ -102,18 +102,18 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // This class only builds the reply object. The device information request carries no
             // body fields to convert.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo();
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo output = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.DeviceInfoNS.DeviceInfo();
 
             // One CopyValue instance handles all eighteen rows of the table in a single call.
             CopyValue val = new CopyValue();
             // This is the reply direction, so the flag is false. A block of device information
             // from the message that has no row in the table is not copied into DeviceInfo.
-            val.CopyTo(false, arrNA, input, temp1);
+            val.CopyTo(false, arrNA, input, output);
 
 
             // The returned object holds only the listed blocks. Every other member stays at its
             // default value.
-            return temp1;
+            return output;
         }
         #endregion
     }

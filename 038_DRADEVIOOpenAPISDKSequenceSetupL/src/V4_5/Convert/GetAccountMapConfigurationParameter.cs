@@ -33,15 +33,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The second name in the row above is the name given to CopyTo as written. Both names
             // must stay exactly as CopyTo expects them.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapConfigurationNS.AppReqExtGetAccountMapConfiguration();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true. Only ApplicationRegistration is
             // carried over.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
             // The message goes back without a header.
-            return temp1;
+            return output;
         }
 
         /// <summary>
@@ -79,14 +79,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The reply has five listed fields, among them the document size list and the
             // configuration. Anything else in the reply is not carried over.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration();
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration output = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapConfigurationNS.ResGetAccountMapConfiguration();
 
             CopyValue val = new CopyValue();
             // This is the reply direction, so the flag is false.
-            val.CopyTo(false, arrNA, input, temp1);
+            val.CopyTo(false, arrNA, input, output);
 
             // The caller receives the toolkit's own object, not the wire reply.
-            return temp1;
+            return output;
         }
 
 

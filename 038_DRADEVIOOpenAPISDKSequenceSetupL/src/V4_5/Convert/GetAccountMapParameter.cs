@@ -36,13 +36,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // Both ApplicationRegistration and SpecialUserType go into the request message.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetAccountMapNS.AppReqExtGetAccountMap();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
-            return temp1;
+            return output;
         }
 
         /// <summary>
@@ -72,15 +72,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // Result, SpecialUserType and AccountMap are the only fields of the reply that are
             // kept.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap();
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap output = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetAccountMapNS.ResGetAccountMap();
 
             CopyValue val = new CopyValue();
             // This is the reply direction, so the flag is false.
-            val.CopyTo(false, arrNA, input, temp1);
+            val.CopyTo(false, arrNA, input, output);
 
 
             // Any member not in the table stays at its default value.
-            return temp1;
+            return output;
         }
 
 

@@ -32,13 +32,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
 										}
             };
             // The request carries only ApplicationRegistration.
-            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
+            DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails output = new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationDetailsNS.AppReqExtGetApplicationDetails();
 
             CopyValue val = new CopyValue();
             // This is the request direction, so the flag is true.
-            val.CopyTo(true, arrNA, input, temp1);
+            val.CopyTo(true, arrNA, input, output);
 
-            return temp1;
+            return output;
         }
 
         /// <summary>
@@ -70,54 +70,54 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
             };
             // The main reply fills three blocks. The per-setting control lists come from the
             // separate replies in input2.
-            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails temp1 = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails();
+            DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails output = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ResGetApplicationDetailsNS.ResGetApplicationDetails();
 
             CopyValue val = new CopyValue();
             // The named fields are copied first so that the custom setting list already exists,
             // where the reply has one, before the control lists are added to it.
-            val.CopyTo(false, arrNA, input, temp1);
+            val.CopyTo(false, arrNA, input, output);
 
             // When input2 is null, the result is exactly what the table copy produced.
             if (input2 != null)
             {
                 // Each missing level from DetailSetting down to CustomSettingList is created so
                 // that the loop below can reach the entries without null checks.
-                if (temp1.DetailSetting == null)
+                if (output.DetailSetting == null)
                 {
-                    temp1.DetailSetting = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.DetailSetting();
+                    output.DetailSetting = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.DetailSetting();
                 }
-                if (temp1.DetailSetting.Scan == null)
+                if (output.DetailSetting.Scan == null)
                 {
-                    temp1.DetailSetting.Scan = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.Scan();
+                    output.DetailSetting.Scan = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.Scan();
                 }
-                if (temp1.DetailSetting.Scan.TypeS == null)
+                if (output.DetailSetting.Scan.TypeS == null)
                 {
-                    temp1.DetailSetting.Scan.TypeS = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.TypeS();
+                    output.DetailSetting.Scan.TypeS = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.TypeS();
                 }
-                if (temp1.DetailSetting.Scan.TypeS.CustomSettingList == null)
+                if (output.DetailSetting.Scan.TypeS.CustomSettingList == null)
                 {
-                    temp1.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
+                    output.DetailSetting.Scan.TypeS.CustomSettingList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.DetailSettingNS.CustomSettingList();
                 }
 
                 // Entry i of CustomSetting is paired with input2[i], so the separate replies must
                 // arrive in the same order as the custom settings.
-                for (int i = 0; i < temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
+                for (int i = 0; i < output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; i++)
                 {
                     // An entry whose reply or control list is missing is left unchanged.
                     if (input2[i] != null && input2[i].ControlList != null)
                     {
-                        if (temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] == null)
+                        if (output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] == null)
                         {
-                            temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting();
+                            output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i] = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.CustomSetting();
                         }
                         // Any control list already on the entry is replaced by a fresh one before
                         // the copy.
-                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
+                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList();
                         // bOutFlg2 is set before AToB on every entry. Keep it set before each
                         // call.
                         val.bOutFlg2 = true;
                         object sourceControlList = input2[i].ControlList;
-                        object targetControlList = temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
+                        object targetControlList = output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList;
 
                         // A failed copy of one control list fails the whole conversion with an
                         // exception, not a partial result.
@@ -127,14 +127,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_5.Convert
                         }
 
                         // A clone of the filled list is stored, not the object AToB wrote into.
-                        temp1.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
+                        output.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[i].ControlList = ((DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.CustomSettingNS.ControlList)targetControlList).Clone();
                     }
                 }
             }
 
 			// The returned object holds the table fields plus whichever control lists were
 			// present.
-			return temp1;
+			return output;
         }
 
         #endregion
