@@ -1327,12 +1327,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V3_5.Convert
                     // recursively.
                     foreach (object obj in SeparateObject(objA))
                     {
-                        object ob3 = null;
-                        // The recursive call creates each element fresh, because ob3 starts as
+                        object convertedElement = null;
+                        // The recursive call creates each element fresh, because convertedElement starts as
                         // null.
-                        if (AToB(obj, ref ob3))
+                        if (AToB(obj, ref convertedElement))
                         {
-                            o.Add(ob3);
+                            o.Add(convertedElement);
                         }
                         else
                         {

@@ -1868,19 +1868,19 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
                 throw new ArgumentNullException( "output" );
             }
 
-            // i0 is the table column read from the input and i1 is the column written in the
+            // sourceColumn is the table column read from the input and targetColumn is the column written in the
             // output. With bTo true, column 1 is read and column 0 is written; with bTo false it
             // is the other way round.
-            int i0 = 0;
+            int sourceColumn = 0;
             //  Source -> Destination
-            int i1 = 0;
+            int targetColumn = 0;
             if ( bTo )
             {
-                i0 = 1;
+                sourceColumn = 1;
             }
             else
             {
-                i1 = 1;
+                targetColumn = 1;
             }
 
             // The table has two columns, so Length / 2 is the number of rows. For example, a 5-row
@@ -1889,21 +1889,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Convert
             {
                 // A rule whose source path breaks on a missing property or a null value gives null
                 // here. AToB then returns false, and the output is left untouched for that row.
-                object objtmp1 = GetTargetObject( table[i, i0], input );
-                object objtmp2 = null;
+                object sourceValue = GetTargetObject( table[i, sourceColumn], input );
+                object targetValue = null;
                 // A rule is applied only when the first segment of its destination path equals the
                 // short type name of output. Rows meant for other message types are skipped, so
                 // one table can serve several output types.
-                if ( output.GetType().Name == table[i, i1].Split( new char[] { '.' } )[0] )
+                if ( output.GetType().Name == table[i, targetColumn].Split( new char[] { '.' } )[0] )
                 {
                     // The current destination value is only a placeholder. AToB replaces it with a
                     // freshly built object.
-                    objtmp2 = GetTargetObject( table[i, i1], output );
+                    targetValue = GetTargetObject( table[i, targetColumn], output );
                     // The result is written back through the full path only when the conversion
                     // succeeds. A failed conversion keeps whatever value the output already had.
-                    if ( this.AToB( objtmp1, ref objtmp2 ) )
+                    if ( this.AToB( sourceValue, ref targetValue ) )
                     {
-                        this.SetValue( output, table[i, i1].Split( new char[] { '.' } ), objtmp2 );
+                        this.SetValue( output, table[i, targetColumn].Split( new char[] { '.' } ), targetValue );
                     }
                 }
             }

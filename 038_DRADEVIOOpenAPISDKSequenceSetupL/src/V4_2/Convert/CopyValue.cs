@@ -477,12 +477,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                 PropertyInfo info = ar[i - 1].GetType().GetProperty(strs[i]);
                 if (info == null)
                     return null;//存在しないものを指定した時用
-                object target1 = info.GetValue(ar[i - 1], null);
+                object memberValue = info.GetValue(ar[i - 1], null);
                 // Any null along the path ends the walk with null. The caller cannot tell a
                 // missing property apart from a property whose value is null.
-                if (target1 == null)
+                if (memberValue == null)
                     return null;//データが無い時は確実にNULLなので処理しない
-                ar.Add(target1);
+                ar.Add(memberValue);
             }
             // ar holds the whole chain from the root, and its last entry is the value at the end
             // of the path.
@@ -628,12 +628,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_2.Convert
                     ArrayList arwrk = new ArrayList();
                     foreach (object o in this.SeparateObject(objA))
                     {
-                        object o1 = null;
-                        // o1 starts as null for each element, so nothing carries over from the
+                        object convertedElement = null;
+                        // convertedElement starts as null for each element, so nothing carries over from the
                         // previous element. An element that fails to convert keeps its slot as
                         // null, and the array length stays the same.
-                        if (AToB(o, ref o1))
-                            arwrk.Add(o1);
+                        if (AToB(o, ref convertedElement))
+                            arwrk.Add(convertedElement);
                         else
                             arwrk.Add(null);
                     }

@@ -1754,36 +1754,36 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Convert
             {
                 throw new ArgumentNullException("output");
             }
-            int in1 = 0;
-            int out1 = 0;
+            int sourceColumn = 0;
+            int targetColumn = 0;
             if (bTo)
             {
-                in1 = 1;
+                sourceColumn = 1;
             }
             else
             {
-                out1 = 1;
+                targetColumn = 1;
             }
             // table.Length counts every cell of the two-column array, so halving it gives the row
             // count: a 3-row table has Length 6, which makes 3 iterations.
             for (int i = 0; i < table.Length / 2; i++)
             {
-                Object val1 = GetTargetObject(table[i, in1], input);
-                Object val2 = null;
+                Object sourceValue = GetTargetObject(table[i, sourceColumn], input);
+                Object targetValue = null;
                 // A row is applied only when its destination path starts with the output's short
                 // type name. This lets one table carry rows for several output types, with rows
                 // for other types skipped silently. The check uses Name, not FullName, so types
                 // with the same short name in different namespaces both match.
-                if (output.GetType().Name == table[i, out1].Split('.')[0])
+                if (output.GetType().Name == table[i, targetColumn].Split('.')[0])
                 {
-                    val2 = GetTargetObject(table[i, out1], output);
-                    // val2 is replaced by a newly built counterpart, not filled in place. The
+                    targetValue = GetTargetObject(table[i, targetColumn], output);
+                    // targetValue is replaced by a newly built counterpart, not filled in place. The
                     // destination property is written only when the conversion reports success, so
                     // a null or unconvertible source leaves the existing destination value
                     // unchanged.
-                    if (AToB(val1, ref val2))
+                    if (AToB(sourceValue, ref targetValue))
                     {
-                        SetValue(output, table[i, out1].Split('.'), val2);
+                        SetValue(output, table[i, targetColumn].Split('.'), targetValue);
                     }
                 }
             }
