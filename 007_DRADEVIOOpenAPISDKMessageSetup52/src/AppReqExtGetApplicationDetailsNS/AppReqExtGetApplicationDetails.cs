@@ -131,7 +131,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppReqExtGetApplicationD
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>
