@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtConfirmNS
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>

@@ -187,7 +187,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtDeleteApplicati
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>

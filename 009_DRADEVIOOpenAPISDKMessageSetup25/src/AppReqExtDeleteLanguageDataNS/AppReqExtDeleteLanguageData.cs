@@ -116,7 +116,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtDeleteLanguageD
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>

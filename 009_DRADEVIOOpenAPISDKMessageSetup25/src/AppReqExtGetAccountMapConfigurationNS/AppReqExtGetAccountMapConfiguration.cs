@@ -126,7 +126,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtGetAccountMapCo
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>

@@ -36,8 +36,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup2_5Library.IF.AppReqExtGetDeviceInfoNS
 		/// <returns></returns>
 		public string XmlSerialize()
 		{
-			// The cast assumes the base serializer returns a string for this type.
-			return (string)base.XmlSerialize();
+			return base.XmlSerialize();
 		}
 
 		/// <summary>
