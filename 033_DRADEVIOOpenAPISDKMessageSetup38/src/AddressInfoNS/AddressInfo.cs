@@ -47,8 +47,7 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup3_8Library.IF.AddressInfoNS
         /// <returns>サードパーティの使用では、文書化されていないAPIです。</returns>
         public string XmlSerialize()
         {
-            // Narrows the base result to string so callers get text without casting.
-            return (string)base.XmlSerialize();
+            return base.XmlSerialize();
         }
         /// <summary>
         /// Undocumented API. Not for third party use.
