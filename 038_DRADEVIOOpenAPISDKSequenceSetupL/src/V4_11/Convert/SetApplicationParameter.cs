@@ -79,7 +79,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Convert
                                 // settings where the second has no ControlList produce [msg, null,
                                 // msg].
                                 output3 = new AppReqExtSetCustomControl[input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length];
-                                for (int idx = 0; idx < (int)input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; idx++)
+                                for (int idx = 0; idx < input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting.Length; idx++)
                                 {
                                     if (input.DetailSetting.Scan.TypeS.CustomSettingList.CustomSetting[idx].ControlList != null)
                                     {
