@@ -48,8 +48,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // On refusal, return null and keep the NackError instead of throwing.
             try
             {
-                Stream stream = setupClient.GetApplicationListIcon(this, out iconFormat);
-                return stream;
+                return setupClient.GetApplicationListIcon(this, out iconFormat);
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {

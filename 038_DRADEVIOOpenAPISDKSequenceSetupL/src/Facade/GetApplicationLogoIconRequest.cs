@@ -51,8 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // method returns null, so a null result means check HasNackError.
             try
             {
-                Stream stream = setupClient.GetLogoIcon(this, out iconFormat);
-                return stream;
+                return setupClient.GetLogoIcon(this, out iconFormat);
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {

@@ -64,10 +64,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 			try
 			{
 				// Transmits GetBrowserApplicationCertificateRequest information and receive the response information.
-				Stream result = Client.GetBrowserApplicationCertificate(this, adminPassword);
-
-				// Response reception is success.
-				return result;
+				return Client.GetBrowserApplicationCertificate(this, adminPassword);
 			}
 			catch (SDKLibraryNackException ne)
 			{

@@ -49,8 +49,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // A refusal is recorded and falls through to return null rather than being thrown.
             try
             {
-                Stream stream = setupClient.GetCommonIcon(this, out iconFormat);
-                return stream;
+                return setupClient.GetCommonIcon(this, out iconFormat);
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {

@@ -51,8 +51,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // On refusal, return null and keep the NackError.
             try
             {
-                Stream stream = setupClient.GetGroupIcon(this, out iconFormat);
-                return stream;
+                return setupClient.GetGroupIcon(this, out iconFormat);
             }
             catch (DRADEVIO.OpenAPISDK.CommonLibrary.SDKLibraryNackException nackException)
             {
