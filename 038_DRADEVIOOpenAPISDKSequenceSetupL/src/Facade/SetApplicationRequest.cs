@@ -407,7 +407,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             // ManualNumbering value and the application's No.
             if (m_AutoNumbering)
             {
-                regapp.RegistrationType.Type = "1";
+                regapp.RegistrationType.Type = ((int)ApplicationRegistrationType.Automatic).ToString();
             }
             else
             {
