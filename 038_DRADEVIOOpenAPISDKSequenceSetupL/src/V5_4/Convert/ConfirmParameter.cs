@@ -22,10 +22,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 					{ "AppResExtConfirm.Result", "ResConfirm.Result" },
 					{ "AppResExtConfirm.Item", "ResConfirm.Item" }
 			};
-			ResConfirm dummy = new ResConfirm();
+			ResConfirm output = new ResConfirm();
 			// The false flag marks the response direction; ToReqMessage passes true.
-			new CopyValue().CopyTo(false, mapInfo1, input, dummy);
-			return dummy;
+			new CopyValue().CopyTo(false, mapInfo1, input, output);
+			return output;
 		}
 
 		// To Message Setup Library
@@ -39,9 +39,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Convert
 					{ "AppReqExtConfirm.Item", "ReqConfirmNS.Item" }
 			};
 
-			REQ.AppReqExtConfirm dummy = new REQ.AppReqExtConfirm();
-			new CopyValue().CopyTo(true, mapInfo1, input, dummy);
-			return dummy;
+			REQ.AppReqExtConfirm output = new REQ.AppReqExtConfirm();
+			new CopyValue().CopyTo(true, mapInfo1, input, output);
+			return output;
 		}
 	}
 }
