@@ -129,31 +129,31 @@ namespace DRADEVIO.SortManagerApSetup.Control {
                     }
                 }
                 m_SearchDeviceMain.SearchDevice(searchDeviceSetting);
-                // num counts one-second polls with no new device; num2 is the device count seen at
-                // the last change.
-                int num = 0;
-                int num2 = 0;
+                // idlePolls counts one-second polls with no new device; lastDeviceCount is the device
+                // count seen at the last change.
+                int idlePolls = 0;
+                int lastDeviceCount = 0;
                 while (!m_FinishFLG) {
                     // Polling once a second means the idle limit is counted in whole seconds:
                     // 1,201 quiet polls, about 20 minutes, end the wait.
                     Thread.Sleep(1000);
                     // Any new device resets the idle count, so a search that keeps finding devices
                     // can wait indefinitely for the end event.
-                    if (num2 != m_IpAddress.Count) {
-                        num = 0;
-                        num2 = m_IpAddress.Count;
+                    if (lastDeviceCount != m_IpAddress.Count) {
+                        idlePolls = 0;
+                        lastDeviceCount = m_IpAddress.Count;
                     } else {
-                        num++;
+                        idlePolls++;
                     }
                     // Both protocols use the same 1,200,000 ms idle limit, only written as two
                     // separate branches.
                     if (searchSetting.IsUpnp) {
-                        if (num * 1000 <= 1200000) {
+                        if (idlePolls * 1000 <= 1200000) {
                             continue;
                         }
                         break;
                     }
-                    if (num * 1000 > 1200000) {
+                    if (idlePolls * 1000 > 1200000) {
                         break;
                     }
                 }
