@@ -283,14 +283,14 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 DirectoryInfo di = new DirectoryInfo(@targetFolder);
 
                 //セッションID、ノードが含まれる場合は、lckxxのファイル名に変更する
-                foreach (var hogeFile in di.GetFiles())
+                foreach (var categoryFile in di.GetFiles())
                 {
-                    if (hogeFile.Name.Contains(tranFileName))
+                    if (categoryFile.Name.Contains(tranFileName))
                     {
-                        string nowFile = Path.Combine(targetFolder, hogeFile.Name);         // ファイル名変更前
+                        string nowFile = Path.Combine(targetFolder, categoryFile.Name);         // ファイル名変更前
                         // Assumes names are at least three characters long; a shorter name that
                         // matches makes Substring throw, and the exception is not caught here.
-                        string lockNo = hogeFile.Name.Substring(0, 3);          //lockが含まれているか検索する
+                        string lockNo = categoryFile.Name.Substring(0, 3);          //lockが含まれているか検索する
                         string lockedFileName = "";                             //ロックファイル名を作成しておく
                         int lockCounter = 1;
 
@@ -300,14 +300,14 @@ namespace DRADEVIO.SortDataControls.DataAccess
                             // The counter is always two digits at positions 3-4; example
                             // "lck02_S1_N..." becomes "lck03_S1_N...". From 99 the counter grows
                             // to three digits and later parsing misreads the name.
-                            lockCounter = Convert.ToInt32(hogeFile.Name.Substring(3, 2));
+                            lockCounter = Convert.ToInt32(categoryFile.Name.Substring(3, 2));
                             lockCounter++;
-                            lockedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + hogeFile.Name.Substring(5, (hogeFile.Name.Length - 5)); // ファイル名変更後
+                            lockedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + categoryFile.Name.Substring(5, (categoryFile.Name.Length - 5)); // ファイル名変更後
                         }
                         else
                         {
                             // ファイル名に操作ロックをつけている
-                            lockedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + "_" + hogeFile.Name;           //ロック名をファイルに付与する
+                            lockedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + "_" + categoryFile.Name;           //ロック名をファイルに付与する
                         }
 
                         string saveFile = Path.Combine(targetFolder, lockedFileName);           // ファイル名変更後
@@ -329,7 +329,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
         {
             string targetFolder = "";
             string tranFileName = sessionID + "_" + node + "_";
-            string faildedFileName = "";
+            string unlockedFileName = "";
 
             // 保存先の場所
             targetFolder = AppDomain.CurrentDomain.BaseDirectory + EnumFolderName.CategoryPath.ToString();
@@ -340,13 +340,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 DirectoryInfo di = new DirectoryInfo(@targetFolder);
 
                 //セッションID、ノードが含まれる場合は、ロックカウンターを減らしたファイル名に変更する
-                foreach (var hogeFile in di.GetFiles())
+                foreach (var categoryFile in di.GetFiles())
                 {
-                    if (hogeFile.Name.Contains(tranFileName))
+                    if (categoryFile.Name.Contains(tranFileName))
                     {
-                        string nowFile = Path.Combine(targetFolder, hogeFile.Name);         // ファイル名変更前
-                        string lockNo = hogeFile.Name.Substring(0, 3);          //lockが含まれているか検索する
-                        faildedFileName = "";                             //変更後のファイル名を作成しておく
+                        string nowFile = Path.Combine(targetFolder, categoryFile.Name);         // ファイル名変更前
+                        string lockNo = categoryFile.Name.Substring(0, 3);          //lockが含まれているか検索する
+                        unlockedFileName = "";                             //変更後のファイル名を作成しておく
                         // Files without the lck prefix are left alone, so unlocking an unlocked
                         // file does nothing.
                         int lockCounter = 0;
@@ -354,22 +354,22 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         //変更前のファイル名にlock名が含まれていた場合は、ロックカウンターを減らしてファイル名を変更する
                         if (lockNo == m_LockName)
                         {
-                            lockCounter = Convert.ToInt32(hogeFile.Name.Substring(3, 2));
+                            lockCounter = Convert.ToInt32(categoryFile.Name.Substring(3, 2));
                             // Counters above 1 are decremented in place; example "lck03_..."
                             // becomes "lck02_...".
                             if (lockCounter > 1)
                             {
                                 lockCounter--;
-                                faildedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + hogeFile.Name.Substring(5, (hogeFile.Name.Length - 5)); // ファイル名変更後
+                                unlockedFileName = m_LockName + lockCounter.ToString().PadLeft(2, '0') + categoryFile.Name.Substring(5, (categoryFile.Name.Length - 5)); // ファイル名変更後
                             }
                             else
                             {
                                 // At counter 1 the six-character prefix "lckNN_" is removed and
                                 // the original name is restored.
-                                faildedFileName = hogeFile.Name.Substring(6, (hogeFile.Name.Length - 6));
+                                unlockedFileName = categoryFile.Name.Substring(6, (categoryFile.Name.Length - 6));
                             }
 
-                            string saveFile = Path.Combine(targetFolder, faildedFileName);           // ファイル名変更後
+                            string saveFile = Path.Combine(targetFolder, unlockedFileName);           // ファイル名変更後
 
                             //ファイル名の変更
                             File.Move(nowFile, saveFile);
