@@ -181,8 +181,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                    e.Response.Result.ErrorInfo.Description = measage;
+                    String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                    e.Response.Result.ErrorInfo.Description = message;
                 }
                 else
                 {
@@ -200,8 +200,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                         e.Response.Result.ErrorInfo = new ErrorInfo();
                         e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                        String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
-                        e.Response.Result.ErrorInfo.Description = measage;
+                        String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
+                        e.Response.Result.ErrorInfo.Description = message;
                     }
                 }
             }
@@ -216,8 +216,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                 e.Response.Result.ErrorInfo = new ErrorInfo();
                 e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                e.Response.Result.ErrorInfo.Description = measage;
+                String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                e.Response.Result.ErrorInfo.Description = message;
             }
         }
 
@@ -245,8 +245,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                    e.Response.Result.ErrorInfo.Description = measage;
+                    String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                    e.Response.Result.ErrorInfo.Description = message;
                 }
                 else
                 {
@@ -286,8 +286,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                 e.Response.Result.ErrorInfo = new ErrorInfo();
                 e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                e.Response.Result.ErrorInfo.Description = measage;
+                String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                e.Response.Result.ErrorInfo.Description = message;
             }
         }
 
@@ -318,8 +318,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                    e.Response.Result.ErrorInfo.Description = measage;
+                    String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                    e.Response.Result.ErrorInfo.Description = message;
                 }
                 else
                 {
@@ -335,8 +335,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                         e.Response.Result.ErrorInfo = new ErrorInfo();
                         e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                        String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
-                        e.Response.Result.ErrorInfo.Description = measage;
+                        String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
+                        e.Response.Result.ErrorInfo.Description = message;
                     }
                 }
             }
@@ -349,8 +349,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                 e.Response.Result.ErrorInfo = new ErrorInfo();
                 e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                e.Response.Result.ErrorInfo.Description = measage;
+                String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                e.Response.Result.ErrorInfo.Description = message;
             }
         }
 
@@ -381,8 +381,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                    e.Response.Result.ErrorInfo.Description = measage;
+                    String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV4, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                    e.Response.Result.ErrorInfo.Description = message;
                 }
                 else
                 {
@@ -397,8 +397,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                         e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                         e.Response.Result.ErrorInfo = new ErrorInfo();
                         e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                        String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
-                        e.Response.Result.ErrorInfo.Description = measage;
+                        String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, sInfo);
+                        e.Response.Result.ErrorInfo.Description = message;
                     }
                 }
             }
@@ -411,8 +411,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                 e.Response.Result.ErrorInfo = new ErrorInfo();
                 e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                e.Response.Result.ErrorInfo.Description = measage;
+                String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                e.Response.Result.ErrorInfo.Description = message;
             }
         }
 
@@ -445,8 +445,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, e.Request.Langcode);
-                    e.Response.Result.ErrorInfo.Description = measage;
+                    String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, e.Request.Langcode);
+                    e.Response.Result.ErrorInfo.Description = message;
                 }
             }
             catch (Exception ev)
@@ -459,8 +459,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                 e.Response.Result.ErrorInfo = new ErrorInfo();
                 e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                String measage = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
-                e.Response.Result.ErrorInfo.Description = measage;
+                String message = InternalDataControlSingleton.GetInstance().GetMessage(EnumErrorScreenID.ERROR, (int)EnumErrorLevel.CTLEV5, EnumErrorType.ERR, GetSessionInfo(e.Request.Session.ID));
+                e.Response.Result.ErrorInfo.Description = message;
             }
         }
 
@@ -514,11 +514,11 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                     e.Response.Result.ResultInfo = ((int)EnumResult.error).ToString();
                     e.Response.Result.ErrorInfo = new ErrorInfo();
                     e.Response.Result.ErrorInfo.Code = ((int)EnumOpenAPIErrorCode.DeviceBusy).ToString();
-                    String measage = "";
+                    String message = "";
 
                     // The text shows the class number in hexadecimal, followed by the error level.
                     // For example, 196864 is printed as 30100.
-                    e.Response.Result.ErrorInfo.Description = String.Format(measage + "\r\nerror no={0:X}_{1}", CLASSNO, (int)EnumErrorLevel.CTLEV2);
+                    e.Response.Result.ErrorInfo.Description = String.Format(message + "\r\nerror no={0:X}_{1}", CLASSNO, (int)EnumErrorLevel.CTLEV2);
                 }
             }
             catch (OutOfMemoryException es)
