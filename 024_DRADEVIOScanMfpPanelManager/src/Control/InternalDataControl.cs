@@ -1310,19 +1310,19 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 session.ApRegistrationInfo.Node).ScanSetting.IsRenameEnable)
             {
                 //ファイル名
-                TextControl stringFilenameNotReNameEnble = null;
-                stringFilenameNotReNameEnble = new TextControl();
-                stringFilenameNotReNameEnble.ID = "Dummy";
-                stringFilenameNotReNameEnble.EditType = EnumEditType.STATIC;
-                stringFilenameNotReNameEnble.MeaningType = EnumMeaningType.NONE;
+                TextControl stringFilenameNotReNameEnable = null;
+                stringFilenameNotReNameEnable = new TextControl();
+                stringFilenameNotReNameEnable.ID = "Dummy";
+                stringFilenameNotReNameEnable.EditType = EnumEditType.STATIC;
+                stringFilenameNotReNameEnable.MeaningType = EnumMeaningType.NONE;
 
-                stringFilenameNotReNameEnble.UsageType = EnumUsageType.REQUIRED;
-                stringFilenameNotReNameEnble.CustomName = "";
-                stringFilenameNotReNameEnble.NameID = 0;
-                stringFilenameNotReNameEnble.CheckValue = "";
+                stringFilenameNotReNameEnable.UsageType = EnumUsageType.REQUIRED;
+                stringFilenameNotReNameEnable.CustomName = "";
+                stringFilenameNotReNameEnable.NameID = 0;
+                stringFilenameNotReNameEnable.CheckValue = "";
 
-                stringFilenameNotReNameEnble.Value = "リネーム機能は無効になっています";
-                res.Add(stringFilenameNotReNameEnble);
+                stringFilenameNotReNameEnable.Value = "リネーム機能は無効になっています";
+                res.Add(stringFilenameNotReNameEnable);
 
                 return res.ToArray();
             }
