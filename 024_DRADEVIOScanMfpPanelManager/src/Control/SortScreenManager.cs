@@ -439,7 +439,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
         }
 
-        public void UpdataJobTicketStudyData(ConfirmSettingEventArgs e, SessionInfo session)
+        public void UpdateJobTicketStudyData(ConfirmSettingEventArgs e, SessionInfo session)
         {
             InternalDataControl data = InternalDataControlSingleton.GetInstance();
             data.UpdateUseButtonStudyData(e.Request.JobTicket.ID, session);
