@@ -855,7 +855,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
         /// ＭＦＰの登録情報を更新
         /// </summary>
         /// <returns>true:正常終了、false:異常終了</returns>
-        public bool UpdateRegistraionInfo(string macAddress, string mfpName, string apID, int apNo)
+        public bool UpdateRegistrationInfo(string macAddress, string mfpName, string apID, int apNo)
         {
             bool ret = true;
             int countMFP = 0;
