@@ -165,13 +165,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
             try
             {
-                XmlSerializer sA_xml = new XmlSerializer(typeof(APSetting));
+                XmlSerializer serializer = new XmlSerializer(typeof(APSetting));
 
                 // FileMode.Create truncates an existing file, so a serialization error partway
                 // through can leave a partial XML file and the method returns false.
                 using (FileStream fStream = new FileStream(filePath, FileMode.Create))
                 {
-                    sA_xml.Serialize(fStream, m_APSetting);
+                    serializer.Serialize(fStream, m_APSetting);
                 }
             }
             catch
@@ -227,12 +227,12 @@ namespace DRADEVIO.SortDataControls.DataAccess
             File.SetAttributes(filePath, FileAttributes.Normal);
 
             // loadデータ作成
-            XmlSerializer Lo_xml = new XmlSerializer(typeof(APSetting));
+            XmlSerializer serializer = new XmlSerializer(typeof(APSetting));
             using (FileStream fStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
                 // Deserialize replaces the whole m_APSetting object, so references to the old
                 // APSetting no longer see changes made afterwards.
-                m_APSetting = (APSetting)Lo_xml.Deserialize(fStream);
+                m_APSetting = (APSetting)serializer.Deserialize(fStream);
             }
         }
     }

@@ -148,10 +148,10 @@ namespace DRADEVIO.SortDataControls.DataAccess
                     File.SetAttributes(targetFolder, FileAttributes.Normal);
 
                     // loadデータ作成
-                    XmlSerializer Lo_xml = new XmlSerializer(typeof(CategoryDataAccess));
+                    XmlSerializer serializer = new XmlSerializer(typeof(CategoryDataAccess));
                     using (FileStream fStream = new FileStream(targetFolder, FileMode.Open, FileAccess.Read))
                     {
-                        m_CategoryDataAccess = (CategoryDataAccess)Lo_xml.Deserialize(fStream);
+                        m_CategoryDataAccess = (CategoryDataAccess)serializer.Deserialize(fStream);
                     }
                     // The result is read from the deserialized instance, which is kept in
                     // m_CategoryDataAccess until the next load.
@@ -174,13 +174,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
         {
             try
             {
-                XmlSerializer sA_xml = new XmlSerializer(typeof(CategoryDataAccess));
+                XmlSerializer serializer = new XmlSerializer(typeof(CategoryDataAccess));
 
                 // FileMode.Create overwrites an existing file; no lock or rename check is done
                 // here, so callers choose whether filePath is the locked or plain name.
                 using (FileStream fStream = new FileStream(filePath, FileMode.Create))
                 {
-                    sA_xml.Serialize(fStream, cateAccess);
+                    serializer.Serialize(fStream, cateAccess);
                 }
             }
             catch (Exception ex)

@@ -174,13 +174,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
             try
             {
-                XmlSerializer sA_xml = new XmlSerializer(typeof(FAXSenderSetting));
+                XmlSerializer serializer = new XmlSerializer(typeof(FAXSenderSetting));
 
                 // FileMode.Create truncates first, so a failed serialization can leave an
                 // incomplete file and returns false.
                 using (FileStream fStream = new FileStream(filePath, FileMode.Create))
                 {
-                    sA_xml.Serialize(fStream, m_FAXSenderSetting);
+                    serializer.Serialize(fStream, m_FAXSenderSetting);
                 }
             }
             catch
@@ -234,13 +234,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
             File.SetAttributes(filePath, FileAttributes.Normal);
 
             // loadデータ作成
-            XmlSerializer Lo_xml = new XmlSerializer(typeof(FAXSenderSetting));
+            XmlSerializer serializer = new XmlSerializer(typeof(FAXSenderSetting));
             using (FileStream fStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
                 // Replaces the whole settings object; a file with no list element may leave
                 // FAXSenderList null, in which case the default Initialize throws at the Count
                 // check.
-                m_FAXSenderSetting = (FAXSenderSetting)Lo_xml.Deserialize(fStream);
+                m_FAXSenderSetting = (FAXSenderSetting)serializer.Deserialize(fStream);
             }
         }
     }

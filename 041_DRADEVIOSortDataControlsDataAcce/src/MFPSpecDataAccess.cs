@@ -112,13 +112,13 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
             try
             {
-                XmlSerializer sA_xml = new XmlSerializer(typeof(MFPSpec));
+                XmlSerializer serializer = new XmlSerializer(typeof(MFPSpec));
 
                 // FileMode.Create truncates an existing file before writing, so an error can leave
                 // a partial file and returns false.
                 using (FileStream fStream = new FileStream(filePath, FileMode.Create))
                 {
-                    sA_xml.Serialize(fStream, m_MFPSpec);
+                    serializer.Serialize(fStream, m_MFPSpec);
                 }
             }
             catch
@@ -163,10 +163,10 @@ namespace DRADEVIO.SortDataControls.DataAccess
             File.SetAttributes(filePath, FileAttributes.Normal);
 
             // loadデータ作成
-            XmlSerializer Lo_xml = new XmlSerializer(typeof(MFPSpec));
+            XmlSerializer serializer = new XmlSerializer(typeof(MFPSpec));
             using (FileStream fStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
-                m_MFPSpec = (MFPSpec)Lo_xml.Deserialize(fStream);
+                m_MFPSpec = (MFPSpec)serializer.Deserialize(fStream);
             }
         }
     }

@@ -65,10 +65,10 @@ namespace DRADEVIO.SortDataControls.DataAccess
             File.SetAttributes(filePath, FileAttributes.Normal);
 
             // loadデータ作成
-            XmlSerializer Lo_xml = new XmlSerializer(typeof(APMessageList));
+            XmlSerializer serializer = new XmlSerializer(typeof(APMessageList));
             using (FileStream fStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
-                m_APMessageList = (APMessageList)Lo_xml.Deserialize(fStream);
+                m_APMessageList = (APMessageList)serializer.Deserialize(fStream);
             }
 
         }
@@ -82,12 +82,12 @@ namespace DRADEVIO.SortDataControls.DataAccess
             
             try
             {
-                XmlSerializer sA_xml = new XmlSerializer(typeof(APMessageList));
+                XmlSerializer serializer = new XmlSerializer(typeof(APMessageList));
 
                 using (FileStream fStream = new FileStream(filePath, FileMode.Create))
                 {
 
-                    sA_xml.Serialize(fStream, m_APMessageList);
+                    serializer.Serialize(fStream, m_APMessageList);
                 }
 
             }
@@ -188,12 +188,12 @@ namespace DRADEVIO.SortDataControls.DataAccess
             File.SetAttributes(filePath, FileAttributes.Normal);
 
             // loadデータ作成
-            XmlSerializer Lo_xml = new XmlSerializer(typeof(DRADEVIO.BestDataModels.APMessageList));
+            XmlSerializer serializer = new XmlSerializer(typeof(DRADEVIO.BestDataModels.APMessageList));
             // Opened without FileAccess.Read, so this defaults to read/write access and fails on
             // files that can only be read, unlike the other loaders.
             using (FileStream fStream = new FileStream(filePath, FileMode.Open))
             {
-                messageList = (DRADEVIO.BestDataModels.APMessageList)Lo_xml.Deserialize(fStream);
+                messageList = (DRADEVIO.BestDataModels.APMessageList)serializer.Deserialize(fStream);
             }
 
             return messageList;
