@@ -441,7 +441,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 using (FileStream fs = new FileStream(filePath, FileMode.Create))
                 {
                     //暗号化（パスワードの同時保存は行わない）
-                    m_NoticeSetting.SMTPInfo.SMTPPassword = PasswordCriptAccess.RegSetStrCrypto(orgSmtpPass);
+                    m_NoticeSetting.SMTPInfo.SMTPPassword = PasswordCryptAccess.RegSetStrCrypto(orgSmtpPass);
 
                     serializer.Serialize(fs, m_NoticeSetting); //保存書込
                     // Restores plaintext right after writing, so callers of SelectSMTPInfo keep
@@ -508,7 +508,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
             // Decrypts on load to mirror the encryption in NoticeSettingDataSave; from here on
             // m_NoticeSetting always holds the plaintext password.
-            m_NoticeSetting.SMTPInfo.SMTPPassword = PasswordCriptAccess.RegGetStrCrypto(m_NoticeSetting.SMTPInfo.SMTPPassword);
+            m_NoticeSetting.SMTPInfo.SMTPPassword = PasswordCryptAccess.RegGetStrCrypto(m_NoticeSetting.SMTPInfo.SMTPPassword);
 
             // リストが空で以前のグループメールがある場合には、追加する（エラーケア）
             for (int j = 0; j < m_NoticeSetting.NoticeGroupList.Count; j++) // グループあったとき

@@ -1193,7 +1193,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         adminPassList.Add(strAdminPass);
 
                         //暗号化実施
-                        mfp.AdminPass = PasswordCriptAccess.RegSetStrCrypto(strAdminPass);
+                        mfp.AdminPass = PasswordCryptAccess.RegSetStrCrypto(strAdminPass);
                     }
 
                     try
@@ -1294,7 +1294,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 // Passwords are stored encrypted in the file and held decrypted in memory from
                 // here on; every save must encrypt them again, which PanelDataSave does for each
                 // MFP.
-                m_PanelSetting.MFPList[count].AdminPass = PasswordCriptAccess.RegGetStrCrypto(m_PanelSetting.MFPList[count].AdminPass);
+                m_PanelSetting.MFPList[count].AdminPass = PasswordCryptAccess.RegGetStrCrypto(m_PanelSetting.MFPList[count].AdminPass);
             }
 
             //--------------

@@ -197,7 +197,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 using (FileStream fs = new FileStream(filePath, FileMode.Create))
                 {
                     string password = m_ProfessionalSetting.BackupInfo.SMBInfo.Password;// 文字化けの対策
-                    m_ProfessionalSetting.BackupInfo.SMBInfo.Password = DRADEVIO.SortDataControls.DataAccess.PasswordCriptAccess.RegSetStrCrypto(password);
+                    m_ProfessionalSetting.BackupInfo.SMBInfo.Password = DRADEVIO.SortDataControls.DataAccess.PasswordCryptAccess.RegSetStrCrypto(password);
                     try
                     {
                         ser.Serialize(fs, m_ProfessionalSetting);
@@ -232,7 +232,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
             using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
                 m_ProfessionalSetting = (ProfessionalSetting)ser.Deserialize(fs);
-                m_ProfessionalSetting.BackupInfo.SMBInfo.Password = DRADEVIO.SortDataControls.DataAccess.PasswordCriptAccess.RegGetStrCrypto(m_ProfessionalSetting.BackupInfo.SMBInfo.Password);
+                m_ProfessionalSetting.BackupInfo.SMBInfo.Password = DRADEVIO.SortDataControls.DataAccess.PasswordCryptAccess.RegGetStrCrypto(m_ProfessionalSetting.BackupInfo.SMBInfo.Password);
                 fs.Close();
             }
         }

@@ -1733,7 +1733,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                         sortPwList.Add(sortPw);
                         // The plain value must be captured before it is overwritten, or the
                         // in-memory setting would keep the encrypted text after saving.
-                        sortInfo.FTPInfo.Password = PasswordCriptAccess.RegSetStrCrypto(sortPw);
+                        sortInfo.FTPInfo.Password = PasswordCryptAccess.RegSetStrCrypto(sortPw);
                     }
 
                     // SMB情報 暗号化 置換
@@ -1741,7 +1741,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                     {
                         string sortPw = sortInfo.SMBInfo.Password;
                         smbPwList.Add(sortPw);
-                        sortInfo.SMBInfo.Password = PasswordCriptAccess.RegSetStrCrypto(sortPw);
+                        sortInfo.SMBInfo.Password = PasswordCryptAccess.RegSetStrCrypto(sortPw);
                     }
                     
                     try
@@ -1816,7 +1816,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                     foreach (OtherFileinfo otherInfo in m_OtherSortSetting.OtherFileList)
                     {
                         smbPwList.Add(otherInfo.SMBInfo.Password);
-                        otherInfo.SMBInfo.Password = PasswordCriptAccess.RegSetStrCrypto(otherInfo.SMBInfo.Password);
+                        otherInfo.SMBInfo.Password = PasswordCryptAccess.RegSetStrCrypto(otherInfo.SMBInfo.Password);
                     }
 
                     try
@@ -2449,8 +2449,8 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 int sortCount = m_SortSetting.SortList.Count;
                 for (int item = 0; item < sortCount; item++)
                 {
-                    m_SortSetting.SortList[item].FTPInfo.Password = PasswordCriptAccess.RegGetStrCrypto(m_SortSetting.SortList[item].FTPInfo.Password);
-                    m_SortSetting.SortList[item].SMBInfo.Password = PasswordCriptAccess.RegGetStrCrypto(m_SortSetting.SortList[item].SMBInfo.Password);
+                    m_SortSetting.SortList[item].FTPInfo.Password = PasswordCryptAccess.RegGetStrCrypto(m_SortSetting.SortList[item].FTPInfo.Password);
+                    m_SortSetting.SortList[item].SMBInfo.Password = PasswordCryptAccess.RegGetStrCrypto(m_SortSetting.SortList[item].SMBInfo.Password);
                 }
             }
         }
@@ -2480,7 +2480,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
                 // OtherFileDataSave.
                 for (int item = 0; item < m_OtherSortSetting.OtherFileList.Count; item++)
                 {
-                    m_OtherSortSetting.OtherFileList[item].SMBInfo.Password = PasswordCriptAccess.RegGetStrCrypto(m_OtherSortSetting.OtherFileList[item].SMBInfo.Password);
+                    m_OtherSortSetting.OtherFileList[item].SMBInfo.Password = PasswordCryptAccess.RegGetStrCrypto(m_OtherSortSetting.OtherFileList[item].SMBInfo.Password);
 
                     #region 拡張子付きリネーム
                     #region 特殊リネームのフォルダ - 複数対応 Start

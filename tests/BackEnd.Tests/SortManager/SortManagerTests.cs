@@ -199,7 +199,7 @@ namespace BackEnd.Tests
                 // the sort target is the FTP service (its root is the scan drop folder), with a login
                 var sort = new SortSetting();
                 sort.SortList.Add(new SortInfo { ID = "S1", SortName = "Target", ProtocolType = 2,
-                    FTPInfo = new FTPInfo { HostName = "127.0.0.1", PortNo = ftpPort, IsPassive = true, UserName = "scan", Password = PasswordCriptAccess.RegSetStrCrypto("pw1") } });
+                    FTPInfo = new FTPInfo { HostName = "127.0.0.1", PortNo = ftpPort, IsPassive = true, UserName = "scan", Password = PasswordCryptAccess.RegSetStrCrypto("pw1") } });
                 host.Write(Path.Combine(host.Exe, "Setting/SortSetting.xml"), sort);
                 var panel = new PanelSetting();
                 var mfp = new MFPInfo { MFPName = "MFP1", IPAddress = "127.0.0.1", MACAddress = Mac, DeviceID = "DEV1" };

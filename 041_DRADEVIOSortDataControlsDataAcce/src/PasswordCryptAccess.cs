@@ -6,7 +6,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 /// <summary>
 /// パスワード暗号化クラス
 /// </summary>
-public class PasswordCriptAccess
+public class PasswordCryptAccess
 {
 
     /// <summary>
