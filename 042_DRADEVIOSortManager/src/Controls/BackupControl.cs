@@ -26,7 +26,7 @@ namespace DRADEVIO.SortManager.Controls
         /// <param name="path">バックアップするファイル</param>
         /// <param name="name">バックアップ先のファイル名（""の場合は元のファイル名）</param>
         /// <param name="type">監視種別</param>
-        public void Buckup(BackupInfo backupInfo, string path, string name, EnumCheckFolderType type)
+        public void Backup(BackupInfo backupInfo, string path, string name, EnumCheckFolderType type)
         {
             string backupPath = backupInfo.LocalPath;
             try

@@ -1344,7 +1344,7 @@ namespace DRADEVIO.SortManager.Controls
                         foreach (String fileName in infoScan.FileList)
                         {
                             filepath = Path.Combine(infoScan.WorkFolderPath, fileName);
-                            backupControl.Buckup(objBackupInfo, filepath, "", infoScan.WatchType);
+                            backupControl.Backup(objBackupInfo, filepath, "", infoScan.WatchType);
                         }
                     }
                 }
@@ -1730,7 +1730,7 @@ namespace DRADEVIO.SortManager.Controls
                             // without backing up here.
                             if (backupInfo.BackupType == 0)
                             {
-                                backupControl.Buckup(backupInfo, filepath, "", infoScan.WatchType);
+                                backupControl.Backup(backupInfo, filepath, "", infoScan.WatchType);
                                 File.Move(filepath, renamepath);
                                 infoScan.RenameFileList.Add(postName1);
                             }
@@ -2080,7 +2080,7 @@ namespace DRADEVIO.SortManager.Controls
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
                             {
-                                backupControl.Buckup(backupInfo, filepath, "", infoOther.WatchType);
+                                backupControl.Backup(backupInfo, filepath, "", infoOther.WatchType);
                             }
                             // Moving onto the same name is skipped. The file still counts as
                             // renamed.
@@ -2371,7 +2371,7 @@ namespace DRADEVIO.SortManager.Controls
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
                             {
-                                backupControl.Buckup(backupInfo, filepath, "", infoBox.WatchType);
+                                backupControl.Backup(backupInfo, filepath, "", infoBox.WatchType);
                             }
                             if (fileName != postName1)
                             {
@@ -2772,7 +2772,7 @@ namespace DRADEVIO.SortManager.Controls
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
                             {
-                                backupControl.Buckup(backupInfo, filepath, "", infoFaxTrans.WatchType);
+                                backupControl.Backup(backupInfo, filepath, "", infoFaxTrans.WatchType);
                             }
                             if (fileName != postName1)
                             {
@@ -3139,7 +3139,7 @@ namespace DRADEVIO.SortManager.Controls
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
                             {
-                                backupControl.Buckup(backupInfo, filepath, "", infoFaxTSI.WatchType);
+                                backupControl.Backup(backupInfo, filepath, "", infoFaxTSI.WatchType);
                             }
                             if (fileName != postName1)
                             {

@@ -1174,7 +1174,7 @@ namespace DRADEVIO.SortManager.Controls
                             if (backupInfo.IsBackupFunction && backupInfo.BackupType == 1)
                             {
                                 BackupControl backup = new BackupControl();
-                                backup.Buckup(backupInfo, basePath, Path.GetFileName(sourceFile), info.WatchType);
+                                backup.Backup(backupInfo, basePath, Path.GetFileName(sourceFile), info.WatchType);
                             }
 
                             // A null duplicate name is turned into a per-file failure here, after
@@ -2187,7 +2187,7 @@ namespace DRADEVIO.SortManager.Controls
                                 {
                                     // ファイルを指定スキャンフォルダにバックアップ
                                     BackupControl backup = new BackupControl();
-                                    backup.Buckup(backupInfo, basePath, Path.GetFileName(uri), info.WatchType);
+                                    backup.Backup(backupInfo, basePath, Path.GetFileName(uri), info.WatchType);
                                 }
 
                                 // A null duplicate name fails only this file, after the backup. It

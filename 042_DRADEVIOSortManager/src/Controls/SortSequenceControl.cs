@@ -77,7 +77,7 @@ namespace DRADEVIO.SortManager.Controls
                                 foreach (string name in wfiScan.FileList)
                                 {
                                     string path = System.IO.Path.Combine(wfiScan.WorkFolderPath, name);
-                                    bc.Buckup(backup, path, "", wfiScan.WatchType);
+                                    bc.Backup(backup, path, "", wfiScan.WatchType);
                                 }
                             }
                         }
@@ -113,7 +113,7 @@ namespace DRADEVIO.SortManager.Controls
                                 foreach (string name in wfiOther.FileList)
                                 {
                                     string path = System.IO.Path.Combine(wfiOther.WorkFolderPath, name);
-                                    bc.Buckup(backup, path, "", wfiOther.WatchType);
+                                    bc.Backup(backup, path, "", wfiOther.WatchType);
                                 }
                             }
                         }
@@ -145,7 +145,7 @@ namespace DRADEVIO.SortManager.Controls
                                 foreach (string name in wfiBox.FileList)
                                 {
                                     string path = System.IO.Path.Combine(wfiBox.WorkFolderPath, name);
-                                    bc.Buckup(backup, path, "", wfiBox.WatchType);
+                                    bc.Backup(backup, path, "", wfiBox.WatchType);
                                 }
                             }
                         }
@@ -179,7 +179,7 @@ namespace DRADEVIO.SortManager.Controls
                                 foreach (string name in wfiFaxTrans.FileList)
                                 {
                                     string path = System.IO.Path.Combine(wfiFaxTrans.WorkFolderPath, name);
-                                    bc.Buckup(backup, path, "", wfiFaxTrans.WatchType);
+                                    bc.Backup(backup, path, "", wfiFaxTrans.WatchType);
                                 }
                             }
                         }
@@ -211,7 +211,7 @@ namespace DRADEVIO.SortManager.Controls
                                 foreach (string name in wfiFaxTSI.FileList)
                                 {
                                     string path = System.IO.Path.Combine(wfiFaxTSI.WorkFolderPath, name);
-                                    bc.Buckup(backup, path, "", wfiFaxTSI.WatchType);
+                                    bc.Backup(backup, path, "", wfiFaxTSI.WatchType);
                                 }
                             }
                         }
