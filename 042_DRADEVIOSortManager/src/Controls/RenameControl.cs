@@ -28,7 +28,7 @@ namespace DRADEVIO.SortManager.Controls
         /// Static, so every RenameControl instance shares this lock. Backup and rename run under it
         /// as one step, so they stay serialized across watchers.
         /// </summary>
-        protected static readonly object m_BackupLocKObject = new object();
+        protected static readonly object m_BackupLockObject = new object();
         /// <summary>待機時間</summary>
         private const Int32 m_WaitTime = 30;
         /// <summary>
@@ -1338,7 +1338,7 @@ namespace DRADEVIO.SortManager.Controls
                 {
                     // The shared lock keeps this backup from running alongside renames in other
                     // watchers.
-                    lock (m_BackupLocKObject)
+                    lock (m_BackupLockObject)
                     {
                         backupControl = new BackupControl();
                         foreach (String fileName in infoScan.FileList)
@@ -1723,7 +1723,7 @@ namespace DRADEVIO.SortManager.Controls
                     if (backupInfo.IsBackupFunction)
                     {
                         // Backup and move run as one step under the shared lock.
-                        lock (m_BackupLocKObject)
+                        lock (m_BackupLockObject)
                         {
                             backupControl = new BackupControl();
                             // BackupType 0 copies the original before the move. Other types move
@@ -2075,7 +2075,7 @@ namespace DRADEVIO.SortManager.Controls
                     }
                     if (backupInfo.IsBackupFunction)
                     {
-                        lock (m_BackupLocKObject)
+                        lock (m_BackupLockObject)
                         {
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
@@ -2366,7 +2366,7 @@ namespace DRADEVIO.SortManager.Controls
                     }
                     if (backupInfo.IsBackupFunction)
                     {
-                        lock (m_BackupLocKObject)
+                        lock (m_BackupLockObject)
                         {
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
@@ -2767,7 +2767,7 @@ namespace DRADEVIO.SortManager.Controls
                     }
                     if (backupInfo.IsBackupFunction)
                     {
-                        lock (m_BackupLocKObject)
+                        lock (m_BackupLockObject)
                         {
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
@@ -3134,7 +3134,7 @@ namespace DRADEVIO.SortManager.Controls
                     }
                     if (backupInfo.IsBackupFunction)
                     {
-                        lock (m_BackupLocKObject)
+                        lock (m_BackupLockObject)
                         {
                             backupControl = new BackupControl();
                             if (backupInfo.BackupType == 0)
