@@ -618,7 +618,7 @@ namespace DRADEVIO.SortManager.Controls
                 }
 
                 //2.4.（ファイル毎に以下繰り返し）
-                for (Int32 Groop = 0; Groop < infoBox.RenameFileList.Count; Groop++)
+                for (Int32 fileIndex = 0; fileIndex < infoBox.RenameFileList.Count; fileIndex++)
                 {
                     strFolderName = "";
 
@@ -629,7 +629,7 @@ namespace DRADEVIO.SortManager.Controls
                         DateTime? dateFileNameAuth = null;
                         // For example, "x_y_z_240315093000.pdf" splits into 4 parts, so diffIndex
                         // is 0 and part 3 is "240315093000.pdf".
-                        String[] fileSplit = infoBox.FileList[Groop].Split(new string[] { "_" }, StringSplitOptions.None);
+                        String[] fileSplit = infoBox.FileList[fileIndex].Split(new string[] { "_" }, StringSplitOptions.None);
                         // A negative diffIndex means fewer than four parts. The file date is then
                         // used instead of the name.
                         Int32 diffIndex = fileSplit.Length - RenameControl.FAXTRANS_ELEMENTCOUNT;
@@ -683,7 +683,7 @@ namespace DRADEVIO.SortManager.Controls
                                         else
                                         {
                                             //要素情報追加処理
-                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoBox.WorkFolderPath + "/" + infoBox.RenameFileList[Groop], objReNameList.DateFormat, !boolSetInitElement);
+                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoBox.WorkFolderPath + "/" + infoBox.RenameFileList[fileIndex], objReNameList.DateFormat, !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.更新時間://ファイル最終更新時間
@@ -695,13 +695,13 @@ namespace DRADEVIO.SortManager.Controls
                                         else
                                         {
                                             //要素情報追加処理
-                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoBox.WorkFolderPath + "/" + infoBox.RenameFileList[Groop], !boolSetInitElement);
+                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoBox.WorkFolderPath + "/" + infoBox.RenameFileList[fileIndex], !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.ファイル名称://ボックス内ファイル名称
                                         //要素情報追加処理
                                         this.AddAnyString(ref strWork, objReNameList.FileNameDelimiter,
-                                            Path.GetFileNameWithoutExtension(infoBox.FileList[Groop]), !boolSetInitElement);
+                                            Path.GetFileNameWithoutExtension(infoBox.FileList[fileIndex]), !boolSetInitElement);
                                         break;
                                     case (int)EnumFileNamingElement.ボックス番号://ボックス番号
                                         //ボックス番号取得処理
@@ -821,7 +821,7 @@ namespace DRADEVIO.SortManager.Controls
                 }
 
                 //2.4.（ファイル毎に以下繰り返し）
-                for (Int32 Groop = 0; Groop < infoFaxTrans.RenameFileList.Count; Groop++)
+                for (Int32 fileIndex = 0; fileIndex < infoFaxTrans.RenameFileList.Count; fileIndex++)
                 {
                     strFolderName = "";
 
@@ -839,7 +839,7 @@ namespace DRADEVIO.SortManager.Controls
                         objBOXInfo = new BOXInfo();
 
                         //2.4.4.ファイル名取得処理
-                        String[] fileSplit = infoFaxTrans.FileList[Groop].Split(new string[] { "_" }, StringSplitOptions.None);
+                        String[] fileSplit = infoFaxTrans.FileList[fileIndex].Split(new string[] { "_" }, StringSplitOptions.None);
                         Int32 diffIndex = fileSplit.Length - RenameControl.FAXTRANS_ELEMENTCOUNT;
                         if (diffIndex >= 0)
                         {
@@ -929,7 +929,7 @@ namespace DRADEVIO.SortManager.Controls
                                         }
                                         else
                                         {
-                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoFaxTrans.WorkFolderPath + "/" + infoFaxTrans.RenameFileList[Groop], objReNameList.DateFormat, !boolSetInitElement);
+                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoFaxTrans.WorkFolderPath + "/" + infoFaxTrans.RenameFileList[fileIndex], objReNameList.DateFormat, !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.更新時間://ファイル最終更新時間
@@ -939,13 +939,13 @@ namespace DRADEVIO.SortManager.Controls
                                         }
                                         else
                                         {
-                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoFaxTrans.WorkFolderPath + "/" + infoFaxTrans.RenameFileList[Groop], !boolSetInitElement);
+                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoFaxTrans.WorkFolderPath + "/" + infoFaxTrans.RenameFileList[fileIndex], !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.ファイル名称://ボックス内ファイル名称
                                         //要素情報追加処理
                                         this.AddAnyString(ref strWork, objReNameList.FileNameDelimiter,
-                                            Path.GetFileNameWithoutExtension(infoFaxTrans.FileList[Groop]), !boolSetInitElement);
+                                            Path.GetFileNameWithoutExtension(infoFaxTrans.FileList[fileIndex]), !boolSetInitElement);
                                         break;
                                     case (int)EnumFileNamingElement.ボックス番号://ボックス番号
                                         String BoxNo = "";
@@ -1091,7 +1091,7 @@ namespace DRADEVIO.SortManager.Controls
                 }
 
                 //2.4.（ファイル毎に以下繰り返し）
-                for (Int32 Groop = 0; Groop < infoFaxTSI.RenameFileList.Count; Groop++)
+                for (Int32 fileIndex = 0; fileIndex < infoFaxTSI.RenameFileList.Count; fileIndex++)
                 {
                     strFolderName = "";
 
@@ -1100,7 +1100,7 @@ namespace DRADEVIO.SortManager.Controls
                     {
                         //2.４.４．２．１プリント日付/時間取得処理
                         DateTime? dateFileNameAuth = null;
-                        String[] fileSplit = infoFaxTSI.FileList[Groop].Split(new string[] { "_" }, StringSplitOptions.None);
+                        String[] fileSplit = infoFaxTSI.FileList[fileIndex].Split(new string[] { "_" }, StringSplitOptions.None);
                         Int32 diffIndex = fileSplit.Length - RenameControl.FAXTRANS_ELEMENTCOUNT;
                         // Same date rule as the box path: the first 12 characters of the last "_"
                         // part, as yyMMddHHmmss, or else the file time.
@@ -1161,7 +1161,7 @@ namespace DRADEVIO.SortManager.Controls
                                         }
                                         else
                                         {
-                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoFaxTSI.WorkFolderPath + "/" + infoFaxTSI.RenameFileList[Groop], objReNameList.DateFormat, !boolSetInitElement);
+                                            this.AddFileDate(ref strWork, objReNameList.FileNameDelimiter, infoFaxTSI.WorkFolderPath + "/" + infoFaxTSI.RenameFileList[fileIndex], objReNameList.DateFormat, !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.更新時間://ファイル最終更新時間
@@ -1173,13 +1173,13 @@ namespace DRADEVIO.SortManager.Controls
                                         else
                                         {
                                             //要素情報追加処理
-                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoFaxTSI.WorkFolderPath + "/" + infoFaxTSI.RenameFileList[Groop], !boolSetInitElement);
+                                            this.AddFileTime(ref strWork, objReNameList.FileNameDelimiter, infoFaxTSI.WorkFolderPath + "/" + infoFaxTSI.RenameFileList[fileIndex], !boolSetInitElement);
                                         }
                                         break;
                                     case (int)EnumFileNamingElement.ファイル名称://ボックス内ファイル名称
                                         //要素情報追加処理
                                         this.AddAnyString(ref strWork, objReNameList.FileNameDelimiter,
-                                            Path.GetFileNameWithoutExtension(infoFaxTSI.FileList[Groop]), !boolSetInitElement);
+                                            Path.GetFileNameWithoutExtension(infoFaxTSI.FileList[fileIndex]), !boolSetInitElement);
                                         break;
                                     case (int)EnumFileNamingElement.ボックス番号://ボックス番号
                                         //ボックス番号取得処理
@@ -1562,7 +1562,7 @@ namespace DRADEVIO.SortManager.Controls
                                 // example, path "A\B\C" with layers [0,2] and delimiter "_" gives
                                 // "A_C"; with reverse order it gives "C_A".
                                 string checkfolderpath = "";
-                                string[] categorys = infoScan.CategoryPath.Split('\\');
+                                string[] categories = infoScan.CategoryPath.Split('\\');
                                 // 0 joins the layers in list order. Any other value joins them
                                 // from the last entry back.
                                 if (ReName.FolderLayerSortOrder == 0)
@@ -1574,20 +1574,20 @@ namespace DRADEVIO.SortManager.Controls
                                         // A layer beyond the path depth adds only a delimiter.
                                         // With layers [0,5] the result is "A_", and if this is the
                                         // first entry, it leads with "_".
-                                        if (layertemp < categorys.Length)
+                                        if (layertemp < categories.Length)
                                         {
                                             //文字列が空から始まる
                                             if (checkfolderpath == "")
                                             {
                                                 this.AddAnyString(
                                                     ref checkfolderpath, ReName.FolderLayerDelimiter,
-                                                    categorys[layertemp], false);
+                                                    categories[layertemp], false);
                                             }
                                             else
                                             {
                                                 this.AddAnyString(
                                                     ref checkfolderpath, ReName.FolderLayerDelimiter,
-                                                    categorys[layertemp], true);
+                                                    categories[layertemp], true);
                                             }
                                         }
                                         else
@@ -1602,20 +1602,20 @@ namespace DRADEVIO.SortManager.Controls
                                     for (int j = ReName.FolderLayerList.Count - 1; j > -1; j--)
                                     {
                                         int layertemp = ReName.FolderLayerList[j];
-                                        if (layertemp < categorys.Length)
+                                        if (layertemp < categories.Length)
                                         {
                                             //文字列が空から始まる
                                             if (checkfolderpath == "")
                                             {
                                                 this.AddAnyString(
                                                     ref checkfolderpath, ReName.FolderLayerDelimiter,
-                                                    categorys[layertemp], false);
+                                                    categories[layertemp], false);
                                             }
                                             else
                                             {
                                                 this.AddAnyString(
                                                     ref checkfolderpath, ReName.FolderLayerDelimiter,
-                                                    categorys[layertemp], true);
+                                                    categories[layertemp], true);
                                             }
                                         }
                                         else
