@@ -787,7 +787,7 @@ namespace DRADEVIO.SortManager.Controls
         public void SendMail(NoticeFolderSetting noticeFolderSetting, SMTPInfo smtpInfo, ref List<string> sentMailList, WatchFilesInfo info)
         {
             string path = "";
-            string messateTemp = "";
+            string bodyHead = "";
             bool sortFlg = false;
             List<Attachment> attachList = new List<Attachment>();
 
@@ -800,7 +800,7 @@ namespace DRADEVIO.SortManager.Controls
 
                 InternalDataControl accessor = InternalDataControlSingleton.GetInstance();
                 MailMessage message = new MailMessage();
-                messateTemp = accessor.MessageDataAccess.GetMessage("MAIL", 1, "SMA").Message;
+                bodyHead = accessor.MessageDataAccess.GetMessage("MAIL", 1, "SMA").Message;
                 string bodyBase = accessor.MessageDataAccess.GetMessage("MAIL", 2, "SMA").Message;
                 string bodyAttach = accessor.MessageDataAccess.GetMessage("MAIL", 3, "SMA").Message;
                 message.From = new MailAddress(smtpInfo.SMTPFrom);
@@ -817,7 +817,7 @@ namespace DRADEVIO.SortManager.Controls
                 string sortFolder = "";
                 if (info.WatchType == EnumCheckFolderType.Scan)
                 {
-                    message.Body = messateTemp + "\r\n" + bodyBase + "\r\n";
+                    message.Body = bodyHead + "\r\n" + bodyBase + "\r\n";
                     foreach (string fileName in info.SortFolderList)
                     {
                         sortFolder = sortFolder + "<" + fileName + ">" + "\r\n";
@@ -833,7 +833,7 @@ namespace DRADEVIO.SortManager.Controls
                 }
                 else
                 {
-                    message.Body = messateTemp + "\r\n" + bodyBase + "\r\n";
+                    message.Body = bodyHead + "\r\n" + bodyBase + "\r\n";
 
                     List<string> tempList = new List<string>();
                     foreach (string fileName in info.SortFolderList)
@@ -1028,7 +1028,7 @@ namespace DRADEVIO.SortManager.Controls
         public void ErrorSendMail(NoticeFolderSetting noticeFolderSetting, SMTPInfo smtpInfo, ref List<string> sentMailList, WatchFilesInfo info)
         {
             string path = "";
-            string messateTemp = "";
+            string bodyHead = "";
             try
             {
                 if (!smtpInfo.IsSMTPEnable)
@@ -1052,13 +1052,13 @@ namespace DRADEVIO.SortManager.Controls
 
                 // メール作成
                 MailMessage message = new MailMessage();
-                messateTemp = accessor.MessageDataAccess.GetMessage("MAIL", 5, "SMA").Message;
+                bodyHead = accessor.MessageDataAccess.GetMessage("MAIL", 5, "SMA").Message;
                 string bodyBase = accessor.MessageDataAccess.GetMessage("MAIL", 2, "SMA").Message;
                 string bodyAttach = accessor.MessageDataAccess.GetMessage("MAIL", 3, "SMA").Message;
                 message.From = new MailAddress(smtpInfo.SMTPFrom);
                 message.Subject = "仕分けエラー通知";
                 string sortFolder = "";
-                message.Body = messateTemp + "\r\n" + sendPopupPath;
+                message.Body = bodyHead + "\r\n" + sendPopupPath;
                 List<string> folderTempList = new List<string>();
                 foreach (string fileName in info.SortFolderList)
                 {
