@@ -242,7 +242,7 @@ namespace DRADEVIO.SortManager.Controls
                     return;
                 }
 
-                List<string> succesList = new List<string>();
+                List<string> successList = new List<string>();
                 // The work folder name is the thread ID followed by HHmmss and the raw millisecond
                 // value, for example thread 5 at 09:03:07.42 gives "5090307042". The milliseconds
                 // are not padded.
@@ -356,7 +356,7 @@ namespace DRADEVIO.SortManager.Controls
                                 try
                                 {
                                     File.Move(srcPath, dstPath); // ファイル移動(ソートルールに無いボックス番号のファイルの対応のために一時フォルダへ移動する)
-                                    succesList.Add(fileName);
+                                    successList.Add(fileName);
                                     break;
                                 }
                                 catch
@@ -448,12 +448,12 @@ namespace DRADEVIO.SortManager.Controls
 
                 // The sort is started one file at a time, each with its own watch info but the
                 // same work folder.
-                if (succesList.Count > 0)
+                if (successList.Count > 0)
                 {
                     SortSequenceControl SortSequence = new SortSequenceControl();
                     // If no matching box is found, this stays a default BOXInfo, and the rule
                     // lookups below then find no match.
-                    BOXInfo bOXInfo = new BOXInfo();
+                    BOXInfo boxInfo = new BOXInfo();
                     string strDeviceID = "";
 
                     // IPアドレスでDeviceIDとBOXInfoを格納
@@ -466,7 +466,7 @@ namespace DRADEVIO.SortManager.Controls
                             {
                                 if (box.BOXNo.ToString().Equals(eventMap.BoxNo))
                                 {
-                                    bOXInfo = box;
+                                    boxInfo = box;
                                     break;
                                 }
                             }
@@ -477,7 +477,7 @@ namespace DRADEVIO.SortManager.Controls
                     switch (eventMap.BoxUsed)
                     {
                         case 0:
-                            foreach (string succesName in succesList)
+                            foreach (string successName in successList)
                             {
                                 WatchFilesInfoBox watchInfo = new WatchFilesInfoBox();
                                 foreach (BoxSortInfo boxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.BoxSortSetting.BoxSortList)
@@ -486,14 +486,14 @@ namespace DRADEVIO.SortManager.Controls
                                     {
                                         int boxNo = boxSort.BoxNo;
 
-                                        if (boxNo.Equals(bOXInfo.BOXNo))
+                                        if (boxNo.Equals(boxInfo.BOXNo))
                                         {
                                             watchInfo.BoxSortInfo = boxSort;
                                             break;
                                         }
                                     }
                                 }
-                                watchInfo.FileList.Add(succesName);
+                                watchInfo.FileList.Add(successName);
                                 watchInfo.WorkFolderPath = tempPath;
                                 watchInfo.WatchType = EnumCheckFolderType.BOX;
                                 // When no rule matches the device and box number, BoxSortInfo is
@@ -502,32 +502,32 @@ namespace DRADEVIO.SortManager.Controls
                             }
                             break;
                         case 1:
-                            foreach (string succesName in succesList)
+                            foreach (string successName in successList)
                             {
                                 WatchFilesInfoFaxTSI watchFilesInfoFaxTSI = new WatchFilesInfoFaxTSI();
                                 foreach (FAXTSISortInfo faxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTSISortSetting.FAXTSISortList)
                                 {
-                                    if (faxSort.DeviceID.Equals(strDeviceID) && faxSort.FAXSenderID.Equals(bOXInfo.FAXSenderID))
+                                    if (faxSort.DeviceID.Equals(strDeviceID) && faxSort.FAXSenderID.Equals(boxInfo.FAXSenderID))
                                     {
                                         watchFilesInfoFaxTSI.FAXTSISortInfo = faxSort;
                                         break;
                                     }
                                 }
 
-                                watchFilesInfoFaxTSI.FileList.Add(succesName);                                
+                                watchFilesInfoFaxTSI.FileList.Add(successName);                                
                                 watchFilesInfoFaxTSI.WorkFolderPath = tempPath;
                                 watchFilesInfoFaxTSI.WatchType = EnumCheckFolderType.FAX_TSI;
                                 SortSequence.StartSequence(watchFilesInfoFaxTSI);
                             }
                             break;
                         case 2:
-                            foreach (string succesName in succesList)
+                            foreach (string successName in successList)
                             {
                                 WatchFilesInfoFaxTrans watchFilesInfoFaxTrans = new WatchFilesInfoFaxTrans();
 
                                 // ファイル名分割
                                 string senderId = "";
-                                string[] splitArr = succesName.Split(new string[] { "_" }, StringSplitOptions.None);
+                                string[] splitArr = successName.Split(new string[] { "_" }, StringSplitOptions.None);
 
                                 //4項目以上あるかチェック
                                 int eleNum = splitArr.Length - FAXTRANS_ELEMENTCOUNT;
@@ -555,7 +555,7 @@ namespace DRADEVIO.SortManager.Controls
                                             // FAX送信RegistIDがファイル名から取得できない
                                             watchFilesInfoFaxTrans.FAXTransSortInfo = faxSort;
                                             watchFilesInfoFaxTrans.WorkFolderPath = tempPath;
-                                            watchFilesInfoFaxTrans.FileList.Add(succesName);
+                                            watchFilesInfoFaxTrans.FileList.Add(successName);
                                             watchFilesInfoFaxTrans.WatchType = EnumCheckFolderType.FAX_TRANSFER;
                                             break;
                                         }
@@ -564,7 +564,7 @@ namespace DRADEVIO.SortManager.Controls
                                         {
                                             watchFilesInfoFaxTrans.FAXTransSortInfo = faxSort;
                                             watchFilesInfoFaxTrans.WorkFolderPath = tempPath;
-                                            watchFilesInfoFaxTrans.FileList.Add(succesName);
+                                            watchFilesInfoFaxTrans.FileList.Add(successName);
                                             watchFilesInfoFaxTrans.WatchType = EnumCheckFolderType.FAX_TRANSFER;
                                             break;
                                         }
@@ -574,7 +574,7 @@ namespace DRADEVIO.SortManager.Controls
                                             // FAX番号が一致したものがない場合は入れておく。
                                             watchFilesInfoFaxTrans.FAXTransSortInfo = faxSort;
                                             watchFilesInfoFaxTrans.WorkFolderPath = tempPath;
-                                            watchFilesInfoFaxTrans.FileList.Add(succesName);
+                                            watchFilesInfoFaxTrans.FileList.Add(successName);
                                             watchFilesInfoFaxTrans.WatchType = EnumCheckFolderType.FAX_TRANSFER;
                                         }
                                     }
@@ -648,7 +648,7 @@ namespace DRADEVIO.SortManager.Controls
                             sortFolderControl.ErrorSend(backupInfo.ErrorPath, errorSrcPath, logType);
 
                             NoticeControl noticeControl = new NoticeControl();
-                            BOXInfo bOXInfo = new BOXInfo();
+                            BOXInfo boxInfo = new BOXInfo();
                             string strDeviceID = "";
 
                             // IPアドレスでDeviceIDとBOXInfoを格納
@@ -661,7 +661,7 @@ namespace DRADEVIO.SortManager.Controls
                                     {
                                         if (box.BOXNo.ToString().Equals(eventMap.BoxNo))
                                         {
-                                            bOXInfo = box;
+                                            boxInfo = box;
                                             break;
                                         }
                                     }
@@ -679,7 +679,7 @@ namespace DRADEVIO.SortManager.Controls
                                         if (boxSort.DeviceID.Equals(strDeviceID))
                                         {
                                             int boxNo = boxSort.BoxNo;
-                                            if (boxNo.Equals(bOXInfo.BOXNo))
+                                            if (boxNo.Equals(boxInfo.BOXNo))
                                             {
                                                 watchInfoBox.BoxSortInfo = boxSort;
                                                 break;
@@ -695,7 +695,7 @@ namespace DRADEVIO.SortManager.Controls
                                     WatchFilesInfoFaxTSI watchFilesInfoFaxTSI = new WatchFilesInfoFaxTSI();
                                     foreach (FAXTSISortInfo faxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTSISortSetting.FAXTSISortList)
                                     {
-                                        if (faxSort.DeviceID.Equals(strDeviceID) && faxSort.FAXSenderID.Equals(bOXInfo.FAXSenderID))
+                                        if (faxSort.DeviceID.Equals(strDeviceID) && faxSort.FAXSenderID.Equals(boxInfo.FAXSenderID))
                                         {
                                             watchFilesInfoFaxTSI.FAXTSISortInfo = faxSort;
                                             break;
