@@ -95,9 +95,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             DeviceCommunicationSetting.ReceiveSetting = new ReceiveSetting();
             DeviceCommunicationSetting.ReceiveSetting.Ssl = dataControl.OpenAPISetting.IsRecvSsl;
             DeviceCommunicationSetting.ReceiveSetting.CertificateFilePath = dataControl.OpenAPISetting.CertificateFilePath;
-            // The stored port number is cast to int. The cast is unchecked, so a value outside the
-            // int range would wrap rather than fail.
-            DeviceCommunicationSetting.ReceiveSetting.Port = (int)dataControl.SetupApplicationSetting.SetupScanDSetting.ServerPortNo;
+            DeviceCommunicationSetting.ReceiveSetting.Port = dataControl.SetupApplicationSetting.SetupScanDSetting.ServerPortNo;
             DeviceCommunicationSetting.ReceiveSetting.Timeout = dataControl.OpenAPISetting.RecvTimeout;
             DeviceCommunicationSetting.SessionSetting = new SessionSetting();
             // With automatic numbering on, session numbers are assigned by the library, and the
