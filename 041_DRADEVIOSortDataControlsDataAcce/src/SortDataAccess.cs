@@ -760,7 +760,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
             foreach (ReNameList reNameData in m_ReNameSetting.ReNameSettingList)
             {
-                if ((int)reNameData.ReNameType == typeNo && renameTypeName == reNameData.ID)
+                if (reNameData.ReNameType == typeNo && renameTypeName == reNameData.ID)
                 {
                     return reNameData;
                 }
