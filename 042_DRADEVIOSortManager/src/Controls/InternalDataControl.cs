@@ -784,7 +784,7 @@ namespace DRADEVIO.SortManager.Controls
             // The timeout comes from the singleton's settings and is in milliseconds, as Timer
             // expects. A value of 0 fires at once, -1 never fires, and any other negative value
             // makes the Timer constructor throw.
-            long sessionTime = (long)InternalDataControlSingleton.GetInstance().OpenAPISetting.SessionConfirmTimer;
+            long sessionTime = InternalDataControlSingleton.GetInstance().OpenAPISetting.SessionConfirmTimer;
             if (m_SessionWatchTimer != null)
             {
                 m_SessionWatchTimer.Dispose();
