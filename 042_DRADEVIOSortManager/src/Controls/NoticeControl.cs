@@ -73,7 +73,7 @@ namespace DRADEVIO.SortManager.Controls
                         snf = (WatchFilesInfoScan)info;
                         //ボタンで文字分割するかボタンで分割するかを判定する。
                         ssortSetting = accessor.SortDataAccess.GetScanSortSetting();
-                        if (ssortSetting.ScanSortDisplay == 0)
+                        if (ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                         {
                             List<MFPInfo> mfpList = accessor.PanelControlDataAccess.GetMFPList();
                             //IPからDeviceIDを検索する
@@ -137,7 +137,7 @@ namespace DRADEVIO.SortManager.Controls
 
                 if (noticeID == NonNoticeID)
                 {
-                    if (info.WatchType != EnumCheckFolderType.Scan || ssortSetting.ScanSortDisplay != 0)
+                    if (info.WatchType != EnumCheckFolderType.Scan || ssortSetting.ScanSortDisplay != (int)EnumScanSortDisplay.Directory)
                     {
                         return;
                     }
@@ -152,7 +152,7 @@ namespace DRADEVIO.SortManager.Controls
                     case 0:
                         sendPopupPath = sortSettingInfo.LocalPath;
                         localPath = sendPopupPath;
-                        if (info.WatchType == EnumCheckFolderType.Scan && ssortSetting.ScanSortDisplay == 0)
+                        if (info.WatchType == EnumCheckFolderType.Scan && ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                             {
                             snf = (WatchFilesInfoScan)info;
                             sendPopupPath = Path.Combine(sendPopupPath, snf.CategoryPath);
@@ -220,7 +220,7 @@ namespace DRADEVIO.SortManager.Controls
                         this.SendMail(nfs, smtpInfo, ref sentMailList, info);
                     }
                     //カテゴリで通知ポップアップを通知する
-                    if (ssortSetting.ScanSortDisplay == 0)
+                    if (ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                     {
                         List<NoticeFolderSetting> popupList = new List<NoticeFolderSetting>();
                         string categorypath = snf.CategoryPath;

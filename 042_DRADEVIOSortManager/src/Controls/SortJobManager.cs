@@ -88,7 +88,7 @@ namespace DRADEVIO.SortManager.Controls
                 InternalDataControlSingleton.GetInstance().StartJob(e.Report.JobInformation.BasicInformation.JobID, e.Report.ApplicationRegistration.Node);
 
                 //カテゴリ呼び出しに関する排他制御に対応。仕分処理開始時CategoryPathFileをロックする。
-                if (InternalDataControlSingleton.GetInstance().SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                if (InternalDataControlSingleton.GetInstance().SortDataAccess.GetScanSortSetting().ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                 {
                     // The category path file is locked only when ScanSortDisplay is 0. JobEnd
                     // checks the same setting before it loads and unlocks the file, so both checks
@@ -157,7 +157,7 @@ namespace DRADEVIO.SortManager.Controls
                 {
                     //監視フォルダが取得できない場合はエラーログを出力して終了
                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.Error, "[メッセージ]監視フォルダがみつかりません。");
-                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                     {
                         idc.CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
                     }
@@ -181,7 +181,7 @@ namespace DRADEVIO.SortManager.Controls
                 {
                     // AnalyzeScanFiles has already logged the reason. The files stay in the watch
                     // folder and workPath is still empty, so the catch block does no cleanup.
-                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                    if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                     {
                         idc.CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
                     }
@@ -196,7 +196,7 @@ namespace DRADEVIO.SortManager.Controls
                 info.WorkFolderPath = workPath;
 
                 //CategoryPathFileの使用時に排他制御を行う
-                if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                if (idc.SortDataAccess.GetScanSortSetting().ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                 {
                     CategoryDataAccess cda = idc.CategoryDataAccess;
                     // The file is loaded and then unlocked straight away, which releases the lock
@@ -484,7 +484,7 @@ namespace DRADEVIO.SortManager.Controls
             {
                 // The job is unregistered first, as in JobEnd.
                 InternalDataControlSingleton.GetInstance().StopJob(e.Report.JobInformation.BasicInformation.JobID);
-                if (InternalDataControlSingleton.GetInstance().SortDataAccess.GetScanSortSetting().ScanSortDisplay == 0)
+                if (InternalDataControlSingleton.GetInstance().SortDataAccess.GetScanSortSetting().ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                 {
                     InternalDataControlSingleton.GetInstance().CategoryDataAccess.UnLockCategoryPathFile(e.Report.Session.ID, e.Report.ApplicationRegistration.Node);
                 }
