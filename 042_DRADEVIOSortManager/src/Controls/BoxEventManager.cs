@@ -10,6 +10,7 @@ using DRADEVIO.SortDataModels.Sort;
 using DRADEVIO.SortDataModels.FaxSender;
 using DRADEVIO.SortDataModels.Professional;
 using DRADEVIO.SortManager.DataModels;
+using DRADEVIO.SortManager.Definition;
 using DRADEVIO.LogManager.DataAccess;
 using DRADEVIO.SortDataModels.Panel;
 
@@ -279,13 +280,13 @@ namespace DRADEVIO.SortManager.Controls
                                 logData.LogDateTime = DateTime.Now.ToString();
                                 switch (eventMap.BoxUsed)
                                 {
-                                    case 0:
+                                    case (int)FAXBOXUsed.Box:
                                         logData.Type = Convert.ToInt32(EnumCheckFolderType.BOX);
                                         break;
-                                    case 1:
+                                    case (int)FAXBOXUsed.ReceSave:
                                         logData.Type = Convert.ToInt32(EnumCheckFolderType.FAX_TSI);
                                         break;
-                                    case 2:
+                                    case (int)FAXBOXUsed.ReceArchive:
                                         logData.Type = Convert.ToInt32(EnumCheckFolderType.FAX_TRANSFER);
                                         break;
                                 }
@@ -332,13 +333,13 @@ namespace DRADEVIO.SortManager.Controls
                             EnumCheckFolderType logType = EnumCheckFolderType.BOX;
                             switch (eventMap.BoxUsed)
                             {
-                                case 0:
+                                case (int)FAXBOXUsed.Box:
                                     logType = EnumCheckFolderType.BOX;
                                     break;
-                                case 1:
+                                case (int)FAXBOXUsed.ReceSave:
                                     logType = EnumCheckFolderType.FAX_TSI;
                                     break;
-                                case 2:
+                                case (int)FAXBOXUsed.ReceArchive:
                                     logType = EnumCheckFolderType.FAX_TRANSFER;
                                     break;
 
@@ -386,15 +387,15 @@ namespace DRADEVIO.SortManager.Controls
                             logData.LogDateTime = DateTime.Now.ToString();
                             switch (eventMap.BoxUsed)
                             {
-                                case 0:
+                                case (int)FAXBOXUsed.Box:
                                     logData.Type = Convert.ToInt32(EnumCheckFolderType.BOX);
                                     logType = EnumCheckFolderType.BOX;
                                     break;
-                                case 1:
+                                case (int)FAXBOXUsed.ReceSave:
                                     logData.Type = Convert.ToInt32(EnumCheckFolderType.FAX_TSI);
                                     logType = EnumCheckFolderType.FAX_TSI;
                                     break;
-                                case 2:
+                                case (int)FAXBOXUsed.ReceArchive:
                                     logData.Type = Convert.ToInt32(EnumCheckFolderType.FAX_TRANSFER);
                                     logType = EnumCheckFolderType.FAX_TRANSFER;
                                     break;
@@ -476,7 +477,7 @@ namespace DRADEVIO.SortManager.Controls
 
                     switch (eventMap.BoxUsed)
                     {
-                        case 0:
+                        case (int)FAXBOXUsed.Box:
                             foreach (string successName in successList)
                             {
                                 WatchFilesInfoBox watchInfo = new WatchFilesInfoBox();
@@ -501,7 +502,7 @@ namespace DRADEVIO.SortManager.Controls
                                 SortSequence.StartSequence(watchInfo);
                             }
                             break;
-                        case 1:
+                        case (int)FAXBOXUsed.ReceSave:
                             foreach (string successName in successList)
                             {
                                 WatchFilesInfoFaxTSI watchFilesInfoFaxTSI = new WatchFilesInfoFaxTSI();
@@ -520,7 +521,7 @@ namespace DRADEVIO.SortManager.Controls
                                 SortSequence.StartSequence(watchFilesInfoFaxTSI);
                             }
                             break;
-                        case 2:
+                        case (int)FAXBOXUsed.ReceArchive:
                             foreach (string successName in successList)
                             {
                                 WatchFilesInfoFaxTrans watchFilesInfoFaxTrans = new WatchFilesInfoFaxTrans();
@@ -595,13 +596,13 @@ namespace DRADEVIO.SortManager.Controls
                     EnumCheckFolderType logType = EnumCheckFolderType.BOX;
                     switch (eventMap.BoxUsed)
                     {
-                        case 0:
+                        case (int)FAXBOXUsed.Box:
                             logType = EnumCheckFolderType.BOX;
                             break;
-                        case 1:
+                        case (int)FAXBOXUsed.ReceSave:
                             logType = EnumCheckFolderType.FAX_TSI;
                             break;
-                        case 2:
+                        case (int)FAXBOXUsed.ReceArchive:
                             logType = EnumCheckFolderType.FAX_TRANSFER;
                             break;
 
@@ -672,7 +673,7 @@ namespace DRADEVIO.SortManager.Controls
                             // エラー通知ポップアップを送信する
                             switch (eventMap.BoxUsed)
                             {
-                                case 0:
+                                case (int)FAXBOXUsed.Box:
                                     WatchFilesInfoBox watchInfoBox = new WatchFilesInfoBox();
                                     foreach (BoxSortInfo boxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.BoxSortSetting.BoxSortList)
                                     {
@@ -691,7 +692,7 @@ namespace DRADEVIO.SortManager.Controls
                                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, string.Format("[LogOutput] ErrorPopup処理 WatchType={0}, WorkFolderPath={1}", watchInfoBox.WatchType, watchInfoBox.WorkFolderPath));
                                     noticeControl.SendErrorNotice(watchInfoBox);
                                     break;
-                                case 1:
+                                case (int)FAXBOXUsed.ReceSave:
                                     WatchFilesInfoFaxTSI watchFilesInfoFaxTSI = new WatchFilesInfoFaxTSI();
                                     foreach (FAXTSISortInfo faxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTSISortSetting.FAXTSISortList)
                                     {
@@ -706,7 +707,7 @@ namespace DRADEVIO.SortManager.Controls
                                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, string.Format("[LogOutput] ErrorPopup処理 WatchType={0}, WorkFolderPath={1}", watchFilesInfoFaxTSI.WatchType, watchFilesInfoFaxTSI.WorkFolderPath));
                                     noticeControl.SendErrorNotice(watchFilesInfoFaxTSI);
                                     break;
-                                case 2:
+                                case (int)FAXBOXUsed.ReceArchive:
                                     WatchFilesInfoFaxTrans watchFilesInfoFaxTrans = new WatchFilesInfoFaxTrans();
                                     foreach (FAXTransferSortInfo faxSort in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTransferSortSetting.FAXTransferSortList)
                                     {
