@@ -298,7 +298,7 @@ namespace DRADEVIO.SortManager.Controls
                                 logData.NoticeName = "";
                                 // Result 1 is written here for the failure path; the same value is
                                 // also used in the exception handler below.
-                                logData.Result = 1;
+                                logData.Result = (int)LogResult.Error;
 
                                 List<MFPInfo> mfpList = InternalDataControlSingleton.GetInstance().PanelControlDataAccess.GetMFPList();
                                 foreach (MFPInfo mfp in mfpList)
@@ -406,7 +406,7 @@ namespace DRADEVIO.SortManager.Controls
                             logData.PreFileName = fileName;
                             logData.AfterFileName = "";
                             logData.NoticeName = "";
-                            logData.Result = 1;
+                            logData.Result = (int)LogResult.Error;
 
                             List<MFPInfo> mfpList = InternalDataControlSingleton.GetInstance().PanelControlDataAccess.GetMFPList();
                             foreach (MFPInfo mfp in mfpList)

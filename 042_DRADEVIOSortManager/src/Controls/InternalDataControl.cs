@@ -21,6 +21,7 @@ using DRADEVIO.SortDataControls.DataAccess;
 using DRADEVIO.LogManager;
 using DRADEVIO.LogManager.DataAccess;
 using DRADEVIO.SortManager.DataModels;
+using DRADEVIO.SortManager.Definition;
 using DRADEVIO.SortManagerApSetup.DataModels;
 using System.Timers;
 using UseButtonInfo = DRADEVIO.SortDataModels.Panel.UseButton;
@@ -843,7 +844,7 @@ namespace DRADEVIO.SortManager.Controls
                     logData.AfterFileName = "";
                     logData.NoticeName = "";
                     logData.MFPName = "";
-                    logData.Result = 1;
+                    logData.Result = (int)LogResult.Error;
 
                     SortLogControl sortLogControl = new SortLogControl();
                     sortLogControl.LogOutput(logSetting, logData);

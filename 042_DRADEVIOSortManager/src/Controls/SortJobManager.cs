@@ -320,7 +320,7 @@ namespace DRADEVIO.SortManager.Controls
                             log.NoticeName = "";
                             // Result 1 marks a failed file. Each file left in the work folder gets
                             // its own failure row.
-                            log.Result = 1;
+                            log.Result = (int)LogResult.Error;
                             // The device is looked up twice by MAC node, once for the name and
                             // once for the IP. The value is formatted as "name(ip)".
                             log.MFPName = string.Format("{0}({1})", InternalDataControlSingleton.GetInstance().PanelControlDataAccess.SelectMFPInfoMac(e.Report.ApplicationRegistration.Node).MFPName, InternalDataControlSingleton.GetInstance().PanelControlDataAccess.SelectMFPInfoMac(e.Report.ApplicationRegistration.Node).IPAddress);
@@ -517,7 +517,7 @@ namespace DRADEVIO.SortManager.Controls
                     log.PreFileName = "";
                     log.AfterFileName = "";
                     log.NoticeName = "";
-                    log.Result = 1;
+                    log.Result = (int)LogResult.Error;
                     log.MFPName = string.Format("{0}({1})", InternalDataControlSingleton.GetInstance().PanelControlDataAccess.SelectMFPInfoMac(e.Report.ApplicationRegistration.Node).MFPName, InternalDataControlSingleton.GetInstance().PanelControlDataAccess.SelectMFPInfoMac(e.Report.ApplicationRegistration.Node).IPAddress);
 
                     SortLogControl sortLog = new SortLogControl();
