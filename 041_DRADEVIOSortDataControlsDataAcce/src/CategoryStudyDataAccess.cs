@@ -121,7 +121,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 			string folderparent = "";
 
 			string info_ID = sortData.GetScanSortInfoId(DeviceId);
-			int protocole = sortData.GetProtocolType(info_ID);
+			int protocolType = sortData.GetProtocolType(info_ID);
 
 			try
 			{
@@ -131,7 +131,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 				foreach (string strDir in dirs)
 				{
 					CategoryStudy cat = new CategoryStudy();
-					if (protocole == 2)
+					if (protocolType == 2)
 					{
 						string strTarget;
 						if (strDir.Substring(strDir.Length - 1) == "/")
@@ -169,7 +169,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 				//結果を返す
 				foreach (CategoryStudy cat in folderList)
 				{
-					if (protocole == 2)
+					if (protocolType == 2)
 					{
 						retList.Add(Path.Combine(folderparent, cat.FolderName).Replace('\\', '/') + "/");
 					}

@@ -392,10 +392,10 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
             {
                 throw new Exception("[FTPサーバー設定] FTPサーバーのIPアドレスが取得できませんでした。");
             }
-            string wk = m_ApplicationSetting.FTPAddress;
-            // CheckIPAddress is given a copy through ref, so whatever it does to wk leaves
+            string ftpAddress = m_ApplicationSetting.FTPAddress;
+            // CheckIPAddress is given a copy through ref, so whatever it does to ftpAddress leaves
             // FTPAddress unchanged.
-            if (!regAccess.CheckIPAddress(ref wk))
+            if (!regAccess.CheckIPAddress(ref ftpAddress))
             {
                 throw new Exception(String.Format("[FTPサーバー設定] IPアドレスが不正です。FTPAddress={0}", m_ApplicationSetting.FTPAddress));
             }
