@@ -131,7 +131,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 				foreach (string strDir in dirs)
 				{
 					CategoryStudy cat = new CategoryStudy();
-					if (protocolType == 2)
+					if (protocolType == (int)EnumProtocolType.FTP)
 					{
 						string strTarget;
 						if (strDir.Substring(strDir.Length - 1) == "/")
@@ -169,7 +169,7 @@ namespace DRADEVIO.SortDataControls.DataAccess
 				//結果を返す
 				foreach (CategoryStudy cat in folderList)
 				{
-					if (protocolType == 2)
+					if (protocolType == (int)EnumProtocolType.FTP)
 					{
 						retList.Add(Path.Combine(folderparent, cat.FolderName).Replace('\\', '/') + "/");
 					}
