@@ -16,7 +16,7 @@ namespace DRADEVIO.SortManager.Controls
         /// One static lock is shared by all instances, so backups from concurrent jobs run one at a
         /// time.
         /// </summary>
-        private static readonly Object m_BackupLocKObject = new Object();
+        private static readonly Object m_BackupLockObject = new Object();
         /// <summary>
         /// Not read anywhere in this class.
         /// </summary>
@@ -71,7 +71,7 @@ namespace DRADEVIO.SortManager.Controls
                         if (backup.IsBackupFunction && backup.BackupType == 0)
                         {
 
-                            lock (m_BackupLocKObject)
+                            lock (m_BackupLockObject)
                             {
                                 BackupControl bc = new BackupControl();
                                 foreach (string name in wfiScan.FileList)
@@ -107,7 +107,7 @@ namespace DRADEVIO.SortManager.Controls
                         if (backup.IsBackupFunction && backup.BackupType == 0)
                         {
 
-                            lock (m_BackupLocKObject)
+                            lock (m_BackupLockObject)
                             {
                                 BackupControl bc = new BackupControl();
                                 foreach (string name in wfiOther.FileList)
@@ -139,7 +139,7 @@ namespace DRADEVIO.SortManager.Controls
                         if (backup.IsBackupFunction && backup.BackupType == 0)
                         {
 
-                            lock (m_BackupLocKObject)
+                            lock (m_BackupLockObject)
                             {
                                 BackupControl bc = new BackupControl();
                                 foreach (string name in wfiBox.FileList)
@@ -173,7 +173,7 @@ namespace DRADEVIO.SortManager.Controls
                         if (backup.IsBackupFunction && backup.BackupType == 0)
                         {
 
-                            lock (m_BackupLocKObject)
+                            lock (m_BackupLockObject)
                             {
                                 BackupControl bc = new BackupControl();
                                 foreach (string name in wfiFaxTrans.FileList)
@@ -205,7 +205,7 @@ namespace DRADEVIO.SortManager.Controls
                         if (backup.IsBackupFunction && backup.BackupType == 0)
                         {
 
-                            lock (m_BackupLocKObject)
+                            lock (m_BackupLockObject)
                             {
                                 BackupControl bc = new BackupControl();
                                 foreach (string name in wfiFaxTSI.FileList)
