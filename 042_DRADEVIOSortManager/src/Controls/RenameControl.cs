@@ -3793,12 +3793,12 @@ namespace DRADEVIO.SortManager.Controls
                 // "scan_0002.pdf", and so on until one is not in fileList.
                 while (i <= renameList.DuplicationEndNo)
                 {
-                    String distinationName = cutName + GetDuplicationDelimiter(renameList.DuplicationDelimiter) +
+                    String destinationName = cutName + GetDuplicationDelimiter(renameList.DuplicationDelimiter) +
                         i.ToString().PadLeft(4, '0') + extension;
                     Boolean isDuplication = false;
-                    foreach (String orignalFile in fileList)
+                    foreach (String originalFile in fileList)
                     {
-                        if (orignalFile == distinationName)
+                        if (originalFile == destinationName)
                         {
                             isDuplication = true;
                             break;
@@ -3806,7 +3806,7 @@ namespace DRADEVIO.SortManager.Controls
                     }
                     if (!isDuplication)
                     {
-                        resultName = distinationName;
+                        resultName = destinationName;
                         break;
                     }
                     //終了値を超えたかチェックする  
