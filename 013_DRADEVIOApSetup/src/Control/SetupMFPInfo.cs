@@ -62,11 +62,7 @@ namespace DRADEVIO.ApSetup.Control
         /// <returns>Status information</returns>
         public StatusInfo SetApplication(ReqApplicationRegistration input, ref ResApplicationRegistration output)
         {
-            StatusInfo statusInfo = new StatusInfo();
-            // The result comes entirely from m_SetupMain, so the StatusInfo created above is
-            // discarded.
-            statusInfo = m_SetupMain.SetApplication(input, ref output);
-            return statusInfo;
+            return m_SetupMain.SetApplication(input, ref output);
         }
 
         /// <summary>
@@ -78,13 +74,11 @@ namespace DRADEVIO.ApSetup.Control
         {
             ReqDeleteApplication req = new ReqDeleteApplication();
             ResDeleteApplication res = new ResDeleteApplication();
-            StatusInfo statusInfo = new StatusInfo();
             req.ApplicationRegistration = new ReqDeleteApplicationNS.ApplicationRegistration();
             // The device expects the application number as a decimal string, for example 3 becomes
             // "3".
             req.ApplicationRegistration.No = apNo.ToString();
-            statusInfo = m_SetupMain.DeleteApplication(req, ref res);
-            return statusInfo;
+            return m_SetupMain.DeleteApplication(req, ref res);
         }
 
         /// <summary>
@@ -94,14 +88,12 @@ namespace DRADEVIO.ApSetup.Control
         /// <returns>Status information</returns>
         public StatusInfo SetApplicationName(string name)
         {
-            StatusInfo statusInfo = new StatusInfo();
             // A new request is built for each call, so only the button name is sent. No earlier
             // request settings carry over.
             m_ReqSetCustomApplicationSetting = new ReqSetCustomApplicationSetting();
             m_ReqSetCustomApplicationSetting.AppButton = new AppButton();
             m_ReqSetCustomApplicationSetting.AppButton.Name = name;
-            statusInfo = m_SetupMain.SetCustomApplicationSetting(m_ReqSetCustomApplicationSetting);
-            return statusInfo;
+            return m_SetupMain.SetCustomApplicationSetting(m_ReqSetCustomApplicationSetting);
         }
 
         /// <summary>
@@ -111,9 +103,7 @@ namespace DRADEVIO.ApSetup.Control
         /// <returns>Status information</returns>
         public StatusInfo GetApplicationList(ref ResGetApplicationList aplist)
         {
-            StatusInfo statusInfo = new StatusInfo();            
-            // The library fills aplist through ref and supplies the status. The local StatusInfo
-            // is not used.
+            // The library fills aplist through ref and supplies the status.
             return m_SetupMain.GetApplicationList(ref aplist);
         }
 
