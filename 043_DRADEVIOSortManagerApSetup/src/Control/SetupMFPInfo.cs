@@ -147,12 +147,8 @@ namespace DRADEVIO.SortManagerApSetup.Control
         /// <param name="output">登録レスポンス情報</param>
         public StatusInfo SetApplication(ReqApplicationRegistration input, ref ResApplicationRegistration output)
         {
-            // 戻り値
-            StatusInfo retVal = new StatusInfo();
-
             // MFPに登録する
-            retVal = this.m_SetupMain.SetApplication(input, ref output);
-            return retVal;
+            return this.m_SetupMain.SetApplication(input, ref output);
         }
         /// <summary>
         /// APを削除する
@@ -162,7 +158,6 @@ namespace DRADEVIO.SortManagerApSetup.Control
         {
             ReqDeleteApplication input = new ReqDeleteApplication();
             ResDeleteApplication output = new ResDeleteApplication();
-            StatusInfo retVal = new StatusInfo();
 
             // 削除対象APIDを登録
             input.ApplicationRegistration = new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ApplicationRegistration();
@@ -170,9 +165,7 @@ namespace DRADEVIO.SortManagerApSetup.Control
             input.ApplicationRegistration.No = apNo.ToString();
 
             // MFPのAPを削除する
-            retVal = this.m_SetupMain.DeleteApplication(input, ref output);
-
-            return retVal;
+            return this.m_SetupMain.DeleteApplication(input, ref output);
         }
 
         /// <summary>
@@ -181,8 +174,6 @@ namespace DRADEVIO.SortManagerApSetup.Control
         /// <param name="name">名称</param>
         public StatusInfo SetApplicationName(string name)
         {
-            // 戻り値
-            StatusInfo retVal = new StatusInfo();
             // リクエスト
             m_ReqSetCustomApplicationSetting = new ReqSetCustomApplicationSetting();
             // A new request replaces the stored one on each call, and only the button name is set.
@@ -190,9 +181,7 @@ namespace DRADEVIO.SortManagerApSetup.Control
             m_ReqSetCustomApplicationSetting.AppButton.Name = name;
 
             // MFPのカスタムアプリケーションの設定を行う。
-            retVal = this.m_SetupMain.SetCustomApplicationSetting(m_ReqSetCustomApplicationSetting);
-
-            return retVal;
+            return this.m_SetupMain.SetCustomApplicationSetting(m_ReqSetCustomApplicationSetting);
         }
 
         /// <summary>
@@ -201,13 +190,8 @@ namespace DRADEVIO.SortManagerApSetup.Control
         /// <param name="aplist"></param>
         public StatusInfo GetApplicationList(ref ResGetApplicationList aplist)
         {
-            // 戻り値
-            StatusInfo retVal = new StatusInfo();
-
             // MFPのAP一覧取得サーブレットへのリクエスト送信処理を行う。
-            retVal = this.m_SetupMain.GetApplicationList(ref aplist);
-
-            return retVal;
+            return this.m_SetupMain.GetApplicationList(ref aplist);
         }
 
         /// <summary>
@@ -217,13 +201,8 @@ namespace DRADEVIO.SortManagerApSetup.Control
         /// <param name="aplist"></param>
         public StatusInfo GetApplicationDetails(ReqGetApplicationDetails apdata, ref ResGetApplicationDetails aplist)
         {
-            // 戻り値
-            StatusInfo retVal = new StatusInfo();
-
             // MFPのAP詳細情報一覧取得サーブレットへのリクエスト送信処理を行う。
-            retVal = this.m_SetupMain.GetApplicationDetails(apdata, ref aplist);
-
-            return retVal;
+            return this.m_SetupMain.GetApplicationDetails(apdata, ref aplist);
         }
 
         /// <summary>
