@@ -764,8 +764,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         public EnumAuthenticationType GetAuthType(ApplicationRegistration apInfo)
         {
             // Always returns DEVPARAM. The registration argument is not read.
-            EnumAuthenticationType authType = EnumAuthenticationType.DEVPARAM;
-            return authType;
+            return EnumAuthenticationType.DEVPARAM;
         }
 
         /// <summary>
@@ -777,8 +776,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         {
             // Always returns CATEGORY_JOBTICKET, the type SearchScreen builds screens for. The
             // registration argument is not read.
-            EnumApplicationType applicationType = EnumApplicationType.CATEGORY_JOBTICKET;
-            return applicationType;
+            return EnumApplicationType.CATEGORY_JOBTICKET;
         }
 
         /// <summary>
