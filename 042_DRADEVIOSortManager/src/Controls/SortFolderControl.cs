@@ -791,11 +791,11 @@ namespace DRADEVIO.SortManager.Controls
                                                         newRow.Port = sortInfo.FTPInfo.PortNo;
                                                         if (sortInfo.FTPInfo.IsPassive)
                                                         {
-                                                            newRow.FtpPassive = (byte)1;
+                                                            newRow.FtpPassive = 1;
                                                         }
                                                         else
                                                         {
-                                                            newRow.FtpPassive = (byte)0;
+                                                            newRow.FtpPassive = 0;
                                                         }
                                                     }
                                                     break;
@@ -853,11 +853,11 @@ namespace DRADEVIO.SortManager.Controls
                                                         newRow.Port = sortInfo.FTPInfo.PortNo;
                                                         if (sortInfo.FTPInfo.IsPassive)
                                                         {
-                                                            newRow.FtpPassive = (byte)1;
+                                                            newRow.FtpPassive = 1;
                                                         }
                                                         else
                                                         {
-                                                            newRow.FtpPassive = (byte)0;
+                                                            newRow.FtpPassive = 0;
                                                         }
                                                     }
                                                     break;
@@ -945,11 +945,11 @@ namespace DRADEVIO.SortManager.Controls
                                                             newRow.Port = sortInfo.FTPInfo.PortNo;
                                                             if (sortInfo.FTPInfo.IsPassive)
                                                             {
-                                                                newRow.FtpPassive = (byte)1;
+                                                                newRow.FtpPassive = 1;
                                                             }
                                                             else
                                                             {
-                                                                newRow.FtpPassive = (byte)0;
+                                                                newRow.FtpPassive = 0;
                                                             }
                                                         }
                                                         break;
@@ -2401,11 +2401,11 @@ namespace DRADEVIO.SortManager.Controls
                                         newRow.Port = ftpInfo.PortNo;
                                         if (ftpInfo.IsPassive)
                                         {
-                                            newRow.FtpPassive = (byte)1;
+                                            newRow.FtpPassive = 1;
                                         }
                                         else
                                         {
-                                            newRow.FtpPassive = (byte)0;
+                                            newRow.FtpPassive = 0;
                                         }
                                         newRow.RegistDate = DateTime.Now;
                                         dataSet.BoxLog.AddBoxLogRow(newRow);
@@ -2451,11 +2451,11 @@ namespace DRADEVIO.SortManager.Controls
                                         boxLogRow.Port = ftpInfo.PortNo;
                                         if (ftpInfo.IsPassive)
                                         {
-                                            boxLogRow.FtpPassive = (byte)1;
+                                            boxLogRow.FtpPassive = 1;
                                         }
                                         else
                                         {
-                                            boxLogRow.FtpPassive = (byte)0;
+                                            boxLogRow.FtpPassive = 0;
                                         }
                                         boxLogRow.RegistDate = DateTime.Now;
                                         boxLogDataSet.BoxLog.AddBoxLogRow(boxLogRow);
@@ -2577,11 +2577,11 @@ namespace DRADEVIO.SortManager.Controls
                                             boxLogRow.Port = ftpInfo.PortNo;
                                             if (ftpInfo.IsPassive)
                                             {
-                                                boxLogRow.FtpPassive = (byte)1;
+                                                boxLogRow.FtpPassive = 1;
                                             }
                                             else
                                             {
-                                                boxLogRow.FtpPassive = (byte)0;
+                                                boxLogRow.FtpPassive = 0;
                                             }
                                             boxLogRow.RegistDate = DateTime.Now;
                                             boxLogDataSet.BoxLog.AddBoxLogRow(boxLogRow);
@@ -2798,11 +2798,11 @@ namespace DRADEVIO.SortManager.Controls
                                         newRow.Port = ftpInfo.PortNo;
                                         if (ftpInfo.IsPassive)
                                         {
-                                            newRow.FtpPassive = (byte)1;
+                                            newRow.FtpPassive = 1;
                                         }
                                         else
                                         {
-                                            newRow.FtpPassive = (byte)0;
+                                            newRow.FtpPassive = 0;
                                         }
                                         newRow.RegistDate = DateTime.Now;
                                         dataSet.BoxLog.AddBoxLogRow(newRow);
@@ -2838,11 +2838,11 @@ namespace DRADEVIO.SortManager.Controls
                                         newRow.Port = ftpInfo.PortNo;
                                         if (ftpInfo.IsPassive)
                                         {
-                                            newRow.FtpPassive = (byte)1;
+                                            newRow.FtpPassive = 1;
                                         }
                                         else
                                         {
-                                            newRow.FtpPassive = (byte)0;
+                                            newRow.FtpPassive = 0;
                                         }
                                         dataSet.BoxLog.AddBoxLogRow(newRow);
                                         InternalDataControlSingleton.GetInstance().BoxLogOutput(dataSet);
@@ -2892,11 +2892,11 @@ namespace DRADEVIO.SortManager.Controls
                                             newRow.Port = ftpInfo.PortNo;
                                             if (ftpInfo.IsPassive)
                                             {
-                                                newRow.FtpPassive = (byte)1;
+                                                newRow.FtpPassive = 1;
                                             }
                                             else
                                             {
-                                                newRow.FtpPassive = (byte)0;
+                                                newRow.FtpPassive = 0;
                                             }
                                             newRow.RegistDate = DateTime.Now;
                                             dataSet.BoxLog.AddBoxLogRow(newRow);
