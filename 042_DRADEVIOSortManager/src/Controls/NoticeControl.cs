@@ -54,38 +54,38 @@ namespace DRADEVIO.SortManager.Controls
             try
             {
                 InternalDataControl accessor = InternalDataControlSingleton.GetInstance();
-                WatchFilesInfoScan snf = new WatchFilesInfoScan();
+                WatchFilesInfoScan scanInfo = new WatchFilesInfoScan();
                 WatchFilesInfoOther other = new WatchFilesInfoOther();
                 SortInfo sortSettingInfo = new SortInfo();
-                ScanSortSetting ssortSetting = new ScanSortSetting();
+                ScanSortSetting scanSortSetting = new ScanSortSetting();
                 List<string> sendPopuplist = new List<string>();
                 List<string> sentMailList = new List<string>();
                 WatchFilesInfoBox box = new WatchFilesInfoBox();
                 WatchFilesInfoFaxTrans ft = new WatchFilesInfoFaxTrans();
                 WatchFilesInfoFaxTSI tsi = new WatchFilesInfoFaxTSI();
-                ScanSortInfo essort = new ScanSortInfo();
+                ScanSortInfo scanSortInfo = new ScanSortInfo();
                 List<string> sortFolderList = new List<string>();
 
                 //パターンから通知設定を取得
                 switch (info.WatchType)
                 {
                     case EnumCheckFolderType.Scan:
-                        snf = (WatchFilesInfoScan)info;
+                        scanInfo = (WatchFilesInfoScan)info;
                         //ボタンで文字分割するかボタンで分割するかを判定する。
-                        ssortSetting = accessor.SortDataAccess.GetScanSortSetting();
-                        if (ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
+                        scanSortSetting = accessor.SortDataAccess.GetScanSortSetting();
+                        if (scanSortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                         {
                             List<MFPInfo> mfpList = accessor.PanelControlDataAccess.GetMFPList();
                             //IPからDeviceIDを検索する
                             foreach (MFPInfo mfpInfo in mfpList)
                             {
-                                if (snf.IPAddress.Equals(mfpInfo.IPAddress))
+                                if (scanInfo.IPAddress.Equals(mfpInfo.IPAddress))
                                 {
-                                    foreach (ScanSortInfo essortsearch in ssortSetting.ScanSortList)
+                                    foreach (ScanSortInfo scanSortInfoSearch in scanSortSetting.ScanSortList)
                                     {
-                                        if (mfpInfo.DeviceID.Equals(essortsearch.DeviceID))
+                                        if (mfpInfo.DeviceID.Equals(scanSortInfoSearch.DeviceID))
                                         {
-                                            essort = essortsearch;
+                                            scanSortInfo = scanSortInfoSearch;
                                             noticeID = NonNoticeID;
                                             break;
                                         }
@@ -94,12 +94,12 @@ namespace DRADEVIO.SortManager.Controls
                                 }
                             }
 
-                            sortSettingInfo = accessor.SortDataAccess.SelectSortInfo(essort.SortInfoID);
+                            sortSettingInfo = accessor.SortDataAccess.SelectSortInfo(scanSortInfo.SortInfoID);
                         }
                         else
                         {
                             RenameControl renameControl = new RenameControl();
-                            string buttonName = renameControl.GetButtonName(snf);
+                            string buttonName = renameControl.GetButtonName(scanInfo);
                             UseButton btn = accessor.PanelControlDataAccess.SelectUseButtonInfo(buttonName);
                             sortSettingInfo = accessor.SortDataAccess.SelectSortInfo(btn.SortInfoID);
                             noticeID = btn.NoticeInfoID;
@@ -137,7 +137,7 @@ namespace DRADEVIO.SortManager.Controls
 
                 if (noticeID == NonNoticeID)
                 {
-                    if (info.WatchType != EnumCheckFolderType.Scan || ssortSetting.ScanSortDisplay != (int)EnumScanSortDisplay.Directory)
+                    if (info.WatchType != EnumCheckFolderType.Scan || scanSortSetting.ScanSortDisplay != (int)EnumScanSortDisplay.Directory)
                     {
                         return;
                     }
@@ -152,20 +152,20 @@ namespace DRADEVIO.SortManager.Controls
                     case 0:
                         sendPopupPath = sortSettingInfo.LocalPath;
                         localPath = sendPopupPath;
-                        if (info.WatchType == EnumCheckFolderType.Scan && ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
+                        if (info.WatchType == EnumCheckFolderType.Scan && scanSortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                             {
-                            snf = (WatchFilesInfoScan)info;
-                            sendPopupPath = Path.Combine(sendPopupPath, snf.CategoryPath);
+                            scanInfo = (WatchFilesInfoScan)info;
+                            sendPopupPath = Path.Combine(sendPopupPath, scanInfo.CategoryPath);
                         }
                         break;
 
                     case 1:
                         sendPopupPath = @"\\" + sortSettingInfo.SMBInfo.HostName + @"\" + sortSettingInfo.SMBInfo.FilePath;
                         localPath = sendPopupPath;
-                        if (info.WatchType == EnumCheckFolderType.Scan && ssortSetting.ScanSortDisplay == Convert.ToInt32(EnumScanSortDisplay.Directory))
+                        if (info.WatchType == EnumCheckFolderType.Scan && scanSortSetting.ScanSortDisplay == Convert.ToInt32(EnumScanSortDisplay.Directory))
                         {
-                            snf = (WatchFilesInfoScan)info;
-                            sendPopupPath = Path.Combine(sendPopupPath, snf.CategoryPath);
+                            scanInfo = (WatchFilesInfoScan)info;
+                            sendPopupPath = Path.Combine(sendPopupPath, scanInfo.CategoryPath);
                         }
                         if (!sortSettingInfo.SMBInfo.NotSendLoginData)
                         {
@@ -182,10 +182,10 @@ namespace DRADEVIO.SortManager.Controls
                         {
                             sendPopupPath += "/";
                         }
-                        if (info.WatchType == EnumCheckFolderType.Scan && ssortSetting.ScanSortDisplay == Convert.ToInt32(EnumScanSortDisplay.Directory))
+                        if (info.WatchType == EnumCheckFolderType.Scan && scanSortSetting.ScanSortDisplay == Convert.ToInt32(EnumScanSortDisplay.Directory))
                         {
-                            snf = (WatchFilesInfoScan)info;
-                            sendPopupPath = Path.Combine(sendPopupPath, snf.CategoryPath);
+                            scanInfo = (WatchFilesInfoScan)info;
+                            sendPopupPath = Path.Combine(sendPopupPath, scanInfo.CategoryPath);
                             sendPopupPath += "/";
                         }
 
@@ -220,15 +220,15 @@ namespace DRADEVIO.SortManager.Controls
                         this.SendMail(nfs, smtpInfo, ref sentMailList, info);
                     }
                     //カテゴリで通知ポップアップを通知する
-                    if (ssortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
+                    if (scanSortSetting.ScanSortDisplay == (int)EnumScanSortDisplay.Directory)
                     {
                         List<NoticeFolderSetting> popupList = new List<NoticeFolderSetting>();
-                        string categorypath = snf.CategoryPath;
+                        string categorypath = scanInfo.CategoryPath;
                         while (categorypath != "")
                         {
                             string categoryFullPath = Path.Combine(localPath, categorypath);
 
-                            foreach (NoticeInfo noticeInfo in essort.NoticeList)
+                            foreach (NoticeInfo noticeInfo in scanSortInfo.NoticeList)
                             {
                                 if (sortSettingInfo.ProtocolType == 2)
                                 {
@@ -277,7 +277,7 @@ namespace DRADEVIO.SortManager.Controls
                             }
                         }
                         //ボタン部通知ポップアップを通知する。
-                        foreach (NoticeInfo noticeInfo in essort.NoticeList)
+                        foreach (NoticeInfo noticeInfo in scanSortInfo.NoticeList)
                         {
                             if (sortSettingInfo.ProtocolType == 2)
                             {
@@ -363,16 +363,16 @@ namespace DRADEVIO.SortManager.Controls
             try
             {
                 InternalDataControl accessor = InternalDataControlSingleton.GetInstance();
-                WatchFilesInfoScan snf = new WatchFilesInfoScan();
+                WatchFilesInfoScan scanInfo = new WatchFilesInfoScan();
                 WatchFilesInfoOther other = new WatchFilesInfoOther();
                 SortInfo sortSettingInfo = new SortInfo();
-                ScanSortSetting ssortSetting = new ScanSortSetting();
+                ScanSortSetting scanSortSetting = new ScanSortSetting();
                 List<string> sendPopuplist = new List<string>();
                 List<string> sentMailList = new List<string>();
                 WatchFilesInfoBox box = new WatchFilesInfoBox();
                 WatchFilesInfoFaxTrans ft = new WatchFilesInfoFaxTrans();
                 WatchFilesInfoFaxTSI tsi = new WatchFilesInfoFaxTSI();
-                ScanSortInfo essort = new ScanSortInfo();
+                ScanSortInfo scanSortInfo = new ScanSortInfo();
                 List<string> sortFolderList = new List<string>();
 
                 // エラー通知の情報を取得
