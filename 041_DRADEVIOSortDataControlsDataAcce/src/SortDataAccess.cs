@@ -1505,21 +1505,21 @@ namespace DRADEVIO.SortDataControls.DataAccess
         }
 
         /// <summary>
-        /// メソッド名  ：CheckScanSortFuncion
+        /// メソッド名  ：CheckScanSortFunction
         /// Summary     ：スキャン仕分け機能の実行有無を取得する
         /// </summary>
         /// <returns>スキャン仕分け機能の実行有無</returns>
-        public bool CheckScanSortFuncion()
+        public bool CheckScanSortFunction()
         {
             return m_ScanSortSetting.IsScanFunction;
         }
 
         /// <summary>
-        /// メソッド名  ：CheckOtherSortFuncion
+        /// メソッド名  ：CheckOtherSortFunction
         /// Summary     ：その他ファイルの仕分けを含む再起動時仕分機能の実施有無を取得
         /// </summary>
         /// <returns>その他ファイルの仕分けを含む再起動時仕分機能の実施有無</returns>
-        public bool CheckOtherSortFuncion()
+        public bool CheckOtherSortFunction()
         {
             return m_OtherSortSetting.IsOtherSortFunction;
         }
@@ -1607,23 +1607,23 @@ namespace DRADEVIO.SortDataControls.DataAccess
         }
 
         /// <summary>
-        /// メソッド名  ：UpdateScanSortFuncion
+        /// メソッド名  ：UpdateScanSortFunction
         /// Summary     ：スキャン仕分け機能実行有無を更新を更新する
         /// </summary>
-        /// <param name="isScanSortFuncion">スキャン仕分け機能実行有無</param>
-        public void UpdateScanSortFuncion(bool isScanSortFuncion)
+        /// <param name="isScanSortFunction">スキャン仕分け機能実行有無</param>
+        public void UpdateScanSortFunction(bool isScanSortFunction)
         {
-            m_ScanSortSetting.IsScanFunction = isScanSortFuncion;
+            m_ScanSortSetting.IsScanFunction = isScanSortFunction;
         }
 
         /// <summary>
-        /// メソッド名  ：UpdateOtherSortFuncion
+        /// メソッド名  ：UpdateOtherSortFunction
         /// Summary     ：その他ファイルの仕分けを含む再起動時仕分機能を更新する
         /// </summary>
-        /// <param name="isOtherSortFuncion">その他ファイルの仕分けを含む再起動時仕分機能</param>
-        public void UpdateOtherSortFuncion(bool isOtherSortFuncion)
+        /// <param name="isOtherSortFunction">その他ファイルの仕分けを含む再起動時仕分機能</param>
+        public void UpdateOtherSortFunction(bool isOtherSortFunction)
         {
-            m_OtherSortSetting.IsOtherSortFunction = isOtherSortFuncion;
+            m_OtherSortSetting.IsOtherSortFunction = isOtherSortFunction;
         }
 
         /// <summary>

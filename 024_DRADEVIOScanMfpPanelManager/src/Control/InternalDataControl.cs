@@ -2124,8 +2124,8 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
         public EnumServiceLoadType CheckServiceLoad()
         {
             string rootFolder = "";
-            bool isScan = m_SortDataAccess.CheckScanSortFuncion();
-            bool isOther = m_SortDataAccess.CheckOtherSortFuncion();
+            bool isScan = m_SortDataAccess.CheckScanSortFunction();
+            bool isOther = m_SortDataAccess.CheckOtherSortFunction();
 
             // Returns Nothing when both scan sorting and other sorting are off.
             if (!isScan && !isOther)

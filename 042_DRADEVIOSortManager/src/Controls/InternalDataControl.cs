@@ -629,8 +629,8 @@ namespace DRADEVIO.SortManager.Controls
             string checkFolder = "";
 
             //監視フォルダ設定読み込み
-            bool scanSortFunction = this.m_SortDataAccess.CheckScanSortFuncion();
-            bool otherSortFunction = this.m_SortDataAccess.CheckOtherSortFuncion();
+            bool scanSortFunction = this.m_SortDataAccess.CheckScanSortFunction();
+            bool otherSortFunction = this.m_SortDataAccess.CheckOtherSortFunction();
 
             if (!(scanSortFunction) && !(otherSortFunction))
             {
