@@ -383,7 +383,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
                 if (data.IsCategory() && data.SortDataAccess.GetIsStudyFunction())
                 {
                     //カテゴリ学習
-                    UpdataCategoryStudyData(e.Request.CategoryNode, session);
+                    UpdateCategoryStudyData(e.Request.CategoryNode, session);
                 }
 
 
@@ -405,7 +405,7 @@ namespace DRADEVIO.ScanMfpPanelManager.Control
 
         }
 
-        public void UpdataCategoryStudyData(string CategoryNode, SessionInfo session)
+        public void UpdateCategoryStudyData(string CategoryNode, SessionInfo session)
         {
             InternalDataControl data = InternalDataControlSingleton.GetInstance();
             // The stored category path uses backslashes. Empty segments, such as the one after a
