@@ -267,32 +267,32 @@ namespace DRADEVIO.SortManager.Controls
                             else
                             {
                                 // SORTINFO未登録の場合
-                                FAXSenderInfo fAXSenderInfoDefault = new FAXSenderInfo();
+                                FAXSenderInfo faxSenderInfoDefault = new FAXSenderInfo();
                                 // [KM_18Q3_SORT-130]デフォルトのFAX送信者情報を取得
-                                foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
+                                foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
                                 {
                                     // The default sender is found by FAXSenderID here. The fax log
                                     // code further down compares FAXID against the same constant
                                     // instead.
-                                    if (fAXSenderInfo.FAXSenderID.Equals(FAX_SENDERID_DEFAULT))
+                                    if (faxSenderInfo.FAXSenderID.Equals(FAX_SENDERID_DEFAULT))
                                     {
-                                        fAXSenderInfoDefault = fAXSenderInfo;
+                                        faxSenderInfoDefault = faxSenderInfo;
                                         break;
                                     }
                                 }
 
                                 // [KM_18Q3_SORT-130]デフォルトバインド済みのSORTINFOを取得
-                                foreach (FAXTransferSortInfo fAXSortInfo in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTransferSortSetting.FAXTransferSortList)
+                                foreach (FAXTransferSortInfo faxSortInfo in InternalDataControlSingleton.GetInstance().SortDataAccess.FAXTransferSortSetting.FAXTransferSortList)
                                 {
-                                    // If no default sender exists, fAXSenderInfoDefault keeps its
+                                    // If no default sender exists, faxSenderInfoDefault keeps its
                                     // constructed FAXSenderID, and only a sort entry with that
                                     // same sender id on this device can match. If nothing matches,
                                     // Sort stays a new SortInfo and the protocol switch falls
                                     // through to default.
-                                    if (fAXSortInfo.DeviceID == infoFaxTrans.FAXTransSortInfo.DeviceID &&
-                                        fAXSenderInfoDefault.FAXSenderID == fAXSortInfo.FAXSenderID)
+                                    if (faxSortInfo.DeviceID == infoFaxTrans.FAXTransSortInfo.DeviceID &&
+                                        faxSenderInfoDefault.FAXSenderID == faxSortInfo.FAXSenderID)
                                     {
-                                        Sort = DataBase.SortDataAccess.SelectSortInfo(fAXSortInfo.SortInfoID);
+                                        Sort = DataBase.SortDataAccess.SelectSortInfo(faxSortInfo.SortInfoID);
                                         break;
                                     }
                                 }
@@ -1471,14 +1471,14 @@ namespace DRADEVIO.SortManager.Controls
                                     FaxLogDataSet.FaxLogRow fRow = FaxLog.FaxLog.NewFaxLogRow();
                                     fRow.Status = (byte)FaxLogStatus.RecvNetworStorageOut;
                                     fRow.ReceivedDate = receivedTime;
-                                    foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.FAXSenderSetting.FAXSenderList)
+                                    foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.FAXSenderSetting.FAXSenderList)
                                     {
-                                        if (fAXSenderInfo.FAXSenderID.Equals(faxRecvBoxInfo.FAXSenderID))
+                                        if (faxSenderInfo.FAXSenderID.Equals(faxRecvBoxInfo.FAXSenderID))
                                         {
-                                            fRow.SenderFaxId = fAXSenderInfo.FAXID;
-                                            fRow.SenderCompany = fAXSenderInfo.CompanyName;
-                                            fRow.SenderName = fAXSenderInfo.EmployeeName;
-                                            fRow.SenderSection = fAXSenderInfo.SectionName;
+                                            fRow.SenderFaxId = faxSenderInfo.FAXID;
+                                            fRow.SenderCompany = faxSenderInfo.CompanyName;
+                                            fRow.SenderName = faxSenderInfo.EmployeeName;
+                                            fRow.SenderSection = faxSenderInfo.SectionName;
                                             break;
                                         }
                                     }
@@ -1536,15 +1536,15 @@ namespace DRADEVIO.SortManager.Controls
                                                 // is taken provisionally and replaced by an exact
                                                 // FAXID match on the sender part; senderFaxId is set
                                                 // only by the exact match, and stays "" otherwise.
-                                                foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
+                                                foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
                                                 {
-                                                    if (fAXSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
+                                                    if (faxSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
                                                     {
-                                                        senderInfo = fAXSenderInfo;
+                                                        senderInfo = faxSenderInfo;
                                                     }
-                                                    else if (fAXSenderInfo.FAXID.Equals(FAXAuto[1 + idx]))
+                                                    else if (faxSenderInfo.FAXID.Equals(FAXAuto[1 + idx]))
                                                     {
-                                                        senderInfo = fAXSenderInfo;
+                                                        senderInfo = faxSenderInfo;
                                                         senderFaxId = senderInfo.FAXID;
                                                         break;
                                                     }
@@ -1566,11 +1566,11 @@ namespace DRADEVIO.SortManager.Controls
                                             else
                                             {
                                                 boxLogRow.BoxNo = 0;
-                                                foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
+                                                foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
                                                 {
-                                                    if (fAXSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
+                                                    if (faxSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
                                                     {
-                                                        senderInfo = fAXSenderInfo;
+                                                        senderInfo = faxSenderInfo;
                                                         break;
                                                     }
                                                 }
@@ -1981,16 +1981,16 @@ namespace DRADEVIO.SortManager.Controls
                 long fileSize;
                 DateTime receivedTime;
 
-                FTPClient fTPClient;
+                FTPClient ftpClient;
                 // Anonymous mode builds a client without credentials. Otherwise the configured
                 // user and password are used. Passive mode follows the setting either way.
                 if (ftpInfo.IsAnonymous)
                 {
-                    fTPClient = new FTPClient(ftpInfo.IsPassive);
+                    ftpClient = new FTPClient(ftpInfo.IsPassive);
                 }
                 else
                 {
-                    fTPClient = new FTPClient(ftpInfo.UserName, ftpInfo.Password, ftpInfo.IsPassive);
+                    ftpClient = new FTPClient(ftpInfo.UserName, ftpInfo.Password, ftpInfo.IsPassive);
                 }
 
                 // Unlike LocalSMBSend, empty slots are skipped here before the sub-folder step,
@@ -2046,7 +2046,7 @@ namespace DRADEVIO.SortManager.Controls
                                         {
                                             InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "☆root:" + root);
                                             InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "☆FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex))):" + FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex))));
-                                            FolderExists = fTPClient.CheckExist(root, FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex))));
+                                            FolderExists = ftpClient.CheckExist(root, FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex))));
                                             if (FolderExists)
                                             {
                                                 tempFolder = Path.Combine(tempFolder, crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex)));
@@ -2056,7 +2056,7 @@ namespace DRADEVIO.SortManager.Controls
                                                 tempFolder = Path.Combine(tempFolder, crtFolder[i].Substring(StartIndex, (FindIndex - StartIndex)));
                                                 InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "☆uri:" + tempFolder + " ,EncodedUri:" + System.Web.HttpUtility.UrlEncode(tempFolder));
 
-                                                fTPClient.CreateDir(tempFolder);
+                                                ftpClient.CreateDir(tempFolder);
                                             }
                                             // StartIndex moves past the separator. When no further
                                             // backslash is found, the last segment is handled and
@@ -2067,7 +2067,7 @@ namespace DRADEVIO.SortManager.Controls
                                         {
                                             InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "★root:" + root);
                                             InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "★FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex)):" + FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex)));
-                                            FolderExists = fTPClient.CheckExist(root, FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex)));
+                                            FolderExists = ftpClient.CheckExist(root, FTPClient.ReplaceUri(crtFolder[i].Substring(StartIndex)));
                                             if (FolderExists)
                                             {
                                                 tempFolder = Path.Combine(tempFolder, crtFolder[i].Substring(StartIndex));
@@ -2077,7 +2077,7 @@ namespace DRADEVIO.SortManager.Controls
                                                 tempFolder = Path.Combine(tempFolder, crtFolder[i].Substring(StartIndex));
                                                 InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "★uri:" + tempFolder + " ,EncodedUri:" + System.Web.HttpUtility.UrlEncode(tempFolder));
 
-                                                fTPClient.CreateDir(tempFolder);
+                                                ftpClient.CreateDir(tempFolder);
                                             }
                                             break;
                                         }
@@ -2094,7 +2094,7 @@ namespace DRADEVIO.SortManager.Controls
                                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "○FTPClient.ReplaceUri(uri):" + FTPClient.ReplaceUri(tempFolder));
                                     InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "○FTPClient.ReplaceUri(crtFolder[i]):" + FTPClient.ReplaceUri(crtFolder[i]));
 
-                                    FolderExists = fTPClient.CheckExist(FTPClient.ReplaceUri(tempFolder), FTPClient.ReplaceUri(crtFolder[i]));
+                                    FolderExists = ftpClient.CheckExist(FTPClient.ReplaceUri(tempFolder), FTPClient.ReplaceUri(crtFolder[i]));
 
                                     if (FolderExists)
                                     {
@@ -2108,7 +2108,7 @@ namespace DRADEVIO.SortManager.Controls
                                         {
                                             tempFolder = Path.Combine(tempFolder, crtFolder[i]);
                                             InternalDataControlSingleton.GetInstance().Output(EnumSortApLogOutputType.DebugTrace, "uri:" + tempFolder);
-                                            fTPClient.CreateDir(tempFolder);
+                                            ftpClient.CreateDir(tempFolder);
                                         }
                                     }
                                 }
@@ -2152,14 +2152,14 @@ namespace DRADEVIO.SortManager.Controls
                             // FolderExists here means the target file already exists on the
                             // server. It decides both the rename below and whether the remote file
                             // is deleted before the upload.
-                            FolderExists = fTPClient.CheckExist(FTPClient.ReplaceUri(tempFolder) + "/", FTPClient.ReplaceUri(info.RenameFileList[i]));
+                            FolderExists = ftpClient.CheckExist(FTPClient.ReplaceUri(tempFolder) + "/", FTPClient.ReplaceUri(info.RenameFileList[i]));
                             if (FolderExists)
                             {
                                 if (renameEnable)
                                 {
                                     // Duplicate names are checked against the server's file
                                     // listing of the destination folder.
-                                    List<string> fileList = fTPClient.GetList(FTPClient.ReplaceUri(tempFolder) + "/", FTPClient.EnumGetListType.FileList);
+                                    List<string> fileList = ftpClient.GetList(FTPClient.ReplaceUri(tempFolder) + "/", FTPClient.EnumGetListType.FileList);
                                     RenameControl renameControl = new RenameControl();
                                     if (renameList.DuplicationSetting == (int)DuplicationType.Number &&
                                         info.RenameFileList[i].Contains("#(") && !info.FileList[i].Contains("#("))
@@ -2204,11 +2204,11 @@ namespace DRADEVIO.SortManager.Controls
                                 {
                                     if (!renameEnable)
                                     {
-                                        fTPClient.DeleteFile(uri);
+                                        ftpClient.DeleteFile(uri);
                                     }
                                 }
 
-                                fTPClient.Upload(uri, basePath);
+                                ftpClient.Upload(uri, basePath);
                                 info.SortFolderList.Add(uri);
 
                                 // [KM_16R02_Sort-20]FACE表示用の情報取得
@@ -2465,14 +2465,14 @@ namespace DRADEVIO.SortManager.Controls
                                         FaxLogDataSet.FaxLogRow fRow = FaxLog.FaxLog.NewFaxLogRow();
                                         fRow.Status = (byte)FaxLogStatus.RecvNetworStorageOut;
                                         fRow.ReceivedDate = receivedTime;
-                                        foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.FAXSenderSetting.FAXSenderList)
+                                        foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.FAXSenderSetting.FAXSenderList)
                                         {
-                                            if (fAXSenderInfo.FAXSenderID.Equals(faxRecvBoxInfo.FAXSenderID))
+                                            if (faxSenderInfo.FAXSenderID.Equals(faxRecvBoxInfo.FAXSenderID))
                                             {
-                                                fRow.SenderFaxId = fAXSenderInfo.FAXID;
-                                                fRow.SenderCompany = fAXSenderInfo.CompanyName;
-                                                fRow.SenderName = fAXSenderInfo.EmployeeName;
-                                                fRow.SenderSection = fAXSenderInfo.SectionName;
+                                                fRow.SenderFaxId = faxSenderInfo.FAXID;
+                                                fRow.SenderCompany = faxSenderInfo.CompanyName;
+                                                fRow.SenderName = faxSenderInfo.EmployeeName;
+                                                fRow.SenderSection = faxSenderInfo.SectionName;
                                                 break;
                                             }
                                         }
@@ -2519,18 +2519,18 @@ namespace DRADEVIO.SortManager.Controls
                                                 // without its extension, made before the upload.
                                                 if (idx >= 0)
                                                 {
-                                                    foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
+                                                    foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
                                                     {
                                                         // The default sender is taken provisionally. An
                                                         // exact FAXID match on the sender part replaces it
                                                         // and stops the search.
-                                                        if (fAXSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
+                                                        if (faxSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
                                                         {
-                                                            senderInfo = fAXSenderInfo;
+                                                            senderInfo = faxSenderInfo;
                                                         }
-                                                        else if (fAXSenderInfo.FAXID.Equals(items[1 + idx]))
+                                                        else if (faxSenderInfo.FAXID.Equals(items[1 + idx]))
                                                         {
-                                                            senderInfo = fAXSenderInfo;
+                                                            senderInfo = faxSenderInfo;
                                                             break;
                                                         }
                                                     }
@@ -2549,11 +2549,11 @@ namespace DRADEVIO.SortManager.Controls
                                                 else
                                                 {
                                                     boxLogRow.BoxNo = 0;
-                                                    foreach (FAXSenderInfo fAXSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
+                                                    foreach (FAXSenderInfo faxSenderInfo in InternalDataControlSingleton.GetInstance().FaxSenderDataAccess.GetFAXSenderInfoList())
                                                     {
-                                                        if (fAXSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
+                                                        if (faxSenderInfo.FAXID.Equals(FAX_SENDERID_DEFAULT))
                                                         {
-                                                            senderInfo = fAXSenderInfo;
+                                                            senderInfo = faxSenderInfo;
                                                             break;
                                                         }
                                                     }
@@ -3210,10 +3210,10 @@ namespace DRADEVIO.SortManager.Controls
                 case (int)EnumProtocolType.Smb:
                     {
                         //ファイル一覧取得
-                        SMBClient sMBAccess = new SMBClient();
+                        SMBClient smbAccess = new SMBClient();
                         // The share must be connected before DirectoryInfo can read the UNC path.
                         // If GetFiles throws, the disconnect below is skipped.
-                        sMBAccess.ConnectDisk(FolderPath, Sort.SMBInfo.UserName, Sort.SMBInfo.Password);
+                        smbAccess.ConnectDisk(FolderPath, Sort.SMBInfo.UserName, Sort.SMBInfo.Password);
                         DirectoryInfo di = new DirectoryInfo(Path.Combine(FolderPath, FolderName));
                         if (di.Exists)
                         {
@@ -3222,34 +3222,34 @@ namespace DRADEVIO.SortManager.Controls
                                 fileList.Add(file.Name);
                             }
                         }
-                        sMBAccess.DisConnectDisk(FolderPath, false);
+                        smbAccess.DisConnectDisk(FolderPath, false);
                         break;
                     }
                 case (int)EnumProtocolType.Ftp:
                     {
-                        FTPClient fTPClient;
+                        FTPClient ftpClient;
                         if (Sort.FTPInfo.IsAnonymous)
                         {
-                            fTPClient = new FTPClient(Sort.FTPInfo.IsPassive);
+                            ftpClient = new FTPClient(Sort.FTPInfo.IsPassive);
                         }
                         else
                         {
-                            fTPClient = new FTPClient(Sort.FTPInfo.UserName, Sort.FTPInfo.Password, Sort.FTPInfo.IsPassive);
+                            ftpClient = new FTPClient(Sort.FTPInfo.UserName, Sort.FTPInfo.Password, Sort.FTPInfo.IsPassive);
                         }
                         string root = FolderPath;
                         // An empty FolderName lists the root itself. A missing sub-folder leaves
                         // the list empty.
                         if (FolderName.Length > 0)
                         {
-                            if (fTPClient.CheckExist(root, FolderName))
+                            if (ftpClient.CheckExist(root, FolderName))
                             {
                                 root = Path.Combine(root, FolderName);
-                                fileList = fTPClient.GetList(root, FTPClient.EnumGetListType.FileList);
+                                fileList = ftpClient.GetList(root, FTPClient.EnumGetListType.FileList);
                             }
                         }
                         else
                         {
-                            fileList = fTPClient.GetList(root, FTPClient.EnumGetListType.FileList);
+                            fileList = ftpClient.GetList(root, FTPClient.EnumGetListType.FileList);
                         }
                         break;
                     }
