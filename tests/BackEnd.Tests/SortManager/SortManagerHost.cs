@@ -32,7 +32,7 @@ namespace BackEnd.Tests
         {
             // The service's own output folder (same configuration as the tests): tests/BackEnd.Tests/bin/<config>/ -> 042_*/bin/<config>/
             string config = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory).Name;
-            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../042_DRADEVIOSortManager/bin", config));
+            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../DRADEVIO.SortManager/bin", config));
             foreach (string f in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
             {
                 string to = Path.Combine(Exe, f.Substring(bin.Length + 1));
