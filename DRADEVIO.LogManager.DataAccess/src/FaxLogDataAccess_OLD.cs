@@ -146,11 +146,11 @@ namespace DRADEVIO.LogManager.DataAccess
 
         public void Insert(string host, FaxLogDataSet log)
         {
-            try
+            using (System.Transactions.TransactionScope scope = new TransactionScope())
             {
-                m_adapter.Connection.Open();
-                using (System.Transactions.TransactionScope scope = new TransactionScope())
+                try
                 {
+                    m_adapter.Connection.Open();
                     foreach (FaxLogDataSet.FaxLogRow row in log.FaxLog.Rows)
                     {
                         m_adapter.Update(row);
@@ -160,10 +160,10 @@ namespace DRADEVIO.LogManager.DataAccess
                     }
                     scope.Complete();
                 }
-            }
-            finally
-            {
-                m_adapter.Connection.Close();
+                finally
+                {
+                    m_adapter.Connection.Close();
+                }
             }
         }
 
