@@ -96,8 +96,8 @@ namespace DRADEVIO
         /// <param name="dbgLogName">Debug Logパス</param>
         public LogOutput(string actLogName, string errLogName, string dbgLogName)
         {
-            // m_outPutLog stays false here, so an instance built this way writes only activity
-            // lines.
+            // A kind whose path is empty is skipped by its stream getter.
+            this.m_outPutLog = true;
             m_activityLog = actLogName;
             m_errorLog = errLogName;
             m_debugLog = dbgLogName;

@@ -205,6 +205,16 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void LogOutput_WithPathsWritesErrorAndDebugLines()
+        {
+            var log = new LogOutput("", Path.Combine(root, "err.log"), Path.Combine(root, "dbg.log"));
+            log.WriteErrorOutput("failed");
+            log.WriteDebugOutput("traced");
+            Assert.Contains("failed", File.ReadAllText(Path.Combine(root, "err.log")));
+            Assert.Contains("traced", File.ReadAllText(Path.Combine(root, "dbg.log")));
+        }
+
+        [Fact]
         public void RegInitialize_AddsMissingDefaultsAndKeepsSetValues()
         {
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(FtpKey, true))
