@@ -43,11 +43,12 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input {
     public SelectionCollection GetSelectionByKeyword(string keyword) {
       SelectionCollection col = new SelectionCollection();
       foreach (Selection s in List) {
-        // Case-sensitive substring match; a null Name throws. Each match is added to a new
-        // collection and subscribed there too, so the original list's flags can change through
-        // Add's first-item rule.
+        // Case-sensitive substring match; a null Name throws. Each match joins the new
+        // collection as it is, without Add's first-item rule, and is subscribed there too, so
+        // the original list's flags stay as they were.
         if (s.Name.IndexOf(keyword) >= 0) {
-          col.Add(s);
+          s.SelectionChange += new SelectionChangeEventHandler(col.OnSelectionChange);
+          col.List.Add(s);
         }
       }
       return col;
