@@ -11,6 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 		/// stored in Limit.
 		/// </summary>
 		private const int SIZE_LIMIT = 6;
+		private string m_Title;
 		private DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.InputControlCollection m_InputControls = null;
 		private DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.LinkButton m_LinkButton = null;
 
@@ -28,6 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 		{
 			m_Type = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.PanelScreenType.UserRegistration;
 			m_DataType = DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.PanelScreenDataType.UserRegistration;
+			m_Title = title;
 
 			// The getter-only InputControls property keeps this instance, so callers fill it in
 			// place and cannot swap it out.
@@ -55,6 +57,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 			return null;
 		}
 
+		/// <summary>
+		/// Title property
+		/// </summary>
+		public string Title
+		{
+			get { return m_Title; }
+			set { m_Title = value; }
+		}
 		/// <summary>
 		/// InputControls property
 		/// </summary>
