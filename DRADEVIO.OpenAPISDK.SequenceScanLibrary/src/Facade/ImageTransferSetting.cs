@@ -150,9 +150,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade
             : base(ScanTransferProtocolType.WebDav)
         {
             m_Address = string.Empty;
-            // Port 21 is the default until Parse or the PortNo setter replaces it; a caller using
-            // WebDAV should set the port it needs.
-            m_PortNo = 21;
+            // The HTTP port 80 is the default until Parse or the PortNo setter replaces it.
+            m_PortNo = 80;
             m_UseSsl = false;
             m_Directory = @"\";
             // Default credentials are the user "anonymous" with an empty password.

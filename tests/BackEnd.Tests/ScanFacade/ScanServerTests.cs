@@ -144,5 +144,14 @@ namespace BackEnd.Tests
             Assert.Equal(ScanSignatureType.SHA256, request.ScanSetting.FileType.Signature.SignatureType);
             Assert.Equal(ScanPdfViewModeType.PdfOrA_1b, request.ScanSetting.FileType.PdfViewMode.PdfViewMode);
         }
+
+        [Fact]
+        public void WebDavTransferSettingWithoutAPortGoesToTheHttpPort()
+        {
+            Assert.Equal("80", new WebDavImageTransferSetting().ToImageTransferProtocolSetting().WebDavConfiguration.PortNo);
+            // 038's application setting carries the same WebDAV default.
+            Assert.Equal("80", new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS.WebDAVImageTransferSetting()
+                .ToImageTransferProtocolSetting().WebDavConfiguration.PortNo);
+        }
     }
 }

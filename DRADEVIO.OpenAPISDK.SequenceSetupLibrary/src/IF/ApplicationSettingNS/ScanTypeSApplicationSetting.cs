@@ -1002,7 +1002,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             // Type that Parse checks.
             this.m_ProtocolType = ImageTransferProtocolType.WebDAV;
             this.m_Address = string.Empty;
-            this.m_PortNo = 21;
+            this.m_PortNo = 80;
             this.m_UseSSL = false;
             this.m_Directory = @"\";
             this.m_UserName = "anonymous";
