@@ -282,5 +282,24 @@ namespace BackEnd.Tests
 
             Assert.ThrowsAny<SDKLibraryException>(() => Manager(Version("1", "4", "7"), AppRequestTests.FreePort(), AppRequestTests.FreePort()));
         }
+
+        [Fact]
+        public void OcrSettingEqualsItsCloneWhenItsSelectionItemHoldsAList()
+        {
+            var ocr = new Sif.Common.ScanSettingNS.OcrSetting
+            {
+                Value = "1",
+                OcrSelectionItem = new Sif.Common.ScanSettingNS.OcrSelectionItem
+                {
+                    OcrList = new Sif.Common.ScanSettingNS.OcrList { OcrSettingDetails = new Sif.Common.ScanSettingNS.OcrSettingDetails() },
+                },
+            };
+            Assert.True(ocr.Equals(ocr.Clone()));
+            var item = new Sif.ReqChangeScreenNS.OcrSelectionItem
+            {
+                OcrList = new Sif.ReqChangeScreenNS.OcrList { OcrSettingDetails = new Sif.ReqChangeScreenNS.OcrSettingDetails() },
+            };
+            Assert.True(item.Equals(item.Clone()));
+        }
     }
 }

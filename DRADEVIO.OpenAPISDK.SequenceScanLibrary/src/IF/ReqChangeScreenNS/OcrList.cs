@@ -41,6 +41,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.ReqChangeScreenNS
             return ret;
         }
 
+        ///<summary>
+        ///The method for the same data determination
+        ///</summary>
+        ///<param name="obj">The object of the comparison party</param>
+        public bool Equals(OcrList obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            if (m_OcrSettingDetails == null || obj.OcrSettingDetails == null)
+            {
+                return m_OcrSettingDetails == obj.OcrSettingDetails;
+            }
+            return obj.OcrSettingDetails.Equals(m_OcrSettingDetails);
+        }
+
         /// <summary>
         /// OcrSettingDetails property.
         /// </summary>

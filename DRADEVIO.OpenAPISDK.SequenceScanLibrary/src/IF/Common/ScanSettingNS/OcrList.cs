@@ -25,6 +25,21 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
             return ret;
         }
         /// <summary>
+        /// Two lists are equal when both details are null, or both are present and equal.
+        /// </summary>
+        public bool Equals(OcrList obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            if (m_OcrSettingDetails == null || obj.OcrSettingDetails == null)
+            {
+                return m_OcrSettingDetails == obj.OcrSettingDetails;
+            }
+            return obj.OcrSettingDetails.Equals(m_OcrSettingDetails);
+        }
+        /// <summary>
         /// The element name is fixed here, so renaming the property does not change the serialized
         /// XML.
         /// </summary>

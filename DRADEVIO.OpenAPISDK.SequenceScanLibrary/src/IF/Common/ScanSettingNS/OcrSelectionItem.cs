@@ -41,9 +41,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS
                 }
                 if (m_OcrList != null && obj.OcrList != null)
                 {
-                    // This calls OcrList.Equals, which OcrList does not declare, so it falls back
-                    // to object.Equals and compares references; two separately built lists with
-                    // the same contents are therefore unequal.
+                    // OcrList.Equals compares the lists by their details.
                     if (!obj.OcrList.Equals(m_OcrList))
                     {
                         return false;
