@@ -147,8 +147,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V3_7.Sequence
 
             //StatusInfoクラスのインスタンスを生成
             IF.StatusInfoNS.StatusInfo statusInfo = new IF.StatusInfoNS.StatusInfo();
-            // As in GetDeviceInfo, "1" is the success default that only a failed reply with error
-            // entries replaces.
+            // As in GetDeviceInfo, "1" is the success default that only a failed reply replaces.
             statusInfo.TotalStatus = "1";
 
             //処理の実行

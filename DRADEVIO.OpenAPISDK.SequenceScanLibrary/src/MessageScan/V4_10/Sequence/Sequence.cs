@@ -79,8 +79,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.MessageScan.V4_10.Sequence
             appReqExtGetDeviceInfo.FunctionVersion = m_Main.DeviceCommunicationSetting.FunctionVersionSetting.FunctionVersion;
             MessageScan.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo appResExtGetDeviceInfo = new MessageScan.IF.AppResExtGetDeviceInfoNS.AppResExtGetDeviceInfo();
             Out.StatusInfoNS.StatusInfo result = new Out.StatusInfoNS.StatusInfo();
-            // Status starts as "1" and changes only if AddErrorInfo finds a failing device status
-            // with errors.
+            // Status starts as "1" and changes only if AddErrorInfo finds a failing device status.
             result.TotalStatus = "1";
             AddErrorInfo(m_Main.AppReqExtGetDeviceInfo(appReqExtGetDeviceInfo, ref appResExtGetDeviceInfo), ref result);
             // deviceInfo is replaced only on success; on failure the caller's object keeps its
