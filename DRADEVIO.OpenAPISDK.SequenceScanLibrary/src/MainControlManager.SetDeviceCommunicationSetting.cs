@@ -350,7 +350,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
 
             // バースマネージャー
             if ((ReceiveFunctionVersionType)receiveFVType == ReceiveFunctionVersionType.Single) {
-                // In the Auto branch a null list falls back to a one-entry list. That entry is the
+                // In the Single branch (User) a null list falls back to a one-entry list. That entry is the
                 // version from the setting, so only the main version gets a receive handler.
                 if (receiveFVList == null) {
                     // インスタンス生成
@@ -629,11 +629,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
 
                 // スキャンライブラリオブジェクト生成
                 if (this.m_MessageScanMain2_0 == null) {
-                    // Outside Auto, the receiveFVList argument is not read. Every supported
+                    // Outside Single, the receiveFVList argument is not read. Every supported
                     // version gets a library and a handler, apart from any library already created
                     // for the main version.
                     setting.FunctionVersionSetting.FunctionVersion = FunctionVersionManager.ToFunctionVersion(FunctionVersionManager.EnumVersion.Scan2_0);
-                    // The same reassign-then-build pattern as the Auto loop applies here. Each
+                    // The same reassign-then-build pattern as the Single loop applies here. Each
                     // extra library is built with its own version, and the setting keeps the last
                     // one assigned.
                     this.m_MessageScanMain2_0 = CreateMessageScan2_0Library(setting);
@@ -859,7 +859,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary {
             // 設定用プロパティに保持
             this.m_Configuration.DeviceCommunicationSetting = setting;
             // The setting stored here is the working clone, including any FunctionVersion
-            // reassigned while building extra libraries. In Auto mode the list is a clone of the
+            // reassigned while building extra libraries. In Single mode the list is a clone of the
             // caller's list or the one-entry fallback. Otherwise it is the full list built above.
             this.m_Configuration.ReceiveFunctionVersionList = list;
         }
