@@ -258,9 +258,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.Discovery
 				{
 					m_Log.Fatal( m_HostIpAddr, "AdvertiseByeBye.ReceiveThreadv6() catch Exception", ex );
 				}
-				// Rethrowing here happens on a thread-pool thread, where an unhandled exception
-				// ends the process; the finally block still runs first.
-				throw new SdkException( "AdvertiseByeBye RecieveThread Error", ex );
+				return;
 			}
 			finally
 			{
