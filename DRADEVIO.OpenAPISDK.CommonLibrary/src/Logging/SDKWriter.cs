@@ -8,25 +8,24 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
     /// <summary>
     /// Appends log lines to two files in the log folder, switching to the other file when the
     /// active one passes the size limit, so disk use stays near twice the limit. Lines are queued
-    /// by callers and written by one shared background thread.
+    /// by callers and written by this instance's background thread.
     /// </summary>
     public class SDKWriter : IDisposable
     {
         /// <summary>
-        /// Shared by every instance because the writer thread and the job queue are static; it
-        /// guards the active writer and carries the Pulse/Wait signalling.
+        /// Guards this writer's active file and carries the Pulse/Wait signalling of its thread.
         /// </summary>
-        private static readonly object syncObject = new object(); // Thread synchronization object
+        private readonly object syncObject = new object(); // Thread synchronization object
         /// <summary>
-        /// Started once per process by the first instance; later instances reuse it, so the folder
-        /// and size limit it writes with come from that instance's LogWriteThread.
+        /// Started by the constructor; each instance has its own, so it writes with this instance's
+        /// folder and size limit.
         /// </summary>
-        private static Thread m_LogWriteThread;
+        private Thread m_LogWriteThread;
         /// <summary>
         /// Wrapped with Synchronized because callers enqueue from any thread while the writer
         /// thread peeks and dequeues.
         /// </summary>
-        private static System.Collections.Queue m_JobQueue = System.Collections.Queue.Synchronized(new System.Collections.Queue());
+        private System.Collections.Queue m_JobQueue = System.Collections.Queue.Synchronized(new System.Collections.Queue());
 
         private const string FILE1 = "OpenAPISDK1.log";
         private const string FILE2 = "OpenAPISDK2.log";
@@ -35,7 +34,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
         private long m_MaxSize;
         private bool m_Stop;
 
-        private static StreamWriter m_Writer;
+        private StreamWriter m_Writer;
         private bool m_File2Active;
 
         /// <summary>
@@ -262,7 +261,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
 
         public void Dispose()
         {
-            // Sets the shared stop flag and wakes the thread so it leaves its Wait, closes the
+            // Sets this writer's stop flag and wakes the thread so it leaves its Wait, closes the
             // file and exits.
             m_Stop = true;
             lock (syncObject)

@@ -35,6 +35,21 @@ namespace BackEnd.Tests
             return lines;
         }
 
+        [Fact]
+        public void LoggersForTwoFolders_EachWriteIntoTheirOwnFolder()
+        {
+            string baseA = NewDir(), baseB = NewDir(), libA = NewDir(), libB = NewDir();
+            new BaseLogger(baseA, (int)Level.Error).Error("127.0.0.1", "base-first", null);
+            new BaseLogger(baseB, (int)Level.Error).Error("127.0.0.1", "base-second", null);
+            new LibLogger(libA, (int)Level.Error).Error("127.0.0.1", "lib-first", null);
+            new LibLogger(libB, (int)Level.Error).Error("127.0.0.1", "lib-second", null);
+
+            Assert.Contains(WaitForLog(baseB, l => l.Contains("base-second")), l => l.Contains("base-second"));
+            Assert.Contains(WaitForLog(libB, l => l.Contains("lib-second")), l => l.Contains("lib-second"));
+            Assert.DoesNotContain(WaitForLog(baseA, l => l.Contains("base-first")), l => l.Contains("base-second"));
+            Assert.DoesNotContain(WaitForLog(libA, l => l.Contains("lib-first")), l => l.Contains("lib-second"));
+        }
+
         class AdvertiseV6Probe : AdvertiseByeByeV6
         {
             public void RunReceiveThread() => ReceiveThread(null);

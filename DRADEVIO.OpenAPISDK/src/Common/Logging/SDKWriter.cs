@@ -24,22 +24,22 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 		private const string FILE2 = "OpenAPISDK2.log"; 
 		#endregion
 
-		#region 静的メンバー変数
+		#region Per-writer thread members
 
 		/// <summary>
 		/// ログ出力スレッド
 		/// </summary>
-		private static Thread s_LogWriteThread;
+		private Thread s_LogWriteThread;
 		
 		/// <summary>
 		/// 同期化オブジェクト
 		/// </summary>
-		private static readonly object syncObject = new object();
+		private readonly object syncObject = new object();
 
 		/// <summary>
 		/// タスクキュー
 		/// </summary>
-		private static Queue s_JobQueue = Queue.Synchronized( new Queue() );
+		private Queue s_JobQueue = Queue.Synchronized( new Queue() );
 		#endregion
 
 		#region インスタンス変数
@@ -115,9 +115,8 @@ namespace DRADEVIO.OpenAPISDK.Common.Logging
 			// スレッドが生成されていなければスタートする
 			if( s_LogWriteThread == null )
 			{
-				// The thread and the queue are static and shared by every instance. The loop runs
-				// on the instance that created it, so it uses that instance's folder, size and
-				// stop flag.
+				// Each instance has its own thread, queue and lock, so each writes to its own folder
+				// with its own size limit.
 				s_LogWriteThread = new Thread( new ThreadStart( LogWriteThread ) );
 				s_LogWriteThread.Name = "OpenAPISDK LogWrite";
 				s_LogWriteThread.IsBackground = true;
