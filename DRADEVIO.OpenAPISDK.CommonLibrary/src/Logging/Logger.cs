@@ -223,7 +223,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             {
                 ErrorWriter.WriteLine(ex);
                 // Failures are reported through Error, which itself writes through the same writer
-                // and catches its own failures by calling Error again.
+                // and sends its own failures to ErrorWriter only.
                 Error(ipaddr, "Cannot write log.", ex);
             }
         }
@@ -312,7 +312,6 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
             catch (Exception ex)
             {
                 ErrorWriter.WriteLine(ex);
-                Error(ipaddr, "Cannot write log.", ex);
             }
         }
 

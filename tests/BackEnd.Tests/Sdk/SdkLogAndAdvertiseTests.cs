@@ -50,6 +50,40 @@ namespace BackEnd.Tests
             Assert.DoesNotContain(WaitForLog(libA, l => l.Contains("lib-first")), l => l.Contains("lib-second"));
         }
 
+        /// <summary>Passes console lines on and counts those carrying a marker; stops a runaway after three.</summary>
+        class MarkerCounter : TextWriter
+        {
+            readonly TextWriter inner; readonly string marker;
+            public int Count;
+            public MarkerCounter(TextWriter inner, string marker) { this.inner = inner; this.marker = marker; }
+            public override Encoding Encoding => inner.Encoding;
+            public override void WriteLine(string value)
+            {
+                if (value != null && value.Contains(marker) && ++Count > 3) throw new InvalidOperationException("Error keeps calling itself");
+                inner.WriteLine(value);
+            }
+        }
+
+        [Fact]
+        public void LibraryLoggerError_ThatCannotWrite_ReportsOnceAndReturns()
+        {
+            // Built at No, so it has no writer; raising the level afterwards makes every write fail.
+            var logger = new LibLogger(NewDir(), (int)Level.No);
+            logger.level = Level.Error;
+            TextWriter saved = Console.Out;
+            var console = new MarkerCounter(saved, "error-probe");
+            Console.SetOut(console);
+            try
+            {
+                Assert.Null(Record.Exception(() => logger.Error("error-probe", "first", null)));
+                Assert.Equal(1, console.Count);
+            }
+            finally
+            {
+                Console.SetOut(saved);
+            }
+        }
+
         class AdvertiseV6Probe : AdvertiseByeByeV6
         {
             public void RunReceiveThread() => ReceiveThread(null);
