@@ -26,10 +26,9 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                         message = logInfo.Logger.StringManager.Replace(message, SetReplaceType(logInfo.LogLevel));
                     }
                     
-                    // The line is tagged with the configured level's letter, not with the kind of
-                    // message being written.
+                    // The line is tagged with the letter of the kind of message being written.
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.OpenAPIMessage, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -50,7 +49,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Fatal, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -71,7 +70,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Error, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -92,7 +91,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Warn, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -113,7 +112,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Info, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -134,7 +133,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Debug, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }
@@ -155,7 +154,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Logging
                     }
 
                     logInfo.Logger.WriteLine(
-                        new SDKLogData(logInfo.SDKLogSwitch.OutputType, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
+                        new SDKLogData((int)Common.Logging.LoggingAbstract.Level.Trace, logInfo.LibraryName, logInfo.Address, new DefaultDetails(message)));
                 }
             }
         }

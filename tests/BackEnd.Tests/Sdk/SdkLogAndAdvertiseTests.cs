@@ -84,6 +84,26 @@ namespace BackEnd.Tests
             }
         }
 
+        [Fact]
+        public void ScanLibraryLogAtTrace_TagsEachLineWithItsOwnKind()
+        {
+            string dir = NewDir();
+            var main = new MainControlManager(new AddressInfo { IPAddress = "127.0.0.1" });
+            try
+            {
+                main.InitCommonLibrarySetting(new CommonLibrarySetting { LogInfo = new LogInfo { OutputType = (int)Level.Trace, OutputFolder = dir, MaxSize = 1 } });
+                Assert.ThrowsAny<SDKLibraryException>(() => main.InitDeviceCommunicationSetting(null));
+
+                string[] lines = WaitForLog(dir, l => l.Contains("deviceCommunicationSetting"));
+                Assert.Contains(lines, l => l.Split('\t')[1] == "F" && l.Contains("deviceCommunicationSetting"));
+                Assert.Contains(lines, l => l.Split('\t')[1] == "T" && l.Contains("Call InitDeviceCommunicationSetting Method"));
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
         class AdvertiseV6Probe : AdvertiseByeByeV6
         {
             public void RunReceiveThread() => ReceiveThread(null);
