@@ -8,6 +8,7 @@ using System.Xml;
 using DRADEVIO.OpenAPISDK.BaseLayer.DataModels;
 using DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap;
 using DRADEVIO.OpenAPISDK.Common.SdkException;
+using DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests;
 using Xunit;
 using AppRequestClient = DRADEVIO.OpenAPISDK.BaseLayer.AppRequest.AppRequest;
 
@@ -125,6 +126,25 @@ namespace BackEnd.Tests
             message.GetAttachmentStream().CopyTo(attachment);
             Assert.Equal(data, attachment.ToArray());
             Assert.Contains("AppResX", message.GetBody());
+        }
+
+        [Fact]
+        public async Task ICCardPollingRequestAsBuiltGoesToTheDeviceAsScanBrowser()
+        {
+            int port = FreePort();
+            var device = Device(port, 200, "<AppResExtStartStopPolling xmlns=\"http://www.dradevio.com/service/ExtOpenAPI\"><Result><ResultInfo>1</ResultInfo></Result></AppResExtStartStopPolling>");
+            var request = new ICCardStartStopPollingRequest { SessionID = "S1", ApplicationNo = 3 };
+            request.ClientProtocol.UseDeviceDescription = false;
+            request.ClientProtocol.Ssl = false;
+            request.ClientProtocol.Port = port;
+            request.ClientProtocol.RequestTimeout = 5000;
+            request.ClientProtocol.FunctionVersion.Major = 4;
+            request.ClientProtocol.FunctionVersion.Minor = 9;
+
+            Assert.True(request.Send("127.0.0.1"));
+            string[] seen = await device;
+            Assert.Equal("\"http://www.dradevio.com/service/ExtOpenAPI#AppReqExtStartStopPolling\"", seen[1]);
+            Assert.Contains("<ApplicationType>8</ApplicationType>", seen[2]);
         }
     }
 }

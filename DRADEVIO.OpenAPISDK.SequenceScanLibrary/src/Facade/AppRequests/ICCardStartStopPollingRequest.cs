@@ -28,9 +28,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceScanLibrary.Facade.AppRequests
 
         public ICCardStartStopPollingRequest()
         {
-            // Defaults to Undefined, which Send rejects; callers must set ApplicationType to Scan
-            // or ScanBrowser before sending.
-            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.Undefined;
+            // IC-card polling is a Scan Browser request, so it goes out as ScanBrowser unless the
+            // caller sets another ApplicationType before sending.
+            m_ClientProtocol.FunctionVersion.ApplicationType = ApplicationType.ScanBrowser;
             m_MessageName = "AppReqExtStartStopPolling";
             m_ApplicationID = String.Empty;
             m_SessionID = String.Empty;
