@@ -710,7 +710,7 @@ namespace DRADEVIO.Convert
         {
             XmlElement relationNode = rename.CreateElement("RenameRelation");
             relationNode.AppendChild(rename.CreateElement("ReNameFileID")).InnerText = GetInnerText(targetNode, "ReNameIDFile");
-            relationNode.AppendChild(rename.CreateElement("IsReNameFolder")).InnerText = GetInnerText(targetNode, "IsReNameFolder");
+            relationNode.AppendChild(rename.CreateElement("IsReNameFolder")).InnerText = GetInnerText(targetNode, "IsReNameIDFolder") ?? GetInnerText(targetNode, "IsReNameFolder");
             relationNode.AppendChild(rename.CreateElement("ReNameIDFolder")).InnerText = GetInnerText(targetNode, "ReNameIDFolder");
 
             // The relation gets a MaxMakeFolder element only when the target has this tag.

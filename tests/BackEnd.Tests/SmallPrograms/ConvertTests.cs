@@ -65,6 +65,16 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void ButtonWithTheNewerFolderFlagTag_KeepsItsFolderFlagInTheRelation()
+        {
+            File.WriteAllText(Path.Combine(m_Dir, "PanelSetting.xml"), "<PanelSetting><MFPList /><UseButtonList><UseButton><SortInfoID>S1</SortInfoID><IsReNameIDFile>true</IsReNameIDFile><IsReNameIDFolder>true</IsReNameIDFolder><ReNameIDFile>REN_1</ReNameIDFile><ReNameIDFolder>REN_1</ReNameIDFolder></UseButton></UseButtonList></PanelSetting>");
+
+            new SMConvertor().Invoke(m_Dir);
+
+            Assert.Equal("true", Text("ReNameSetting.xml", "//RenameRelation[ReNameFileID='REN_1']/IsReNameFolder"));
+        }
+
+        [Fact]
         public void MissingInputFile_FailsTheConversion()
         {
             File.Delete(Path.Combine(m_Dir, "ScanSortSetting.xml"));
