@@ -146,5 +146,29 @@ namespace BackEnd.Tests
             Assert.Equal("\"http://www.dradevio.com/service/ExtOpenAPI#AppReqExtStartStopPolling\"", seen[1]);
             Assert.Contains("<ApplicationType>8</ApplicationType>", seen[2]);
         }
+
+        [Fact]
+        public void TempFileReplyWithXmlPartOver8KKeepsTheWholeXmlAndExtractsTheAttachment()
+        {
+            byte[] data = new byte[12000];
+            new Random(1).NextBytes(data);
+            string xml = string.Format(Envelope, "<AppResX>" + new string('x', 10000) + "</AppResX>");
+            string reply = "--MIME_boundary\r\nContent-Type: text/xml\r\n\r\n" + xml +
+                "\r\n\r\n--MIME_boundary\r\nContent-Type: application/octet-stream\r\nContent-Transfer-Encoding: base64\r\n\r\n" +
+                Convert.ToBase64String(data) + "\r\n\r\n--MIME_boundary--";
+            string mimeFile = Path.GetTempFileName(), sdkMimeFile = Path.GetTempFileName();
+            File.WriteAllText(mimeFile, reply);
+            File.WriteAllText(sdkMimeFile, reply);
+
+            string message = null, mimedata = null;
+            Assert.True(new Mime().DettachmentsFromTempFile(mimeFile, ref message, ref mimedata));
+            Assert.Equal(xml, message);
+            Assert.Equal(data, File.ReadAllBytes(mimeFile));
+
+            new SdkMime().GetMimeStream(sdkMimeFile, "MIME_boundary");
+            Assert.Equal(data, File.ReadAllBytes(sdkMimeFile));
+            File.Delete(mimeFile);
+            File.Delete(sdkMimeFile);
+        }
     }
 }

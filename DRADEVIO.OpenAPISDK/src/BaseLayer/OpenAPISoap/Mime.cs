@@ -512,26 +512,35 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
       {
         // ファイル読み込み
         byte[] ReadBuf = new byte[BUFFER_SIZE_LARGE];
+        // 余白部を"--{boundary}"に置き換え
+        string replace = "\n\n--" + boundaryStr;
+        // The head is read until it holds the second delimiter, the blank line after its header
+        // and some data bytes past the tail written below, so a long XML part is read whole; the
+        // buffer doubles each time, starting at 8K.
+        Regex attachStart = new Regex("--" + boundaryStr + "[^-].*--" + boundaryStr + "[^-].*?\n\r?\n.{" + (replace.Length + 1) + "}", RegexOptions.Singleline);
         
         using (BinaryReader bw = new BinaryReader(File.OpenRead(tempFilePathName)))
         {
           try
           {
-            bw.Read( ReadBuf, 0, BUFFER_SIZE_LARGE );
+            int readLength = 0;
+            while ((readLength += bw.Read( ReadBuf, readLength, ReadBuf.Length - readLength )) == ReadBuf.Length
+                   && !attachStart.IsMatch(System.Text.Encoding.UTF8.GetString(ReadBuf)))
+            {
+              Array.Resize(ref ReadBuf, ReadBuf.Length * 2);
+            }
           }
           catch (EndOfStreamException)
           {
             // ファイル終端位置まで読み出された場合は終了する
           }
         }
-        // 余白部を"--{boundary}"に置き換え
-        string replace = "\n\n--" + boundaryStr;
 
         int indx = 0;
         // The last bytes of the buffer are overwritten with a blank line and a delimiter so the
-        // text always ends a part, even when the file is cut off at 8K. Each character is written
-        // as one UTF-8 byte, so the boundary must be ASCII.
-        for (int lind = BUFFER_SIZE_LARGE - replace.Length; lind < BUFFER_SIZE_LARGE; ++lind)
+        // text always ends a part, even when the file goes on past the bytes that were read. Each
+        // character is written as one UTF-8 byte, so the boundary must be ASCII.
+        for (int lind = ReadBuf.Length - replace.Length; lind < ReadBuf.Length; ++lind)
         {
           ReadBuf[lind] = System.Text.Encoding.UTF8.GetBytes(replace.Substring(indx, 1))[0];
           indx++;
@@ -541,7 +550,7 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
         var strRead = System.Text.Encoding.UTF8.GetString(ReadBuf);
 
         // Unlike the in-memory version, no closing delimiter is required, because the closing
-        // delimiter may lie beyond the 8K bytes that were read.
+        // delimiter may lie beyond the bytes that were read.
         Regex r1 = new Regex("--" + boundaryStr + "[^-].*--" + boundaryStr + "[^-].*", RegexOptions.Singleline);
 
         if (r1.IsMatch(strRead))

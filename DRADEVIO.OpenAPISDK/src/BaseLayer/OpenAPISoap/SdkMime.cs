@@ -462,9 +462,13 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                 if (string.IsNullOrEmpty(boundary) == false)
                 {
 
-                    // Only the first 8 KB of the file is read and parsed as text. The attachment
-                    // itself is copied later by streaming the file.
+                    // Only the head of the file is read and parsed as text: 8 KB, doubled until it
+                    // holds the second boundary, the blank line after its header and some data
+                    // bytes past the tail written below, so a long first part is read whole. The
+                    // attachment itself is copied later by streaming the file.
                     byte[] buffer = new byte[BUFFER_SIZE_LARGE];
+                    string boundaryTail = "\n\n--" + boundary;
+                    Regex attachStart = new Regex("--" + Regex.Escape(boundary) + "[^-].*--" + Regex.Escape(boundary) + "[^-].*?\n\r?\n.{" + (boundaryTail.Length + 1) + "}", RegexOptions.Singleline);
 
                     //Read a piece of the file body.
                     using (BinaryReader tmpReader = new BinaryReader(File.OpenRead(tempFilePathName)))
@@ -473,7 +477,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         {
                             // A short file leaves the rest of the buffer as zero bytes, since Read
                             // returns fewer bytes without throwing.
-                            tmpReader.Read(buffer, 0, BUFFER_SIZE_LARGE);
+                            int readLength = 0;
+                            while ((readLength += tmpReader.Read(buffer, readLength, buffer.Length - readLength)) == buffer.Length
+                                && !attachStart.IsMatch(Encoding.UTF8.GetString(buffer)))
+                            {
+                                Array.Resize(ref buffer, buffer.Length * 2);
+                            }
                         }
                         catch (EndOfStreamException)
                         {
@@ -481,13 +490,12 @@ namespace DRADEVIO.OpenAPISDK.BaseLayer.OpenAPISoap
                         }
                     }
                     //Overwrite the end of the buffer with a boundary line.
-                    string boundaryTail = "\n\n--" + boundary;
                     int tailIndex = 0;
                     // Write a boundary line into the last bytes of the buffer. This ends the text
-                    // with a boundary even when the head of a large part was cut off. For example,
-                    // boundary "b" gives a 5-byte tail in bytes 8187 to 8191. Each character keeps
-                    // only the first byte of its UTF-8 encoding.
-                    for (int i = BUFFER_SIZE_LARGE - boundaryTail.Length; i < BUFFER_SIZE_LARGE; i++)
+                    // with a boundary even when the file goes on past the head. For example, with
+                    // an 8 KB head, boundary "b" gives a 5-byte tail in bytes 8187 to 8191. Each
+                    // character keeps only the first byte of its UTF-8 encoding.
+                    for (int i = buffer.Length - boundaryTail.Length; i < buffer.Length; i++)
                     {
                         buffer[i] = Encoding.UTF8.GetBytes(boundaryTail.Substring(tailIndex, 1))[0];
                         tailIndex++;
