@@ -638,11 +638,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                                             {
                                                 if (control.ID == inputControl.ID)
                                                 {
-                                                    // The must-use list is added to
-                                                    // DisusedInputControls, the same collection as the
-                                                    // disused list above, so after reading both kinds of
-                                                    // entry are held together and cannot be told apart.
-                                                    authenticationDevice.DisusedInputControls.Add(inputControl);
+                                                    authenticationDevice.MustInputControls.Add(inputControl);
                                                 }
                                             }
                                         }

@@ -289,5 +289,21 @@ namespace BackEnd.Tests
             icon.ToCommonIcon(new DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade.CommonIcon { IconNo = 8 }.ToCommonIcon());
             Assert.Equal("3", icon.ToCommonIcon().RegistrationType.Type);
         }
+
+        [Fact]
+        public void AuthenticationDeviceMustUseControlIsReadBackAsMustUse()
+        {
+            var app = new AuthenticationApplicationInfo();
+            var text = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.TextControl("1", "User", "Enter user");
+            app.AuthenticationScreen.InputControls.Add(text);
+            var device = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.AuthenticationDeviceSetting { Product = "Reader" };
+            device.MustInputControls.Add(text);
+            app.AuthenticationScreen.AuthenticationDevices.Add(device);
+
+            var got = new AuthenticationApplicationInfo();
+            got.ToDetailSetting(app.ToDetailSetting());
+            var gotDevice = got.AuthenticationScreen.AuthenticationDevices[0];
+            Assert.Equal(new[] { 1, 0 }, new[] { gotDevice.MustInputControls.Count, gotDevice.DisusedInputControls.Count });
+        }
     }
 }
