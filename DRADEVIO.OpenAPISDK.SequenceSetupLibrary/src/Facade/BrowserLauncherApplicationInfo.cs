@@ -151,15 +151,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             {
                 this.m_DisplayStatusBar = OAPConvert.OFFON(source.BrowserLauncher.StatusBarSetting.Type);
             }
-            // The toolbar flag is read only when the status bar is on after the step above. With
-            // the status bar off, DisplayToolBar keeps its previous value whatever the source
-            // holds.
-            if (this.m_DisplayStatusBar)
+            if (source.BrowserLauncher != null && source.BrowserLauncher.ToolBarSetting != null && source.BrowserLauncher.ToolBarSetting.Type != null)
             {
-                if (source.BrowserLauncher != null && source.BrowserLauncher.ToolBarSetting != null && source.BrowserLauncher.ToolBarSetting.Type != null)
-                {
-                    this.m_DisplayToolBar = OAPConvert.OFFON(source.BrowserLauncher.ToolBarSetting.Type);
-                }
+                this.m_DisplayToolBar = OAPConvert.OFFON(source.BrowserLauncher.ToolBarSetting.Type);
             }
             if (source.BrowserLauncher != null && source.BrowserLauncher.URL != null)
             {

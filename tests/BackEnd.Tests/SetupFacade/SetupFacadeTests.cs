@@ -305,5 +305,14 @@ namespace BackEnd.Tests
             var gotDevice = got.AuthenticationScreen.AuthenticationDevices[0];
             Assert.Equal(new[] { 1, 0 }, new[] { gotDevice.MustInputControls.Count, gotDevice.DisusedInputControls.Count });
         }
+
+        [Fact]
+        public void BrowserLauncherToolbarIsReadBackWithTheStatusBarOff()
+        {
+            var got = new BrowserLauncherApplicationInfo();
+            got.ToDetailSetting(new BrowserLauncherApplicationInfo { DisplayStatusBar = false, DisplayToolBar = true }.ToDetailSetting());
+            Assert.False(got.DisplayStatusBar);
+            Assert.True(got.DisplayToolBar);
+        }
     }
 }
