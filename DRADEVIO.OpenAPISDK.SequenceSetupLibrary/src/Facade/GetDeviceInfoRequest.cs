@@ -31,7 +31,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
             this.m_NackError = null;
             this.m_HasNackError = false;
 
-            // Only the NetworkSetting application type may send this request; any other type
+            // Only the Setup application type may send this request; any other type
             // throws before a client is fetched or contacted.
             if (ClientProtocol.FunctionVersion.ApplicationType !=
                 CommonLibrary.Facade.ApplicationType.Setup)
