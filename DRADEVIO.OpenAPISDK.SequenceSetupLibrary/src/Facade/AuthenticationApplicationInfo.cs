@@ -618,14 +618,23 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                                         foreach (Control control in controlState.State.DisusedControlList.Control)
                                         {
                                             // Disused and must-use controls are matched by ID
-                                            // against the main screen's input controls only, so
-                                            // IDs that appear only on other parameter screens are
-                                            // not attached to the device.
+                                            // against the input controls of the main screen and of
+                                            // the other parameter screens, as they are written.
                                             foreach (InputControl inputControl in m_AuthenticationScreen.InputControls)
                                             {
                                                 if (control.ID == inputControl.ID)
                                                 {
                                                     authenticationDevice.DisusedInputControls.Add(inputControl);
+                                                }
+                                            }
+                                            foreach (AnyParameterInputScreen inputScreen in m_AuthenticationScreen.AnyParameterInputScreens)
+                                            {
+                                                foreach (InputControl inputControl in inputScreen.InputControls)
+                                                {
+                                                    if (control.ID == inputControl.ID)
+                                                    {
+                                                        authenticationDevice.DisusedInputControls.Add(inputControl);
+                                                    }
                                                 }
                                             }
                                         }
@@ -639,6 +648,16 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
                                                 if (control.ID == inputControl.ID)
                                                 {
                                                     authenticationDevice.MustInputControls.Add(inputControl);
+                                                }
+                                            }
+                                            foreach (AnyParameterInputScreen inputScreen in m_AuthenticationScreen.AnyParameterInputScreens)
+                                            {
+                                                foreach (InputControl inputControl in inputScreen.InputControls)
+                                                {
+                                                    if (control.ID == inputControl.ID)
+                                                    {
+                                                        authenticationDevice.MustInputControls.Add(inputControl);
+                                                    }
                                                 }
                                             }
                                         }

@@ -307,6 +307,23 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AuthenticationDeviceControlOnAParameterScreenIsReadBack()
+        {
+            var app = new AuthenticationApplicationInfo();
+            var screen = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.AnyParameterInputScreen("Extra", "More");
+            var text = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.TextControl("2", "Code", "Enter code");
+            screen.InputControls.Add(text);
+            app.AuthenticationScreen.AnyParameterInputScreens.Add(screen);
+            var device = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.AuthenticationDeviceSetting { Product = "Reader" };
+            device.DisusedInputControls.Add(text);
+            app.AuthenticationScreen.AuthenticationDevices.Add(device);
+
+            var got = new AuthenticationApplicationInfo();
+            got.ToDetailSetting(app.ToDetailSetting());
+            Assert.NotNull(got.AuthenticationScreen.AuthenticationDevices[0].DisusedInputControls["2"]);
+        }
+
+        [Fact]
         public void BrowserLauncherToolbarIsReadBackWithTheStatusBarOff()
         {
             var got = new BrowserLauncherApplicationInfo();
