@@ -1054,16 +1054,15 @@ namespace DRADEVIO.SortManager.Controls
                     for (int i = 0; i < info.RenameFileList.Count; i++)
                     {
                         destFolder = rootFolder;
+                        //[RVStencilCS-1181対処]FolderTaskが呼ばれた際にRenameFile配列の個数分処理を行っているので、
+                        //配列の個数を超えてしまうときは処理を行わない
+                        if (info.RenameFileList[i] == "")
+                        {
+                            continue;
+                        }
                         // フォルダ作成指定があるとき
                         if (crtFolder != null && crtFolder.Count > 0)
                         {
-                            //[RVStencilCS-1181対処]FolderTaskが呼ばれた際にRenameFile配列の個数分処理を行っているので、
-                            //配列の個数を超えてしまうときは処理を行わない
-                            if (info.RenameFileList[i] == "")
-                            {
-                                continue;
-                            }
-
                             // 新規仕分先のフルパスを生成
                             destFolder = Path.Combine(destFolder, crtFolder[i]);
                             // 入力チェック
@@ -1993,7 +1992,7 @@ namespace DRADEVIO.SortManager.Controls
                     ftpClient = new FTPClient(ftpInfo.UserName, ftpInfo.Password, ftpInfo.IsPassive);
                 }
 
-                // Unlike LocalSMBSend, empty slots are skipped here before the sub-folder step,
+                // As in LocalSMBSend, empty slots are skipped here before the sub-folder step,
                 // whether or not sub-folders are in use.
                 for (int i = 0; i < info.RenameFileList.Count; i++)
                 {

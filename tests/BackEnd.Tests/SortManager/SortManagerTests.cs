@@ -14,12 +14,14 @@ using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobInformationNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.JobTicketNS;
 using DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.SessionNS;
 using DRADEVIO.SortDataControls.DataAccess;
+using DRADEVIO.SortDataModels;
 using DRADEVIO.SortDataModels.Notice;
 using DRADEVIO.SortDataModels.Panel;
 using DRADEVIO.SortDataModels.Professional;
 using DRADEVIO.SortDataModels.ReName;
 using DRADEVIO.SortDataModels.Sort;
 using DRADEVIO.SortManager.Controls;
+using DRADEVIO.SortManager.DataModels;
 using Microsoft.Win32;
 using Xunit;
 using ScanSettingIF = DRADEVIO.OpenAPISDK.SequenceScanLibrary.IF.Common.ScanSettingNS;
@@ -334,6 +336,33 @@ namespace BackEnd.Tests
                 {
                     service.Stop();
                 }
+            }
+        }
+
+        [Fact]
+        public void LocalSend_WithoutSubFolders_SkipsTheSlotOfAFileWhoseRenameFailedAndSendsTheOthers()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "send-" + Guid.NewGuid().ToString("N"));
+            string work = Path.Combine(dir, "work"), target = Path.Combine(dir, "target");
+            Directory.CreateDirectory(work);
+            Directory.CreateDirectory(target);
+            try
+            {
+                // file renaming on, folder renaming off: the rename of a.pdf failed (empty slot), b.pdf became b_x.pdf
+                File.WriteAllText(Path.Combine(work, "a.pdf"), "a");
+                File.WriteAllText(Path.Combine(work, "b_x.pdf"), "b");
+                WatchFilesInfo info = new WatchFilesInfoOther { WatchType = EnumCheckFolderType.Other, WorkFolderPath = work };
+                info.FileList.AddRange(new[] { "a.pdf", "b.pdf" });
+                info.RenameFileList = new List<string> { "", "b_x.pdf" };
+                info.BaseRenameList = new List<string> { "", "b_x.pdf" };
+
+                Assert.True(new SortFolderControl().LocalSMBSend(ref info, new List<string>(), target, new ReNameList(), (int)EnumProtocolType.Local, true,
+                    "", "", new LogSetting { IsLogFunction = false }, new BackupInfo(), null, null));
+                Assert.Equal("b", File.ReadAllText(Path.Combine(target, "b_x.pdf")));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
             }
         }
 
