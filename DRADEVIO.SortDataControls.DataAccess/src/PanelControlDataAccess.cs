@@ -152,9 +152,17 @@ namespace DRADEVIO.SortDataControls.DataAccess
 
         public object Clone()
         {
-            // This returns the same settings object, not a copy, so changes made through the
-            // returned value show up here.
-            return m_PanelSetting;
+            // The copy gets its own settings, written out and read back as the XML file is, so
+            // changes made through the copy do not show up here.
+            PanelControlDataAccess clone = (PanelControlDataAccess)this.MemberwiseClone();
+            XmlSerializer serializer = new XmlSerializer(typeof(PanelSetting));
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, m_PanelSetting);
+                stream.Position = 0;
+                clone.m_PanelSetting = (PanelSetting)serializer.Deserialize(stream);
+            }
+            return clone;
         }
 
         //ADD 2012/07/06 FT専用対応 BEGIN

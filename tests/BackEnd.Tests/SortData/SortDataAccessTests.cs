@@ -70,6 +70,21 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void PanelClone_EditsToTheCopyLeaveTheOriginalAlone()
+        {
+            var panel = new PanelControlDataAccess();
+            panel.PanelSetting.MFPList.Add(new MFPInfo { MFPName = "mfp1", AdminPass = "secret" });
+
+            var copy = (PanelControlDataAccess)panel.Clone();
+            copy.GetMFPList()[0].MFPName = "mfp2";
+            copy.PanelSetting.UseButtonList.Add(new UseButton { ScanBtnName = "btn" });
+
+            Assert.Equal("mfp1", panel.GetMFPList()[0].MFPName);
+            Assert.Empty(panel.PanelSetting.UseButtonList);
+            Assert.Equal("secret", copy.GetMFPList()[0].AdminPass);
+        }
+
+        [Fact]
         public void CategoryPath_JoinsTheChosenFolderNamesAndIds()
         {
             var session = new SessionInfo(null, new ConnectEventArgs { Request = new ReqConnect() });
