@@ -19,6 +19,7 @@ using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.StatusInfoNS;
 using Xunit;
 using RegApplication = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqApplicationRegistrationNS.ApplicationRegistration;
 using DelApplication = DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqDeleteApplicationNS.ApplicationRegistration;
+using MsgList = DRADEVIO.OpenAPISDK.MessageSetup5_2Library.IF.AppResExtGetApplicationListNS;
 
 namespace BackEnd.Tests
 {
@@ -118,6 +119,23 @@ namespace BackEnd.Tests
             status = main.DeleteApplication(new ReqDeleteApplication { ApplicationRegistration = new DelApplication { No = no } }, ref deleted);
             Assert.Equal("2", status.TotalStatus);
             Assert.NotEmpty(status.ErrorInfoList.StatusErrorInfo);
+        }
+
+        [Fact]
+        public void VersionConverterCopiesTheNestedApplicationListOfTheReply()
+        {
+            var reply = new MsgList.AppResExtGetApplicationList
+            {
+                ApplicationRegistrationList = new MsgList.ApplicationRegistrationList
+                {
+                    ArraySize = "1", ApplicationRegistration = new[] { new MsgList.ApplicationRegistration { No = "3", Name = "DRADEVIO" } },
+                },
+            };
+            var list = (ResGetApplicationList)typeof(MainControlManager).Assembly
+                .GetType("DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert.GetApplicationListParameter", true)
+                .GetMethod("ToResSdkIF").Invoke(null, new object[] { reply });
+            Assert.Equal("1", list.ApplicationRegistrationList.ArraySize);
+            Assert.Equal("3", list.ApplicationRegistrationList.ApplicationRegistration[0].No);
         }
 
         [Fact]

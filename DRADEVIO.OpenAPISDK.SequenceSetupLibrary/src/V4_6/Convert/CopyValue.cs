@@ -1190,11 +1190,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_6.Convert
                 return new System.Net.NetworkCredential();
             }
 
-            // Both branches create the object the same way, from the name translated to the other
-            // side.
+            // Both branches create the object from the name translated to the other side: a
+            // message-side name becomes an SDK type, which only this library's Instance can build.
             if (0 <= typeName.IndexOf(this.strMessageHeader))
             {
-                MessageSetup5_2Library.Instance msg = new MessageSetup5_2Library.Instance();
+                Instance msg = new Instance();
                 return msg.Create(this.ConvertFullName(typeName));
             }
             else
