@@ -33,11 +33,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_10.Receive
         public override void StartReceiveEventControl(bool isCreateCache)
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodInfo.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            // The overload without arguments passes false here, so no cache is created by default.
-            m_Main.StartReceiveEventControl(isCreateCache);
             // Each start adds another subscription, so calling start twice without a stop delivers
             // each notification twice.
             m_Main.EventNotifyConnectionResultInfo += new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            // The overload without arguments passes false here, so no cache is created by default.
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
 
         /// <summary>

@@ -28,10 +28,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_11.Receive
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            m_Main.StartReceiveEventControl(isCreateCache);
-            // Subscription happens after the manager starts, so a notice raised while starting is
-            // not forwarded here.
+            // Subscription happens before the manager starts, so a notice raised while starting is
+            // forwarded here.
             m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
         /// <summary>StartReceiveEventControl for override</summary>
         public override void StartReceiveEventControl()

@@ -39,10 +39,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_12.Receive
             //NotificationSetup
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            //Connection result notification start
-            m_Main.StartReceiveEventControl(isCreateCache);
             //Registering Event Handlers
             m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            //Connection result notification start
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
 
         /// <summary>

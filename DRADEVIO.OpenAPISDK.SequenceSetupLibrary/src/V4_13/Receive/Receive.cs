@@ -35,13 +35,13 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V4_13.Receive
         /// <param name="isCreateCache">true to create cache, otherwise false</param>
         public override void StartReceiveEventControl(bool isCreateCache)
         {
-            // Capture starts before the handler is attached, so an event raised in between is not
+            // The handler is attached before capture starts, so an event raised during start-up is
             // forwarded.
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-            //Start capturing to receive the event from device
-            m_Main.StartReceiveEventControl(isCreateCache);
             //Subscribe DevEventNotifyConnectionResultInfo
             m_Main.EventNotifyConnectionResultInfo += new MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(this.OnEventNotifyConnectionResultInfo);
+            //Start capturing to receive the event from device
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
         
 

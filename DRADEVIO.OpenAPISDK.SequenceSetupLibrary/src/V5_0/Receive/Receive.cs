@@ -32,11 +32,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_0.Receive
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            m_Main.StartReceiveEventControl(isCreateCache);
-            // Subscribed after the device side has started, so the handler is attached only once
-            // receiving is running. Each call adds one more subscription, so calling this twice
+            // Subscribed before the device side starts, so an event raised as soon as receiving is
+            // running is relayed. Each call adds one more subscription, so calling this twice
             // without a stop relays every event twice.
             m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
         /// <summary>
         /// Starts acquiring device-related event information.

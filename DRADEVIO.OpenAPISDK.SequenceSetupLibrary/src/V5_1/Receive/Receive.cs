@@ -27,7 +27,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Receive
 
 
         /// <summary>
-        /// The connection-result handler is attached only after the main manager starts receiving
+        /// The connection-result handler is attached before the main manager starts receiving
         /// and detached after it stops, so a stop without a prior start still runs the removal
         /// harmlessly.
         /// </summary>
@@ -35,11 +35,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_1.Receive
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method"
                , m_MFPLogInfo);
-            m_Main.StartReceiveEventControl(isCreateCache);
-
             //[[Custom Connection Application Updated]] [START]
             m_Main.EventNotifyConnectionResultInfo += OnEventNotifyConnectionResultInfo;
             //[[Custom Connection Application Updated]] [END]
+
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
 
         /// <summary>

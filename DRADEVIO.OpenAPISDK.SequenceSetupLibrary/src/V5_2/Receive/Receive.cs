@@ -35,12 +35,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_2.Receive
         {
             SDKTrace.Trace("Call " + GetType().Name + "." + MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // Start the main manager before subscribing, so connection results are forwarded only
-            // once reception is running.
-            m_Main.StartReceiveEventControl(isCreateCache);
             // Each call adds another handler, so calling this twice without a stop in between
             // forwards every notice twice.
             m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            // Start the main manager after subscribing, so a connection result that arrives as
+            // soon as reception is running is forwarded.
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
 
         /// <summary>

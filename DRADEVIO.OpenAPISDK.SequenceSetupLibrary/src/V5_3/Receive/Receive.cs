@@ -36,12 +36,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_3.Receive
         {
             SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // The main control is started before the handler is attached, so no connection-result
-            // event reaches this class until start has been called.
-            m_Main.StartReceiveEventControl(isCreateCache);
             // Each call adds another handler; calling start twice without stop delivers every
             // connection result to the application twice.
             m_Main.EventNotifyConnectionResultInfo += new KM_SdkIF.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            // The main control is started after the handler is attached, so a connection-result
+            // event raised during start-up reaches this class.
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
         /// <summary>
         /// Start receiving MFP event

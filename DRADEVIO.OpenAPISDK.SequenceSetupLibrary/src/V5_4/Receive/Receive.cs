@@ -31,10 +31,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_4.Receive
 				,m_MFPLogInfo
 				);
 
-			// The main manager is started before the handler is attached, so events raised during
-			// start-up are not forwarded.
-			m_Main.StartReceiveEventControl(isCreateCache);
+			// The handler is attached before the main manager is started, so events raised during
+			// start-up are forwarded.
 			m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+			m_Main.StartReceiveEventControl(isCreateCache);
 		}
 
 		public override void StartReceiveEventControl()

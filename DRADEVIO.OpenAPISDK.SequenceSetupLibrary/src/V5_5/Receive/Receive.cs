@@ -28,15 +28,15 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_5.Receive
 		/// </summary>
 		public override void StartReceiveEventControl(bool isCreateCache)
 		{
-			// Subscribes to the connection-result event only after the main manager has started,
-			// so results are forwarded to this receiver once listening is running.
+			// Subscribes to the connection-result event before the main manager starts, so a
+			// result that arrives as soon as listening is running is forwarded to this receiver.
 			SDKTrace.Trace("Call " + this.GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
-
-			// 呼び出し
-			m_Main.StartReceiveEventControl(isCreateCache);
 
 			// 結果取得イベントの追加
 			m_Main.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+
+			// 呼び出し
+			m_Main.StartReceiveEventControl(isCreateCache);
 		}
 
 		/// <summary>

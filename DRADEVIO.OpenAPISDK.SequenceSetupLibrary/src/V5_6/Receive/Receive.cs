@@ -24,10 +24,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.V5_6.Receive
         {
             CommonLibrary.Logging.SDKTrace.Trace("Call " + GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name + " Method", m_MFPLogInfo);
 
-            // The device side is started before the handler is attached, so a result raised during
-            // start-up is not passed on.
-            m_Main.StartReceiveEventControl(isCreateCache);
+            // The handler is attached before the device side is started, so a result raised during
+            // start-up is passed on.
             m_Main.EventNotifyConnectionResultInfo += new DRADEVIO.OpenAPISDK.MessageSetup5_2Library.NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+            m_Main.StartReceiveEventControl(isCreateCache);
         }
 
         public override void StartReceiveEventControl()
