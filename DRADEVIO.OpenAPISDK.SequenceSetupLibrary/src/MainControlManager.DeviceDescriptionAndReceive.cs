@@ -448,11 +448,11 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary
                     DevReqManager.CreateCache();
                 }
 
-                m_DevReqManagerCollection.StartReceiveEventControl(isCreateCache);
-
                 // Register delegate
                 m_DevReqManagerCollection.EventNotifyConnectionResultInfo +=
                     new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+
+                m_DevReqManagerCollection.StartReceiveEventControl(isCreateCache);
 
                 // The flag is set only after the start and the handler registration both succeed.
                 // If either throws, a later start can be tried again.
