@@ -199,8 +199,8 @@ namespace DRADEVIO.OpenAPISDK.MessageSetup5_2Library
                 {
                     m_DevReqManager.CreateCache();
                 }
-                m_DevReqManager.StartReceiveEventControl(m_Configuration.AddressInfo);
                 m_DevReqManager.EventNotifyConnectionResultInfo += new NotifyConnectionResultInfoEventHandler(OnEventNotifyConnectionResultInfo);
+                m_DevReqManager.StartReceiveEventControl(m_Configuration.AddressInfo);
                 m_IsStartingReceiveEvent = true;
             }
             catch (Exception exception)
