@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using DRADEVIO.OpenAPISDK.CommonLibrary.IF;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
+using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input;
+using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.Common.IconNS;
 using DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ReqSetIconNS;
 using Xunit;
@@ -41,6 +44,24 @@ namespace BackEnd.Tests
             Assert.Contains("<No>3</No>", xml);
             Assert.Contains("<Width>48</Width>", xml);
             Assert.DoesNotContain("FileStream", xml);
+        }
+
+        [Fact]
+        public void MultipleSelectionComesBackWithItsChoicesSelected()
+        {
+            var choice = new StaticMultipleSelectionControl("ms", "Pick", "Pick some");
+            choice.MultipleSelections.Add(new Selection("a", "A"));
+            choice.MultipleSelections.Add(new Selection("b", "B") { Selected = true });
+            var custom = new StaticCustomSetting("Custom");
+            custom.InputControls.Add(choice);
+            var setting = new ScanTypeSApplicationSetting { ImageTransfer = new FtpImageTransferSetting() };
+            setting.StaticCustomSettingScreen.StaticCustomSettings.Add(custom);
+
+            var back = new ScanTypeSApplicationSetting();
+            back.Parse(setting.ToDetailSetting());
+            var read = (StaticMultipleSelectionControl)back.StaticCustomSettingScreen.StaticCustomSettings[0].InputControls[0];
+            Assert.False(read.MultipleSelections["a"].Selected);
+            Assert.True(read.MultipleSelections["b"].Selected);
         }
     }
 }

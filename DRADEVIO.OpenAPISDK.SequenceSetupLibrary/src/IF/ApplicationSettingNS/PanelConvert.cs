@@ -805,12 +805,14 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                     {
                         staticMultiSel.ButtonSize = (ButtonSize)int.Parse(source.StaticMultipleSelectionControl.ListType);
                         // The loop count comes from the text ArraySize, and the Selection array is
-                        // indexed up to that count. The choices are rebuilt from their ID and Name
-                        // only.
+                        // indexed up to that count. The choices are rebuilt from their ID and Name,
+                        // and a choice whose ID is in ValueList comes back selected.
                         for (int i = 0; i < int.Parse(source.StaticMultipleSelectionControl.SelectionList.ArraySize); i++)
                         {
                             ControlNS.Selection temp = source.StaticMultipleSelectionControl.SelectionList.Selection[i];
                             Selection temp2 = new Selection(temp.ID, temp.Name);
+                            temp2.Selected = source.StaticMultipleSelectionControl.ValueList != null && source.StaticMultipleSelectionControl.ValueList.Value != null
+                                && Array.IndexOf(source.StaticMultipleSelectionControl.ValueList.Value, temp.ID) >= 0;
                             staticMultiSel.MultipleSelections.Add(temp2);
                         }
                     }
