@@ -746,8 +746,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 					break;
 				case SDKSequencePanelLibrary.InputControlType.StaticMultipleSelectionControl:
 					SDKSequencePanelLibrary.StaticMultipleSelectionControl target3 = new SDKSequencePanelLibrary.StaticMultipleSelectionControl(source.ID, source.Name, source.Message);
-					// Without a SelectionList, ListType is not read either. ValueList is not read
-					// back, so the selected flags keep their defaults.
+					// Without a SelectionList, ListType is not read either. An option whose ID is in
+					// ValueList comes back selected.
 					if (source.StaticMultipleSelectionControl != null && source.StaticMultipleSelectionControl.SelectionList != null)
 					{
 						target3.ButtonSize = (ButtonSize)Int32.Parse(source.StaticMultipleSelectionControl.ListType);
@@ -757,6 +757,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.Facade
 						{
 							Selection content = source.StaticMultipleSelectionControl.SelectionList.Selection[i];
 							SDKSequencePanelLibrary.Selection selection = new SDKSequencePanelLibrary.Selection(content.ID, content.Name);
+							selection.Selected = source.StaticMultipleSelectionControl.ValueList != null && source.StaticMultipleSelectionControl.ValueList.Value != null
+								&& Array.IndexOf(source.StaticMultipleSelectionControl.ValueList.Value, content.ID) >= 0;
 							target3.MultipleSelections.Add(selection);
 						}
 					}
