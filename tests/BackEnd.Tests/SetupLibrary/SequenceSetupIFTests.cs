@@ -63,5 +63,17 @@ namespace BackEnd.Tests
             Assert.False(read.MultipleSelections["a"].Selected);
             Assert.True(read.MultipleSelections["b"].Selected);
         }
+
+        [Fact]
+        public void ScanTypeSWithoutCustomButtonsIsReadBack()
+        {
+            var setting = new ScanTypeSApplicationSetting { ImageTransfer = new FtpImageTransferSetting() };
+            setting.StaticCustomSettingScreen.Message = "Scan";
+
+            var back = new ScanTypeSApplicationSetting();
+            back.Parse(setting.ToDetailSetting());
+            Assert.Equal("Scan", back.StaticCustomSettingScreen.Message);
+            Assert.Empty(back.StaticCustomSettingScreen.StaticCustomSettings);
+        }
     }
 }

@@ -349,8 +349,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
                 // index c, so the two lists must be parallel: entry c of one describes the same
                 // button as entry c of the other. ToDetailSetting keeps this by adding one entry
                 // to each list per custom setting, in the same order. The loop count comes from
-                // ScreenList, so CustomSettingList needs at least as many entries.
-                for (int c = 0; c < source.Scan.TypeS.ScreenList.Screen.Length; c++)
+                // ScreenList's ArraySize, "0" when it holds no Screen, so CustomSettingList needs at
+                // least as many entries.
+                for (int c = 0; c < int.Parse(source.Scan.TypeS.ScreenList.ArraySize); c++)
                 {
                     // CustomSetting
                     DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting custom = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.StaticCustomSetting(source.Scan.TypeS.CustomSettingList.CustomSetting[c].Name);
