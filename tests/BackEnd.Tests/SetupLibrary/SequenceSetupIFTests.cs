@@ -75,5 +75,16 @@ namespace BackEnd.Tests
             Assert.Equal("Scan", back.StaticCustomSettingScreen.Message);
             Assert.Empty(back.StaticCustomSettingScreen.StaticCustomSettings);
         }
+
+        [Fact]
+        public void SettingBuiltWithoutProxyReadsTheProxyBack()
+        {
+            var typeSSource = new ScanTypeSApplicationSetting { ImageTransfer = new FtpImageTransferSetting() };
+            typeSSource.ApplicationProxy.UseProxy = true;
+            var typeS = new ScanTypeSApplicationSetting("app", "id", "node", ScanTypeSFunctionVersionType.v2_0, new ScanTypeSFunctionSetting(),
+                new ScanSetting(), new FtpImageTransferSetting(), new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.StaticCustomSettingScreen("Screen"));
+            typeS.Parse(typeSSource.ToDetailSetting());
+            Assert.True(typeS.ApplicationProxy.UseProxy);
+        }
     }
 }

@@ -379,8 +379,12 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             //ApplicationProxySetting情報
             if (source.ApplicationProxySetting != null)
             {
-                // The proxy is parsed into the existing instance. It is reached even when there is
-                // no scan block.
+                // The proxy is parsed into the existing instance, created first when none is set.
+                // It is reached even when there is no scan block.
+                if (this.m_ApplicationProxy == null)
+                {
+                    this.m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 this.m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
             }
         }
