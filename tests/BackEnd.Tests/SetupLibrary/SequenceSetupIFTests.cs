@@ -85,6 +85,22 @@ namespace BackEnd.Tests
                 new ScanSetting(), new FtpImageTransferSetting(), new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.StaticCustomSettingScreen("Screen"));
             typeS.Parse(typeSSource.ToDetailSetting());
             Assert.True(typeS.ApplicationProxy.UseProxy);
+
+            var browserSource = new ScanBrowserApplicationSetting();
+            browserSource.ApplicationProxy.UseProxy = true;
+            browserSource.BrowserHardKey = null;
+            var browser = new ScanBrowserApplicationSetting("app", "id", "node", ScanBrowserFunctionVersionType.v1_0, new ServerSetting(),
+                new ScanBrowserFunctionSetting(), new BrowserInfoSetting());
+            browser.Parse(browserSource.ToDetailSetting());
+            Assert.True(browser.ApplicationProxy.UseProxy);
+
+            var generalSource = new GeneralBrowserApplicationSetting();
+            generalSource.ApplicationProxy.UseProxy = true;
+            generalSource.BrowserHardKey = null;
+            var general = new GeneralBrowserApplicationSetting("app", "id", "node", GeneralBrowserFunctionVersionType.v4_0, new ServerSetting(),
+                new GeneralBrowserFunctionSetting(), new BrowserInfoSetting(), null, null);
+            general.Parse(generalSource.ToDetailSetting());
+            Assert.True(general.ApplicationProxy.UseProxy);
         }
     }
 }

@@ -178,6 +178,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 				m_Function.EnableScanJob = OAPConvert.OFFON(source.GeneralBrowser.ScanJobEnable);
 			}
 			if (source.BrowserInfo != null) m_Browser.Parse(source.BrowserInfo);
+			if (source.ApplicationProxySetting != null && m_ApplicationProxy == null) m_ApplicationProxy = new ApplicationProxySetting();
 			if (source.ApplicationProxySetting != null) m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
 			if (source.BrowserHardKeySetting != null) m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 		}

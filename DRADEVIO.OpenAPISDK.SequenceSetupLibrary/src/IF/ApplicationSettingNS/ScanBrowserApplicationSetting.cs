@@ -311,6 +311,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
             if (source.ApplicationProxySetting != null)
             {
+                if (m_ApplicationProxy == null)
+                {
+                    m_ApplicationProxy = new ApplicationProxySetting();
+                }
                 m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
             }
 
