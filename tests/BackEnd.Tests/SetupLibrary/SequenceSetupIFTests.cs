@@ -77,7 +77,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void SettingBuiltWithoutProxyReadsTheProxyBack()
+        public void SettingBuiltWithoutProxyOrHardKeyReadsThemBack()
         {
             var typeSSource = new ScanTypeSApplicationSetting { ImageTransfer = new FtpImageTransferSetting() };
             typeSSource.ApplicationProxy.UseProxy = true;
@@ -88,19 +88,21 @@ namespace BackEnd.Tests
 
             var browserSource = new ScanBrowserApplicationSetting();
             browserSource.ApplicationProxy.UseProxy = true;
-            browserSource.BrowserHardKey = null;
+            browserSource.BrowserHardKey.Start = BrowserHardKeyOperationType.ContentsOperation;
             var browser = new ScanBrowserApplicationSetting("app", "id", "node", ScanBrowserFunctionVersionType.v1_0, new ServerSetting(),
                 new ScanBrowserFunctionSetting(), new BrowserInfoSetting());
             browser.Parse(browserSource.ToDetailSetting());
             Assert.True(browser.ApplicationProxy.UseProxy);
+            Assert.Equal(BrowserHardKeyOperationType.ContentsOperation, browser.BrowserHardKey.Start);
 
             var generalSource = new GeneralBrowserApplicationSetting();
             generalSource.ApplicationProxy.UseProxy = true;
-            generalSource.BrowserHardKey = null;
+            generalSource.BrowserHardKey.Start = BrowserHardKeyOperationType.ContentsOperation;
             var general = new GeneralBrowserApplicationSetting("app", "id", "node", GeneralBrowserFunctionVersionType.v4_0, new ServerSetting(),
                 new GeneralBrowserFunctionSetting(), new BrowserInfoSetting(), null, null);
             general.Parse(generalSource.ToDetailSetting());
             Assert.True(general.ApplicationProxy.UseProxy);
+            Assert.Equal(BrowserHardKeyOperationType.ContentsOperation, general.BrowserHardKey.Start);
         }
     }
 }

@@ -44,8 +44,9 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 		/// <param name="server">ServerSetting</param>
         public GeneralBrowserApplicationSetting(string name, string id, string node, GeneralBrowserFunctionVersionType functionVersionType, ServerSetting server, GeneralBrowserFunctionSetting function, BrowserInfoSetting browser, ApplicationProxySetting applicationProxySetting, BrowserHardKeySetting browserHardKeySetting) : base(name, id, node)
 		{
-			// The supplied child objects are stored as given. A null here makes Parse or
-			// ToDetailSetting throw NullReferenceException when it reaches that section.
+			// The supplied child objects are stored as given. A null server, function or browser
+			// makes Parse or ToDetailSetting throw NullReferenceException when it reaches that
+			// section; a null proxy or hard key is left out by ToDetailSetting and created by Parse.
 			SetFunctionVersionType(functionVersionType);
 			m_Server = server;
 			m_Function = function;
@@ -180,6 +181,7 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 			if (source.BrowserInfo != null) m_Browser.Parse(source.BrowserInfo);
 			if (source.ApplicationProxySetting != null && m_ApplicationProxy == null) m_ApplicationProxy = new ApplicationProxySetting();
 			if (source.ApplicationProxySetting != null) m_ApplicationProxy.ToApplicationProxySetting(source.ApplicationProxySetting);
+			if (source.BrowserHardKeySetting != null && m_BrowserHardKey == null) m_BrowserHardKey = new BrowserHardKeySetting();
 			if (source.BrowserHardKeySetting != null) m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
 		}
 

@@ -320,6 +320,10 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
 
             if (source.BrowserHardKeySetting != null)
             {
+                if (m_BrowserHardKey == null)
+                {
+                    m_BrowserHardKey = new BrowserHardKeySetting();
+                }
                 m_BrowserHardKey.Parse(source.BrowserHardKeySetting);
             }
         }
@@ -345,7 +349,8 @@ namespace DRADEVIO.OpenAPISDK.SequenceSetupLibrary.IF.ApplicationSettingNS
             d.BrowserInfo = m_Browser.ToBrowserInfo();
 
             // The proxy and hard-key records are only written when these fields have been set.
-            // They stay null after the constructors that take no proxy or hard-key argument.
+            // They stay null after the constructors that take no proxy or hard-key argument, until
+            // Parse reads those records.
             if (m_ApplicationProxy != null)
             {
                 d.ApplicationProxySetting = m_ApplicationProxy.ToApplicationProxySetting();
