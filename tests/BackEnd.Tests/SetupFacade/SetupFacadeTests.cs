@@ -291,36 +291,26 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void AuthenticationDeviceMustUseControlIsReadBackAsMustUse()
+        public void AuthenticationDeviceControlsAreReadBackAsMustUseOrDisusedFromEveryScreen()
         {
             var app = new AuthenticationApplicationInfo();
             var text = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.TextControl("1", "User", "Enter user");
             app.AuthenticationScreen.InputControls.Add(text);
+            var screen = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.AnyParameterInputScreen("Extra", "More");
+            var code = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.TextControl("2", "Code", "Enter code");
+            screen.InputControls.Add(code);
+            app.AuthenticationScreen.AnyParameterInputScreens.Add(screen);
             var device = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.AuthenticationDeviceSetting { Product = "Reader" };
             device.MustInputControls.Add(text);
+            device.DisusedInputControls.Add(code);
             app.AuthenticationScreen.AuthenticationDevices.Add(device);
 
             var got = new AuthenticationApplicationInfo();
             got.ToDetailSetting(app.ToDetailSetting());
             var gotDevice = got.AuthenticationScreen.AuthenticationDevices[0];
-            Assert.Equal(new[] { 1, 0 }, new[] { gotDevice.MustInputControls.Count, gotDevice.DisusedInputControls.Count });
-        }
-
-        [Fact]
-        public void AuthenticationDeviceControlOnAParameterScreenIsReadBack()
-        {
-            var app = new AuthenticationApplicationInfo();
-            var screen = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens.AnyParameterInputScreen("Extra", "More");
-            var text = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input.TextControl("2", "Code", "Enter code");
-            screen.InputControls.Add(text);
-            app.AuthenticationScreen.AnyParameterInputScreens.Add(screen);
-            var device = new DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.AuthenticationDeviceSetting { Product = "Reader" };
-            device.DisusedInputControls.Add(text);
-            app.AuthenticationScreen.AuthenticationDevices.Add(device);
-
-            var got = new AuthenticationApplicationInfo();
-            got.ToDetailSetting(app.ToDetailSetting());
-            Assert.NotNull(got.AuthenticationScreen.AuthenticationDevices[0].DisusedInputControls["2"]);
+            Assert.Equal(new[] { 1, 1 }, new[] { gotDevice.MustInputControls.Count, gotDevice.DisusedInputControls.Count });
+            Assert.NotNull(gotDevice.MustInputControls["1"]);
+            Assert.NotNull(gotDevice.DisusedInputControls["2"]);
         }
 
         [Fact]
